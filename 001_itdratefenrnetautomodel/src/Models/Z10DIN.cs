@@ -1,0 +1,17 @@
+using it.dratefen.rnet.automodel.Controls;
+using System;
+
+namespace it.dratefen.rnet.automodel.Models
+{
+    public class Z10DIN: ControlsContainer
+    {
+        public Z10DIN() : base(null)
+        {
+            var resolver = new DeviceResolver(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Definitions"));
+            var mm = new ModelManager(resolver.resolve(10, "1.7.4.9"));
+            mm.LanguageManager.Language = System.Threading.Thread.CurrentThread.CurrentCulture.TwoLetterISOLanguageName;
+            mm.LanguageManager.DecimalSeparator = System.Threading.Thread.CurrentThread.CurrentCulture.NumberFormat.NumberDecimalSeparator;
+            this.Make(mm);
+        }
+    }
+}

@@ -1,0 +1,320 @@
+namespace it.dratefen.controls.Properties {
+    /// <summary>
+    ///   Classe di risorse fortemente tipizzata per la ricerca di stringhe localizzate e così via.
+    /// </summary>
+    // Questa classe è stata generata automaticamente dalla classe StronglyTypedResourceBuilder
+    // tramite una utility quale ResGen o Visual Studio.
+    // Per aggiungere o rimuovere un nome di membro, modificare il file ResX ed eseguire nuovamente ResGen
+    // con l'opzione /str oppure ricompilare il progetto VS.
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "17.0.0.0")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+    internal class T201DCH50_100_300_HW2 {
+        
+        private static global::System.Resources.ResourceManager resourceMan;
+        
+        private static global::System.Globalization.CultureInfo resourceCulture;
+        
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode")]
+        internal T201DCH50_100_300_HW2() {
+        }
+        
+        /// <summary>
+        ///   Restituisce l'istanza di ResourceManager nella cache utilizzata da questa classe.
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+        internal static global::System.Resources.ResourceManager ResourceManager {
+            get {
+                if (object.ReferenceEquals(resourceMan, null)) {
+                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("it.dratefen.controls.Properties.T201DCH50_100_300_HW2", typeof(T201DCH50_100_300_HW2).Assembly);
+                    resourceMan = temp;
+                }
+                return resourceMan;
+            }
+        }
+        
+        /// <summary>
+        ///   Esegue l'override della proprietà CurrentUICulture del thread corrente per tutte le
+        ///   ricerche di risorse eseguite utilizzando questa classe di risorse fortemente tipizzata.
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+        internal static global::System.Globalization.CultureInfo Culture {
+            get {
+                return resourceCulture;
+            }
+            set {
+                resourceCulture = value;
+            }
+        }
+        
+        /// <summary>
+        ///   Recupera una stringa localizzata simile a ANALOG_OUT.
+        /// </summary>
+        internal static string ANALOG_OUT {
+            get {
+                return ResourceManager.GetString("ANALOG_OUT", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Recupera una stringa localizzata simile a AVERAGE.
+        /// </summary>
+        internal static string AVERAGE {
+            get {
+                return ResourceManager.GetString("AVERAGE", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Recupera una stringa localizzata simile a 115200.
+        /// </summary>
+        internal static string BAUD_115200 {
+            get {
+                return ResourceManager.GetString("BAUD_115200", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Recupera una stringa localizzata simile a 1200.
+        /// </summary>
+        internal static string BAUD_1200 {
+            get {
+                return ResourceManager.GetString("BAUD_1200", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Recupera una stringa localizzata simile a 19200.
+        /// </summary>
+        internal static string BAUD_19200 {
+            get {
+                return ResourceManager.GetString("BAUD_19200", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Recupera una stringa localizzata simile a 2400.
+        /// </summary>
+        internal static string BAUD_2400 {
+            get {
+                return ResourceManager.GetString("BAUD_2400", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Recupera una stringa localizzata simile a 38400.
+        /// </summary>
+        internal static string BAUD_38400 {
+            get {
+                return ResourceManager.GetString("BAUD_38400", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Recupera una stringa localizzata simile a 4800.
+        /// </summary>
+        internal static string BAUD_4800 {
+            get {
+                return ResourceManager.GetString("BAUD_4800", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Recupera una stringa localizzata simile a 57600.
+        /// </summary>
+        internal static string BAUD_57600 {
+            get {
+                return ResourceManager.GetString("BAUD_57600", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Recupera una stringa localizzata simile a 9600.
+        /// </summary>
+        internal static string BAUD_9600 {
+            get {
+                return ResourceManager.GetString("BAUD_9600", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Recupera una stringa localizzata simile a BIPOLAR.
+        /// </summary>
+        internal static string BIPOLAR {
+            get {
+                return ResourceManager.GetString("BIPOLAR", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Recupera una stringa localizzata simile a DIGITAL_OUT.
+        /// </summary>
+        internal static string DIGITAL_OUT {
+            get {
+                return ResourceManager.GetString("DIGITAL_OUT", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Recupera una stringa localizzata simile a HIGH.
+        /// </summary>
+        internal static string HIGH {
+            get {
+                return ResourceManager.GetString("HIGH", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Recupera una stringa localizzata simile a LOW.
+        /// </summary>
+        internal static string LOW {
+            get {
+                return ResourceManager.GetString("LOW", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Recupera una stringa localizzata simile a MAX.
+        /// </summary>
+        internal static string MAX {
+            get {
+                return ResourceManager.GetString("MAX", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Recupera una stringa localizzata simile a MIN.
+        /// </summary>
+        internal static string MIN {
+            get {
+                return ResourceManager.GetString("MIN", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Recupera una stringa localizzata simile a 100A.
+        /// </summary>
+        internal static string MODEL_100A {
+            get {
+                return ResourceManager.GetString("MODEL_100A", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Recupera una stringa localizzata simile a 100A OPEN.
+        /// </summary>
+        internal static string MODEL_100A_OPEN {
+            get {
+                return ResourceManager.GetString("MODEL_100A_OPEN", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Recupera una stringa localizzata simile a 300A.
+        /// </summary>
+        internal static string MODEL_300A {
+            get {
+                return ResourceManager.GetString("MODEL_300A", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Recupera una stringa localizzata simile a 300A HW2.
+        /// </summary>
+        internal static string MODEL_300A_HW2 {
+            get {
+                return ResourceManager.GetString("MODEL_300A_HW2", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Recupera una stringa localizzata simile a 300A OPEN.
+        /// </summary>
+        internal static string MODEL_300A_OPEN {
+            get {
+                return ResourceManager.GetString("MODEL_300A_OPEN", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Recupera una stringa localizzata simile a 50A.
+        /// </summary>
+        internal static string MODEL_50A {
+            get {
+                return ResourceManager.GetString("MODEL_50A", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Recupera una stringa localizzata simile a 600A.
+        /// </summary>
+        internal static string MODEL_600A {
+            get {
+                return ResourceManager.GetString("MODEL_600A", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Recupera una stringa localizzata simile a 600A OPEN.
+        /// </summary>
+        internal static string MODEL_600A_OPEN {
+            get {
+                return ResourceManager.GetString("MODEL_600A_OPEN", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Recupera una stringa localizzata simile a NONE.
+        /// </summary>
+        internal static string NONE {
+            get {
+                return ResourceManager.GetString("NONE", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Recupera una stringa localizzata simile a NORMALLY_HIGH.
+        /// </summary>
+        internal static string NORMALLY_HIGH {
+            get {
+                return ResourceManager.GetString("NORMALLY_HIGH", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Recupera una stringa localizzata simile a NORMALLY_LOW.
+        /// </summary>
+        internal static string NORMALLY_LOW {
+            get {
+                return ResourceManager.GetString("NORMALLY_LOW", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Recupera una stringa localizzata simile a RMS.
+        /// </summary>
+        internal static string RMS {
+            get {
+                return ResourceManager.GetString("RMS", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Recupera una stringa localizzata simile a WIN.EXT.
+        /// </summary>
+        internal static string WIN_EXT {
+            get {
+                return ResourceManager.GetString("WIN_EXT", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Recupera una stringa localizzata simile a WIN.INT.
+        /// </summary>
+        internal static string WIN_INT {
+            get {
+                return ResourceManager.GetString("WIN_INT", resourceCulture);
+            }
+        }
+    }
+}

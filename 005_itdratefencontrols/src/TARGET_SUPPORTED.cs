@@ -1,0 +1,93 @@
+namespace it.dratefen.controls
+{
+	/// <summary>
+	/// Member values are implicit and follow declaration order, so inserting or reordering a member
+	/// shifts every later value and changes what any stored or transmitted number maps to.
+	/// </summary>
+	public enum TARGET_SUPPORTED
+	{
+		TARGET_ARTDRIVE,
+		TARGET_HS071SLDR,
+		TARGET_RSU,
+		TARGET_IOGW010PZ0,
+		TARGET_IOGW031PZ0,
+		TARGET_IOGW021PZ0,
+		TARGET_IOGW003PZ0,
+		TARGET_WE306LR,
+		TARGET_WE306XLR,
+		TARGET_WE306CR,
+		TARGET_WE306XCR,
+		TARGET_HP080TM,
+		TARGET_N01X0IO,
+		TARGET_M007U12,
+		TARGET_HX080IO,
+		TARGET_QP044VGA,
+		TARGET_LOGIC161GP,
+		TARGET_BPC,
+		TARGET_SPEED_LOGIC,
+		TARGET_M008U32,
+		TARGET_N000HS1,
+		TARGET_SCALE7,
+		TARGET_SCALE7_W,
+		TARGET_RFID,
+		TARGET_FCN21,
+		TARGET_WE40_DWT,
+		TARGET_WE40_CR,
+		TARGET_NFCREADER,
+		TARGET_NFCREADER_W,
+		TARGET_MMILOGIC,
+		TARGET_HMIPHONE1,
+		TARGET_HP030TM,
+		TARGET_KINCO_ENCODER,
+		TARGET_HP070TM,
+		TARGET_OPTI,
+		TARGET_OPTI_XS,
+		TARGET_OPTI_PRO_X,
+		TARGET_OPTI_PRO_S,
+		TARGET_OPTI_PRO,
+		TARGET_OPTI_XP,
+		TARGET_QX081AG4,
+		TARGET_KEYPHW23,
+		TARGET_HF053MA,
+		TARGET_CR004AG,
+		TARGET_LOGICWORLD200SC,
+		TARGET_PHW3,
+		TARGET_IOGW131PZ0,
+		TARGET_HF080RI,
+		TARGET_LOGIC200SD,
+		TARGET_KEYPHW122MAR50,
+		TARGET_QX100AG4,
+		TARGET_HO050UI,
+		TARGET_BADGE_EMU,
+		TARGET_BLE_ENCODER,
+		TARGET_BLE_PS,
+		TARGET_KEYP16U1M12,
+		TARGET_OPTIREG,
+		TARGET_PS016D02,
+		TARGET_PS016D01,
+		TARGET_OPTIREG_SMALL,
+		TARGET_HF030SA,
+		TARGET_HP090TM,
+		TARGET_CBM,
+		TARGET_KEYPHW24,
+        TARGET_KEYP16U1M12_EVO,
+        TARGET_TWINY,
+        TARGET_TWINY_UA,
+        TARGET_MNP,
+        TARGET_POW_AMP,
+        TARGET_GPRS_CTRL,
+        TARGET_NFC_PCD,
+        TARGET_PCD_WIFI,
+        TARGET_ANTENNA_LOGIC,
+		/// <summary>
+		/// This is the last implicitly numbered member; any member added after it, before the
+		/// explicit ones, takes the next implicit value.
+		/// </summary>
+		TARGET_PLUG_TYPE1,	
+		/// <summary>
+		/// Explicit values pin these two members regardless of how many members precede them.
+		/// </summary>
+		TARGET_RKEY3520 = 99,
+		TARGET_RKEYPHW3 = 1010				
+	}
+}

@@ -1,0 +1,802 @@
+namespace it.dratefen.controls.ZKEYPHW3 {
+    using System;
+    using it.dratefen.modules;
+    
+    public partial class ZKEYPHW3Model : AModel {
+        
+        #region PROPERTIES
+        public float COMMAND_AGENT_MASTER_MB_NR_92 {
+            get {
+                return Convert.ToChar(model.Parameters["COMMAND_AGENT_MASTER_MB_NR_92"].Read());
+            }
+            set {
+                this.model.Parameters["COMMAND_AGENT_MASTER_MB_NR_92"].Write(value);
+                raiseEvent("COMMAND_AGENT_MASTER_MB_NR_92");
+            }
+        }
+        
+        public float COMMAND_FREE1_92 {
+            get {
+                return Convert.ToChar(model.Parameters["COMMAND_FREE1_92"].Read());
+            }
+            set {
+                this.model.Parameters["COMMAND_FREE1_92"].Write(value);
+                raiseEvent("COMMAND_FREE1_92");
+            }
+        }
+        
+        public int COMMAND_AGENT_MASTER_MAP_ADDR_92 {
+            get {
+                return Convert.ToUInt16(model.Parameters["COMMAND_AGENT_MASTER_MAP_ADDR_92"].Read());
+            }
+            set {
+                this.model.Parameters["COMMAND_AGENT_MASTER_MAP_ADDR_92"].Write(value);
+                raiseEvent("COMMAND_AGENT_MASTER_MAP_ADDR_92");
+            }
+        }
+        
+        public int COMMAND_ID_ORIG_92 {
+            get {
+                return Convert.ToUInt16(model.Parameters["COMMAND_ID_ORIG_92"].Read());
+            }
+            set {
+                this.model.Parameters["COMMAND_ID_ORIG_92"].Write(value);
+                raiseEvent("COMMAND_ID_ORIG_92");
+            }
+        }
+        
+        public string COMMAND_NOME_93 {
+            get {
+                return Convert.ToString(model.Parameters["COMMAND_NOME_93"].Read());
+            }
+            set {
+                this.model.Parameters["COMMAND_NOME_93"].Write(value);
+                raiseEvent("COMMAND_NOME_93");
+            }
+        }
+        
+        public float COMMAND_RS485_DEVICE_ID_93 {
+            get {
+                return Convert.ToChar(model.Parameters["COMMAND_RS485_DEVICE_ID_93"].Read());
+            }
+            set {
+                this.model.Parameters["COMMAND_RS485_DEVICE_ID_93"].Write(value);
+                raiseEvent("COMMAND_RS485_DEVICE_ID_93");
+            }
+        }
+        
+        public float COMMAND_RS485_RESOURCE_ID_93 {
+            get {
+                return Convert.ToChar(model.Parameters["COMMAND_RS485_RESOURCE_ID_93"].Read());
+            }
+            set {
+                this.model.Parameters["COMMAND_RS485_RESOURCE_ID_93"].Write(value);
+                raiseEvent("COMMAND_RS485_RESOURCE_ID_93");
+            }
+        }
+        
+        public TARGET_MODBUS_REQUEST_TYPE COMMAND_TCP_MB_TYPE_93 {
+            get {
+                return model.ConvertToEnum<TARGET_MODBUS_REQUEST_TYPE>((ushort)(byte)model.Parameters["COMMAND_TCP_MB_TYPE_93"].Read());
+            }
+            set {
+                this.model.Parameters["COMMAND_TCP_MB_TYPE_93"].Write(value);
+                raiseEvent("COMMAND_TCP_MB_TYPE_93");
+            }
+        }
+        
+        public int COMMAND_TCP_REG_ADDR_93 {
+            get {
+                return Convert.ToUInt16(model.Parameters["COMMAND_TCP_REG_ADDR_93"].Read());
+            }
+            set {
+                this.model.Parameters["COMMAND_TCP_REG_ADDR_93"].Write(value);
+                raiseEvent("COMMAND_TCP_REG_ADDR_93");
+            }
+        }
+        
+        public TARGET_CONNECTED_TO COMMAND_RS485_93 {
+            get {
+                return model.ConvertToEnum<TARGET_CONNECTED_TO>((ushort)(byte)model.Parameters["COMMAND_RS485_93"].Read());
+            }
+            set {
+                this.model.Parameters["COMMAND_RS485_93"].Write(value);
+                raiseEvent("COMMAND_RS485_93");
+            }
+        }
+        
+        public TARGET_REGISTER_DATA_TYPE COMMAND_RS485_DATA_TYPE_93 {
+            get {
+                return model.ConvertToEnum<TARGET_REGISTER_DATA_TYPE>((ushort)(byte)model.Parameters["COMMAND_RS485_DATA_TYPE_93"].Read());
+            }
+            set {
+                this.model.Parameters["COMMAND_RS485_DATA_TYPE_93"].Write(value);
+                raiseEvent("COMMAND_RS485_DATA_TYPE_93");
+            }
+        }
+        
+        public int COMMAND_RS485_REG_ADDR_93 {
+            get {
+                return Convert.ToUInt16(model.Parameters["COMMAND_RS485_REG_ADDR_93"].Read());
+            }
+            set {
+                this.model.Parameters["COMMAND_RS485_REG_ADDR_93"].Write(value);
+                raiseEvent("COMMAND_RS485_REG_ADDR_93");
+            }
+        }
+        
+        public float COMMAND_RS485_ADDR_93 {
+            get {
+                return Convert.ToChar(model.Parameters["COMMAND_RS485_ADDR_93"].Read());
+            }
+            set {
+                this.model.Parameters["COMMAND_RS485_ADDR_93"].Write(value);
+                raiseEvent("COMMAND_RS485_ADDR_93");
+            }
+        }
+        
+        public TARGET_PROFINET_WRITE_MODE COMMAND_WRITE_MODE_93 {
+            get {
+                return model.ConvertToEnum<TARGET_PROFINET_WRITE_MODE>((ushort)(byte)model.Parameters["COMMAND_WRITE_MODE_93"].Read());
+            }
+            set {
+                this.model.Parameters["COMMAND_WRITE_MODE_93"].Write(value);
+                raiseEvent("COMMAND_WRITE_MODE_93");
+            }
+        }
+        
+        public uint COMMAND_SLOT_ID_93 {
+            get {
+                return Convert.ToUInt32(model.Parameters["COMMAND_SLOT_ID_93"].Read());
+            }
+            set {
+                this.model.Parameters["COMMAND_SLOT_ID_93"].Write(value);
+                raiseEvent("COMMAND_SLOT_ID_93");
+            }
+        }
+        
+        public int COMMAND_WRITE_TMO_93 {
+            get {
+                return Convert.ToUInt16(model.Parameters["COMMAND_WRITE_TMO_93"].Read());
+            }
+            set {
+                this.model.Parameters["COMMAND_WRITE_TMO_93"].Write(value);
+                raiseEvent("COMMAND_WRITE_TMO_93");
+            }
+        }
+        
+        public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_93 {
+            get {
+                return model.ConvertToEnum<ENDIAN_SWAP>((ushort)(byte)model.Parameters["COMMAND_ENDIAN_SWAP_93"].Read());
+            }
+            set {
+                this.model.Parameters["COMMAND_ENDIAN_SWAP_93"].Write(value);
+                raiseEvent("COMMAND_ENDIAN_SWAP_93");
+            }
+        }
+        
+        public AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_93 {
+            get {
+                return model.ConvertToEnum<AGENT_MASTER_COMMAND>((ushort)(byte)model.Parameters["COMMAND_AGENT_MASTER_COMMAND_93"].Read());
+            }
+            set {
+                this.model.Parameters["COMMAND_AGENT_MASTER_COMMAND_93"].Write(value);
+                raiseEvent("COMMAND_AGENT_MASTER_COMMAND_93");
+            }
+        }
+        
+        public float COMMAND_AGENT_MASTER_MB_NR_93 {
+            get {
+                return Convert.ToChar(model.Parameters["COMMAND_AGENT_MASTER_MB_NR_93"].Read());
+            }
+            set {
+                this.model.Parameters["COMMAND_AGENT_MASTER_MB_NR_93"].Write(value);
+                raiseEvent("COMMAND_AGENT_MASTER_MB_NR_93");
+            }
+        }
+        
+        public float COMMAND_FREE1_93 {
+            get {
+                return Convert.ToChar(model.Parameters["COMMAND_FREE1_93"].Read());
+            }
+            set {
+                this.model.Parameters["COMMAND_FREE1_93"].Write(value);
+                raiseEvent("COMMAND_FREE1_93");
+            }
+        }
+        
+        public int COMMAND_AGENT_MASTER_MAP_ADDR_93 {
+            get {
+                return Convert.ToUInt16(model.Parameters["COMMAND_AGENT_MASTER_MAP_ADDR_93"].Read());
+            }
+            set {
+                this.model.Parameters["COMMAND_AGENT_MASTER_MAP_ADDR_93"].Write(value);
+                raiseEvent("COMMAND_AGENT_MASTER_MAP_ADDR_93");
+            }
+        }
+        
+        public int COMMAND_ID_ORIG_93 {
+            get {
+                return Convert.ToUInt16(model.Parameters["COMMAND_ID_ORIG_93"].Read());
+            }
+            set {
+                this.model.Parameters["COMMAND_ID_ORIG_93"].Write(value);
+                raiseEvent("COMMAND_ID_ORIG_93");
+            }
+        }
+        
+        public string COMMAND_NOME_94 {
+            get {
+                return Convert.ToString(model.Parameters["COMMAND_NOME_94"].Read());
+            }
+            set {
+                this.model.Parameters["COMMAND_NOME_94"].Write(value);
+                raiseEvent("COMMAND_NOME_94");
+            }
+        }
+        
+        public float COMMAND_RS485_DEVICE_ID_94 {
+            get {
+                return Convert.ToChar(model.Parameters["COMMAND_RS485_DEVICE_ID_94"].Read());
+            }
+            set {
+                this.model.Parameters["COMMAND_RS485_DEVICE_ID_94"].Write(value);
+                raiseEvent("COMMAND_RS485_DEVICE_ID_94");
+            }
+        }
+        
+        public float COMMAND_RS485_RESOURCE_ID_94 {
+            get {
+                return Convert.ToChar(model.Parameters["COMMAND_RS485_RESOURCE_ID_94"].Read());
+            }
+            set {
+                this.model.Parameters["COMMAND_RS485_RESOURCE_ID_94"].Write(value);
+                raiseEvent("COMMAND_RS485_RESOURCE_ID_94");
+            }
+        }
+        
+        public TARGET_MODBUS_REQUEST_TYPE COMMAND_TCP_MB_TYPE_94 {
+            get {
+                return model.ConvertToEnum<TARGET_MODBUS_REQUEST_TYPE>((ushort)(byte)model.Parameters["COMMAND_TCP_MB_TYPE_94"].Read());
+            }
+            set {
+                this.model.Parameters["COMMAND_TCP_MB_TYPE_94"].Write(value);
+                raiseEvent("COMMAND_TCP_MB_TYPE_94");
+            }
+        }
+        
+        public int COMMAND_TCP_REG_ADDR_94 {
+            get {
+                return Convert.ToUInt16(model.Parameters["COMMAND_TCP_REG_ADDR_94"].Read());
+            }
+            set {
+                this.model.Parameters["COMMAND_TCP_REG_ADDR_94"].Write(value);
+                raiseEvent("COMMAND_TCP_REG_ADDR_94");
+            }
+        }
+        
+        public TARGET_CONNECTED_TO COMMAND_RS485_94 {
+            get {
+                return model.ConvertToEnum<TARGET_CONNECTED_TO>((ushort)(byte)model.Parameters["COMMAND_RS485_94"].Read());
+            }
+            set {
+                this.model.Parameters["COMMAND_RS485_94"].Write(value);
+                raiseEvent("COMMAND_RS485_94");
+            }
+        }
+        
+        public TARGET_REGISTER_DATA_TYPE COMMAND_RS485_DATA_TYPE_94 {
+            get {
+                return model.ConvertToEnum<TARGET_REGISTER_DATA_TYPE>((ushort)(byte)model.Parameters["COMMAND_RS485_DATA_TYPE_94"].Read());
+            }
+            set {
+                this.model.Parameters["COMMAND_RS485_DATA_TYPE_94"].Write(value);
+                raiseEvent("COMMAND_RS485_DATA_TYPE_94");
+            }
+        }
+        
+        public int COMMAND_RS485_REG_ADDR_94 {
+            get {
+                return Convert.ToUInt16(model.Parameters["COMMAND_RS485_REG_ADDR_94"].Read());
+            }
+            set {
+                this.model.Parameters["COMMAND_RS485_REG_ADDR_94"].Write(value);
+                raiseEvent("COMMAND_RS485_REG_ADDR_94");
+            }
+        }
+        
+        public float COMMAND_RS485_ADDR_94 {
+            get {
+                return Convert.ToChar(model.Parameters["COMMAND_RS485_ADDR_94"].Read());
+            }
+            set {
+                this.model.Parameters["COMMAND_RS485_ADDR_94"].Write(value);
+                raiseEvent("COMMAND_RS485_ADDR_94");
+            }
+        }
+        
+        public TARGET_PROFINET_WRITE_MODE COMMAND_WRITE_MODE_94 {
+            get {
+                return model.ConvertToEnum<TARGET_PROFINET_WRITE_MODE>((ushort)(byte)model.Parameters["COMMAND_WRITE_MODE_94"].Read());
+            }
+            set {
+                this.model.Parameters["COMMAND_WRITE_MODE_94"].Write(value);
+                raiseEvent("COMMAND_WRITE_MODE_94");
+            }
+        }
+        
+        public uint COMMAND_SLOT_ID_94 {
+            get {
+                return Convert.ToUInt32(model.Parameters["COMMAND_SLOT_ID_94"].Read());
+            }
+            set {
+                this.model.Parameters["COMMAND_SLOT_ID_94"].Write(value);
+                raiseEvent("COMMAND_SLOT_ID_94");
+            }
+        }
+        
+        public int COMMAND_WRITE_TMO_94 {
+            get {
+                return Convert.ToUInt16(model.Parameters["COMMAND_WRITE_TMO_94"].Read());
+            }
+            set {
+                this.model.Parameters["COMMAND_WRITE_TMO_94"].Write(value);
+                raiseEvent("COMMAND_WRITE_TMO_94");
+            }
+        }
+        
+        public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_94 {
+            get {
+                return model.ConvertToEnum<ENDIAN_SWAP>((ushort)(byte)model.Parameters["COMMAND_ENDIAN_SWAP_94"].Read());
+            }
+            set {
+                this.model.Parameters["COMMAND_ENDIAN_SWAP_94"].Write(value);
+                raiseEvent("COMMAND_ENDIAN_SWAP_94");
+            }
+        }
+        
+        public AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_94 {
+            get {
+                return model.ConvertToEnum<AGENT_MASTER_COMMAND>((ushort)(byte)model.Parameters["COMMAND_AGENT_MASTER_COMMAND_94"].Read());
+            }
+            set {
+                this.model.Parameters["COMMAND_AGENT_MASTER_COMMAND_94"].Write(value);
+                raiseEvent("COMMAND_AGENT_MASTER_COMMAND_94");
+            }
+        }
+        
+        public float COMMAND_AGENT_MASTER_MB_NR_94 {
+            get {
+                return Convert.ToChar(model.Parameters["COMMAND_AGENT_MASTER_MB_NR_94"].Read());
+            }
+            set {
+                this.model.Parameters["COMMAND_AGENT_MASTER_MB_NR_94"].Write(value);
+                raiseEvent("COMMAND_AGENT_MASTER_MB_NR_94");
+            }
+        }
+        
+        public float COMMAND_FREE1_94 {
+            get {
+                return Convert.ToChar(model.Parameters["COMMAND_FREE1_94"].Read());
+            }
+            set {
+                this.model.Parameters["COMMAND_FREE1_94"].Write(value);
+                raiseEvent("COMMAND_FREE1_94");
+            }
+        }
+        
+        public int COMMAND_AGENT_MASTER_MAP_ADDR_94 {
+            get {
+                return Convert.ToUInt16(model.Parameters["COMMAND_AGENT_MASTER_MAP_ADDR_94"].Read());
+            }
+            set {
+                this.model.Parameters["COMMAND_AGENT_MASTER_MAP_ADDR_94"].Write(value);
+                raiseEvent("COMMAND_AGENT_MASTER_MAP_ADDR_94");
+            }
+        }
+        
+        public int COMMAND_ID_ORIG_94 {
+            get {
+                return Convert.ToUInt16(model.Parameters["COMMAND_ID_ORIG_94"].Read());
+            }
+            set {
+                this.model.Parameters["COMMAND_ID_ORIG_94"].Write(value);
+                raiseEvent("COMMAND_ID_ORIG_94");
+            }
+        }
+        
+        public string COMMAND_NOME_95 {
+            get {
+                return Convert.ToString(model.Parameters["COMMAND_NOME_95"].Read());
+            }
+            set {
+                this.model.Parameters["COMMAND_NOME_95"].Write(value);
+                raiseEvent("COMMAND_NOME_95");
+            }
+        }
+        
+        public float COMMAND_RS485_DEVICE_ID_95 {
+            get {
+                return Convert.ToChar(model.Parameters["COMMAND_RS485_DEVICE_ID_95"].Read());
+            }
+            set {
+                this.model.Parameters["COMMAND_RS485_DEVICE_ID_95"].Write(value);
+                raiseEvent("COMMAND_RS485_DEVICE_ID_95");
+            }
+        }
+        
+        public float COMMAND_RS485_RESOURCE_ID_95 {
+            get {
+                return Convert.ToChar(model.Parameters["COMMAND_RS485_RESOURCE_ID_95"].Read());
+            }
+            set {
+                this.model.Parameters["COMMAND_RS485_RESOURCE_ID_95"].Write(value);
+                raiseEvent("COMMAND_RS485_RESOURCE_ID_95");
+            }
+        }
+        
+        public TARGET_MODBUS_REQUEST_TYPE COMMAND_TCP_MB_TYPE_95 {
+            get {
+                return model.ConvertToEnum<TARGET_MODBUS_REQUEST_TYPE>((ushort)(byte)model.Parameters["COMMAND_TCP_MB_TYPE_95"].Read());
+            }
+            set {
+                this.model.Parameters["COMMAND_TCP_MB_TYPE_95"].Write(value);
+                raiseEvent("COMMAND_TCP_MB_TYPE_95");
+            }
+        }
+        
+        public int COMMAND_TCP_REG_ADDR_95 {
+            get {
+                return Convert.ToUInt16(model.Parameters["COMMAND_TCP_REG_ADDR_95"].Read());
+            }
+            set {
+                this.model.Parameters["COMMAND_TCP_REG_ADDR_95"].Write(value);
+                raiseEvent("COMMAND_TCP_REG_ADDR_95");
+            }
+        }
+        
+        public TARGET_CONNECTED_TO COMMAND_RS485_95 {
+            get {
+                return model.ConvertToEnum<TARGET_CONNECTED_TO>((ushort)(byte)model.Parameters["COMMAND_RS485_95"].Read());
+            }
+            set {
+                this.model.Parameters["COMMAND_RS485_95"].Write(value);
+                raiseEvent("COMMAND_RS485_95");
+            }
+        }
+        
+        public TARGET_REGISTER_DATA_TYPE COMMAND_RS485_DATA_TYPE_95 {
+            get {
+                return model.ConvertToEnum<TARGET_REGISTER_DATA_TYPE>((ushort)(byte)model.Parameters["COMMAND_RS485_DATA_TYPE_95"].Read());
+            }
+            set {
+                this.model.Parameters["COMMAND_RS485_DATA_TYPE_95"].Write(value);
+                raiseEvent("COMMAND_RS485_DATA_TYPE_95");
+            }
+        }
+        
+        public int COMMAND_RS485_REG_ADDR_95 {
+            get {
+                return Convert.ToUInt16(model.Parameters["COMMAND_RS485_REG_ADDR_95"].Read());
+            }
+            set {
+                this.model.Parameters["COMMAND_RS485_REG_ADDR_95"].Write(value);
+                raiseEvent("COMMAND_RS485_REG_ADDR_95");
+            }
+        }
+        
+        public float COMMAND_RS485_ADDR_95 {
+            get {
+                return Convert.ToChar(model.Parameters["COMMAND_RS485_ADDR_95"].Read());
+            }
+            set {
+                this.model.Parameters["COMMAND_RS485_ADDR_95"].Write(value);
+                raiseEvent("COMMAND_RS485_ADDR_95");
+            }
+        }
+        
+        public TARGET_PROFINET_WRITE_MODE COMMAND_WRITE_MODE_95 {
+            get {
+                return model.ConvertToEnum<TARGET_PROFINET_WRITE_MODE>((ushort)(byte)model.Parameters["COMMAND_WRITE_MODE_95"].Read());
+            }
+            set {
+                this.model.Parameters["COMMAND_WRITE_MODE_95"].Write(value);
+                raiseEvent("COMMAND_WRITE_MODE_95");
+            }
+        }
+        
+        public uint COMMAND_SLOT_ID_95 {
+            get {
+                return Convert.ToUInt32(model.Parameters["COMMAND_SLOT_ID_95"].Read());
+            }
+            set {
+                this.model.Parameters["COMMAND_SLOT_ID_95"].Write(value);
+                raiseEvent("COMMAND_SLOT_ID_95");
+            }
+        }
+        
+        public int COMMAND_WRITE_TMO_95 {
+            get {
+                return Convert.ToUInt16(model.Parameters["COMMAND_WRITE_TMO_95"].Read());
+            }
+            set {
+                this.model.Parameters["COMMAND_WRITE_TMO_95"].Write(value);
+                raiseEvent("COMMAND_WRITE_TMO_95");
+            }
+        }
+        
+        public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_95 {
+            get {
+                return model.ConvertToEnum<ENDIAN_SWAP>((ushort)(byte)model.Parameters["COMMAND_ENDIAN_SWAP_95"].Read());
+            }
+            set {
+                this.model.Parameters["COMMAND_ENDIAN_SWAP_95"].Write(value);
+                raiseEvent("COMMAND_ENDIAN_SWAP_95");
+            }
+        }
+        
+        public AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_95 {
+            get {
+                return model.ConvertToEnum<AGENT_MASTER_COMMAND>((ushort)(byte)model.Parameters["COMMAND_AGENT_MASTER_COMMAND_95"].Read());
+            }
+            set {
+                this.model.Parameters["COMMAND_AGENT_MASTER_COMMAND_95"].Write(value);
+                raiseEvent("COMMAND_AGENT_MASTER_COMMAND_95");
+            }
+        }
+        
+        public float COMMAND_AGENT_MASTER_MB_NR_95 {
+            get {
+                return Convert.ToChar(model.Parameters["COMMAND_AGENT_MASTER_MB_NR_95"].Read());
+            }
+            set {
+                this.model.Parameters["COMMAND_AGENT_MASTER_MB_NR_95"].Write(value);
+                raiseEvent("COMMAND_AGENT_MASTER_MB_NR_95");
+            }
+        }
+        
+        public float COMMAND_FREE1_95 {
+            get {
+                return Convert.ToChar(model.Parameters["COMMAND_FREE1_95"].Read());
+            }
+            set {
+                this.model.Parameters["COMMAND_FREE1_95"].Write(value);
+                raiseEvent("COMMAND_FREE1_95");
+            }
+        }
+        
+        public int COMMAND_AGENT_MASTER_MAP_ADDR_95 {
+            get {
+                return Convert.ToUInt16(model.Parameters["COMMAND_AGENT_MASTER_MAP_ADDR_95"].Read());
+            }
+            set {
+                this.model.Parameters["COMMAND_AGENT_MASTER_MAP_ADDR_95"].Write(value);
+                raiseEvent("COMMAND_AGENT_MASTER_MAP_ADDR_95");
+            }
+        }
+        
+        public int COMMAND_ID_ORIG_95 {
+            get {
+                return Convert.ToUInt16(model.Parameters["COMMAND_ID_ORIG_95"].Read());
+            }
+            set {
+                this.model.Parameters["COMMAND_ID_ORIG_95"].Write(value);
+                raiseEvent("COMMAND_ID_ORIG_95");
+            }
+        }
+        
+        public string COMMAND_NOME_96 {
+            get {
+                return Convert.ToString(model.Parameters["COMMAND_NOME_96"].Read());
+            }
+            set {
+                this.model.Parameters["COMMAND_NOME_96"].Write(value);
+                raiseEvent("COMMAND_NOME_96");
+            }
+        }
+        
+        public float COMMAND_RS485_DEVICE_ID_96 {
+            get {
+                return Convert.ToChar(model.Parameters["COMMAND_RS485_DEVICE_ID_96"].Read());
+            }
+            set {
+                this.model.Parameters["COMMAND_RS485_DEVICE_ID_96"].Write(value);
+                raiseEvent("COMMAND_RS485_DEVICE_ID_96");
+            }
+        }
+        
+        public float COMMAND_RS485_RESOURCE_ID_96 {
+            get {
+                return Convert.ToChar(model.Parameters["COMMAND_RS485_RESOURCE_ID_96"].Read());
+            }
+            set {
+                this.model.Parameters["COMMAND_RS485_RESOURCE_ID_96"].Write(value);
+                raiseEvent("COMMAND_RS485_RESOURCE_ID_96");
+            }
+        }
+        
+        public TARGET_MODBUS_REQUEST_TYPE COMMAND_TCP_MB_TYPE_96 {
+            get {
+                return model.ConvertToEnum<TARGET_MODBUS_REQUEST_TYPE>((ushort)(byte)model.Parameters["COMMAND_TCP_MB_TYPE_96"].Read());
+            }
+            set {
+                this.model.Parameters["COMMAND_TCP_MB_TYPE_96"].Write(value);
+                raiseEvent("COMMAND_TCP_MB_TYPE_96");
+            }
+        }
+        
+        public int COMMAND_TCP_REG_ADDR_96 {
+            get {
+                return Convert.ToUInt16(model.Parameters["COMMAND_TCP_REG_ADDR_96"].Read());
+            }
+            set {
+                this.model.Parameters["COMMAND_TCP_REG_ADDR_96"].Write(value);
+                raiseEvent("COMMAND_TCP_REG_ADDR_96");
+            }
+        }
+        
+        public TARGET_CONNECTED_TO COMMAND_RS485_96 {
+            get {
+                return model.ConvertToEnum<TARGET_CONNECTED_TO>((ushort)(byte)model.Parameters["COMMAND_RS485_96"].Read());
+            }
+            set {
+                this.model.Parameters["COMMAND_RS485_96"].Write(value);
+                raiseEvent("COMMAND_RS485_96");
+            }
+        }
+        
+        public TARGET_REGISTER_DATA_TYPE COMMAND_RS485_DATA_TYPE_96 {
+            get {
+                return model.ConvertToEnum<TARGET_REGISTER_DATA_TYPE>((ushort)(byte)model.Parameters["COMMAND_RS485_DATA_TYPE_96"].Read());
+            }
+            set {
+                this.model.Parameters["COMMAND_RS485_DATA_TYPE_96"].Write(value);
+                raiseEvent("COMMAND_RS485_DATA_TYPE_96");
+            }
+        }
+        
+        public int COMMAND_RS485_REG_ADDR_96 {
+            get {
+                return Convert.ToUInt16(model.Parameters["COMMAND_RS485_REG_ADDR_96"].Read());
+            }
+            set {
+                this.model.Parameters["COMMAND_RS485_REG_ADDR_96"].Write(value);
+                raiseEvent("COMMAND_RS485_REG_ADDR_96");
+            }
+        }
+        
+        public float COMMAND_RS485_ADDR_96 {
+            get {
+                return Convert.ToChar(model.Parameters["COMMAND_RS485_ADDR_96"].Read());
+            }
+            set {
+                this.model.Parameters["COMMAND_RS485_ADDR_96"].Write(value);
+                raiseEvent("COMMAND_RS485_ADDR_96");
+            }
+        }
+        
+        public TARGET_PROFINET_WRITE_MODE COMMAND_WRITE_MODE_96 {
+            get {
+                return model.ConvertToEnum<TARGET_PROFINET_WRITE_MODE>((ushort)(byte)model.Parameters["COMMAND_WRITE_MODE_96"].Read());
+            }
+            set {
+                this.model.Parameters["COMMAND_WRITE_MODE_96"].Write(value);
+                raiseEvent("COMMAND_WRITE_MODE_96");
+            }
+        }
+        
+        public uint COMMAND_SLOT_ID_96 {
+            get {
+                return Convert.ToUInt32(model.Parameters["COMMAND_SLOT_ID_96"].Read());
+            }
+            set {
+                this.model.Parameters["COMMAND_SLOT_ID_96"].Write(value);
+                raiseEvent("COMMAND_SLOT_ID_96");
+            }
+        }
+        
+        public int COMMAND_WRITE_TMO_96 {
+            get {
+                return Convert.ToUInt16(model.Parameters["COMMAND_WRITE_TMO_96"].Read());
+            }
+            set {
+                this.model.Parameters["COMMAND_WRITE_TMO_96"].Write(value);
+                raiseEvent("COMMAND_WRITE_TMO_96");
+            }
+        }
+        
+        public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_96 {
+            get {
+                return model.ConvertToEnum<ENDIAN_SWAP>((ushort)(byte)model.Parameters["COMMAND_ENDIAN_SWAP_96"].Read());
+            }
+            set {
+                this.model.Parameters["COMMAND_ENDIAN_SWAP_96"].Write(value);
+                raiseEvent("COMMAND_ENDIAN_SWAP_96");
+            }
+        }
+        
+        public AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_96 {
+            get {
+                return model.ConvertToEnum<AGENT_MASTER_COMMAND>((ushort)(byte)model.Parameters["COMMAND_AGENT_MASTER_COMMAND_96"].Read());
+            }
+            set {
+                this.model.Parameters["COMMAND_AGENT_MASTER_COMMAND_96"].Write(value);
+                raiseEvent("COMMAND_AGENT_MASTER_COMMAND_96");
+            }
+        }
+        
+        public float COMMAND_AGENT_MASTER_MB_NR_96 {
+            get {
+                return Convert.ToChar(model.Parameters["COMMAND_AGENT_MASTER_MB_NR_96"].Read());
+            }
+            set {
+                this.model.Parameters["COMMAND_AGENT_MASTER_MB_NR_96"].Write(value);
+                raiseEvent("COMMAND_AGENT_MASTER_MB_NR_96");
+            }
+        }
+        
+        public float COMMAND_FREE1_96 {
+            get {
+                return Convert.ToChar(model.Parameters["COMMAND_FREE1_96"].Read());
+            }
+            set {
+                this.model.Parameters["COMMAND_FREE1_96"].Write(value);
+                raiseEvent("COMMAND_FREE1_96");
+            }
+        }
+        
+        public int COMMAND_AGENT_MASTER_MAP_ADDR_96 {
+            get {
+                return Convert.ToUInt16(model.Parameters["COMMAND_AGENT_MASTER_MAP_ADDR_96"].Read());
+            }
+            set {
+                this.model.Parameters["COMMAND_AGENT_MASTER_MAP_ADDR_96"].Write(value);
+                raiseEvent("COMMAND_AGENT_MASTER_MAP_ADDR_96");
+            }
+        }
+        
+        public int COMMAND_ID_ORIG_96 {
+            get {
+                return Convert.ToUInt16(model.Parameters["COMMAND_ID_ORIG_96"].Read());
+            }
+            set {
+                this.model.Parameters["COMMAND_ID_ORIG_96"].Write(value);
+                raiseEvent("COMMAND_ID_ORIG_96");
+            }
+        }
+        
+        public string COMMAND_NOME_97 {
+            get {
+                return Convert.ToString(model.Parameters["COMMAND_NOME_97"].Read());
+            }
+            set {
+                this.model.Parameters["COMMAND_NOME_97"].Write(value);
+                raiseEvent("COMMAND_NOME_97");
+            }
+        }
+        
+        public float COMMAND_RS485_DEVICE_ID_97 {
+            get {
+                return Convert.ToChar(model.Parameters["COMMAND_RS485_DEVICE_ID_97"].Read());
+            }
+            set {
+                this.model.Parameters["COMMAND_RS485_DEVICE_ID_97"].Write(value);
+                raiseEvent("COMMAND_RS485_DEVICE_ID_97");
+            }
+        }
+        
+        public float COMMAND_RS485_RESOURCE_ID_97 {
+            get {
+                return Convert.ToChar(model.Parameters["COMMAND_RS485_RESOURCE_ID_97"].Read());
+            }
+            set {
+                this.model.Parameters["COMMAND_RS485_RESOURCE_ID_97"].Write(value);
+                raiseEvent("COMMAND_RS485_RESOURCE_ID_97");
+            }
+        }
+        #endregion
+        
+        #region METHODS
+        #endregion
+    }
+}

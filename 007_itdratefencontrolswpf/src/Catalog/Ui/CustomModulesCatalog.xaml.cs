@@ -1,0 +1,74 @@
+using System;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Input;
+
+namespace it.dratefen.controls.wpf.Catalog.Ui
+{
+   /// <summary>
+   /// Interaction logic for CustomModulesCatalog.xaml
+   /// </summary>
+   public partial class CustomModulesCatalog : UserControl
+   {
+      /// <summary>
+      /// SpecialFolder.Personal is the user's Documents folder.
+      /// </summary>
+      private string filename = $"{Environment.GetFolderPath(Environment.SpecialFolder.Personal)}\\{Constants.CUSTOM_DEVICE_FOLDER}\\{Constants.CUSTOM_DEVICE_FILENAME}";
+      private CustomModulesViewModel viewmodel = new CustomModulesViewModel();
+
+      public CustomModulesCatalog()
+      {
+         InitializeComponent();
+         this.DataContext = viewmodel;
+         viewmodel.Load(this.filename);
+         // Only adding or deleting a device turns Save on. Edits to fields or registers leave it
+         // as it is.
+         this.Save.IsEnabled = false;
+      }
+
+      private void Add_Click(object sender, RoutedEventArgs e)
+      {
+         viewmodel.Add();
+         this.Save.IsEnabled = true;
+      }
+
+      private void Save_Click(object sender, RoutedEventArgs e)
+      {
+         viewmodel.Save();
+         it.dratefen.ui.HelperDialog.InfoDialog(lang.L.T("Configuration saved"));
+         this.Save.IsEnabled = false;
+      }
+
+      private void Delete_Click(object sender, RoutedEventArgs e)
+      {
+         if (it.dratefen.ui.HelperDialog.YesNoDialog(lang.L.T("Delete this device?")))
+         {
+            viewmodel.Delete();
+            this.Save.IsEnabled = true;
+         }
+      }
+
+      private void Add_Register_Click(object sender, RoutedEventArgs e)
+      {
+         viewmodel.AddRow();
+      }
+
+      private void Delete_Register_Click(object sender, RoutedEventArgs e)
+      {
+         if (it.dratefen.ui.HelperDialog.YesNoDialog(lang.L.T("Delete this register?")))
+         {
+            viewmodel.DeleteRow();
+         }
+      }
+
+      /// <summary>
+      /// Reloads from disk each time the list is opened. Any edits that were not saved are replaced
+      /// by the file contents.
+      /// </summary>
+      private void ComboBox_PreviewMouseLeftButtonDown(object sender, MouseButtonEventArgs e)
+      {
+         viewmodel.Load(this.filename);
+         viewmodel.RaiseEvent("Devices");
+      }
+   }
+}

@@ -1,0 +1,26 @@
+using System.Windows;
+using System.Windows.Controls;
+
+namespace it.dratefen.controls.wpf.RKEYMBUS
+{
+    /// <summary>
+    /// Logica di interazione per RKEYMBUS_Setup_MeterBus.xaml
+    /// </summary>
+    public partial class RKEYMBUSSetupMeterBus : UserControl
+    {
+        /// <summary>
+        /// Returns null until a view model is bound as DataContext.
+        /// </summary>
+        private RKEYMBUSViewModel VM { get { return DataContext as RKEYMBUSViewModel; } }
+
+        public RKEYMBUSSetupMeterBus()
+        {
+            InitializeComponent();
+        }
+
+        private void UserControl_Loaded(object sender, RoutedEventArgs e)
+        {
+
+        }
+    }
+}

@@ -1,0 +1,32 @@
+using System.Windows;
+using System.Windows.Controls;
+
+namespace it.dratefen.controls.wpf.ZKEY2ETH.Test
+{
+    public partial class TestIOMappingRead : UserControl
+    {
+        public TestIOMappingRead()
+        {
+            InitializeComponent();
+        }
+
+        ZKEY2ETHViewModel VM => (ZKEY2ETHViewModel)DataContext.GetType().GetProperty("VM").GetValue(DataContext, null);
+
+        private void WriteMbReadMemory_Click(object sender, RoutedEventArgs e)
+        {
+            VM.WriteData(it.dratefen.modules.WriteMode.Test);
+        }
+        /// <summary>
+        /// Shared by every TextBox through the XAML style. Empty text is left as is; a value
+        /// outside byte limits resets to zero in the current format, "0x00" in hex or "0" in
+        /// decimal.
+        /// </summary>
+        private void TextBox_LostFocus(object sender, RoutedEventArgs e)
+        {
+            var obj = sender as TextBox;
+            if (string.IsNullOrEmpty(obj.Text)) return;
+            var value = VM.IsHexFormat ? VM.FromHexToDec(obj.Text) : int.Parse(obj.Text);
+            if (!VM.IsInsideByteLimits(value)) obj.Text = VM.IsHexFormat ? "0x00" : "0";
+        }
+    }
+}

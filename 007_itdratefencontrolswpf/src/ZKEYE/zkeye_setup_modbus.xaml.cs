@@ -1,0 +1,28 @@
+using it.dratefen.lang;
+using it.dratefen.ui;
+using System.Windows;
+using System.Windows.Controls;
+
+namespace it.dratefen.controls.wpf.ZKEYE
+{
+    /// <summary>
+    /// Logica di interazione per zkeye_setup_modbus.xaml
+    /// </summary>
+    public partial class ZKEYESetupModbus : UserControl
+    {
+        /// <summary>
+        /// Null whenever the DataContext is not a ZKEYEViewModel.
+        /// </summary>
+        private ZKEYEViewModel VM => DataContext as ZKEYEViewModel;
+
+        public ZKEYESetupModbus()
+        {
+            InitializeComponent();
+        }
+
+        private void UserControl_Loaded(object sender, RoutedEventArgs e)
+        {
+
+        }
+    }
+}

@@ -104,6 +104,16 @@ namespace it.dratefen.modules
         /// Array
         /// </summary>
         ARRAY,
+
+        /// <summary>
+        /// 64 bit signed
+        /// </summary>
+        LINT,
+
+        /// <summary>
+        /// 64 bit unsigned
+        /// </summary>
+        ULINT,
     }
 
     /// <summary>

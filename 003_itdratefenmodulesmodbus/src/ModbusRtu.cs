@@ -150,6 +150,9 @@ namespace it.dratefen.modules.modbus
             if (connected)
                 return;
 
+            // The configured operation timeout, put back once the probe is over.
+            int to = timeout;
+
             // Just try to read register 40001 (machine id)
             try
             {
@@ -161,8 +164,8 @@ namespace it.dratefen.modules.modbus
                 this.Open();
 
                 // Snappy per-action timeout: a dead/absent machine fails in
-                // ~DISCOVERTIMEOUT*RETRY instead of timeout*RETRY.
-                SetTimeout(DISCOVERTIMEOUT);
+                // ~discoverTimeout*RETRY instead of timeout*RETRY.
+                SetTimeout(discoverTimeout);
 
                 // Read ID at 0
                 int id = master.ReadHoldingRegisters(slave, 0, 1)[0];
@@ -176,6 +179,10 @@ namespace it.dratefen.modules.modbus
                 // Any failure, slave exceptions included, drops the port so the next Connect
                 // builds a fresh SerialPort.
                 this.Close();
+            }
+            finally
+            {
+                SetTimeout(to);
             }
         }
 

@@ -27,8 +27,9 @@ namespace it.dratefen.modules.modbus
         // 0 = a single direct attempt: a dead host costs ~CONNECT_TIMEOUT instead
         // of one full receive-timeout per retry.
         private const int CONNECT_RETRIES = 0;
-        // Request retries
-        public int Retries { get; set; } = DEFAULT_RETRIES;
+        // Request retries, used from the connect handshake on (and at once on a live master)
+        private int retries = DEFAULT_RETRIES;
+        public int Retries { get { return retries; } set { retries = value; if (master != null) master.Transport.Retries = value; } }
 
         private string ip;
         private ushort port;
@@ -152,9 +153,8 @@ namespace it.dratefen.modules.modbus
                 // Restore the configured (possibly longer) operation timeout now
                 // that we know the endpoint is valid, plus the normal request retries.
                 ApplyTimeout(timeout);
-                // This replaces whatever retry count was on the transport; Tune after Connect is
-                // the way to change it.
-                master.Transport.Retries = DEFAULT_RETRIES;
+                // This replaces whatever retry count was on the transport with Retries.
+                master.Transport.Retries = Retries;
             }
             catch (Exception e)
             {
@@ -261,7 +261,7 @@ namespace it.dratefen.modules.modbus
         public void Tune(int timeoutMs, int retries)
         {
             // Before Connect nothing is stored, not even the timeout. Connect also sets retries
-            // back to DEFAULT_RETRIES, so Tune must follow Connect.
+            // back to Retries, so Tune must follow Connect.
             if (master == null) return;
             SetTimeout(timeoutMs);
             master.Transport.Retries = retries;

@@ -6,8 +6,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Serialization;
-using it.dratefen.selrializer;
-using it.dratefen.selrializer.Container;
 
 namespace it.dratefen.modules.Configuration
 {

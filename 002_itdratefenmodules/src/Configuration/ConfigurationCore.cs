@@ -26,7 +26,9 @@ namespace it.dratefen.modules.Configuration
         /// <summary>Another administrator already has an active session reserved.</summary>
         SessionInUse,
         /// <summary>The device requires the account password to be changed before configuration access.</summary>
-        PasswordChangeRequired
+        PasswordChangeRequired,
+        /// <summary>The device refuses logins from the client's network.</summary>
+        ForbiddenByClientNetwork
     }
 
     /// <summary>Identifies the high-level configuration operation that failed.</summary>

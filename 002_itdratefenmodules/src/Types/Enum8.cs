@@ -77,7 +77,7 @@ namespace it.dratefen.modules.Types
                 Description = string.Format("REG {0}", this.NormalizeName()),
                 Name = string.Format("{0}", this.NormalizeName()),
                 Type = ZVarTypes.ENUM,
-                Mode = Readonly == true ? ZVarMode.ReadOnly : ZVarMode.ReadWrite
+                Mode = Readonly == true ? ZVarMode.R : ZVarMode.RW
             };
         }
 

@@ -22,9 +22,8 @@ namespace it.dratefen.modules.Types
 
         public void Write(object value)
         {
-            // This is an unboxing cast, so value must be a boxed float. A boxed double or int
-            // throws InvalidCastException, unlike TypeFloat32.Write.
-            this.Value = (object)(float)value;
+            // Accepts any convertible value, like TypeFloat32.Write.
+            this.Value = (object)Convert.ToSingle(value);
             this.Updated = true;
         }
 
@@ -77,7 +76,7 @@ namespace it.dratefen.modules.Types
                 Description = string.Format("REG {0}", (object)this.NormalizeName()),
                 Name = string.Format("{0}", (object)this.NormalizeName()),
                 Type = ZVarTypes.REAL,
-                Mode = this.Readonly ? ZVarMode.IMMUTABLE : ZVarMode.READWRITE
+                Mode = this.Readonly ? ZVarMode.R : ZVarMode.RW
             };
         }
     }

@@ -97,8 +97,8 @@ namespace it.dratefen.modules.Types
                 Bit = 0,
                 Description = string.Format("REG {0}", this.NormalizeName()),
                 Name = string.Format("{0}", this.NormalizeName()),
-                Type = Unsigned == true ? ZVarTypes.UINT32 : ZVarTypes.INT32,
-                Mode = Readonly == true ? ZVarMode.ReadOnly : ZVarMode.ReadWrite
+                Type = Unsigned == true ? ZVarTypes.UDINT : ZVarTypes.DINT,
+                Mode = Readonly == true ? ZVarMode.R : ZVarMode.RW
             };
         }
 

@@ -96,7 +96,7 @@ namespace it.dratefen.modules.Types
                 Description = string.Format("REG {0}", (object)this.NormalizeName()),
                 Name = string.Format("{0}", (object)this.NormalizeName()),
                 Type = this.Unsigned ? ZVarTypes.UINT : ZVarTypes.INT,
-                Mode = this.Readonly ? ZVarMode.IMMUTABLE : ZVarMode.READWRITE
+                Mode = this.Readonly ? ZVarMode.R : ZVarMode.RW
             };
         }
 

@@ -12,7 +12,7 @@ namespace it.dratefen.rnet.contracts.Items
         /// <summary>
         /// One event is raised per name, in array order.
         /// </summary>
-        public void RaiseEvents(string[] names)
+        public void RaiseEvents(params string[] names)
         {
             foreach (var nam in names)
                 PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nam));

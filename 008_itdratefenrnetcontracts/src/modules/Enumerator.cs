@@ -12,8 +12,10 @@ namespace it.dratefen.rnet.contracts.modules
         public static List<IRtu> Items = new List<IRtu>
         {
             new R16DI8DODescriptor(null),
+            new R203Descriptor(null),
             new RKEYEDescriptor(null),
             new RKEYLTDescriptor(null),
+            new RKEYMBUSDescriptor(null),
             new RKEYPDescriptor(null),
             new T203PMDescriptor(null),
             new Z4DI2AI2DODescriptor(null),
@@ -30,6 +32,7 @@ namespace it.dratefen.rnet.contracts.modules
             new ZKEY2ETHPDescriptor(null),
             new ZKEYEDescriptor(null),
             new ZKEY0Descriptor(null),
+            new ZKEYMBUSDescriptor(null),
             new ZKEYPDescriptor(null),
             new ZLTE4Descriptor(null),
             new Z4AIDescriptor(null),

@@ -14,6 +14,7 @@ namespace it.dratefen.rnet.contracts.modules
         /// update the other.
         /// </summary>
         public string Name { get; protected set; } = "R-KEY-LT";
+        public string DisplayName { get; protected set; } = "R-KEY-LT";
         /// <summary>
         /// Category used to group the module; the value is plain text, so spelling must match what
         /// any grouping code compares against.
@@ -653,6 +654,7 @@ namespace it.dratefen.rnet.contracts.modules
         /// sharing a value would both claim the same hardware.
         /// </summary>
         public int SerialID { get; protected set; } = 153;
+        public byte Slave { get; } = 255;
        
         /// <summary>
         /// Default identifier for Ethernet use. Like the other settable properties it can only be

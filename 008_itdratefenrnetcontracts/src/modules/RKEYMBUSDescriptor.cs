@@ -1,5 +1,4 @@
 using it.dratefen.rnet.contracts.Items;
-using it.dratefen.rnet.jsonmodel;
 using IomonApiModules = it.dratefen.modules;
 
 namespace it.dratefen.rnet.contracts.modules

@@ -1,5 +1,4 @@
 using it.dratefen.rnet.contracts.Items;
-using it.dratefen.rnet.jsonmodel;
 using System;
 using IomonApiModules = it.dratefen.modules;
 

@@ -1,0 +1,65 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using DeviceStandIn;
+using it.dratefen.modules;
+using it.dratefen.modules.modbus;
+using Xunit;
+
+namespace it.dratefen.tests
+{
+    /// <summary>A socat pseudo-terminal pair: the device stand-in on one end, ModbusRtu on the other.</summary>
+    public sealed class PseudoTerminal : IDisposable
+    {
+        private readonly Process socat;
+        public readonly string Program, Device;
+
+        public PseudoTerminal()
+        {
+            string name = Path.Combine(Path.GetTempPath(), "pty" + Guid.NewGuid().ToString("N").Substring(0, 8));
+            Program = name + "a";
+            Device = name + "b";
+            socat = Process.Start(new ProcessStartInfo("socat",
+                $"pty,raw,echo=0,link={Program} pty,raw,echo=0,link={Device}") { UseShellExecute = false });
+            for (int i = 0; i < 100 && !(File.Exists(Program) && File.Exists(Device)); i++)
+                Thread.Sleep(50);
+        }
+
+        public void Dispose()
+        {
+            if (!socat.HasExited) socat.Kill();
+            socat.WaitForExit();
+        }
+    }
+
+    public class ModbusRtuTests
+    {
+        [Fact]
+        public void ReadsIdentityAndBlocksOverSerial()
+        {
+            using (var pty = new PseudoTerminal())
+            {
+                var device = new ModbusSlave(26, 0x0105, 1);
+                device.StartRtu(pty.Device);
+                for (int a = 10; a < 160; a++)
+                    device.Registers(1)[a] = (ushort)(a + 5);
+                var rtu = new ModbusRtu(pty.Program, 38400);
+                try
+                {
+                    rtu.Connect();
+                    Assert.True(rtu.Connected());
+                    Assert.Equal(26, rtu.ReadID(0) >> 8);
+                    var read = rtu.ReadRegisters(Enumerable.Range(10, 150).ToDictionary(a => (ushort)a, a => new Register { Address = (ushort)a }), 100);
+                    Assert.All(read.Values, r => Assert.Equal(r.Address + 5, r.Value));
+                }
+                finally
+                {
+                    rtu.Close();
+                    device.Stop();
+                }
+            }
+        }
+    }
+}

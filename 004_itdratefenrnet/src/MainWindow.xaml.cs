@@ -1,9 +1,7 @@
 using it.dratefen.controls.wpf;
 using it.dratefen.modules;
 using it.dratefen.rnet.contracts;
-using it.dratefen.rnet.contracts.Library;
 using it.dratefen.sdd;
-using it.dratefen.sdd.Definition;
 using it.dratefen.ui;
 using System;
 using System.Windows;
@@ -26,6 +24,15 @@ namespace it.dratefen.rnet
             Workspace.Init();
 
             DataContext = ProjectService.Context.Project;
+            LogHost.Content = Controls.LogForm.Istance();
+            // The editor of the selected device is shown beside the tree.
+            ProjectService.Context.PropertyChanged += (sender, e) =>
+            {
+                if (e.PropertyName == "SelectedItem")
+                {
+                    DeviceHost.Content = (ProjectService.Context.SelectedItem as RnetDevice)?.Component;
+                }
+            };
 
             Title = $"{"DRATEFEN Easy Setup 2"} v{Workspace.Version}";
             this.Closing += (sender, e) =>

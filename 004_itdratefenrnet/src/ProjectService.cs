@@ -180,7 +180,10 @@ namespace it.dratefen.rnet
             // Documents.
             var path = Path.GetFullPath(filename ?? FilePath ?? Path.Combine(Workspace.Documents, this.FileName));
 
-            Json.ToFile(Project, path);
+            // Type names are written so that Load gets back each node's class (Eth, Serial,
+            // RnetDevice, its connection and descriptor).
+            Directory.CreateDirectory(Path.GetDirectoryName(path));
+            Json.ToFile(Project, path, JSON_OBJECT_REF.Auto);
 
             // With setCurrentFile false, the current file and the unsaved flags stay as they were,
             // so writing a copy does not silence the discard prompt.
@@ -202,7 +205,7 @@ namespace it.dratefen.rnet
 
         Project LoadModel(string filename)
         {
-            Project prj = Json.fromFile<Project>(filename);
+            Project prj = Json.fromFile<Project>(filename, JSON_OBJECT_REF.Auto);
 
             // Each device is loaded before Migrate runs; an empty result means nothing was
             // migrated.
@@ -233,6 +236,7 @@ namespace it.dratefen.rnet
             Project.timestamp = newmodel.timestamp;
             Project.description = newmodel.description;
             Project.CommunicationType = newmodel.CommunicationType;
+            Manager.Reload(newmodel.CommunicationType);
             Project.Root.items.Clear();
 
             Project.Root.AddRange(newmodel.Root.items);
@@ -280,11 +284,11 @@ namespace it.dratefen.rnet
         /// </summary>
         void AttachDevice(RnetDevice device)
         {
-            if (device.Type == ResourceType.DEVICE)
+            if (device.Type == ResourceType.HOST || device.Type == ResourceType.MODULE)
             {
                 if (SelectedItem is CommInterface)
                 {
-                    if ((SelectedItem as CommInterface).Type == ResourceType.COMM_INTERFACE_BOTH || (SelectedItem as CommInterface).Type == ResourceType.COMM_INTERFACE_MASTER)
+                    if ((SelectedItem as CommInterface).Type == ResourceType.ETH || (SelectedItem as CommInterface).Type == ResourceType.SERIAL)
                     {
                         (SelectedItem as CommInterface).items.Add(device);
                         return;
@@ -340,14 +344,18 @@ namespace it.dratefen.rnet
         /// The address is built for the project's current CommunicationType, so the type must be
         /// set before devices are added. Slave 1 and rate 2400 are the defaults.
         /// </summary>
-        public RnetDevice AddDevice(string name, string address, byte slave = 1, byte[] mac = null, int rate = 2400, bool byscan = false)
+        public RnetDevice AddDevice(string id, string address, byte slave = 1, byte[] macAddress = null, int defaultRate = 2400, bool isScan = false, bool addAfterSelected = false)
         {
-            IRnetDeviceConnectionProperties addr = RnetDeviceAddress.Make(this.Project.CommunicationType, name, address, slave, mac, rate);
+            IRnetDeviceConnectionProperties addr = RnetDeviceAddress.Make(this.Project.CommunicationType, id, address, slave, macAddress, defaultRate);
 
-            return AddDevice(name, addr, byscan);
+            return AddDevice(id, addr, isScan, addAfterSelected);
         }
 
-        public RnetDevice AddDevice(string name, IRnetDeviceConnectionProperties addr, bool byscan = false)
+        /// <summary>
+        /// With addAfterSelected the device goes under the selected bus (AttachDevice); otherwise
+        /// it is added at project level.
+        /// </summary>
+        public RnetDevice AddDevice(string name, IRnetDeviceConnectionProperties addr, bool byscan = false, bool addAfterSelected = false)
         {
             // A device with an equal address is removed first, so repeated scans do not produce
             // duplicates.
@@ -375,7 +383,10 @@ namespace it.dratefen.rnet
             {
                 // Create device
                 RnetDevice dev = MakeDevice(Enumerator.LookForByToken(name), addr, byscan);
-                AttachDevice(dev);
+                if (addAfterSelected)
+                    AttachDevice(dev);
+                else
+                    Project.Add(dev);
 
                 Logs.Info("ADDED PROJECT DEVICE {0} {1}", name, addr.ToString());
 

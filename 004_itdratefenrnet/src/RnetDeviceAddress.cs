@@ -10,7 +10,7 @@ namespace it.dratefen.rnet
     {
         public static IRnetDeviceConnectionProperties Make(ProjectType type, string name)
         {
-            if (type == ProjectType.ETHERNET)
+            if (type == ProjectType.ETH)
             {
                 // The rate argument matters only for serial connections.
                 return Make(type, name, "192.168.90.101", 1, null, 2400);
@@ -45,28 +45,28 @@ namespace it.dratefen.rnet
             // Branch order matters: the first match wins. Z-LTE names must match exactly, ignoring
             // case. "MBUS" is a case-sensitive substring tested before the Z-KEY prefix, so "Z-KEY
             // MBUS" gets port 80. For Ethernet types other than Z-LTE, name must not be null.
-            if (type == ProjectType.ETHERNET && (string.Equals(name, "Z-LTE4", StringComparison.OrdinalIgnoreCase) || string.Equals(name, "Z-LTE2", StringComparison.OrdinalIgnoreCase)))
+            if (type == ProjectType.ETH && (string.Equals(name, "Z-LTE4", StringComparison.OrdinalIgnoreCase) || string.Equals(name, "Z-LTE2", StringComparison.OrdinalIgnoreCase)))
             {
                 return new RnetDeviceConnectionCgiHttps() { IP = address, Port = 443, Slave = 1, Username = string.Empty, MAC = mac };
             }
 
-            if (type == ProjectType.ETHERNET && name.Contains("MBUS"))
+            if (type == ProjectType.ETH && name.Contains("MBUS"))
             {
                 return new RnetDeviceConnectionZKey() { IP = address, Port = 80, Slave = 1, Username = "admin", MAC = mac };
             }
 
-            if (type == ProjectType.ETHERNET && (name.StartsWith("Z-KEY") || name.StartsWith("R-KEY")))
+            if (type == ProjectType.ETH && (name.StartsWith("Z-KEY") || name.StartsWith("R-KEY")))
             {
                 // Z-KEY and R-KEY devices are addressed as slave 255 on port 502.
                 return new RnetDeviceConnectionEth() { IP = address, Port = 502, Slave = 255, Username = "admin", MAC = mac };
             }
 
-            if (type == ProjectType.ETHERNET)
+            if (type == ProjectType.ETH)
             {
                 return new RnetDeviceConnectionEth() { IP = address, Port = 502, Slave = 1, Username = "admin", MAC = mac };
             }
 
-            if (type == ProjectType.RS232485)
+            if (type == ProjectType.SERIAL)
             {
                 // Only serial connections use the slave and rate arguments; mac is ignored.
                 return new RnetDeviceConnectionCom() { Com = address, Rate = rate, Slave = slave };

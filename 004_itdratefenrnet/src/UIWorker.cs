@@ -29,10 +29,11 @@ namespace it.dratefen.rnet
         {
         }
 
-        private static Waiter waiter;
         public static void RunAsync(Action<Waiter> runner)
         {
-            waiter = new Waiter(w =>
+            // A local, not a static field: a field of a WPF type keeps the class from loading
+            // where WPF is absent (the scanners' tests on Mono).
+            Waiter waiter = new Waiter(w =>
             {
                 new UIWorker(
                 (s, ev) =>

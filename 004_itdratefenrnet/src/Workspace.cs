@@ -1,4 +1,3 @@
-using H.Controls2.Layout;
 using it.dratefen.helpers;
 using it.dratefen.lang;
 using it.dratefen.log;
@@ -314,8 +313,8 @@ namespace it.dratefen.rnet
                 string filepath = Path.Combine(path, name);
 
                 var res = JsonConvert.SerializeObject(this);
-                // Overwrites the whole file; the Documents folder must already exist or
-                // WriteAllText throws.
+                // Overwrites the whole file; the Documents folder is created on the first save.
+                Directory.CreateDirectory(path);
                 File.WriteAllText(filepath, res);
             }
         }

@@ -1,5 +1,4 @@
 using it.dratefen.modules;
-using it.dratefen.rnet.contracts.objects.configurationInterface;
 using System;
 using System.Collections.Generic;namespace it.dratefen.controls.RKEYPHW3 {
  public partial class RKEYPHW3Model : AModel {public float PFWRITE_1152 {

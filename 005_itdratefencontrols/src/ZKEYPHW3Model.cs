@@ -3,8 +3,6 @@ using it.dratefen.modules.modbus;
 using it.dratefen.rnet.contracts;
 using System;
 using System.Windows.Forms;
-using DratefenUtility;
-using it.dratefen.contracts;
 
 namespace it.dratefen.controls {
   namespace ZKEYPHW3 {

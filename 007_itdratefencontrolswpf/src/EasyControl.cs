@@ -58,7 +58,7 @@ namespace it.dratefen.controls.wpf
                 PropertyChanged(this, new PropertyChangedEventArgs(name));
             }
         }
-        protected void RaiseEvents(string[] names)
+        protected void RaiseEvents(params string[] names)
         {
             // An empty array raises nothing and a null array throws. Handlers are checked again
             // for each name.

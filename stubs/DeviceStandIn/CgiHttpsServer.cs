@@ -89,15 +89,24 @@ namespace DeviceStandIn
                     headers.TryGetValue("authorization", out authorization);
                     int status;
                     string reply;
-                    lock (sync)
-                        reply = Handle(requestLine[0] + " " + requestLine[1], authorization, Encoding.UTF8.GetString(body), out status);
+                    try
+                    {
+                        lock (sync)
+                            reply = Handle(requestLine[0] + " " + requestLine[1], authorization, Encoding.UTF8.GetString(body), out status);
+                    }
+                    catch (Exception)
+                    {
+                        // A body that is no JSON, or lacks what the route reads.
+                        status = 400;
+                        reply = "{}";
+                    }
                     byte[] content = Encoding.UTF8.GetBytes(reply);
                     byte[] header = Encoding.ASCII.GetBytes(string.Format("HTTP/1.1 {0} {1}\r\nContent-Type: application/json\r\nContent-Length: {2}\r\nConnection: close\r\n\r\n",
                         status, status == 200 ? "OK" : "Error", content.Length));
                     ssl.Write(header, 0, header.Length);
                     ssl.Write(content, 0, content.Length);
                 }
-                catch (Exception e) when (e is IOException || e is AuthenticationException || e is SocketException) { }
+                catch (Exception) { }
             }
         }
 

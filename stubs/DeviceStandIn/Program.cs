@@ -28,6 +28,8 @@ namespace DeviceStandIn
                     case "--discovery": { int port = int.Parse(args[++i]); starts.Add(() => Console.WriteLine("Discovery on 127.0.0.1:{0}", new DiscoveryResponder().Start(port))); break; }
                     // Z-LTE4 CGI over HTTPS (user admin, password admin): --cgi-https PORT
                     case "--cgi-https": { int port = int.Parse(args[++i]); starts.Add(() => Console.WriteLine("Z-LTE4 CGI over HTTPS on 127.0.0.1:{0}", new CgiHttpsServer().Start(port))); break; }
+                    // M-Bus gateway web side (user admin, password admin): --mbus-http PORT
+                    case "--mbus-http": { int port = int.Parse(args[++i]); starts.Add(() => Console.WriteLine("M-Bus gateway HTTP on 127.0.0.1:{0}", new MbusHttpServer().Start(port))); break; }
                     default:
                         Console.Error.WriteLine("unknown option {0}", a);
                         return 2;

@@ -17,6 +17,8 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Documents;
 using System.Windows.Input;
+using Device = it.dratefen.controls.Devices.Device;
+using EasyControl = it.dratefen.controls.wpf.EasyControl;
 
 namespace it.dratefen.rnet.automodel.Controls
 {

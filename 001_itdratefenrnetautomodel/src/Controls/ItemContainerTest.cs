@@ -195,7 +195,7 @@ namespace it.dratefen.rnet.automodel.Controls
 
                     setPanel.Control.Children.Add(SetterBox.Make());
 
-                    SetButtonTest setButton = new SetButtonTest(configuration.name, manager.LanguageManager.L("set"));
+                    SetButtonTest setButton = new SetButtonTest(configuration.id, manager.LanguageManager.L("set"));
                     setButton.Click += (s, e) => { setButtonHandler.Invoke(setButton, e); };
                     setPanel.Control.Children.Add(setButton);
                     setPanel.Control.SetValue(Grid.ColumnProperty, 2);

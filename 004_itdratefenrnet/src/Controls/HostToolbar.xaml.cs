@@ -8,14 +8,12 @@ using System.Windows.Input;
 using it.dratefen.rnet.contracts;
 using it.dratefen.rnet.contracts.Items;
 using it.dratefen.rnet.Forms;
-using it.dratefen.rnet.Rules;
 using System.IO;
 using it.dratefen.log;
 using it.dratefen.lang;
 using it.dratefen.modules.Configuration;
 using it.dratefen.ui;
 using it.dratefen.controls.wpf;
-using it.dratefen.rnet.Controls.Extensions;
 
 namespace it.dratefen.rnet.Controls
 {
@@ -83,7 +81,7 @@ namespace it.dratefen.rnet.Controls
                 {
                     return
                         this.IsHost &&
-                        ProjectService.Context.Project.CommunicationType == ProjectType.Modbus_TCP;
+                        ProjectService.Context.Project.CommunicationType == ProjectType.ETH;
                 }
             }
             public bool HasExternalWebserver

@@ -10,7 +10,6 @@ using it.dratefen.helpers;
 using it.dratefen.log;
 using it.dratefen.lang;
 using it.dratefen.modules.modbus;
-using it.dratefen.rnet.Controls.Containers;
 using it.dratefen.rnet.contracts.Items;
 using it.dratefen.rnet.Forms;
 using it.dratefen.rnet.Forms.Scan;
@@ -358,7 +357,7 @@ namespace it.dratefen.rnet.Controls
                                 // For non-IO devices, a failed detection or firmware check marks
                                 // the run as failed and shows an error. The write below is still
                                 // attempted.
-                                if (device.Type != ResourceType.IO)
+                                if (device.Type != ResourceType.MODULE)
                                 {
                                     // detect before write
                                     if (!ScanUtilities.DetectEasyAppDevice(device, out var detect))

@@ -318,8 +318,10 @@ namespace it.dratefen.rnet.Controls
         private void Search_Click(object sender, Windows.RoutedEventArgs e)
         {
             var selected = MainTreeView.SelectedItem as CommInterface;
-            // Serial interfaces deeper than level 2 are not scanned.
-            if (selected.Type == ResourceType.Serial && selected.Level > 2)
+            // Serial interfaces deeper than level 2 are not scanned, except a gateway's serial bus,
+            // which is scanned through the gateway.
+            if (selected.Type == ResourceType.SERIAL && selected.Level > 2
+                && !(ProjectService.Context.Project.Parent(selected) is RnetDevice gateway && gateway.Type == ResourceType.HOST))
                 return;
 
             var connection = new ScanConnection(selected);

@@ -7,7 +7,6 @@ using it.dratefen.rnet.contracts;
 using it.dratefen.rnet.contracts.Communication;
 using it.dratefen.rnet.contracts.Items;
 using it.dratefen.rnet.contracts.modules;
-using it.dratefen.rnet.Helpers;
 using it.dratefen.ui;
 using Newtonsoft.Json;
 using System.Collections.Generic;
@@ -30,9 +29,9 @@ public partial class AddDevice : Window
     {
         this.InitializeComponent();
 
-        // An RnetProject entry is replaced by the project's own interface, which is the one the
+        // The project root entry is replaced by the project's own interface, which is the one the
         // device is added to.
-        if (interf.Type == ResourceType.RnetProject)
+        if (interf.Type == ResourceType.ROOT)
         {
             interf = ProjectService.Context.Project.Interface; // IR_Net unico, non disponibile nella lista
 
@@ -57,8 +56,8 @@ public partial class AddDevice : Window
         if (this._interf != null)
         {
             // The custom catalog is offered only on Modbus TCP and RS485 buses.
-            if (this._interf.Type == ResourceType.ModbusTcp ||
-                this._interf.Type == ResourceType.ModbusRtuRS485)
+            if (this._interf.Type == ResourceType.ETH ||
+                this._interf.Type == ResourceType.SERIAL)
             {
                 components.AddRange(LoadCustomDescriptors());
             }
@@ -106,19 +105,19 @@ public partial class AddDevice : Window
     /// <returns>Modelli filtrati</returns>
     private static List<IRtu> FilterModels(IEnumerable<IRtu> models, CommInterface interf)
     {
-        // RS485 accepts only RtuDevice models. Modbus TCP accepts only IrnetDevice models whose
+        // RS485 accepts only MODULE models that can do serial. Modbus TCP accepts only Ethernet MODULE models whose
         // EditorClass contains the automodel namespace, and a null or empty EditorClass is
         // rejected. The casts go through object, so a model that is not a ResourceItem throws
         // InvalidCastException.
-        if (interf != null && interf.Type == ResourceType.ModbusRtuRS485)
+        if (interf != null && interf.Type == ResourceType.SERIAL)
         {
             // Tipo 1 = RTU hardware nativo
-            return models.Where(m => ((ResourceItem)(object)m).Type == ResourceType.RtuDevice).ToList();
+            return models.Where(m => ((ResourceItem)(object)m).Type == ResourceType.MODULE && m.CanSerial).ToList();
         }
-        else if (interf != null && interf.Type == ResourceType.ModbusTcp)
+        else if (interf != null && interf.Type == ResourceType.ETH)
         {
             // Modbus TCP: tipo 2 con editor automodel
-            return models.Where(m => ((ResourceItem)(object)m).Type == ResourceType.IrnetDevice &&
+            return models.Where(m => ((ResourceItem)(object)m).Type == ResourceType.MODULE && m.CanEthernet &&
                                      !string.IsNullOrEmpty(m.EditorClass) &&
                                      m.EditorClass.Contains("it.dratefen.rnet.automodel")).ToList();
         }

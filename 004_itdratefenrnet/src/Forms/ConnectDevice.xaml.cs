@@ -125,9 +125,9 @@ namespace it.dratefen.rnet.Forms
 					}
 				}
 				// These run after the switch, so IsEth always ends up following the project type:
-				// native projects open on Ethernet, others on serial, whatever conn.Type was.
-				IsEthProject = ProjectService.Context.Manager.Type == ProjectType.NATIVE;
-				IsEth = ProjectService.Context.Manager.Type == ProjectType.NATIVE;
+				// Ethernet projects open on Ethernet, others on serial, whatever conn.Type was.
+				IsEthProject = ProjectService.Context.Manager.Type == ProjectType.ETH;
+				IsEth = ProjectService.Context.Manager.Type == ProjectType.ETH;
 			}
 
 			public void RaiseEvent(string name)

@@ -19,7 +19,6 @@ using it.dratefen.selrializer;
 using it.dratefen.rnet.contracts;
 using it.dratefen.rnet.contracts.modules;
 using it.dratefen.rnet.contracts.Communication;
-using it.dratefen.rnet.contracts.Items.Devices;
 
 namespace it.dratefen.rnet.Forms
 {
@@ -62,9 +61,12 @@ namespace it.dratefen.rnet.Forms
 
             if (ProjectService.Context.Project.CommunicationType == ProjectType.SERIAL)
             {
-                scanner = new Scan.Serial(worker, SerialType.RTU, 1, 1);
+                scanner = new Scan.Serial(worker, SerialType.RS485, 1, 1);
             }
 
+            // As in the other constructor, the XAML binds Scan.devices, EthInterface, From and To
+            // against the scanner.
+            DataContext = scanner;
         }
 
         public ScanConnection(CommInterface bus)
@@ -77,23 +79,29 @@ namespace it.dratefen.rnet.Forms
             if (bus != null)
             {
                 // GatewayOf runs before the switch for every bus type but resolves only
-                // DEVICE_ETH_MODBUS buses, so gw is always null in the DEVICE_ETH case.
+                // serial buses of a gateway, so gw is always null in the Ethernet case.
                 RnetDeviceConnectionEth gw = GatewayOf(bus);
+                Project project = ProjectService.Context.Project;
+                bool hostBus = project.Parent(bus) is RnetDevice owner && owner.Type == ResourceType.HOST;
                 switch (bus.Type)
                 {
-                    case ResourceType.DEVICE:
+                    // The project's own bus: the scanner follows the project type.
+                    case ResourceType.ETH when bus == project.Interface:
+                    case ResourceType.SERIAL when bus == project.Interface:
                         if (ProjectService.Context.Project.CommunicationType == ProjectType.ETH)
                             scanner = new Scan.Ethernet(worker);
 
                         if (ProjectService.Context.Project.CommunicationType == ProjectType.SERIAL)
-                            scanner = new Scan.Serial(worker, SerialType.RTU, 1, 1);
+                            scanner = new Scan.Serial(worker, SerialType.RS485, 1, 1);
                         break;
 
-                    case ResourceType.DEVICE_ETH:
+                    // The Ethernet bus of a gateway.
+                    case ResourceType.ETH when hostBus:
                         if (gw == null && ProjectService.Context.Project.CommunicationType == ProjectType.ETH)
                             scanner = new Scan.Ethernet(worker);
                         break;
-                    case ResourceType.DEVICE_ETH_MODBUS:
+                    // The serial bus of a gateway: slaves are scanned through its Modbus TCP bridge.
+                    case ResourceType.SERIAL when hostBus:
                         Logs.Info("SCANNING SLAVES THROUGH {0}", bus.Type);
                         if (gw != null)
                         {
@@ -121,14 +129,14 @@ namespace it.dratefen.rnet.Forms
         // that owns the given bus, provided its model allows the scan in its current mode.
         private RnetDeviceConnectionEth GatewayOf(CommInterface bus)
         {
-            if (bus == null || bus.Type != ResourceType.DEVICE_ETH_MODBUS)
+            if (bus == null || bus.Type != ResourceType.SERIAL)
                 return null;
             Project project = ProjectService.Context.Project;
             // The project's own interface has no owning device to act as gateway.
             if (bus == project.Interface)
                 return null;
             RnetDevice parent = project.Parent(bus) as RnetDevice;
-            if (parent == null || parent.Type != ResourceType.DEVICE)
+            if (parent == null || parent.Type != ResourceType.HOST)
                 return null;
             // The slave scan is not available on MBUS gateways.
             if (parent.Address is RnetDeviceConnectionZKey)

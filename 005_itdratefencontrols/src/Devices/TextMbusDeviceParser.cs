@@ -1,5 +1,4 @@
 using it.dratefen.controls.Properties;
-using it.dratefen.modules.ZKEYMBUS;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -6,7 +6,7 @@ namespace it.dratefen.controls.R16DI8DO
     /// <summary>
     /// Modello dati la scheda IO Board R16DI_DO_8 ver:1.0
     /// </summary>
-    public class R16DI8DOModel : AModel
+    public partial class R16DI8DOModel : AModel
     {
         /// <summary>
         /// Valore contatore channel 9

@@ -1,8 +1,6 @@
 using it.dratefen.modules;
 using System;
 using it.dratefen.modules.modbus;
-using it.dratefen.rnet.FW.SystemParams;
-using static it.dratefen.rnet.FW.SystemParams.SystemParams_16DI_8RO;
 
 namespace it.dratefen.controls.R16DI8DO
 {
@@ -11,7 +9,7 @@ namespace it.dratefen.controls.R16DI8DO
     /// Setters store the value and then notify listeners under the same name. Nothing here checks
     /// ranges or caches values; every get reads the parameter again.
     /// </summary>
-    public class R16DI8DOModel : AModel
+    public partial class R16DI8DOModel : AModel
     {
         #region INFORMATION
 

@@ -1,11 +1,6 @@
 using System;
-using it.dratefen.data.sicraj;
-using it.dratefen.misc.time;
 using it.dratefen.modules;
-using it.dratefen.modules.events;
 using it.dratefen.rnet.contracts;
-using it.dratefen.subsystem.messaging.gui;
-using Generated;
 
 namespace it.dratefen.controls.R16DI8DO
 {

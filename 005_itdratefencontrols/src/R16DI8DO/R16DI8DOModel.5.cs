@@ -1,8 +1,6 @@
 #region using
 
 using it.dratefen.modules;
-using DratefenUtility.Extensions;
-using DratefenUtility.Locale;
 using System;
 
 #endregion

@@ -1,6 +1,5 @@
 using System;
 using it.dratefen.modules;
-using DratefenUtility.Utils;
 
 namespace it.dratefen.controls.R16DI8DO
 {

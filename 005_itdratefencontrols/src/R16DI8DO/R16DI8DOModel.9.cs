@@ -1,8 +1,5 @@
 using System;
-using Dratefen;
-using Dratefen.Configuration;
 using it.dratefen.modules;
-using Dratefen.Utility;
 
 namespace it.dratefen.controls.R16DI8DO
 {

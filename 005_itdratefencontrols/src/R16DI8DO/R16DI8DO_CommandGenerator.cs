@@ -122,4 +122,12 @@ namespace it.dratefen.controls.R16DI8DO
         UP = 0,
         DOWN = 1     
     }
+
+    /// <summary>
+    /// When a client rule is enabled; its callers name only CONTINUOUSLY (the default of a new rule).
+    /// </summary>
+    public enum CONFIG_ENABLED_TIME
+    {
+        CONTINUOUSLY = 0,
+    }
 }

@@ -1,7 +1,4 @@
 using it.dratefen.modules;
-using it.dratefen.modules.exceptions;
-using it.dratefen.msg.contracts;
-using it.dratefen.selrializer.msgpack;
 using System;
 namespace it.dratefen.controls.RKEYE
 {

@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using System.Windows.Forms;
 
 using it.dratefen.modules;
-using it.dratefen.select;
 
 namespace it.dratefen.controls.RKEYE
 {

@@ -2,7 +2,6 @@ using System;
 
 using it.dratefen.selrializer;
 using it.dratefen.modules;
-using it.dratefen.modules.variables;
 using it.dratefen.modules.modbus;
 
 

@@ -1,10 +1,6 @@
 using System;
 using it.dratefen.modules;
-using it.dratefen.modules.rnet;
 using it.dratefen.modules.modbus;
-using it.dratefen.modules.logger;
-using DratefenUtility;
-using it.dratefen.serializer;
 
 namespace it.dratefen.controls.RKEYE
 {

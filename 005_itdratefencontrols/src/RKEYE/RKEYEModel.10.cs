@@ -1,8 +1,4 @@
 using it.dratefen.modules;
-using it.dratefen.rnet.contracts.AddressSpace;
-using RKEYEDataModel;
-using RKEYEDataModel.ModelDecl;
-using DratefenUtility;
 using System;
 
 namespace it.dratefen.controls.RKEYE

@@ -1,8 +1,6 @@
 using System;
 using it.dratefen.modules;
 using it.dratefen.rnet.contracts;
-using Events = it.dratefen.rnet.contracts.PubSub.Events;
-using DratefenUtility;
 
 namespace it.dratefen.controls.RKEYE
 {

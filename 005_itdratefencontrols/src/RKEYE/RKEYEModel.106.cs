@@ -11,7 +11,7 @@ namespace it.dratefen.controls.RKEYE
     /// the same string, renaming a property without changing both string literals breaks the lookup
     /// or the notification. It can also silently point the property at a different register.
     /// </summary>
-    public class RKEYEModel : AModel
+    public partial class RKEYEModel : AModel
     {
         /// <summary>
         /// Register 48. The string literal below is both the key into model.Test and the name

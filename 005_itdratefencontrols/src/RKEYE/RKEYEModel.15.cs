@@ -10,7 +10,7 @@ namespace it.dratefen.controls.RKEYE
 	/// the event is raised. Renaming a property without renaming its key string splits the two
 	/// apart.
 	/// </summary>
-	public class RKEYEModel : it.dratefen.modules.AModel
+	public partial class RKEYEModel : it.dratefen.modules.AModel
 	{
 		 #region PARAMETRI 
 		public it.dratefen.controls.RKEYE.TARGET_REGISTER_DATA_TYPE COMMAND_RS485_DATA_TYPE_62

@@ -1,4 +1,3 @@
-using it.dratefen.controls.RKEYE.Utility;
 using it.dratefen.modules;
 using it.dratefen.modules.modbus;
 using System;

@@ -1,8 +1,4 @@
 using it.dratefen.modules;
-using it.dratefen.modules.Channels;
-using it.dratefen.modules.modbus.Slave;
-using it.dratefen.rnet.contracts.Device;
-using DratefenUtility.LogUtility;
 using System;
 
 namespace it.dratefen.controls.RKEYE

@@ -1,6 +1,5 @@
 using System;
 using it.dratefen.modules;
-using it.dratefen.modules.utility;
 
 namespace it.dratefen.controls.RKEYE {
 	public partial class RKEYEModel : AModel {

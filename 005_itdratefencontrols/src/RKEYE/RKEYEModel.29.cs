@@ -1,4 +1,3 @@
-using DratefenUtility;
 using System;
 using it.dratefen.modules;
 

@@ -1,5 +1,4 @@
 using it.dratefen.modules;
-using CommandInstance = it.dratefen.rnet.contracts.CommandInstance;
 using System;
 using System.Security.Cryptography;
 using System.Windows.Forms;

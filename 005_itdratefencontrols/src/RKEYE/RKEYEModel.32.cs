@@ -5,7 +5,6 @@ using System.Xml.Serialization;
 using it.dratefen.modules;
 using it.dratefen.rnet.contracts;
 using it.dratefen.selrializer;
-using DratefenUtility;
 
 namespace it.dratefen.controls.RKEYE
 {
@@ -17,18 +16,6 @@ namespace it.dratefen.controls.RKEYE
 		/// command slot (COMMAND_141 to COMMAND_145). Each slot repeats the same set of fields, so
 		/// a change to one field's conversion has to be repeated in every slot.
 		/// </summary>
-		[IgnoreField]
-		[HelpvisibilityAttribute(false)]
-		[DescriptionAttribute("Devector register value")]
-		[ListBindable(false)]
-		[ReadOnly(true)]
-		[ToolboxItem(false)]
-		[ServiceDefaultValue(false)]
-		[SnsrParameter("COMMAND_RS485_DATA_TYPE_141", true)]
-		[SnsrParameterValue((ushort)0)]
-		[CategoryAttribute("COMMAND_141")]
-		[SnsrDefaultModelValue((int)0)]
-		[DisplayName("DATA_TYPE")]
 		public TARGET_REGISTER_DATA_TYPE COMMAND_RS485_DATA_TYPE_141 
 		{
 		    get 
@@ -56,18 +43,6 @@ namespace it.dratefen.controls.RKEYE
 		/// Register addresses are stored 16-bit but exposed as int, so the property grid edits them
 		/// as a signed number.
 		/// </summary>
-		[IgnoreField]
-		[HelpvisibilityAttribute(false)]
-		[DescriptionAttribute("configuration value")]
-		[ListBindable(false)]
-		[ReadOnly(true)]
-		[ToolboxItem(false)]
-		[ServiceDefaultValue((int)0)]
-		[SnsrParameter("COMMAND_RS485_REG_ADDR_141", true)]
-		[SnsrParameterValue((ushort)0)]
-		[CategoryAttribute("COMMAND_141")]
-		[SnsrDefaultModelValue((int)0)]
-		[DisplayName("REG_ADDR")]
 		public int COMMAND_RS485_REG_ADDR_141 
 		{
 		    get 
@@ -90,11 +65,6 @@ namespace it.dratefen.controls.RKEYE
 		/// must be identical. The indexer lookup is by that exact text, so renaming one without the
 		/// others breaks only this property.
 		/// </summary>
-		[SnsrParameter("COMMAND_RS485_ADDR_141", true)]
-		[SnsrParameterValue((ushort)0)]
-		[CategoryAttribute("COMMAND_141")]
-		[SnsrDefaultModelValue((int)0)]
-		[DisplayName("MB_NR")]
 		public float COMMAND_RS485_ADDR_141 
 		{
 		    get 
@@ -119,19 +89,6 @@ namespace it.dratefen.controls.RKEYE
 		/// design time. A rename or version change of that assembly leaves the grid with the
 		/// default enum editor and causes no build error.
 		/// </summary>
-		[IgnoreField]
-		[HelpvisibilityAttribute(false)]
-		[DescriptionAttribute("METHOD01 : Read execution\r\nINSERT MB-NR (Param.  Enable the refresh of the Read Data Input)\r\n\r\nMETHOD10 : Write single\r\nINSERT WRITE VALUE (ParamALL, Read Data Input and User Image)\r\n\r\nMETHOD04 : Echo")]
-		[ListBindable(false)]
-		[ReadOnly(true)]
-		[ToolboxItem(false)]
-		[Editor("MelvibexControlsLibrary.SkyeEnumEditor, MelvibexControlsLibrary, Version=1.0.6425.30909, Culture=neutral, PublicKeyToken=null", typeof(System.Drawing.Design.UITypeEditor))]
-		[ServiceDefaultValue(false)]
-		[SnsrParameter("COMMAND_WRITE_MODE_141", true)]
-		[SnsrParameterValue((ushort)0)]
-		[CategoryAttribute("COMMAND_141")]
-		[SnsrDefaultModelValue((int)0)]
-		[DisplayName("TARGET_WRITE_MODE")]
 		public TARGET_WRITE_MODE COMMAND_WRITE_MODE_141 
 		{
 		    get 
@@ -150,18 +107,6 @@ namespace it.dratefen.controls.RKEYE
 		/// SLOT_ID is the only unsigned 32-bit field in a slot, and its ServiceDefaultValue is
 		/// typed uint to match.
 		/// </summary>
-		[IgnoreField]
-		[HelpvisibilityAttribute(false)]
-		[DescriptionAttribute("Slot ID or Day configured for IODDMI")]
-		[ListBindable(false)]
-		[ReadOnly(true)]
-		[ToolboxItem(false)]
-		[ServiceDefaultValue((uint)0)]
-		[SnsrParameter("COMMAND_SLOT_ID_141", true)]
-		[SnsrParameterValue((ushort)0)]
-		[CategoryAttribute("COMMAND_141")]
-		[SnsrDefaultModelValue((int)0)]
-		[DisplayName("SLOT_ID")]
 		public uint COMMAND_SLOT_ID_141 
 		{
 		    get 
@@ -181,18 +126,6 @@ namespace it.dratefen.controls.RKEYE
 		/// The timeout is held in the same 16-bit range as the register addresses, 0..65535, even
 		/// though the property type is int.
 		/// </summary>
-		[IgnoreField]
-		[HelpvisibilityAttribute(false)]
-		[DescriptionAttribute("Timeout is useful for detect connection")]
-		[ListBindable(false)]
-		[ReadOnly(true)]
-		[ToolboxItem(false)]
-		[ServiceDefaultValue((int)0)]
-		[SnsrParameter("COMMAND_WRITE_TMO_141", true)]
-		[SnsrParameterValue((ushort)0)]
-		[CategoryAttribute("COMMAND_141")]
-		[SnsrDefaultModelValue((int)0)]
-		[DisplayName("WRITE_TMO")]
 		public int COMMAND_WRITE_TMO_141 
 		{
 		    get 
@@ -211,19 +144,6 @@ namespace it.dratefen.controls.RKEYE
 		/// The swap mode only selects an ordering option for the value. No byte reordering is
 		/// performed in this file.
 		/// </summary>
-		[IgnoreField]
-		[HelpvisibilityAttribute(false)]
-		[DescriptionAttribute("PLC_SWAP: Swap 4 digit between oposite PLC\r\nWORD_SWAP: word swap inside the DWORD\r\nFULL_SWAP: Full swap of all 4 digit inside DWORD")]
-		[ListBindable(false)]
-		[ReadOnly(true)]
-		[ToolboxItem(false)]
-		[Editor("MelvibexControlsLibrary.SkyeEnumEditor, MelvibexControlsLibrary, Version=1.0.6425.30909, Culture=neutral, PublicKeyToken=null", typeof(System.Drawing.Design.UITypeEditor))]
-		[ServiceDefaultValue(false)]
-		[SnsrParameter("COMMAND_ENDIAN_SWAP_141", true)]
-		[SnsrParameterValue((ushort)0)]
-		[CategoryAttribute("COMMAND_141")]
-		[SnsrDefaultModelValue((int)0)]
-		[DisplayName("ENDIAN_SWAP")]
 		public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_141 
 		{
 		    get 
@@ -241,18 +161,6 @@ namespace it.dratefen.controls.RKEYE
 		/// <summary>
 		/// This property has no DescriptionAttribute, so the grid's help pane stays empty for it.
 		/// </summary>
-		[IgnoreField]
-		[HelpvisibilityAttribute(false)]
-		[ListBindable(false)]
-		[ReadOnly(true)]
-		[ToolboxItem(false)]
-		[Editor("MelvibexControlsLibrary.SkyeEnumEditor, MelvibexControlsLibrary, Version=1.0.6425.30909, Culture=neutral, PublicKeyToken=null", typeof(System.Drawing.Design.UITypeEditor))]
-		[ServiceDefaultValue(false)]
-		[SnsrParameter("COMMAND_AGENT_MASTER_COMMAND_141", true)]
-		[SnsrParameterValue((ushort)0)]
-		[CategoryAttribute("COMMAND_141")]
-		[SnsrDefaultModelValue((int)0)]
-		[DisplayName("AGENT_MASTER_COMMAND")]
 		public AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_141 
 		{
 		    get 
@@ -272,11 +180,6 @@ namespace it.dratefen.controls.RKEYE
 		/// category. The grid shows two rows with the same label, and only the property name tells
 		/// them apart.
 		/// </summary>
-		[SnsrParameter("COMMAND_AGENT_MASTER_MB_NR_141", true)]
-		[SnsrParameterValue((ushort)0)]
-		[CategoryAttribute("COMMAND_141")]
-		[SnsrDefaultModelValue((int)0)]
-		[DisplayName("MB_NR")]
 		public float COMMAND_AGENT_MASTER_MB_NR_141 
 		{
 		    get 
@@ -295,11 +198,6 @@ namespace it.dratefen.controls.RKEYE
 		/// FREE1 has no SnsrParameter attribute, but its getter and setter still use the table key
 		/// "COMMAND_FREE1_141". The table must contain that key, or both accessors fail.
 		/// </summary>
-		[SnsrDefaultModelValue((int)0)]
-		[CategoryAttribute("COMMAND_141")]
-		[ToolboxItem(false)]
-		[HelpvisibilityAttribute(false)]
-		[DisplayName("FREE1")]
 		public float COMMAND_FREE1_141 
 		{
 		    get 
@@ -318,18 +216,6 @@ namespace it.dratefen.controls.RKEYE
 		/// The map address is a 16-bit value exposed as int. It has the same 0..65535 read range as
 		/// REG_ADDR.
 		/// </summary>
-		[IgnoreField]
-		[HelpvisibilityAttribute(false)]
-		[DescriptionAttribute("Modbus map to refresh on agent request")]
-		[ListBindable(false)]
-		[ReadOnly(true)]
-		[ToolboxItem(false)]
-		[ServiceDefaultValue((int)0)]
-		[SnsrParameter("COMMAND_AGENT_MASTER_MAP_ADDR_141", true)]
-		[SnsrParameterValue((ushort)0)]
-		[CategoryAttribute("COMMAND_141")]
-		[SnsrDefaultModelValue((int)0)]
-		[DisplayName("AGENT_MASTER_MAP_ADDR")]
 		public int COMMAND_AGENT_MASTER_MAP_ADDR_141 
 		{
 		    get 
@@ -348,10 +234,6 @@ namespace it.dratefen.controls.RKEYE
 		/// ID_ORIG has neither SnsrParameter nor ReadOnly, so the grid lets the user edit it. The
 		/// table must still contain the key "COMMAND_ID_ORIG_141".
 		/// </summary>
-		[CategoryAttribute("COMMAND_141")]
-		[ToolboxItem(false)]
-		[HelpvisibilityAttribute(false)]
-		[DisplayName("ID_ORIG")]
 		public int COMMAND_ID_ORIG_141 
 		{
 		    get 
@@ -370,18 +252,6 @@ namespace it.dratefen.controls.RKEYE
 		/// The first field of slot 142. Every slot from here on opens with the name and then lists
 		/// its fields in the same order.
 		/// </summary>
-		[IgnoreField]
-		[HelpvisibilityAttribute(false)]
-		[DescriptionAttribute("Nome parametro")]
-		[ListBindable(false)]
-		[ReadOnly(true)]
-		[ToolboxItem(false)]
-		[ServiceDefaultValue(false)]
-		[SnsrParameter("COMMAND_NOME_142", true)]
-		[SnsrParameterValue((ushort)0)]
-		[CategoryAttribute("COMMAND_142")]
-		[SnsrDefaultModelValue((int)0)]
-		[DisplayName("NOME")]
 		public string COMMAND_NOME_142 
 		{
 		    get 
@@ -402,11 +272,6 @@ namespace it.dratefen.controls.RKEYE
 		/// The device ID is exposed as float but read through Convert.ToChar, so only whole values
 		/// in 0..65535 come back.
 		/// </summary>
-		[SnsrParameter("COMMAND_RS485_DEVICE_ID_142", true)]
-		[SnsrParameterValue((ushort)0)]
-		[CategoryAttribute("COMMAND_142")]
-		[SnsrDefaultModelValue((int)0)]
-		[DisplayName("DEVICE_ID")]
 		public float COMMAND_RS485_DEVICE_ID_142 
 		{
 		    get 
@@ -423,11 +288,6 @@ namespace it.dratefen.controls.RKEYE
 		/// The resource ID follows the same char-based read as DEVICE_ID, with a 0..65535
 		/// whole-number range.
 		/// </summary>
-		[SnsrParameter("COMMAND_RS485_RESOURCE_ID_142", true)]
-		[SnsrParameterValue((ushort)0)]
-		[CategoryAttribute("COMMAND_142")]
-		[SnsrDefaultModelValue((int)0)]
-		[DisplayName("RESOURCE_ID")]
 		public float COMMAND_RS485_RESOURCE_ID_142 
 		{
 		    get 
@@ -443,18 +303,6 @@ namespace it.dratefen.controls.RKEYE
 		/// <summary>
 		/// The TCP request type has no DescriptionAttribute, so the grid shows no help text for it.
 		/// </summary>
-		[IgnoreField]
-		[HelpvisibilityAttribute(false)]
-		[ListBindable(false)]
-		[ReadOnly(true)]
-		[ToolboxItem(false)]
-		[Editor("MelvibexControlsLibrary.SkyeEnumEditor, MelvibexControlsLibrary, Version=1.0.6425.30909, Culture=neutral, PublicKeyToken=null", typeof(System.Drawing.Design.UITypeEditor))]
-		[ServiceDefaultValue(false)]
-		[SnsrParameter("COMMAND_TCP_MB_TYPE_142", true)]
-		[SnsrParameterValue((ushort)0)]
-		[CategoryAttribute("COMMAND_142")]
-		[SnsrDefaultModelValue((int)0)]
-		[DisplayName("TARGET_MODBUS_REQUEST_TYPE")]
 		public TARGET_MODBUS_REQUEST_TYPE COMMAND_TCP_MB_TYPE_142 
 		{
 		    get 
@@ -473,18 +321,6 @@ namespace it.dratefen.controls.RKEYE
 		/// The TCP register address is kept separate from the RS485 register address in the same
 		/// slot. Each one reads and writes its own key.
 		/// </summary>
-		[IgnoreField]
-		[HelpvisibilityAttribute(false)]
-		[DescriptionAttribute("Configuration value")]
-		[ListBindable(false)]
-		[ReadOnly(true)]
-		[ToolboxItem(false)]
-		[ServiceDefaultValue((int)0)]
-		[SnsrParameter("COMMAND_TCP_REG_ADDR_142", true)]
-		[SnsrParameterValue((ushort)0)]
-		[CategoryAttribute("COMMAND_142")]
-		[SnsrDefaultModelValue((int)0)]
-		[DisplayName("REG_ADDR")]
 		public int COMMAND_TCP_REG_ADDR_142 
 		{
 		    get 
@@ -502,19 +338,6 @@ namespace it.dratefen.controls.RKEYE
 		/// <summary>
 		/// Despite its name, RS485 holds a TARGET_CONNECTED_TO enum, not a serial address.
 		/// </summary>
-		[IgnoreField]
-		[HelpvisibilityAttribute(false)]
-		[DescriptionAttribute("BUILT IN PLC COMMUNICATION ADDRESS")]
-		[ListBindable(false)]
-		[ReadOnly(true)]
-		[ToolboxItem(false)]
-		[Editor("MelvibexControlsLibrary.SkyeEnumEditor, MelvibexControlsLibrary, Version=1.0.6425.30909, Culture=neutral, PublicKeyToken=null", typeof(System.Drawing.Design.UITypeEditor))]
-		[ServiceDefaultValue(false)]
-		[SnsrParameter("COMMAND_RS485_142", true)]
-		[SnsrParameterValue((ushort)0)]
-		[CategoryAttribute("COMMAND_142")]
-		[SnsrDefaultModelValue((int)0)]
-		[DisplayName("RS485")]
 		public TARGET_CONNECTED_TO COMMAND_RS485_142 
 		{
 		    get 
@@ -533,18 +356,6 @@ namespace it.dratefen.controls.RKEYE
 		/// Slot 142 uses the description "DEVECTOR VALUE" for this field, while slot 141 uses
 		/// "Devector register value". Only the help text differs. The conversion is the same.
 		/// </summary>
-		[IgnoreField]
-		[HelpvisibilityAttribute(false)]
-		[DescriptionAttribute("DEVECTOR VALUE")]
-		[ListBindable(false)]
-		[ReadOnly(true)]
-		[ToolboxItem(false)]
-		[ServiceDefaultValue(false)]
-		[SnsrParameter("COMMAND_RS485_DATA_TYPE_142", true)]
-		[SnsrParameterValue((ushort)0)]
-		[CategoryAttribute("COMMAND_142")]
-		[SnsrDefaultModelValue((int)0)]
-		[DisplayName("DATA_TYPE")]
 		public TARGET_REGISTER_DATA_TYPE COMMAND_RS485_DATA_TYPE_142 
 		{
 		    get 
@@ -558,18 +369,6 @@ namespace it.dratefen.controls.RKEYE
 				raiseEvent("COMMAND_RS485_DATA_TYPE_142");
 		    }
 		}
-		[IgnoreField]
-		[HelpvisibilityAttribute(false)]
-		[DescriptionAttribute("configuration value")]
-		[ListBindable(false)]
-		[ReadOnly(true)]
-		[ToolboxItem(false)]
-		[ServiceDefaultValue((int)0)]
-		[SnsrParameter("COMMAND_RS485_REG_ADDR_142", true)]
-		[SnsrParameterValue((ushort)0)]
-		[CategoryAttribute("COMMAND_142")]
-		[SnsrDefaultModelValue((int)0)]
-		[DisplayName("REG_ADDR")]
 		public int COMMAND_RS485_REG_ADDR_142 
 		{
 		    get 
@@ -588,11 +387,6 @@ namespace it.dratefen.controls.RKEYE
 		/// This MB_NR and the AGENT_MASTER MB_NR further down share the same display label within
 		/// COMMAND_142.
 		/// </summary>
-		[SnsrParameter("COMMAND_RS485_ADDR_142", true)]
-		[SnsrParameterValue((ushort)0)]
-		[CategoryAttribute("COMMAND_142")]
-		[SnsrDefaultModelValue((int)0)]
-		[DisplayName("MB_NR")]
 		public float COMMAND_RS485_ADDR_142 
 		{
 		    get 
@@ -607,19 +401,6 @@ namespace it.dratefen.controls.RKEYE
 				raiseEvent("COMMAND_RS485_ADDR_142");
 		    }
 		}
-		[IgnoreField]
-		[HelpvisibilityAttribute(false)]
-		[DescriptionAttribute("METHOD01 : Read execution\r\nINSERT MB-NR (Param.  Enable the refresh of the Read Data Input)\r\n\r\nMETHOD10 : Write single\r\nINSERT WRITE VALUE (ParamALL, Read Data Input and User Image)\r\n\r\nMETHOD04 : Echo")]
-		[ListBindable(false)]
-		[ReadOnly(true)]
-		[ToolboxItem(false)]
-		[Editor("MelvibexControlsLibrary.SkyeEnumEditor, MelvibexControlsLibrary, Version=1.0.6425.30909, Culture=neutral, PublicKeyToken=null", typeof(System.Drawing.Design.UITypeEditor))]
-		[ServiceDefaultValue(false)]
-		[SnsrParameter("COMMAND_WRITE_MODE_142", true)]
-		[SnsrParameterValue((ushort)0)]
-		[CategoryAttribute("COMMAND_142")]
-		[SnsrDefaultModelValue((int)0)]
-		[DisplayName("TARGET_WRITE_MODE")]
 		public TARGET_WRITE_MODE COMMAND_WRITE_MODE_142 
 		{
 		    get 
@@ -633,18 +414,6 @@ namespace it.dratefen.controls.RKEYE
 				raiseEvent("COMMAND_WRITE_MODE_142");
 		    }
 		}
-		[IgnoreField]
-		[HelpvisibilityAttribute(false)]
-		[DescriptionAttribute("Slot ID or day value configuration IODDMI")]
-		[ListBindable(false)]
-		[ReadOnly(true)]
-		[ToolboxItem(false)]
-		[ServiceDefaultValue((uint)0)]
-		[SnsrParameter("COMMAND_SLOT_ID_142", true)]
-		[SnsrParameterValue((ushort)0)]
-		[CategoryAttribute("COMMAND_142")]
-		[SnsrDefaultModelValue((int)0)]
-		[DisplayName("SLOT_ID")]
 		public uint COMMAND_SLOT_ID_142 
 		{
 		    get 
@@ -658,18 +427,6 @@ namespace it.dratefen.controls.RKEYE
 				raiseEvent("COMMAND_SLOT_ID_142");
 		    }
 		}
-		[IgnoreField]
-		[HelpvisibilityAttribute(false)]
-		[DescriptionAttribute("Timeout is useful for detect disconnection")]
-		[ListBindable(false)]
-		[ReadOnly(true)]
-		[ToolboxItem(false)]
-		[ServiceDefaultValue((int)0)]
-		[SnsrParameter("COMMAND_WRITE_TMO_142", true)]
-		[SnsrParameterValue((ushort)0)]
-		[CategoryAttribute("COMMAND_142")]
-		[SnsrDefaultModelValue((int)0)]
-		[DisplayName("WRITE_TMO")]
 		public int COMMAND_WRITE_TMO_142 
 		{
 		    get 
@@ -683,19 +440,6 @@ namespace it.dratefen.controls.RKEYE
 				raiseEvent("COMMAND_WRITE_TMO_142");
 		    }
 		}
-		[IgnoreField]
-		[HelpvisibilityAttribute(false)]
-		[DescriptionAttribute("PLC_SWAP: Swap 4 digit between oposite PLC\r\nWORD_SWAP: word swap inside the DWORD\r\nFULL_SWAP: Full swap of all 4 digit inside DWORD")]
-		[ListBindable(false)]
-		[ReadOnly(true)]
-		[ToolboxItem(false)]
-		[Editor("MelvibexControlsLibrary.SkyeEnumEditor, MelvibexControlsLibrary, Version=1.0.6425.30909, Culture=neutral, PublicKeyToken=null", typeof(System.Drawing.Design.UITypeEditor))]
-		[ServiceDefaultValue(false)]
-		[SnsrParameter("COMMAND_ENDIAN_SWAP_142", true)]
-		[SnsrParameterValue((ushort)0)]
-		[CategoryAttribute("COMMAND_142")]
-		[SnsrDefaultModelValue((int)0)]
-		[DisplayName("ENDIAN_SWAP")]
 		public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_142 
 		{
 		    get 
@@ -709,18 +453,6 @@ namespace it.dratefen.controls.RKEYE
 				raiseEvent("COMMAND_ENDIAN_SWAP_142");
 		    }
 		}
-		[IgnoreField]
-		[HelpvisibilityAttribute(false)]
-		[ListBindable(false)]
-		[ReadOnly(true)]
-		[ToolboxItem(false)]
-		[Editor("MelvibexControlsLibrary.SkyeEnumEditor, MelvibexControlsLibrary, Version=1.0.6425.30909, Culture=neutral, PublicKeyToken=null", typeof(System.Drawing.Design.UITypeEditor))]
-		[ServiceDefaultValue(false)]
-		[SnsrParameter("COMMAND_AGENT_MASTER_COMMAND_142", true)]
-		[SnsrParameterValue((ushort)0)]
-		[CategoryAttribute("COMMAND_142")]
-		[SnsrDefaultModelValue((int)0)]
-		[DisplayName("AGENT_MASTER_COMMAND")]
 		public AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_142 
 		{
 		    get 
@@ -735,11 +467,6 @@ namespace it.dratefen.controls.RKEYE
 				raiseEvent("COMMAND_AGENT_MASTER_COMMAND_142");
 		    }
 		}
-		[SnsrParameter("COMMAND_AGENT_MASTER_MB_NR_142", true)]
-		[SnsrParameterValue((ushort)0)]
-		[CategoryAttribute("COMMAND_142")]
-		[SnsrDefaultModelValue((int)0)]
-		[DisplayName("MB_NR")]
 		public float COMMAND_AGENT_MASTER_MB_NR_142 
 		{
 		    get 
@@ -756,11 +483,6 @@ namespace it.dratefen.controls.RKEYE
 		/// FREE1 in slot 142 also has no SnsrParameter, but it still uses the table key
 		/// "COMMAND_FREE1_142".
 		/// </summary>
-		[SnsrDefaultModelValue((int)0)]
-		[CategoryAttribute("COMMAND_142")]
-		[ToolboxItem(false)]
-		[HelpvisibilityAttribute(false)]
-		[DisplayName("FREE1")]
 		public float COMMAND_FREE1_142 
 		{
 		    get 
@@ -777,18 +499,6 @@ namespace it.dratefen.controls.RKEYE
 		/// The help text for this field says "master request", while the same field in the other
 		/// slots says "agent request". The accessors are identical.
 		/// </summary>
-		[IgnoreField]
-		[HelpvisibilityAttribute(false)]
-		[DescriptionAttribute("Modbus map to refresh on master request")]
-		[ListBindable(false)]
-		[ReadOnly(true)]
-		[ToolboxItem(false)]
-		[ServiceDefaultValue((int)0)]
-		[SnsrParameter("COMMAND_AGENT_MASTER_MAP_ADDR_142", true)]
-		[SnsrParameterValue((ushort)0)]
-		[CategoryAttribute("COMMAND_142")]
-		[SnsrDefaultModelValue((int)0)]
-		[DisplayName("AGENT_MASTER_MAP_ADDR")]
 		public int COMMAND_AGENT_MASTER_MAP_ADDR_142 
 		{
 		    get 
@@ -805,10 +515,6 @@ namespace it.dratefen.controls.RKEYE
 		/// <summary>
 		/// ID_ORIG for slot 142 can be edited in the grid, the same as in slot 141.
 		/// </summary>
-		[CategoryAttribute("COMMAND_142")]
-		[ToolboxItem(false)]
-		[HelpvisibilityAttribute(false)]
-		[DisplayName("ID_ORIG")]
 		public int COMMAND_ID_ORIG_142 
 		{
 		    get 
@@ -824,18 +530,6 @@ namespace it.dratefen.controls.RKEYE
 		/// <summary>
 		/// The first field of slot 143, with the same field order as slot 142.
 		/// </summary>
-		[IgnoreField]
-		[HelpvisibilityAttribute(false)]
-		[DescriptionAttribute("Nome parametro")]
-		[ListBindable(false)]
-		[ReadOnly(true)]
-		[ToolboxItem(false)]
-		[ServiceDefaultValue(false)]
-		[SnsrParameter("COMMAND_NOME_143", true)]
-		[SnsrParameterValue((ushort)0)]
-		[CategoryAttribute("COMMAND_143")]
-		[SnsrDefaultModelValue((int)0)]
-		[DisplayName("NOME")]
 		public string COMMAND_NOME_143 
 		{
 		    get 
@@ -849,11 +543,6 @@ namespace it.dratefen.controls.RKEYE
 				raiseEvent("COMMAND_NOME_143");
 		    }
 		}
-		[SnsrParameter("COMMAND_RS485_DEVICE_ID_143", true)]
-		[SnsrParameterValue((ushort)0)]
-		[CategoryAttribute("COMMAND_143")]
-		[SnsrDefaultModelValue((int)0)]
-		[DisplayName("DEVICE_ID")]
 		public float COMMAND_RS485_DEVICE_ID_143 
 		{
 		    get 
@@ -867,11 +556,6 @@ namespace it.dratefen.controls.RKEYE
 				raiseEvent("COMMAND_RS485_DEVICE_ID_143");
 		    }
 		}
-		[SnsrParameter("COMMAND_RS485_RESOURCE_ID_143", true)]
-		[SnsrParameterValue((ushort)0)]
-		[CategoryAttribute("COMMAND_143")]
-		[SnsrDefaultModelValue((int)0)]
-		[DisplayName("RESOURCE_ID")]
 		public float COMMAND_RS485_RESOURCE_ID_143 
 		{
 		    get 
@@ -884,18 +568,6 @@ namespace it.dratefen.controls.RKEYE
 				raiseEvent("COMMAND_RS485_RESOURCE_ID_143");
 		    }
 		}
-		[IgnoreField]
-		[HelpvisibilityAttribute(false)]
-		[ListBindable(false)]
-		[ReadOnly(true)]
-		[ToolboxItem(false)]
-		[Editor("MelvibexControlsLibrary.SkyeEnumEditor, MelvibexControlsLibrary, Version=1.0.6425.30909, Culture=neutral, PublicKeyToken=null", typeof(System.Drawing.Design.UITypeEditor))]
-		[ServiceDefaultValue(false)]
-		[SnsrParameter("COMMAND_TCP_MB_TYPE_143", true)]
-		[SnsrParameterValue((ushort)0)]
-		[CategoryAttribute("COMMAND_143")]
-		[SnsrDefaultModelValue((int)0)]
-		[DisplayName("TARGET_MODBUS_REQUEST_TYPE")]
 		public TARGET_MODBUS_REQUEST_TYPE COMMAND_TCP_MB_TYPE_143 
 		{
 		    get 
@@ -909,18 +581,6 @@ namespace it.dratefen.controls.RKEYE
 				raiseEvent("COMMAND_TCP_MB_TYPE_143");
 		    }
 		}
-		[IgnoreField]
-		[HelpvisibilityAttribute(false)]
-		[DescriptionAttribute("Configuration value")]
-		[ListBindable(false)]
-		[ReadOnly(true)]
-		[ToolboxItem(false)]
-		[ServiceDefaultValue((int)0)]
-		[SnsrParameter("COMMAND_TCP_REG_ADDR_143", true)]
-		[SnsrParameterValue((ushort)0)]
-		[CategoryAttribute("COMMAND_143")]
-		[SnsrDefaultModelValue((int)0)]
-		[DisplayName("REG_ADDR")]
 		public int COMMAND_TCP_REG_ADDR_143 
 		{
 		    get 
@@ -934,19 +594,6 @@ namespace it.dratefen.controls.RKEYE
 				raiseEvent("COMMAND_TCP_REG_ADDR_143");
 		    }
 		}
-		[IgnoreField]
-		[HelpvisibilityAttribute(false)]
-		[DescriptionAttribute("BUILT IN PLC COMMUNICATION ADDRESS")]
-		[ListBindable(false)]
-		[ReadOnly(true)]
-		[ToolboxItem(false)]
-		[Editor("MelvibexControlsLibrary.SkyeEnumEditor, MelvibexControlsLibrary, Version=1.0.6425.30909, Culture=neutral, PublicKeyToken=null", typeof(System.Drawing.Design.UITypeEditor))]
-		[ServiceDefaultValue(false)]
-		[SnsrParameter("COMMAND_RS485_143", true)]
-		[SnsrParameterValue((ushort)0)]
-		[CategoryAttribute("COMMAND_143")]
-		[SnsrDefaultModelValue((int)0)]
-		[DisplayName("RS485")]
 		public TARGET_CONNECTED_TO COMMAND_RS485_143 
 		{
 		    get 
@@ -960,18 +607,6 @@ namespace it.dratefen.controls.RKEYE
 				raiseEvent("COMMAND_RS485_143");
 		    }
 		}
-		[IgnoreField]
-		[HelpvisibilityAttribute(false)]
-		[DescriptionAttribute("DEVECTOR VALUE")]
-		[ListBindable(false)]
-		[ReadOnly(true)]
-		[ToolboxItem(false)]
-		[ServiceDefaultValue(false)]
-		[SnsrParameter("COMMAND_RS485_DATA_TYPE_143", true)]
-		[SnsrParameterValue((ushort)0)]
-		[CategoryAttribute("COMMAND_143")]
-		[SnsrDefaultModelValue((int)0)]
-		[DisplayName("DATA_TYPE")]
 		public TARGET_REGISTER_DATA_TYPE COMMAND_RS485_DATA_TYPE_143 
 		{
 		    get 
@@ -985,18 +620,6 @@ namespace it.dratefen.controls.RKEYE
 				raiseEvent("COMMAND_RS485_DATA_TYPE_143");
 		    }
 		}
-		[IgnoreField]
-		[HelpvisibilityAttribute(false)]
-		[DescriptionAttribute("configuration value")]
-		[ListBindable(false)]
-		[ReadOnly(true)]
-		[ToolboxItem(false)]
-		[ServiceDefaultValue((int)0)]
-		[SnsrParameter("COMMAND_RS485_REG_ADDR_143", true)]
-		[SnsrParameterValue((ushort)0)]
-		[CategoryAttribute("COMMAND_143")]
-		[SnsrDefaultModelValue((int)0)]
-		[DisplayName("REG_ADDR")]
 		public int COMMAND_RS485_REG_ADDR_143 
 		{
 		    get 
@@ -1010,11 +633,6 @@ namespace it.dratefen.controls.RKEYE
 				raiseEvent("COMMAND_RS485_REG_ADDR_143");
 		    }
 		}
-		[SnsrParameter("COMMAND_RS485_ADDR_143", true)]
-		[SnsrParameterValue((ushort)0)]
-		[CategoryAttribute("COMMAND_143")]
-		[SnsrDefaultModelValue((int)0)]
-		[DisplayName("MB_NR")]
 		public float COMMAND_RS485_ADDR_143 
 		{
 		    get 
@@ -1028,19 +646,6 @@ namespace it.dratefen.controls.RKEYE
 				raiseEvent("COMMAND_RS485_ADDR_143");
 		    }
 		}
-		[IgnoreField]
-		[HelpvisibilityAttribute(false)]
-		[DescriptionAttribute("METHOD01 : Read execution\r\nINSERT MB-NR (Param.  Enable the refresh of the Read Data Input)\r\n\r\nMETHOD10 : Write single\r\nINSERT WRITE VALUE (ParamALL, Read Data Input and User Image)\r\n\r\nMETHOD04 : Echo")]
-		[ListBindable(false)]
-		[ReadOnly(true)]
-		[ToolboxItem(false)]
-		[Editor("MelvibexControlsLibrary.SkyeEnumEditor, MelvibexControlsLibrary, Version=1.0.6425.30909, Culture=neutral, PublicKeyToken=null", typeof(System.Drawing.Design.UITypeEditor))]
-		[ServiceDefaultValue(false)]
-		[SnsrParameter("COMMAND_WRITE_MODE_143", true)]
-		[SnsrParameterValue((ushort)0)]
-		[CategoryAttribute("COMMAND_143")]
-		[SnsrDefaultModelValue((int)0)]
-		[DisplayName("TARGET_WRITE_MODE")]
 		public TARGET_WRITE_MODE COMMAND_WRITE_MODE_143 
 		{
 		    get 
@@ -1054,18 +659,6 @@ namespace it.dratefen.controls.RKEYE
 				raiseEvent("COMMAND_WRITE_MODE_143");
 		    }
 		}
-		[IgnoreField]
-		[HelpvisibilityAttribute(false)]
-		[DescriptionAttribute("Slot ID or day value configuration IODDMI")]
-		[ListBindable(false)]
-		[ReadOnly(true)]
-		[ToolboxItem(false)]
-		[ServiceDefaultValue((uint)0)]
-		[SnsrParameter("COMMAND_SLOT_ID_143", true)]
-		[SnsrParameterValue((ushort)0)]
-		[CategoryAttribute("COMMAND_143")]
-		[SnsrDefaultModelValue((int)0)]
-		[DisplayName("SLOT_ID")]
 		public uint COMMAND_SLOT_ID_143 
 		{
 		    get 
@@ -1079,18 +672,6 @@ namespace it.dratefen.controls.RKEYE
 				raiseEvent("COMMAND_SLOT_ID_143");
 		    }
 		}
-		[IgnoreField]
-		[HelpvisibilityAttribute(false)]
-		[DescriptionAttribute("Timeout is useful for detect disconnection")]
-		[ListBindable(false)]
-		[ReadOnly(true)]
-		[ToolboxItem(false)]
-		[ServiceDefaultValue((int)0)]
-		[SnsrParameter("COMMAND_WRITE_TMO_143", true)]
-		[SnsrParameterValue((ushort)0)]
-		[CategoryAttribute("COMMAND_143")]
-		[SnsrDefaultModelValue((int)0)]
-		[DisplayName("WRITE_TMO")]
 		public int COMMAND_WRITE_TMO_143 
 		{
 		    get 
@@ -1104,19 +685,6 @@ namespace it.dratefen.controls.RKEYE
 				raiseEvent("COMMAND_WRITE_TMO_143");
 		    }
 		}
-		[IgnoreField]
-		[HelpvisibilityAttribute(false)]
-		[DescriptionAttribute("PLC_SWAP: Swap 4 digit between oposite PLC\r\nWORD_SWAP: word swap inside the DWORD\r\nFULL_SWAP: Full swap of all 4 digit inside DWORD")]
-		[ListBindable(false)]
-		[ReadOnly(true)]
-		[ToolboxItem(false)]
-		[Editor("MelvibexControlsLibrary.SkyeEnumEditor, MelvibexControlsLibrary, Version=1.0.6425.30909, Culture=neutral, PublicKeyToken=null", typeof(System.Drawing.Design.UITypeEditor))]
-		[ServiceDefaultValue(false)]
-		[SnsrParameter("COMMAND_ENDIAN_SWAP_143", true)]
-		[SnsrParameterValue((ushort)0)]
-		[CategoryAttribute("COMMAND_143")]
-		[SnsrDefaultModelValue((int)0)]
-		[DisplayName("ENDIAN_SWAP")]
 		public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_143 
 		{
 		    get 
@@ -1130,18 +698,6 @@ namespace it.dratefen.controls.RKEYE
 				raiseEvent("COMMAND_ENDIAN_SWAP_143");
 		    }
 		}
-		[IgnoreField]
-		[HelpvisibilityAttribute(false)]
-		[ListBindable(false)]
-		[ReadOnly(true)]
-		[ToolboxItem(false)]
-		[Editor("MelvibexControlsLibrary.SkyeEnumEditor, MelvibexControlsLibrary, Version=1.0.6425.30909, Culture=neutral, PublicKeyToken=null", typeof(System.Drawing.Design.UITypeEditor))]
-		[ServiceDefaultValue(false)]
-		[SnsrParameter("COMMAND_AGENT_MASTER_COMMAND_143", true)]
-		[SnsrParameterValue((ushort)0)]
-		[CategoryAttribute("COMMAND_143")]
-		[SnsrDefaultModelValue((int)0)]
-		[DisplayName("AGENT_MASTER_COMMAND")]
 		public AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_143 
 		{
 		    get 
@@ -1155,11 +711,6 @@ namespace it.dratefen.controls.RKEYE
 				raiseEvent("COMMAND_AGENT_MASTER_COMMAND_143");
 		    }
 		}
-		[SnsrParameter("COMMAND_AGENT_MASTER_MB_NR_143", true)]
-		[SnsrParameterValue((ushort)0)]
-		[CategoryAttribute("COMMAND_143")]
-		[SnsrDefaultModelValue((int)0)]
-		[DisplayName("MB_NR")]
 		public float COMMAND_AGENT_MASTER_MB_NR_143 
 		{
 		    get 
@@ -1174,11 +725,6 @@ namespace it.dratefen.controls.RKEYE
 		/// <summary>
 		/// Slot 143's FREE1 depends on the table key "COMMAND_FREE1_143" being present.
 		/// </summary>
-		[SnsrDefaultModelValue((int)0)]
-		[CategoryAttribute("COMMAND_143")]
-		[ToolboxItem(false)]
-		[HelpvisibilityAttribute(false)]
-		[DisplayName("FREE1")]
 		public float COMMAND_FREE1_143 
 		{
 		    get 
@@ -1191,18 +737,6 @@ namespace it.dratefen.controls.RKEYE
 				raiseEvent("COMMAND_FREE1_143");
 		    }
 		}
-		[IgnoreField]
-		[HelpvisibilityAttribute(false)]
-		[DescriptionAttribute("Modbus map to refresh on agent request")]
-		[ListBindable(false)]
-		[ReadOnly(true)]
-		[ToolboxItem(false)]
-		[ServiceDefaultValue((int)0)]
-		[SnsrParameter("COMMAND_AGENT_MASTER_MAP_ADDR_143", true)]
-		[SnsrParameterValue((ushort)0)]
-		[CategoryAttribute("COMMAND_143")]
-		[SnsrDefaultModelValue((int)0)]
-		[DisplayName("AGENT_MASTER_MAP_ADDR")]
 		public int COMMAND_AGENT_MASTER_MAP_ADDR_143 
 		{
 		    get 
@@ -1219,10 +753,6 @@ namespace it.dratefen.controls.RKEYE
 		/// <summary>
 		/// ID_ORIG for slot 143 is editable and has no SnsrParameter.
 		/// </summary>
-		[CategoryAttribute("COMMAND_143")]
-		[ToolboxItem(false)]
-		[HelpvisibilityAttribute(false)]
-		[DisplayName("ID_ORIG")]
 		public int COMMAND_ID_ORIG_143 
 		{
 		    get 
@@ -1238,18 +768,6 @@ namespace it.dratefen.controls.RKEYE
 		/// <summary>
 		/// The first field of slot 144, with the same field order.
 		/// </summary>
-		[IgnoreField]
-		[HelpvisibilityAttribute(false)]
-		[DescriptionAttribute("Nome parametro")]
-		[ListBindable(false)]
-		[ReadOnly(true)]
-		[ToolboxItem(false)]
-		[ServiceDefaultValue(false)]
-		[SnsrParameter("COMMAND_NOME_144", true)]
-		[SnsrParameterValue((ushort)0)]
-		[CategoryAttribute("COMMAND_144")]
-		[SnsrDefaultModelValue((int)0)]
-		[DisplayName("NOME")]
 		public string COMMAND_NOME_144 
 		{
 		    get 
@@ -1262,11 +780,6 @@ namespace it.dratefen.controls.RKEYE
 				raiseEvent("COMMAND_NOME_144");
 		    }
 		}
-		[SnsrParameter("COMMAND_RS485_DEVICE_ID_144", true)]
-		[SnsrParameterValue((ushort)0)]
-		[CategoryAttribute("COMMAND_144")]
-		[SnsrDefaultModelValue((int)0)]
-		[DisplayName("DEVICE_ID")]
 		public float COMMAND_RS485_DEVICE_ID_144 
 		{
 		    get 
@@ -1280,11 +793,6 @@ namespace it.dratefen.controls.RKEYE
 				raiseEvent("COMMAND_RS485_DEVICE_ID_144");
 		    }
 		}
-		[SnsrParameter("COMMAND_RS485_RESOURCE_ID_144", true)]
-		[SnsrParameterValue((ushort)0)]
-		[CategoryAttribute("COMMAND_144")]
-		[SnsrDefaultModelValue((int)0)]
-		[DisplayName("RESOURCE_ID")]
 		public float COMMAND_RS485_RESOURCE_ID_144 
 		{
 		    get 
@@ -1297,18 +805,6 @@ namespace it.dratefen.controls.RKEYE
 				raiseEvent("COMMAND_RS485_RESOURCE_ID_144");
 		    }
 		}
-		[IgnoreField]
-		[HelpvisibilityAttribute(false)]
-		[ListBindable(false)]
-		[ReadOnly(true)]
-		[ToolboxItem(false)]
-		[Editor("MelvibexControlsLibrary.SkyeEnumEditor, MelvibexControlsLibrary, Version=1.0.6425.30909, Culture=neutral, PublicKeyToken=null", typeof(System.Drawing.Design.UITypeEditor))]
-		[ServiceDefaultValue(false)]
-		[SnsrParameter("COMMAND_TCP_MB_TYPE_144", true)]
-		[SnsrParameterValue((ushort)0)]
-		[CategoryAttribute("COMMAND_144")]
-		[SnsrDefaultModelValue((int)0)]
-		[DisplayName("TARGET_MODBUS_REQUEST_TYPE")]
 		public TARGET_MODBUS_REQUEST_TYPE COMMAND_TCP_MB_TYPE_144 
 		{
 		    get 
@@ -1322,18 +818,6 @@ namespace it.dratefen.controls.RKEYE
 				raiseEvent("COMMAND_TCP_MB_TYPE_144");
 		    }
 		}
-		[IgnoreField]
-		[HelpvisibilityAttribute(false)]
-		[DescriptionAttribute("Configuration value")]
-		[ListBindable(false)]
-		[ReadOnly(true)]
-		[ToolboxItem(false)]
-		[ServiceDefaultValue((int)0)]
-		[SnsrParameter("COMMAND_TCP_REG_ADDR_144", true)]
-		[SnsrParameterValue((ushort)0)]
-		[CategoryAttribute("COMMAND_144")]
-		[SnsrDefaultModelValue((int)0)]
-		[DisplayName("REG_ADDR")]
 		public int COMMAND_TCP_REG_ADDR_144 
 		{
 		    get 
@@ -1347,19 +831,6 @@ namespace it.dratefen.controls.RKEYE
 				raiseEvent("COMMAND_TCP_REG_ADDR_144");
 		    }
 		}
-		[IgnoreField]
-		[HelpvisibilityAttribute(false)]
-		[DescriptionAttribute("BUILT IN PLC COMMUNICATION ADDRESS")]
-		[ListBindable(false)]
-		[ReadOnly(true)]
-		[ToolboxItem(false)]
-		[Editor("MelvibexControlsLibrary.SkyeEnumEditor, MelvibexControlsLibrary, Version=1.0.6425.30909, Culture=neutral, PublicKeyToken=null", typeof(System.Drawing.Design.UITypeEditor))]
-		[ServiceDefaultValue(false)]
-		[SnsrParameter("COMMAND_RS485_144", true)]
-		[SnsrParameterValue((ushort)0)]
-		[CategoryAttribute("COMMAND_144")]
-		[SnsrDefaultModelValue((int)0)]
-		[DisplayName("RS485")]
 		public TARGET_CONNECTED_TO COMMAND_RS485_144 
 		{
 		    get 
@@ -1373,18 +844,6 @@ namespace it.dratefen.controls.RKEYE
 				raiseEvent("COMMAND_RS485_144");
 		    }
 		}
-		[IgnoreField]
-		[HelpvisibilityAttribute(false)]
-		[DescriptionAttribute("DEVECTOR VALUE")]
-		[ListBindable(false)]
-		[ReadOnly(true)]
-		[ToolboxItem(false)]
-		[ServiceDefaultValue(false)]
-		[SnsrParameter("COMMAND_RS485_DATA_TYPE_144", true)]
-		[SnsrParameterValue((ushort)0)]
-		[CategoryAttribute("COMMAND_144")]
-		[SnsrDefaultModelValue((int)0)]
-		[DisplayName("DATA_TYPE")]
 		public TARGET_REGISTER_DATA_TYPE COMMAND_RS485_DATA_TYPE_144 
 		{
 		    get 
@@ -1398,18 +857,6 @@ namespace it.dratefen.controls.RKEYE
 				raiseEvent("COMMAND_RS485_DATA_TYPE_144");
 		    }
 		}
-		[IgnoreField]
-		[HelpvisibilityAttribute(false)]
-		[DescriptionAttribute("configuration value")]
-		[ListBindable(false)]
-		[ReadOnly(true)]
-		[ToolboxItem(false)]
-		[ServiceDefaultValue((int)0)]
-		[SnsrParameter("COMMAND_RS485_REG_ADDR_144", true)]
-		[SnsrParameterValue((ushort)0)]
-		[CategoryAttribute("COMMAND_144")]
-		[SnsrDefaultModelValue((int)0)]
-		[DisplayName("REG_ADDR")]
 		public int COMMAND_RS485_REG_ADDR_144 
 		{
 		    get 
@@ -1423,11 +870,6 @@ namespace it.dratefen.controls.RKEYE
 				raiseEvent("COMMAND_RS485_REG_ADDR_144");
 		    }
 		}
-		[SnsrParameter("COMMAND_RS485_ADDR_144", true)]
-		[SnsrParameterValue((ushort)0)]
-		[CategoryAttribute("COMMAND_144")]
-		[SnsrDefaultModelValue((int)0)]
-		[DisplayName("MB_NR")]
 		public float COMMAND_RS485_ADDR_144 
 		{
 		    get 
@@ -1441,19 +883,6 @@ namespace it.dratefen.controls.RKEYE
 				raiseEvent("COMMAND_RS485_ADDR_144");
 		    }
 		}
-		[IgnoreField]
-		[HelpvisibilityAttribute(false)]
-		[DescriptionAttribute("METHOD01 : Read execution\r\nINSERT MB-NR (Param.  Enable the refresh of the Read Data Input)\r\n\r\nMETHOD10 : Write single\r\nINSERT WRITE VALUE (ParamALL, Read Data Input and User Image)\r\n\r\nMETHOD04 : Echo")]
-		[ListBindable(false)]
-		[ReadOnly(true)]
-		[ToolboxItem(false)]
-		[Editor("MelvibexControlsLibrary.SkyeEnumEditor, MelvibexControlsLibrary, Version=1.0.6425.30909, Culture=neutral, PublicKeyToken=null", typeof(System.Drawing.Design.UITypeEditor))]
-		[ServiceDefaultValue(false)]
-		[SnsrParameter("COMMAND_WRITE_MODE_144", true)]
-		[SnsrParameterValue((ushort)0)]
-		[CategoryAttribute("COMMAND_144")]
-		[SnsrDefaultModelValue((int)0)]
-		[DisplayName("TARGET_WRITE_MODE")]
 		public TARGET_WRITE_MODE COMMAND_WRITE_MODE_144 
 		{
 		    get 
@@ -1467,18 +896,6 @@ namespace it.dratefen.controls.RKEYE
 				raiseEvent("COMMAND_WRITE_MODE_144");
 		    }
 		}
-		[IgnoreField]
-		[HelpvisibilityAttribute(false)]
-		[DescriptionAttribute("Slot ID or day value configuration IODDMI")]
-		[ListBindable(false)]
-		[ReadOnly(true)]
-		[ToolboxItem(false)]
-		[ServiceDefaultValue((uint)0)]
-		[SnsrParameter("COMMAND_SLOT_ID_144", true)]
-		[SnsrParameterValue((ushort)0)]
-		[CategoryAttribute("COMMAND_144")]
-		[SnsrDefaultModelValue((int)0)]
-		[DisplayName("SLOT_ID")]
 		public uint COMMAND_SLOT_ID_144 
 		{
 		    get 
@@ -1492,18 +909,6 @@ namespace it.dratefen.controls.RKEYE
 				raiseEvent("COMMAND_SLOT_ID_144");
 		    }
 		}
-		[IgnoreField]
-		[HelpvisibilityAttribute(false)]
-		[DescriptionAttribute("Timeout is useful for detect disconnection")]
-		[ListBindable(false)]
-		[ReadOnly(true)]
-		[ToolboxItem(false)]
-		[ServiceDefaultValue((int)0)]
-		[SnsrParameter("COMMAND_WRITE_TMO_144", true)]
-		[SnsrParameterValue((ushort)0)]
-		[CategoryAttribute("COMMAND_144")]
-		[SnsrDefaultModelValue((int)0)]
-		[DisplayName("WRITE_TMO")]
 		public int COMMAND_WRITE_TMO_144 
 		{
 		    get 
@@ -1517,19 +922,6 @@ namespace it.dratefen.controls.RKEYE
 				raiseEvent("COMMAND_WRITE_TMO_144");
 		    }
 		}
-		[IgnoreField]
-		[HelpvisibilityAttribute(false)]
-		[DescriptionAttribute("PLC_SWAP: Swap 4 digit between oposite PLC\r\nWORD_SWAP: word swap inside the DWORD\r\nFULL_SWAP: Full swap of all 4 digit inside DWORD")]
-		[ListBindable(false)]
-		[ReadOnly(true)]
-		[ToolboxItem(false)]
-		[Editor("MelvibexControlsLibrary.SkyeEnumEditor, MelvibexControlsLibrary, Version=1.0.6425.30909, Culture=neutral, PublicKeyToken=null", typeof(System.Drawing.Design.UITypeEditor))]
-		[ServiceDefaultValue(false)]
-		[SnsrParameter("COMMAND_ENDIAN_SWAP_144", true)]
-		[SnsrParameterValue((ushort)0)]
-		[CategoryAttribute("COMMAND_144")]
-		[SnsrDefaultModelValue((int)0)]
-		[DisplayName("ENDIAN_SWAP")]
 		public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_144 
 		{
 		    get 
@@ -1543,18 +935,6 @@ namespace it.dratefen.controls.RKEYE
 				raiseEvent("COMMAND_ENDIAN_SWAP_144");
 		    }
 		}
-		[IgnoreField]
-		[HelpvisibilityAttribute(false)]
-		[ListBindable(false)]
-		[ReadOnly(true)]
-		[ToolboxItem(false)]
-		[Editor("MelvibexControlsLibrary.SkyeEnumEditor, MelvibexControlsLibrary, Version=1.0.6425.30909, Culture=neutral, PublicKeyToken=null", typeof(System.Drawing.Design.UITypeEditor))]
-		[ServiceDefaultValue(false)]
-		[SnsrParameter("COMMAND_AGENT_MASTER_COMMAND_144", true)]
-		[SnsrParameterValue((ushort)0)]
-		[CategoryAttribute("COMMAND_144")]
-		[SnsrDefaultModelValue((int)0)]
-		[DisplayName("AGENT_MASTER_COMMAND")]
 		public AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_144 
 		{
 		    get 
@@ -1568,11 +948,6 @@ namespace it.dratefen.controls.RKEYE
 				raiseEvent("COMMAND_AGENT_MASTER_COMMAND_144");
 		    }
 		}
-		[SnsrParameter("COMMAND_AGENT_MASTER_MB_NR_144", true)]
-		[SnsrParameterValue((ushort)0)]
-		[CategoryAttribute("COMMAND_144")]
-		[SnsrDefaultModelValue((int)0)]
-		[DisplayName("MB_NR")]
 		public float COMMAND_AGENT_MASTER_MB_NR_144 
 		{
 		    get 
@@ -1587,11 +962,6 @@ namespace it.dratefen.controls.RKEYE
 		/// <summary>
 		/// Slot 144's FREE1 uses the table key "COMMAND_FREE1_144".
 		/// </summary>
-		[SnsrDefaultModelValue((int)0)]
-		[CategoryAttribute("COMMAND_144")]
-		[ToolboxItem(false)]
-		[HelpvisibilityAttribute(false)]
-		[DisplayName("FREE1")]
 		public float COMMAND_FREE1_144 
 		{
 		    get 
@@ -1604,18 +974,6 @@ namespace it.dratefen.controls.RKEYE
 				raiseEvent("COMMAND_FREE1_144");
 		    }
 		}
-		[IgnoreField]
-		[HelpvisibilityAttribute(false)]
-		[DescriptionAttribute("Modbus map to refresh on agent request")]
-		[ListBindable(false)]
-		[ReadOnly(true)]
-		[ToolboxItem(false)]
-		[ServiceDefaultValue((int)0)]
-		[SnsrParameter("COMMAND_AGENT_MASTER_MAP_ADDR_144", true)]
-		[SnsrParameterValue((ushort)0)]
-		[CategoryAttribute("COMMAND_144")]
-		[SnsrDefaultModelValue((int)0)]
-		[DisplayName("AGENT_MASTER_MAP_ADDR")]
 		public int COMMAND_AGENT_MASTER_MAP_ADDR_144 
 		{
 		    get 
@@ -1632,10 +990,6 @@ namespace it.dratefen.controls.RKEYE
 		/// <summary>
 		/// ID_ORIG for slot 144 is editable in the grid.
 		/// </summary>
-		[CategoryAttribute("COMMAND_144")]
-		[ToolboxItem(false)]
-		[HelpvisibilityAttribute(false)]
-		[DisplayName("ID_ORIG")]
 		public int COMMAND_ID_ORIG_144 
 		{
 		    get 
@@ -1652,18 +1006,6 @@ namespace it.dratefen.controls.RKEYE
 		/// Slot 145 ends after ENDIAN_SWAP in this file, so its agent/master, FREE1 and ID_ORIG
 		/// fields are not declared here.
 		/// </summary>
-		[IgnoreField]
-		[HelpvisibilityAttribute(false)]
-		[DescriptionAttribute("Nome parametro")]
-		[ListBindable(false)]
-		[ReadOnly(true)]
-		[ToolboxItem(false)]
-		[ServiceDefaultValue(false)]
-		[SnsrParameter("COMMAND_NOME_145", true)]
-		[SnsrParameterValue((ushort)0)]
-		[CategoryAttribute("COMMAND_145")]
-		[SnsrDefaultModelValue((int)0)]
-		[DisplayName("NOME")]
 		public string COMMAND_NOME_145 
 		{
 		    get 
@@ -1676,11 +1018,6 @@ namespace it.dratefen.controls.RKEYE
 				raiseEvent("COMMAND_NOME_145");
 		    }
 		}
-		[SnsrParameter("COMMAND_RS485_DEVICE_ID_145", true)]
-		[SnsrParameterValue((ushort)0)]
-		[CategoryAttribute("COMMAND_145")]
-		[SnsrDefaultModelValue((int)0)]
-		[DisplayName("DEVICE_ID")]
 		public float COMMAND_RS485_DEVICE_ID_145 
 		{
 		    get 
@@ -1694,11 +1031,6 @@ namespace it.dratefen.controls.RKEYE
 				raiseEvent("COMMAND_RS485_DEVICE_ID_145");
 		    }
 		}
-		[SnsrParameter("COMMAND_RS485_RESOURCE_ID_145", true)]
-		[SnsrParameterValue((ushort)0)]
-		[CategoryAttribute("COMMAND_145")]
-		[SnsrDefaultModelValue((int)0)]
-		[DisplayName("RESOURCE_ID")]
 		public float COMMAND_RS485_RESOURCE_ID_145 
 		{
 		    get 
@@ -1711,18 +1043,6 @@ namespace it.dratefen.controls.RKEYE
 				raiseEvent("COMMAND_RS485_RESOURCE_ID_145");
 		    }
 		}
-		[IgnoreField]
-		[HelpvisibilityAttribute(false)]
-		[ListBindable(false)]
-		[ReadOnly(true)]
-		[ToolboxItem(false)]
-		[Editor("MelvibexControlsLibrary.SkyeEnumEditor, MelvibexControlsLibrary, Version=1.0.6425.30909, Culture=neutral, PublicKeyToken=null", typeof(System.Drawing.Design.UITypeEditor))]
-		[ServiceDefaultValue(false)]
-		[SnsrParameter("COMMAND_TCP_MB_TYPE_145", true)]
-		[SnsrParameterValue((ushort)0)]
-		[CategoryAttribute("COMMAND_145")]
-		[SnsrDefaultModelValue((int)0)]
-		[DisplayName("TARGET_MODBUS_REQUEST_TYPE")]
 		public TARGET_MODBUS_REQUEST_TYPE COMMAND_TCP_MB_TYPE_145 
 		{
 		    get 
@@ -1736,18 +1056,6 @@ namespace it.dratefen.controls.RKEYE
 				raiseEvent("COMMAND_TCP_MB_TYPE_145");
 		    }
 		}
-		[IgnoreField]
-		[HelpvisibilityAttribute(false)]
-		[DescriptionAttribute("Configuration value")]
-		[ListBindable(false)]
-		[ReadOnly(true)]
-		[ToolboxItem(false)]
-		[ServiceDefaultValue((int)0)]
-		[SnsrParameter("COMMAND_TCP_REG_ADDR_145", true)]
-		[SnsrParameterValue((ushort)0)]
-		[CategoryAttribute("COMMAND_145")]
-		[SnsrDefaultModelValue((int)0)]
-		[DisplayName("REG_ADDR")]
 		public int COMMAND_TCP_REG_ADDR_145 
 		{
 		    get 
@@ -1761,19 +1069,6 @@ namespace it.dratefen.controls.RKEYE
 				raiseEvent("COMMAND_TCP_REG_ADDR_145");
 		    }
 		}
-		[IgnoreField]
-		[HelpvisibilityAttribute(false)]
-		[DescriptionAttribute("BUILT IN PLC COMMUNICATION ADDRESS")]
-		[ListBindable(false)]
-		[ReadOnly(true)]
-		[ToolboxItem(false)]
-		[Editor("MelvibexControlsLibrary.SkyeEnumEditor, MelvibexControlsLibrary, Version=1.0.6425.30909, Culture=neutral, PublicKeyToken=null", typeof(System.Drawing.Design.UITypeEditor))]
-		[ServiceDefaultValue(false)]
-		[SnsrParameter("COMMAND_RS485_145", true)]
-		[SnsrParameterValue((ushort)0)]
-		[CategoryAttribute("COMMAND_145")]
-		[SnsrDefaultModelValue((int)0)]
-		[DisplayName("RS485")]
 		public TARGET_CONNECTED_TO COMMAND_RS485_145 
 		{
 		    get 
@@ -1787,18 +1082,6 @@ namespace it.dratefen.controls.RKEYE
 				raiseEvent("COMMAND_RS485_145");
 		    }
 		}
-		[IgnoreField]
-		[HelpvisibilityAttribute(false)]
-		[DescriptionAttribute("DEVECTOR VALUE")]
-		[ListBindable(false)]
-		[ReadOnly(true)]
-		[ToolboxItem(false)]
-		[ServiceDefaultValue(false)]
-		[SnsrParameter("COMMAND_RS485_DATA_TYPE_145", true)]
-		[SnsrParameterValue((ushort)0)]
-		[CategoryAttribute("COMMAND_145")]
-		[SnsrDefaultModelValue((int)0)]
-		[DisplayName("DATA_TYPE")]
 		public TARGET_REGISTER_DATA_TYPE COMMAND_RS485_DATA_TYPE_145 
 		{
 		    get 
@@ -1812,18 +1095,6 @@ namespace it.dratefen.controls.RKEYE
 				raiseEvent("COMMAND_RS485_DATA_TYPE_145");
 		    }
 		}
-		[IgnoreField]
-		[HelpvisibilityAttribute(false)]
-		[DescriptionAttribute("configuration value")]
-		[ListBindable(false)]
-		[ReadOnly(true)]
-		[ToolboxItem(false)]
-		[ServiceDefaultValue((int)0)]
-		[SnsrParameter("COMMAND_RS485_REG_ADDR_145", true)]
-		[SnsrParameterValue((ushort)0)]
-		[CategoryAttribute("COMMAND_145")]
-		[SnsrDefaultModelValue((int)0)]
-		[DisplayName("REG_ADDR")]
 		public int COMMAND_RS485_REG_ADDR_145 
 		{
 		    get 
@@ -1837,11 +1108,6 @@ namespace it.dratefen.controls.RKEYE
 				raiseEvent("COMMAND_RS485_REG_ADDR_145");
 		    }
 		}
-		[SnsrParameter("COMMAND_RS485_ADDR_145", true)]
-		[SnsrParameterValue((ushort)0)]
-		[CategoryAttribute("COMMAND_145")]
-		[SnsrDefaultModelValue((int)0)]
-		[DisplayName("MB_NR")]
 		public float COMMAND_RS485_ADDR_145 
 		{
 		    get 
@@ -1855,19 +1121,6 @@ namespace it.dratefen.controls.RKEYE
 				raiseEvent("COMMAND_RS485_ADDR_145");
 		    }
 		}
-		[IgnoreField]
-		[HelpvisibilityAttribute(false)]
-		[DescriptionAttribute("METHOD01 : Read execution\r\nINSERT MB-NR (Param.  Enable the refresh of the Read Data Input)\r\n\r\nMETHOD10 : Write single\r\nINSERT WRITE VALUE (ParamALL, Read Data Input and User Image)\r\n\r\nMETHOD04 : Echo")]
-		[ListBindable(false)]
-		[ReadOnly(true)]
-		[ToolboxItem(false)]
-		[Editor("MelvibexControlsLibrary.SkyeEnumEditor, MelvibexControlsLibrary, Version=1.0.6425.30909, Culture=neutral, PublicKeyToken=null", typeof(System.Drawing.Design.UITypeEditor))]
-		[ServiceDefaultValue(false)]
-		[SnsrParameter("COMMAND_WRITE_MODE_145", true)]
-		[SnsrParameterValue((ushort)0)]
-		[CategoryAttribute("COMMAND_145")]
-		[SnsrDefaultModelValue((int)0)]
-		[DisplayName("TARGET_WRITE_MODE")]
 		public TARGET_WRITE_MODE COMMAND_WRITE_MODE_145 
 		{
 		    get 
@@ -1881,18 +1134,6 @@ namespace it.dratefen.controls.RKEYE
 				raiseEvent("COMMAND_WRITE_MODE_145");
 		    }
 		}
-		[IgnoreField]
-		[HelpvisibilityAttribute(false)]
-		[DescriptionAttribute("Slot ID or day value configuration IODDMI")]
-		[ListBindable(false)]
-		[ReadOnly(true)]
-		[ToolboxItem(false)]
-		[ServiceDefaultValue((uint)0)]
-		[SnsrParameter("COMMAND_SLOT_ID_145", true)]
-		[SnsrParameterValue((ushort)0)]
-		[CategoryAttribute("COMMAND_145")]
-		[SnsrDefaultModelValue((int)0)]
-		[DisplayName("SLOT_ID")]
 		public uint COMMAND_SLOT_ID_145 
 		{
 		    get 
@@ -1906,18 +1147,6 @@ namespace it.dratefen.controls.RKEYE
 				raiseEvent("COMMAND_SLOT_ID_145");
 		    }
 		}
-		[IgnoreField]
-		[HelpvisibilityAttribute(false)]
-		[DescriptionAttribute("Timeout is useful for detect disconnection")]
-		[ListBindable(false)]
-		[ReadOnly(true)]
-		[ToolboxItem(false)]
-		[ServiceDefaultValue((int)0)]
-		[SnsrParameter("COMMAND_WRITE_TMO_145", true)]
-		[SnsrParameterValue((ushort)0)]
-		[CategoryAttribute("COMMAND_145")]
-		[SnsrDefaultModelValue((int)0)]
-		[DisplayName("WRITE_TMO")]
 		public int COMMAND_WRITE_TMO_145 
 		{
 		    get 
@@ -1931,19 +1160,6 @@ namespace it.dratefen.controls.RKEYE
 				raiseEvent("COMMAND_WRITE_TMO_145");
 		    }
 		}
-		[IgnoreField]
-		[HelpvisibilityAttribute(false)]
-		[DescriptionAttribute("PLC_SWAP: Swap 4 digit between oposite PLC\r\nWORD_SWAP: word swap inside the DWORD\r\nFULL_SWAP: Full swap of all 4 digit inside DWORD")]
-		[ListBindable(false)]
-		[ReadOnly(true)]
-		[ToolboxItem(false)]
-		[Editor("MelvibexControlsLibrary.SkyeEnumEditor, MelvibexControlsLibrary, Version=1.0.6425.30909, Culture=neutral, PublicKeyToken=null", typeof(System.Drawing.Design.UITypeEditor))]
-		[ServiceDefaultValue(false)]
-		[SnsrParameter("COMMAND_ENDIAN_SWAP_145", true)]
-		[SnsrParameterValue((ushort)0)]
-		[CategoryAttribute("COMMAND_145")]
-		[SnsrDefaultModelValue((int)0)]
-		[DisplayName("ENDIAN_SWAP")]
 		public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_145 
 		{
 		    get 

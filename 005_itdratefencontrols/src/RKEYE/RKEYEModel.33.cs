@@ -15,7 +15,7 @@ namespace it.dratefen.controls.RKEYE
 		/// suffix. A copied block that keeps the old suffix silently reads and writes the other
 		/// slot and raises the other slot's event.
 		/// </summary>
-		public it.dratefen.controls.AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_145
+		public AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_145
 		{
 			// The value is written first and the event is raised second, so a listener that reads
 			// the property back in its handler sees the new value. Every setter in this class
@@ -24,7 +24,7 @@ namespace it.dratefen.controls.RKEYE
 			// The cast to byte is an unboxing cast, so Read must hand back a boxed byte exactly. A
 			// boxed int or enum with the same number throws InvalidCastException. Only after that
 			// does ConvertToEnum map the byte onto the enum.
-			get { return model.ConvertToEnum<it.dratefen.controls.AGENT_MASTER_COMMAND>(((byte)model.Parameters["COMMAND_AGENT_MASTER_COMMAND_145"].Read())); }
+			get { return model.ConvertToEnum<AGENT_MASTER_COMMAND>(((byte)model.Parameters["COMMAND_AGENT_MASTER_COMMAND_145"].Read())); }
 		}
 
 		public System.Single COMMAND_AGENT_MASTER_MB_NR_145
@@ -85,12 +85,12 @@ namespace it.dratefen.controls.RKEYE
 			get { return Convert.ToChar(model.Parameters["COMMAND_RS485_RESOURCE_ID_146"].Read()); }
 		}
 
-		public it.dratefen.controls.TARGET_MODBUS_REQUEST_TYPE COMMAND_TCP_MB_TYPE_146
+		public TARGET_MODBUS_REQUEST_TYPE COMMAND_TCP_MB_TYPE_146
 		{
 			set { model.Parameters["COMMAND_TCP_MB_TYPE_146"].Write(value); raiseEvent("COMMAND_TCP_MB_TYPE_146"); }
 			// The request type uses the same exact-byte unboxing rule as the other enum fields. A
 			// stored value of any other boxed type fails on read, not on write.
-			get { return model.ConvertToEnum<it.dratefen.controls.TARGET_MODBUS_REQUEST_TYPE>(((byte)model.Parameters["COMMAND_TCP_MB_TYPE_146"].Read())); }
+			get { return model.ConvertToEnum<TARGET_MODBUS_REQUEST_TYPE>(((byte)model.Parameters["COMMAND_TCP_MB_TYPE_146"].Read())); }
 		}
 
 		public System.Int32 COMMAND_TCP_REG_ADDR_146
@@ -101,16 +101,16 @@ namespace it.dratefen.controls.RKEYE
 			get { return Convert.ToUInt16(model.Parameters["COMMAND_TCP_REG_ADDR_146"].Read()); }
 		}
 
-		public it.dratefen.controls.TARGET_CONNECTED_TO COMMAND_RS485_146
+		public TARGET_CONNECTED_TO COMMAND_RS485_146
 		{
 			set { model.Parameters["COMMAND_RS485_146"].Write(value); raiseEvent("COMMAND_RS485_146"); }
-			get { return model.ConvertToEnum<it.dratefen.controls.TARGET_CONNECTED_TO>(((byte)model.Parameters["COMMAND_RS485_146"].Read())); }
+			get { return model.ConvertToEnum<TARGET_CONNECTED_TO>(((byte)model.Parameters["COMMAND_RS485_146"].Read())); }
 		}
 
-		public it.dratefen.controls.TARGET_REGISTER_DATA_TYPE COMMAND_RS485_DATA_TYPE_146
+		public TARGET_REGISTER_DATA_TYPE COMMAND_RS485_DATA_TYPE_146
 		{
 			set { model.Parameters["COMMAND_RS485_DATA_TYPE_146"].Write(value); raiseEvent("COMMAND_RS485_DATA_TYPE_146"); }
-			get { return model.ConvertToEnum<it.dratefen.controls.TARGET_REGISTER_DATA_TYPE>(((byte)model.Parameters["COMMAND_RS485_DATA_TYPE_146"].Read())); }
+			get { return model.ConvertToEnum<TARGET_REGISTER_DATA_TYPE>(((byte)model.Parameters["COMMAND_RS485_DATA_TYPE_146"].Read())); }
 		}
 
 		public System.Int32 COMMAND_RS485_REG_ADDR_146
@@ -129,10 +129,10 @@ namespace it.dratefen.controls.RKEYE
 			get { return Convert.ToChar(model.Parameters["COMMAND_RS485_ADDR_146"].Read()); }
 		}
 
-		public it.dratefen.controls.TARGET_WRITE_MODE COMMAND_WRITE_MODE_146
+		public TARGET_WRITE_MODE COMMAND_WRITE_MODE_146
 		{
 			set { model.Parameters["COMMAND_WRITE_MODE_146"].Write(value); raiseEvent("COMMAND_WRITE_MODE_146"); }
-			get { return model.ConvertToEnum<it.dratefen.controls.TARGET_WRITE_MODE>(((byte)model.Parameters["COMMAND_WRITE_MODE_146"].Read())); }
+			get { return model.ConvertToEnum<TARGET_WRITE_MODE>(((byte)model.Parameters["COMMAND_WRITE_MODE_146"].Read())); }
 		}
 
 		public System.UInt32 COMMAND_SLOT_ID_146
@@ -151,18 +151,18 @@ namespace it.dratefen.controls.RKEYE
 			get { return Convert.ToUInt16(model.Parameters["COMMAND_WRITE_TMO_146"].Read()); }
 		}
 
-		public it.dratefen.controls.ENDIAN_SWAP COMMAND_ENDIAN_SWAP_146
+		public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_146
 		{
 			set { model.Parameters["COMMAND_ENDIAN_SWAP_146"].Write(value); raiseEvent("COMMAND_ENDIAN_SWAP_146"); }
 			// The byte-order setting goes through the byte-only unboxing path, so the stored form
 			// must be a byte.
-			get { return model.ConvertToEnum<it.dratefen.controls.ENDIAN_SWAP>(((byte)model.Parameters["COMMAND_ENDIAN_SWAP_146"].Read())); }
+			get { return model.ConvertToEnum<ENDIAN_SWAP>(((byte)model.Parameters["COMMAND_ENDIAN_SWAP_146"].Read())); }
 		}
 
-		public it.dratefen.controls.AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_146
+		public AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_146
 		{
 			set { model.Parameters["COMMAND_AGENT_MASTER_COMMAND_146"].Write(value); raiseEvent("COMMAND_AGENT_MASTER_COMMAND_146"); }
-			get { return model.ConvertToEnum<it.dratefen.controls.AGENT_MASTER_COMMAND>(((byte)model.Parameters["COMMAND_AGENT_MASTER_COMMAND_146"].Read())); }
+			get { return model.ConvertToEnum<AGENT_MASTER_COMMAND>(((byte)model.Parameters["COMMAND_AGENT_MASTER_COMMAND_146"].Read())); }
 		}
 
 		public System.Single COMMAND_AGENT_MASTER_MB_NR_146
@@ -211,10 +211,10 @@ namespace it.dratefen.controls.RKEYE
 			get { return Convert.ToChar(model.Parameters["COMMAND_RS485_RESOURCE_ID_147"].Read()); }
 		}
 
-		public it.dratefen.controls.TARGET_MODBUS_REQUEST_TYPE COMMAND_TCP_MB_TYPE_147
+		public TARGET_MODBUS_REQUEST_TYPE COMMAND_TCP_MB_TYPE_147
 		{
 			set { model.Parameters["COMMAND_TCP_MB_TYPE_147"].Write(value); raiseEvent("COMMAND_TCP_MB_TYPE_147"); }
-			get { return model.ConvertToEnum<it.dratefen.controls.TARGET_MODBUS_REQUEST_TYPE>(((byte)model.Parameters["COMMAND_TCP_MB_TYPE_147"].Read())); }
+			get { return model.ConvertToEnum<TARGET_MODBUS_REQUEST_TYPE>(((byte)model.Parameters["COMMAND_TCP_MB_TYPE_147"].Read())); }
 		}
 
 		public System.Int32 COMMAND_TCP_REG_ADDR_147
@@ -223,16 +223,16 @@ namespace it.dratefen.controls.RKEYE
 			get { return Convert.ToUInt16(model.Parameters["COMMAND_TCP_REG_ADDR_147"].Read()); }
 		}
 
-		public it.dratefen.controls.TARGET_CONNECTED_TO COMMAND_RS485_147
+		public TARGET_CONNECTED_TO COMMAND_RS485_147
 		{
 			set { model.Parameters["COMMAND_RS485_147"].Write(value); raiseEvent("COMMAND_RS485_147"); }
-			get { return model.ConvertToEnum<it.dratefen.controls.TARGET_CONNECTED_TO>(((byte)model.Parameters["COMMAND_RS485_147"].Read())); }
+			get { return model.ConvertToEnum<TARGET_CONNECTED_TO>(((byte)model.Parameters["COMMAND_RS485_147"].Read())); }
 		}
 
-		public it.dratefen.controls.TARGET_REGISTER_DATA_TYPE COMMAND_RS485_DATA_TYPE_147
+		public TARGET_REGISTER_DATA_TYPE COMMAND_RS485_DATA_TYPE_147
 		{
 			set { model.Parameters["COMMAND_RS485_DATA_TYPE_147"].Write(value); raiseEvent("COMMAND_RS485_DATA_TYPE_147"); }
-			get { return model.ConvertToEnum<it.dratefen.controls.TARGET_REGISTER_DATA_TYPE>(((byte)model.Parameters["COMMAND_RS485_DATA_TYPE_147"].Read())); }
+			get { return model.ConvertToEnum<TARGET_REGISTER_DATA_TYPE>(((byte)model.Parameters["COMMAND_RS485_DATA_TYPE_147"].Read())); }
 		}
 
 		public System.Int32 COMMAND_RS485_REG_ADDR_147
@@ -247,10 +247,10 @@ namespace it.dratefen.controls.RKEYE
 			get { return Convert.ToChar(model.Parameters["COMMAND_RS485_ADDR_147"].Read()); }
 		}
 
-		public it.dratefen.controls.TARGET_WRITE_MODE COMMAND_WRITE_MODE_147
+		public TARGET_WRITE_MODE COMMAND_WRITE_MODE_147
 		{
 			set { model.Parameters["COMMAND_WRITE_MODE_147"].Write(value); raiseEvent("COMMAND_WRITE_MODE_147"); }
-			get { return model.ConvertToEnum<it.dratefen.controls.TARGET_WRITE_MODE>(((byte)model.Parameters["COMMAND_WRITE_MODE_147"].Read())); }
+			get { return model.ConvertToEnum<TARGET_WRITE_MODE>(((byte)model.Parameters["COMMAND_WRITE_MODE_147"].Read())); }
 		}
 
 		public System.UInt32 COMMAND_SLOT_ID_147
@@ -265,16 +265,16 @@ namespace it.dratefen.controls.RKEYE
 			get { return Convert.ToUInt16(model.Parameters["COMMAND_WRITE_TMO_147"].Read()); }
 		}
 
-		public it.dratefen.controls.ENDIAN_SWAP COMMAND_ENDIAN_SWAP_147
+		public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_147
 		{
 			set { model.Parameters["COMMAND_ENDIAN_SWAP_147"].Write(value); raiseEvent("COMMAND_ENDIAN_SWAP_147"); }
-			get { return model.ConvertToEnum<it.dratefen.controls.ENDIAN_SWAP>(((byte)model.Parameters["COMMAND_ENDIAN_SWAP_147"].Read())); }
+			get { return model.ConvertToEnum<ENDIAN_SWAP>(((byte)model.Parameters["COMMAND_ENDIAN_SWAP_147"].Read())); }
 		}
 
-		public it.dratefen.controls.AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_147
+		public AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_147
 		{
 			set { model.Parameters["COMMAND_AGENT_MASTER_COMMAND_147"].Write(value); raiseEvent("COMMAND_AGENT_MASTER_COMMAND_147"); }
-			get { return model.ConvertToEnum<it.dratefen.controls.AGENT_MASTER_COMMAND>(((byte)model.Parameters["COMMAND_AGENT_MASTER_COMMAND_147"].Read())); }
+			get { return model.ConvertToEnum<AGENT_MASTER_COMMAND>(((byte)model.Parameters["COMMAND_AGENT_MASTER_COMMAND_147"].Read())); }
 		}
 
 		public System.Single COMMAND_AGENT_MASTER_MB_NR_147
@@ -319,10 +319,10 @@ namespace it.dratefen.controls.RKEYE
 			get { return Convert.ToChar(model.Parameters["COMMAND_RS485_RESOURCE_ID_148"].Read()); }
 		}
 
-		public it.dratefen.controls.TARGET_MODBUS_REQUEST_TYPE COMMAND_TCP_MB_TYPE_148
+		public TARGET_MODBUS_REQUEST_TYPE COMMAND_TCP_MB_TYPE_148
 		{
 			set { model.Parameters["COMMAND_TCP_MB_TYPE_148"].Write(value); raiseEvent("COMMAND_TCP_MB_TYPE_148"); }
-			get { return model.ConvertToEnum<it.dratefen.controls.TARGET_MODBUS_REQUEST_TYPE>(((byte)model.Parameters["COMMAND_TCP_MB_TYPE_148"].Read())); }
+			get { return model.ConvertToEnum<TARGET_MODBUS_REQUEST_TYPE>(((byte)model.Parameters["COMMAND_TCP_MB_TYPE_148"].Read())); }
 		}
 
 		public System.Int32 COMMAND_TCP_REG_ADDR_148
@@ -331,16 +331,16 @@ namespace it.dratefen.controls.RKEYE
 			get { return Convert.ToUInt16(model.Parameters["COMMAND_TCP_REG_ADDR_148"].Read()); }
 		}
 
-		public it.dratefen.controls.TARGET_CONNECTED_TO COMMAND_RS485_148
+		public TARGET_CONNECTED_TO COMMAND_RS485_148
 		{
 			set { model.Parameters["COMMAND_RS485_148"].Write(value); raiseEvent("COMMAND_RS485_148"); }
-			get { return model.ConvertToEnum<it.dratefen.controls.TARGET_CONNECTED_TO>(((byte)model.Parameters["COMMAND_RS485_148"].Read())); }
+			get { return model.ConvertToEnum<TARGET_CONNECTED_TO>(((byte)model.Parameters["COMMAND_RS485_148"].Read())); }
 		}
 
-		public it.dratefen.controls.TARGET_REGISTER_DATA_TYPE COMMAND_RS485_DATA_TYPE_148
+		public TARGET_REGISTER_DATA_TYPE COMMAND_RS485_DATA_TYPE_148
 		{
 			set { model.Parameters["COMMAND_RS485_DATA_TYPE_148"].Write(value); raiseEvent("COMMAND_RS485_DATA_TYPE_148"); }
-			get { return model.ConvertToEnum<it.dratefen.controls.TARGET_REGISTER_DATA_TYPE>(((byte)model.Parameters["COMMAND_RS485_DATA_TYPE_148"].Read())); }
+			get { return model.ConvertToEnum<TARGET_REGISTER_DATA_TYPE>(((byte)model.Parameters["COMMAND_RS485_DATA_TYPE_148"].Read())); }
 		}
 
 		public System.Int32 COMMAND_RS485_REG_ADDR_148
@@ -355,10 +355,10 @@ namespace it.dratefen.controls.RKEYE
 			get { return Convert.ToChar(model.Parameters["COMMAND_RS485_ADDR_148"].Read()); }
 		}
 
-		public it.dratefen.controls.TARGET_WRITE_MODE COMMAND_WRITE_MODE_148
+		public TARGET_WRITE_MODE COMMAND_WRITE_MODE_148
 		{
 			set { model.Parameters["COMMAND_WRITE_MODE_148"].Write(value); raiseEvent("COMMAND_WRITE_MODE_148"); }
-			get { return model.ConvertToEnum<it.dratefen.controls.TARGET_WRITE_MODE>(((byte)model.Parameters["COMMAND_WRITE_MODE_148"].Read())); }
+			get { return model.ConvertToEnum<TARGET_WRITE_MODE>(((byte)model.Parameters["COMMAND_WRITE_MODE_148"].Read())); }
 		}
 
 		public System.UInt32 COMMAND_SLOT_ID_148
@@ -373,16 +373,16 @@ namespace it.dratefen.controls.RKEYE
 			get { return Convert.ToUInt16(model.Parameters["COMMAND_WRITE_TMO_148"].Read()); }
 		}
 
-		public it.dratefen.controls.ENDIAN_SWAP COMMAND_ENDIAN_SWAP_148
+		public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_148
 		{
 			set { model.Parameters["COMMAND_ENDIAN_SWAP_148"].Write(value); raiseEvent("COMMAND_ENDIAN_SWAP_148"); }
-			get { return model.ConvertToEnum<it.dratefen.controls.ENDIAN_SWAP>(((byte)model.Parameters["COMMAND_ENDIAN_SWAP_148"].Read())); }
+			get { return model.ConvertToEnum<ENDIAN_SWAP>(((byte)model.Parameters["COMMAND_ENDIAN_SWAP_148"].Read())); }
 		}
 
-		public it.dratefen.controls.AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_148
+		public AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_148
 		{
 			set { model.Parameters["COMMAND_AGENT_MASTER_COMMAND_148"].Write(value); raiseEvent("COMMAND_AGENT_MASTER_COMMAND_148"); }
-			get { return model.ConvertToEnum<it.dratefen.controls.AGENT_MASTER_COMMAND>(((byte)model.Parameters["COMMAND_AGENT_MASTER_COMMAND_148"].Read())); }
+			get { return model.ConvertToEnum<AGENT_MASTER_COMMAND>(((byte)model.Parameters["COMMAND_AGENT_MASTER_COMMAND_148"].Read())); }
 		}
 
 		public System.Single COMMAND_AGENT_MASTER_MB_NR_148
@@ -427,10 +427,10 @@ namespace it.dratefen.controls.RKEYE
 			get { return Convert.ToChar(model.Parameters["COMMAND_RS485_RESOURCE_ID_149"].Read()); }
 		}
 
-		public it.dratefen.controls.TARGET_MODBUS_REQUEST_TYPE COMMAND_TCP_MB_TYPE_149
+		public TARGET_MODBUS_REQUEST_TYPE COMMAND_TCP_MB_TYPE_149
 		{
 			set { model.Parameters["COMMAND_TCP_MB_TYPE_149"].Write(value); raiseEvent("COMMAND_TCP_MB_TYPE_149"); }
-			get { return model.ConvertToEnum<it.dratefen.controls.TARGET_MODBUS_REQUEST_TYPE>(((byte)model.Parameters["COMMAND_TCP_MB_TYPE_149"].Read())); }
+			get { return model.ConvertToEnum<TARGET_MODBUS_REQUEST_TYPE>(((byte)model.Parameters["COMMAND_TCP_MB_TYPE_149"].Read())); }
 		}
 
 		public System.Int32 COMMAND_TCP_REG_ADDR_149
@@ -439,16 +439,16 @@ namespace it.dratefen.controls.RKEYE
 			get { return Convert.ToUInt16(model.Parameters["COMMAND_TCP_REG_ADDR_149"].Read()); }
 		}
 
-		public it.dratefen.controls.TARGET_CONNECTED_TO COMMAND_RS485_149
+		public TARGET_CONNECTED_TO COMMAND_RS485_149
 		{
 			set { model.Parameters["COMMAND_RS485_149"].Write(value); raiseEvent("COMMAND_RS485_149"); }
-			get { return model.ConvertToEnum<it.dratefen.controls.TARGET_CONNECTED_TO>(((byte)model.Parameters["COMMAND_RS485_149"].Read())); }
+			get { return model.ConvertToEnum<TARGET_CONNECTED_TO>(((byte)model.Parameters["COMMAND_RS485_149"].Read())); }
 		}
 
-		public it.dratefen.controls.TARGET_REGISTER_DATA_TYPE COMMAND_RS485_DATA_TYPE_149
+		public TARGET_REGISTER_DATA_TYPE COMMAND_RS485_DATA_TYPE_149
 		{
 			set { model.Parameters["COMMAND_RS485_DATA_TYPE_149"].Write(value); raiseEvent("COMMAND_RS485_DATA_TYPE_149"); }
-			get { return model.ConvertToEnum<it.dratefen.controls.TARGET_REGISTER_DATA_TYPE>(((byte)model.Parameters["COMMAND_RS485_DATA_TYPE_149"].Read())); }
+			get { return model.ConvertToEnum<TARGET_REGISTER_DATA_TYPE>(((byte)model.Parameters["COMMAND_RS485_DATA_TYPE_149"].Read())); }
 		}
 
 		public System.Int32 COMMAND_RS485_REG_ADDR_149
@@ -463,10 +463,10 @@ namespace it.dratefen.controls.RKEYE
 			get { return Convert.ToChar(model.Parameters["COMMAND_RS485_ADDR_149"].Read()); }
 		}
 
-		public it.dratefen.controls.TARGET_WRITE_MODE COMMAND_WRITE_MODE_149
+		public TARGET_WRITE_MODE COMMAND_WRITE_MODE_149
 		{
 			set { model.Parameters["COMMAND_WRITE_MODE_149"].Write(value); raiseEvent("COMMAND_WRITE_MODE_149"); }
-			get { return model.ConvertToEnum<it.dratefen.controls.TARGET_WRITE_MODE>(((byte)model.Parameters["COMMAND_WRITE_MODE_149"].Read())); }
+			get { return model.ConvertToEnum<TARGET_WRITE_MODE>(((byte)model.Parameters["COMMAND_WRITE_MODE_149"].Read())); }
 		}
 
 		public System.UInt32 COMMAND_SLOT_ID_149
@@ -481,16 +481,16 @@ namespace it.dratefen.controls.RKEYE
 			get { return Convert.ToUInt16(model.Parameters["COMMAND_WRITE_TMO_149"].Read()); }
 		}
 
-		public it.dratefen.controls.ENDIAN_SWAP COMMAND_ENDIAN_SWAP_149
+		public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_149
 		{
 			set { model.Parameters["COMMAND_ENDIAN_SWAP_149"].Write(value); raiseEvent("COMMAND_ENDIAN_SWAP_149"); }
-			get { return model.ConvertToEnum<it.dratefen.controls.ENDIAN_SWAP>(((byte)model.Parameters["COMMAND_ENDIAN_SWAP_149"].Read())); }
+			get { return model.ConvertToEnum<ENDIAN_SWAP>(((byte)model.Parameters["COMMAND_ENDIAN_SWAP_149"].Read())); }
 		}
 
-		public it.dratefen.controls.AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_149
+		public AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_149
 		{
 			set { model.Parameters["COMMAND_AGENT_MASTER_COMMAND_149"].Write(value); raiseEvent("COMMAND_AGENT_MASTER_COMMAND_149"); }
-			get { return model.ConvertToEnum<it.dratefen.controls.AGENT_MASTER_COMMAND>(((byte)model.Parameters["COMMAND_AGENT_MASTER_COMMAND_149"].Read())); }
+			get { return model.ConvertToEnum<AGENT_MASTER_COMMAND>(((byte)model.Parameters["COMMAND_AGENT_MASTER_COMMAND_149"].Read())); }
 		}
 
 		public System.Single COMMAND_AGENT_MASTER_MB_NR_149

@@ -4,7 +4,6 @@ using System.Runtime.CompilerServices;
 using it.dratefen.modules;
 using System.Net.Sockets;
 using System.Xml.Serialization;
-using DratefenUtility;
 
 using SEL = it.dratefen.selrializer;
 

@@ -1,7 +1,6 @@
 using it.dratefen.controls.RKEYE;
 using it.dratefen.modules;
 using it.dratefen.rnet.contracts;
-using DratefenUtility;
 using System;
 
 namespace it.dratefen.controls.RKEYE

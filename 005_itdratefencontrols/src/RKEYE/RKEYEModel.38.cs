@@ -1,9 +1,6 @@
 using System;
 using it.dratefen.modules;
-using it.dratefen.modules.bacnet;
 using it.dratefen.modules.modbus;
-using it.dratefen.modules.store;
-using DratefenUtility;
 
 
 namespace it.dratefen.controls.RKEYE {

@@ -1,5 +1,4 @@
 using System;
-using Dratefen.IOModules;
 using ctrl = it.dratefen.controls;
 using it.dratefen.modules;
 using it.dratefen.rnet.contracts;

@@ -1,6 +1,5 @@
 using System;
 using it.dratefen.modules;
-using it.dratefen.modules.plugin.events;
 #pragma warning disable CS0169 // The field is never used
 namespace it.dratefen.controls.RKEYE
 {

@@ -1,7 +1,5 @@
 using System;
 using it.dratefen.modules;
-using it.dratefen.modules.utilityAttribute;
-using it.dratefen.rnet.proxy;
 
 namespace it.dratefen.controls.RKEYE
 {
@@ -14,7 +12,6 @@ namespace it.dratefen.controls.RKEYE
         /// always writes, then raises the event, with no check that the value changed. So assigning
         /// the current value still notifies listeners.
         /// </summary>
-        [ParameterProperty(ParameterEnum.CYCLIC, 0, WRPermission.RW, PollCic=1, MapCode = ParamMapCode.OPTIONAL, numMapAddress=1, defaultValue= 0u)]
         public TARGET_REGISTER_DATA_TYPE COMMAND_RS485_DATA_TYPE_220
         {
             // The raw value is narrowed to a byte, then widened to ushort before ConvertToEnum.
@@ -31,7 +28,6 @@ namespace it.dratefen.controls.RKEYE
         /// entry and the next share 1, so a new field inserted in between has to shift every later
         /// number, or two entries overlap.
         /// </summary>
-        [ParameterProperty(ParameterEnum.CYCLIC, 1, WRPermission.RW, PollCic=1, MapCode = ParamMapCode.OPTIONAL, numMapAddress=1, defaultValue= 0u)]
         public int COMMAND_RS485_REG_ADDR_220
         {
             // Convert.ToUInt16 limits the result to 0 through 65535 and throws OverflowException
@@ -42,7 +38,6 @@ namespace it.dratefen.controls.RKEYE
             set { this.model.Parameters["COMMAND_RS485_REG_ADDR_220"].Write(value); this.raiseEvent("COMMAND_RS485_REG_ADDR_220"); }
         }
 
-        [ParameterProperty(ParameterEnum.CYCLIC, 1, WRPermission.RW, PollCic=1, MapCode = ParamMapCode.OPTIONAL, numMapAddress=1, defaultValue= 0u)]
         public float COMMAND_RS485_ADDR_220
         {
             get => Convert.ToChar(model.Parameters["COMMAND_RS485_ADDR_220"].Read());
@@ -53,7 +48,6 @@ namespace it.dratefen.controls.RKEYE
         /// Enum settings read back through the same byte narrowing, so every enum used here must
         /// keep its values within 0 to 255.
         /// </summary>
-        [ParameterProperty(ParameterEnum.CYCLIC, 2, WRPermission.RW, PollCic=1, MapCode = ParamMapCode.OPTIONAL, numMapAddress=1, defaultValue= 0u)]
         public TARGET_WRITE_MODE COMMAND_WRITE_MODE_220
         {
             get => this.model.ConvertToEnum<TARGET_WRITE_MODE>((ushort)(byte)model.Parameters["COMMAND_WRITE_MODE_220"].Read());
@@ -64,7 +58,6 @@ namespace it.dratefen.controls.RKEYE
         /// numMapAddress is 2 here, so this entry spans two positions. That is why the next entry
         /// starts at 5 instead of 4: 3 + 2 = 5.
         /// </summary>
-        [ParameterProperty(ParameterEnum.CYCLIC, 3, WRPermission.RW, PollCic=1, MapCode = ParamMapCode.OPTIONAL, numMapAddress=2, defaultValue= 0u)]
         public uint COMMAND_SLOT_ID_220
         {
             // Convert.ToUInt32 matches the two-position width: a 32-bit value spread over two
@@ -77,7 +70,6 @@ namespace it.dratefen.controls.RKEYE
         /// Unlike its neighbours, this entry defaults to 1000u rather than 0u. Resetting to
         /// attribute defaults therefore leaves a nonzero timeout here.
         /// </summary>
-        [ParameterProperty(ParameterEnum.CYCLIC, 5, WRPermission.RW, PollCic=1, MapCode = ParamMapCode.OPTIONAL, numMapAddress=1, defaultValue= 1000u)]
         public int COMMAND_WRITE_TMO_220
         {
             // The timeout uses the same ToUInt16 path, so 65535 is the largest value it can
@@ -86,7 +78,6 @@ namespace it.dratefen.controls.RKEYE
             set { this.model.Parameters["COMMAND_WRITE_TMO_220"].Write(value); this.raiseEvent("COMMAND_WRITE_TMO_220"); }
         }
 
-        [ParameterProperty(ParameterEnum.CYCLIC, 6, WRPermission.RW, PollCic=1, MapCode = ParamMapCode.OPTIONAL, numMapAddress=1, defaultValue= 0u)]
         public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_220
         {
             // ENDIAN_SWAP is read as an enum through the byte path. Any value outside 0 to 255
@@ -95,21 +86,18 @@ namespace it.dratefen.controls.RKEYE
             set { this.model.Parameters["COMMAND_ENDIAN_SWAP_220"].Write(value); this.raiseEvent("COMMAND_ENDIAN_SWAP_220"); }
         }
 
-        [ParameterProperty(ParameterEnum.CYCLIC, 7, WRPermission.RW, PollCic=1, MapCode = ParamMapCode.OPTIONAL, numMapAddress=1, defaultValue= 0u)]
         public AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_220
         {
             get => this.model.ConvertToEnum<AGENT_MASTER_COMMAND>((ushort)(byte)model.Parameters["COMMAND_AGENT_MASTER_COMMAND_220"].Read());
             set { this.model.Parameters["COMMAND_AGENT_MASTER_COMMAND_220"].Write(value); this.raiseEvent("COMMAND_AGENT_MASTER_COMMAND_220"); }
         }
 
-        [ParameterProperty(ParameterEnum.CYCLIC, 8, WRPermission.RW, PollCic=1, MapCode = ParamMapCode.OPTIONAL, numMapAddress=1, defaultValue= 0u)]
         public float COMMAND_AGENT_MASTER_MB_NR_220
         {
             get => Convert.ToChar(model.Parameters["COMMAND_AGENT_MASTER_MB_NR_220"].Read());
             set { this.model.Parameters["COMMAND_AGENT_MASTER_MB_NR_220"].Write(value); this.raiseEvent("COMMAND_AGENT_MASTER_MB_NR_220"); }
         }
 
-        [ParameterProperty(ParameterEnum.CYCLIC, 9, WRPermission.RW, PollCic=1, MapCode = ParamMapCode.OPTIONAL, numMapAddress=1, defaultValue= 0u)]
         public float COMMAND_FREE1_220
         {
             get => Convert.ToChar(model.Parameters["COMMAND_FREE1_220"].Read());
@@ -120,7 +108,6 @@ namespace it.dratefen.controls.RKEYE
         /// This address defaults to 4016u, not 0u. Keep that default in step with the other
         /// numbered blocks, which use the same value.
         /// </summary>
-        [ParameterProperty(ParameterEnum.CYCLIC, 10, WRPermission.RW, PollCic=1, MapCode = ParamMapCode.OPTIONAL, numMapAddress=1, defaultValue= 4016u)]
         public int COMMAND_AGENT_MASTER_MAP_ADDR_220
         {
             get => Convert.ToUInt16(model.Parameters["COMMAND_AGENT_MASTER_MAP_ADDR_220"].Read());
@@ -131,7 +118,6 @@ namespace it.dratefen.controls.RKEYE
         /// This is the last entry of the 220 block, at position 11. The block's positions run 0
         /// through 11, and the slot entry takes 3 and 4.
         /// </summary>
-        [ParameterProperty(ParameterEnum.CYCLIC, 11, WRPermission.RW, PollCic=1, MapCode = ParamMapCode.OPTIONAL, numMapAddress=1, defaultValue= 0u)]
         public int COMMAND_ID_ORIG_220
         {
             get => Convert.ToUInt16(model.Parameters["COMMAND_ID_ORIG_220"].Read());
@@ -142,7 +128,6 @@ namespace it.dratefen.controls.RKEYE
         /// The numbering restarts at 0 here because a new numbered group begins. This name field
         /// covers ten positions: numMapAddress=10, so the next entry starts at 0 + 10 = 10.
         /// </summary>
-        [ParameterProperty(ParameterEnum.CYCLIC, 0, WRPermission.RW, PollCic=1, MapCode = ParamMapCode.OPTIONAL, numMapAddress=10, char2reg=Char2Reg.NAME_ID, defaultValue=(uint)' ')]
         public string COMMAND_NOME_221
         {
             // Convert.ToString returns an empty string rather than null when the stored value is
@@ -156,14 +141,12 @@ namespace it.dratefen.controls.RKEYE
         /// <summary>
         /// This entry starts at 10, right after the ten-position name that begins at 0.
         /// </summary>
-        [ParameterProperty(ParameterEnum.CYCLIC, 10, WRPermission.RW, PollCic=1, MapCode = ParamMapCode.OPTIONAL, numMapAddress=1, defaultValue= 0u)]
         public float COMMAND_RS485_DEVICE_ID_221
         {
             get => Convert.ToChar(model.Parameters["COMMAND_RS485_DEVICE_ID_221"].Read());
             set { this.model.Parameters["COMMAND_RS485_DEVICE_ID_221"].Write(value); this.raiseEvent("COMMAND_RS485_DEVICE_ID_221"); }
         }
 
-        [ParameterProperty(ParameterEnum.CYCLIC, 11, WRPermission.RW, PollCic=1, MapCode = ParamMapCode.OPTIONAL, numMapAddress=1, defaultValue= 0u)]
         public float COMMAND_RS485_RESOURCE_ID_221
         {
             get => Convert.ToChar(model.Parameters["COMMAND_RS485_RESOURCE_ID_221"].Read());
@@ -174,7 +157,6 @@ namespace it.dratefen.controls.RKEYE
         /// The Modbus request type for the TCP path is stored as an enum and read back through the
         /// same byte narrowing as the other enum settings.
         /// </summary>
-        [ParameterProperty(ParameterEnum.CYCLIC, 12, WRPermission.RW, PollCic=1, MapCode = ParamMapCode.OPTIONAL, numMapAddress=1, defaultValue= 0u)]
         public TARGET_MODBUS_REQUEST_TYPE COMMAND_TCP_MB_TYPE_221
         {
             get => this.model.ConvertToEnum<TARGET_MODBUS_REQUEST_TYPE>((ushort)(byte)model.Parameters["COMMAND_TCP_MB_TYPE_221"].Read());
@@ -185,7 +167,6 @@ namespace it.dratefen.controls.RKEYE
         /// This register address is limited to 0 through 65535 on read, like the other ToUInt16
         /// settings.
         /// </summary>
-        [ParameterProperty(ParameterEnum.CYCLIC, 13, WRPermission.RW, PollCic=1, MapCode = ParamMapCode.OPTIONAL, numMapAddress=1, defaultValue= 0u)]
         public int COMMAND_TCP_REG_ADDR_221
         {
             get => Convert.ToUInt16(model.Parameters["COMMAND_TCP_REG_ADDR_221"].Read());
@@ -196,35 +177,30 @@ namespace it.dratefen.controls.RKEYE
         /// Despite the RS485 name, this property has the type TARGET_CONNECTED_TO. Use the type as
         /// declared when binding it to controls.
         /// </summary>
-        [ParameterProperty(ParameterEnum.CYCLIC, 14, WRPermission.RW, PollCic=1, MapCode = ParamMapCode.OPTIONAL, numMapAddress=1, defaultValue= 0u)]
         public TARGET_CONNECTED_TO COMMAND_RS485_221
         {
             get => this.model.ConvertToEnum<TARGET_CONNECTED_TO>((ushort)(byte)model.Parameters["COMMAND_RS485_221"].Read());
             set { this.model.Parameters["COMMAND_RS485_221"].Write(value); this.raiseEvent("COMMAND_RS485_221"); }
         }
 
-        [ParameterProperty(ParameterEnum.CYCLIC, 15, WRPermission.RW, PollCic=1, MapCode = ParamMapCode.OPTIONAL, numMapAddress=1, defaultValue= 0u)]
         public TARGET_REGISTER_DATA_TYPE COMMAND_RS485_DATA_TYPE_221
         {
             get => this.model.ConvertToEnum<TARGET_REGISTER_DATA_TYPE>((ushort)(byte)model.Parameters["COMMAND_RS485_DATA_TYPE_221"].Read());
             set { this.model.Parameters["COMMAND_RS485_DATA_TYPE_221"].Write(value); this.raiseEvent("COMMAND_RS485_DATA_TYPE_221"); }
         }
 
-        [ParameterProperty(ParameterEnum.CYCLIC, 16, WRPermission.RW, PollCic=1, MapCode = ParamMapCode.OPTIONAL, numMapAddress=1, defaultValue= 0u)]
         public int COMMAND_RS485_REG_ADDR_221
         {
             get => Convert.ToUInt16(model.Parameters["COMMAND_RS485_REG_ADDR_221"].Read());
             set { this.model.Parameters["COMMAND_RS485_REG_ADDR_221"].Write(value); this.raiseEvent("COMMAND_RS485_REG_ADDR_221"); }
         }
 
-        [ParameterProperty(ParameterEnum.CYCLIC, 17, WRPermission.RW, PollCic=1, MapCode = ParamMapCode.OPTIONAL, numMapAddress=1, defaultValue= 0u)]
         public float COMMAND_RS485_ADDR_221
         {
             get => Convert.ToChar(model.Parameters["COMMAND_RS485_ADDR_221"].Read());
             set { this.model.Parameters["COMMAND_RS485_ADDR_221"].Write(value); this.raiseEvent("COMMAND_RS485_ADDR_221"); }
         }
 
-        [ParameterProperty(ParameterEnum.CYCLIC, 18, WRPermission.RW, PollCic=1, MapCode = ParamMapCode.OPTIONAL, numMapAddress=1, defaultValue= 0u)]
         public TARGET_WRITE_MODE COMMAND_WRITE_MODE_221
         {
             get => this.model.ConvertToEnum<TARGET_WRITE_MODE>((ushort)(byte)model.Parameters["COMMAND_WRITE_MODE_221"].Read());
@@ -235,7 +211,6 @@ namespace it.dratefen.controls.RKEYE
         /// This slot entry is at 19 with width 2. The following timeout is therefore at 21, and
         /// position 20 belongs to this slot.
         /// </summary>
-        [ParameterProperty(ParameterEnum.CYCLIC, 19, WRPermission.RW, PollCic=1, MapCode = ParamMapCode.OPTIONAL, numMapAddress=2, defaultValue= 0u)]
         public uint COMMAND_SLOT_ID_221
         {
             get => Convert.ToUInt32(model.Parameters["COMMAND_SLOT_ID_221"].Read());
@@ -245,14 +220,12 @@ namespace it.dratefen.controls.RKEYE
         /// <summary>
         /// This is the same 1000u default timeout as in the 220 block.
         /// </summary>
-        [ParameterProperty(ParameterEnum.CYCLIC, 21, WRPermission.RW, PollCic=1, MapCode = ParamMapCode.OPTIONAL, numMapAddress=1, defaultValue= 1000u)]
         public int COMMAND_WRITE_TMO_221
         {
             get => Convert.ToUInt16(model.Parameters["COMMAND_WRITE_TMO_221"].Read());
             set { this.model.Parameters["COMMAND_WRITE_TMO_221"].Write(value); this.raiseEvent("COMMAND_WRITE_TMO_221"); }
         }
 
-        [ParameterProperty(ParameterEnum.CYCLIC, 22, WRPermission.RW, PollCic=1, MapCode = ParamMapCode.OPTIONAL, numMapAddress=1, defaultValue= 0u)]
         public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_221
         {
             get => this.model.ConvertToEnum<ENDIAN_SWAP>((ushort)(byte)model.Parameters["COMMAND_ENDIAN_SWAP_221"].Read());
@@ -263,21 +236,18 @@ namespace it.dratefen.controls.RKEYE
         /// This command setting lives in a read/write cyclic entry. Writing it raises the event
         /// like any other setting.
         /// </summary>
-        [ParameterProperty(ParameterEnum.CYCLIC, 23, WRPermission.RW, PollCic=1, MapCode = ParamMapCode.OPTIONAL, numMapAddress=1, defaultValue= 0u)]
         public AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_221
         {
             get => this.model.ConvertToEnum<AGENT_MASTER_COMMAND>((ushort)(byte)model.Parameters["COMMAND_AGENT_MASTER_COMMAND_221"].Read());
             set { this.model.Parameters["COMMAND_AGENT_MASTER_COMMAND_221"].Write(value); this.raiseEvent("COMMAND_AGENT_MASTER_COMMAND_221"); }
         }
 
-        [ParameterProperty(ParameterEnum.CYCLIC, 24, WRPermission.RW, PollCic=1, MapCode = ParamMapCode.OPTIONAL, numMapAddress=1, defaultValue= 0u)]
         public float COMMAND_AGENT_MASTER_MB_NR_221
         {
             get => Convert.ToChar(model.Parameters["COMMAND_AGENT_MASTER_MB_NR_221"].Read());
             set { this.model.Parameters["COMMAND_AGENT_MASTER_MB_NR_221"].Write(value); this.raiseEvent("COMMAND_AGENT_MASTER_MB_NR_221"); }
         }
 
-        [ParameterProperty(ParameterEnum.CYCLIC, 25, WRPermission.RW, PollCic=1, MapCode = ParamMapCode.OPTIONAL, numMapAddress=1, defaultValue= 0u)]
         public float COMMAND_FREE1_221
         {
             get => Convert.ToChar(model.Parameters["COMMAND_FREE1_221"].Read());
@@ -288,7 +258,6 @@ namespace it.dratefen.controls.RKEYE
         /// This is the same 4016u default as the 220 block. Keep the per-block defaults identical
         /// when editing one of them.
         /// </summary>
-        [ParameterProperty(ParameterEnum.CYCLIC, 26, WRPermission.RW, PollCic=1, MapCode = ParamMapCode.OPTIONAL, numMapAddress=1, defaultValue= 4016u)]
         public int COMMAND_AGENT_MASTER_MAP_ADDR_221
         {
             get => Convert.ToUInt16(model.Parameters["COMMAND_AGENT_MASTER_MAP_ADDR_221"].Read());
@@ -299,7 +268,6 @@ namespace it.dratefen.controls.RKEYE
         /// Position 27 closes the 221 block. Blocks 222 through 224 repeat the same layout from 0,
         /// so a layout change has to be copied into every block.
         /// </summary>
-        [ParameterProperty(ParameterEnum.CYCLIC, 27, WRPermission.RW, PollCic=1, MapCode = ParamMapCode.OPTIONAL, numMapAddress=1, defaultValue= 0u)]
         public int COMMAND_ID_ORIG_221
         {
             get => Convert.ToUInt16(model.Parameters["COMMAND_ID_ORIG_221"].Read());
@@ -310,7 +278,6 @@ namespace it.dratefen.controls.RKEYE
         /// Block 222 repeats block 221's positions exactly. The same numbers in different blocks
         /// are expected and do not conflict.
         /// </summary>
-        [ParameterProperty(ParameterEnum.CYCLIC, 0, WRPermission.RW, PollCic=1, MapCode = ParamMapCode.OPTIONAL, numMapAddress=10, char2reg=Char2Reg.NAME_ID, defaultValue=(uint)' ')]
         public string COMMAND_NOME_222
         {
             // The same null rule applies as for the 221 name: null comes back as an empty string.
@@ -318,63 +285,54 @@ namespace it.dratefen.controls.RKEYE
             set { this.model.Parameters["COMMAND_NOME_222"].Write(value); this.raiseEvent("COMMAND_NOME_222"); }
         }
 
-        [ParameterProperty(ParameterEnum.CYCLIC, 10, WRPermission.RW, PollCic=1, MapCode = ParamMapCode.OPTIONAL, numMapAddress=1, defaultValue= 0u)]
         public float COMMAND_RS485_DEVICE_ID_222
         {
             get => Convert.ToChar(model.Parameters["COMMAND_RS485_DEVICE_ID_222"].Read());
             set { this.model.Parameters["COMMAND_RS485_DEVICE_ID_222"].Write(value); this.raiseEvent("COMMAND_RS485_DEVICE_ID_222"); }
         }
 
-        [ParameterProperty(ParameterEnum.CYCLIC, 11, WRPermission.RW, PollCic=1, MapCode = ParamMapCode.OPTIONAL, numMapAddress=1, defaultValue= 0u)]
         public float COMMAND_RS485_RESOURCE_ID_222
         {
             get => Convert.ToChar(model.Parameters["COMMAND_RS485_RESOURCE_ID_222"].Read());
             set { this.model.Parameters["COMMAND_RS485_RESOURCE_ID_222"].Write(value); this.raiseEvent("COMMAND_RS485_RESOURCE_ID_222"); }
         }
 
-        [ParameterProperty(ParameterEnum.CYCLIC, 12, WRPermission.RW, PollCic=1, MapCode = ParamMapCode.OPTIONAL, numMapAddress=1, defaultValue= 0u)]
         public TARGET_MODBUS_REQUEST_TYPE COMMAND_TCP_MB_TYPE_222
         {
             get => this.model.ConvertToEnum<TARGET_MODBUS_REQUEST_TYPE>((ushort)(byte)model.Parameters["COMMAND_TCP_MB_TYPE_222"].Read());
             set { this.model.Parameters["COMMAND_TCP_MB_TYPE_222"].Write(value); this.raiseEvent("COMMAND_TCP_MB_TYPE_222"); }
         }
 
-        [ParameterProperty(ParameterEnum.CYCLIC, 13, WRPermission.RW, PollCic=1, MapCode = ParamMapCode.OPTIONAL, numMapAddress=1, defaultValue= 0u)]
         public int COMMAND_TCP_REG_ADDR_222
         {
             get => Convert.ToUInt16(model.Parameters["COMMAND_TCP_REG_ADDR_222"].Read());
             set { this.model.Parameters["COMMAND_TCP_REG_ADDR_222"].Write(value); this.raiseEvent("COMMAND_TCP_REG_ADDR_222"); }
         }
 
-        [ParameterProperty(ParameterEnum.CYCLIC, 14, WRPermission.RW, PollCic=1, MapCode = ParamMapCode.OPTIONAL, numMapAddress=1, defaultValue= 0u)]
         public TARGET_CONNECTED_TO COMMAND_RS485_222
         {
             get => this.model.ConvertToEnum<TARGET_CONNECTED_TO>((ushort)(byte)model.Parameters["COMMAND_RS485_222"].Read());
             set { this.model.Parameters["COMMAND_RS485_222"].Write(value); this.raiseEvent("COMMAND_RS485_222"); }
         }
 
-        [ParameterProperty(ParameterEnum.CYCLIC, 15, WRPermission.RW, PollCic=1, MapCode = ParamMapCode.OPTIONAL, numMapAddress=1, defaultValue= 0u)]
         public TARGET_REGISTER_DATA_TYPE COMMAND_RS485_DATA_TYPE_222
         {
             get => this.model.ConvertToEnum<TARGET_REGISTER_DATA_TYPE>((ushort)(byte)model.Parameters["COMMAND_RS485_DATA_TYPE_222"].Read());
             set { this.model.Parameters["COMMAND_RS485_DATA_TYPE_222"].Write(value); this.raiseEvent("COMMAND_RS485_DATA_TYPE_222"); }
         }
 
-        [ParameterProperty(ParameterEnum.CYCLIC, 16, WRPermission.RW, PollCic=1, MapCode = ParamMapCode.OPTIONAL, numMapAddress=1, defaultValue= 0u)]
         public int COMMAND_RS485_REG_ADDR_222
         {
             get => Convert.ToUInt16(model.Parameters["COMMAND_RS485_REG_ADDR_222"].Read());
             set { this.model.Parameters["COMMAND_RS485_REG_ADDR_222"].Write(value); this.raiseEvent("COMMAND_RS485_REG_ADDR_222"); }
         }
 
-        [ParameterProperty(ParameterEnum.CYCLIC, 17, WRPermission.RW, PollCic=1, MapCode = ParamMapCode.OPTIONAL, numMapAddress=1, defaultValue= 0u)]
         public float COMMAND_RS485_ADDR_222
         {
             get => Convert.ToChar(model.Parameters["COMMAND_RS485_ADDR_222"].Read());
             set { this.model.Parameters["COMMAND_RS485_ADDR_222"].Write(value); this.raiseEvent("COMMAND_RS485_ADDR_222"); }
         }
 
-        [ParameterProperty(ParameterEnum.CYCLIC, 18, WRPermission.RW, PollCic=1, MapCode = ParamMapCode.OPTIONAL, numMapAddress=1, defaultValue= 0u)]
         public TARGET_WRITE_MODE COMMAND_WRITE_MODE_222
         {
             get => this.model.ConvertToEnum<TARGET_WRITE_MODE>((ushort)(byte)model.Parameters["COMMAND_WRITE_MODE_222"].Read());
@@ -384,7 +342,6 @@ namespace it.dratefen.controls.RKEYE
         /// <summary>
         /// Width 2 again, so the timeout that follows is at 21.
         /// </summary>
-        [ParameterProperty(ParameterEnum.CYCLIC, 19, WRPermission.RW, PollCic=1, MapCode = ParamMapCode.OPTIONAL, numMapAddress=2, defaultValue= 0u)]
         public uint COMMAND_SLOT_ID_222
         {
             get => Convert.ToUInt32(model.Parameters["COMMAND_SLOT_ID_222"].Read());
@@ -394,35 +351,30 @@ namespace it.dratefen.controls.RKEYE
         /// <summary>
         /// The timeout default is 1000u, the same in every block.
         /// </summary>
-        [ParameterProperty(ParameterEnum.CYCLIC, 21, WRPermission.RW, PollCic=1, MapCode = ParamMapCode.OPTIONAL, numMapAddress=1, defaultValue= 1000u)]
         public int COMMAND_WRITE_TMO_222
         {
             get => Convert.ToUInt16(model.Parameters["COMMAND_WRITE_TMO_222"].Read());
             set { this.model.Parameters["COMMAND_WRITE_TMO_222"].Write(value); this.raiseEvent("COMMAND_WRITE_TMO_222"); }
         }
 
-        [ParameterProperty(ParameterEnum.CYCLIC, 22, WRPermission.RW, PollCic=1, MapCode = ParamMapCode.OPTIONAL, numMapAddress=1, defaultValue= 0u)]
         public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_222
         {
             get => this.model.ConvertToEnum<ENDIAN_SWAP>((ushort)(byte)model.Parameters["COMMAND_ENDIAN_SWAP_222"].Read());
             set { this.model.Parameters["COMMAND_ENDIAN_SWAP_222"].Write(value); this.raiseEvent("COMMAND_ENDIAN_SWAP_222"); }
         }
 
-        [ParameterProperty(ParameterEnum.CYCLIC, 23, WRPermission.RW, PollCic=1, MapCode = ParamMapCode.OPTIONAL, numMapAddress=1, defaultValue= 0u)]
         public AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_222
         {
             get => this.model.ConvertToEnum<AGENT_MASTER_COMMAND>((ushort)(byte)model.Parameters["COMMAND_AGENT_MASTER_COMMAND_222"].Read());
             set { this.model.Parameters["COMMAND_AGENT_MASTER_COMMAND_222"].Write(value); this.raiseEvent("COMMAND_AGENT_MASTER_COMMAND_222"); }
         }
 
-        [ParameterProperty(ParameterEnum.CYCLIC, 24, WRPermission.RW, PollCic=1, MapCode = ParamMapCode.OPTIONAL, numMapAddress=1, defaultValue= 0u)]
         public float COMMAND_AGENT_MASTER_MB_NR_222
         {
             get => Convert.ToChar(model.Parameters["COMMAND_AGENT_MASTER_MB_NR_222"].Read());
             set { this.model.Parameters["COMMAND_AGENT_MASTER_MB_NR_222"].Write(value); this.raiseEvent("COMMAND_AGENT_MASTER_MB_NR_222"); }
         }
 
-        [ParameterProperty(ParameterEnum.CYCLIC, 25, WRPermission.RW, PollCic=1, MapCode = ParamMapCode.OPTIONAL, numMapAddress=1, defaultValue= 0u)]
         public float COMMAND_FREE1_222
         {
             get => Convert.ToChar(model.Parameters["COMMAND_FREE1_222"].Read());
@@ -432,14 +384,12 @@ namespace it.dratefen.controls.RKEYE
         /// <summary>
         /// The map address default is 4016u, the same in every block.
         /// </summary>
-        [ParameterProperty(ParameterEnum.CYCLIC, 26, WRPermission.RW, PollCic=1, MapCode = ParamMapCode.OPTIONAL, numMapAddress=1, defaultValue= 4016u)]
         public int COMMAND_AGENT_MASTER_MAP_ADDR_222
         {
             get => Convert.ToUInt16(model.Parameters["COMMAND_AGENT_MASTER_MAP_ADDR_222"].Read());
             set { this.model.Parameters["COMMAND_AGENT_MASTER_MAP_ADDR_222"].Write(value); this.raiseEvent("COMMAND_AGENT_MASTER_MAP_ADDR_222"); }
         }
 
-        [ParameterProperty(ParameterEnum.CYCLIC, 27, WRPermission.RW, PollCic=1, MapCode = ParamMapCode.OPTIONAL, numMapAddress=1, defaultValue= 0u)]
         public int COMMAND_ID_ORIG_222
         {
             get => Convert.ToUInt16(model.Parameters["COMMAND_ID_ORIG_222"].Read());
@@ -449,70 +399,60 @@ namespace it.dratefen.controls.RKEYE
         /// <summary>
         /// Block 223 starts. Its name field again covers positions 0 through 9.
         /// </summary>
-        [ParameterProperty(ParameterEnum.CYCLIC, 0, WRPermission.RW, PollCic=1, MapCode = ParamMapCode.OPTIONAL, numMapAddress=10, char2reg=Char2Reg.NAME_ID, defaultValue=(uint)' ')]
         public string COMMAND_NOME_223
         {
             get => Convert.ToString(model.Parameters["COMMAND_NOME_223"].Read());
             set { this.model.Parameters["COMMAND_NOME_223"].Write(value); this.raiseEvent("COMMAND_NOME_223"); }
         }
 
-        [ParameterProperty(ParameterEnum.CYCLIC, 10, WRPermission.RW, PollCic=1, MapCode = ParamMapCode.OPTIONAL, numMapAddress=1, defaultValue= 0u)]
         public float COMMAND_RS485_DEVICE_ID_223
         {
             get => Convert.ToChar(model.Parameters["COMMAND_RS485_DEVICE_ID_223"].Read());
             set { this.model.Parameters["COMMAND_RS485_DEVICE_ID_223"].Write(value); this.raiseEvent("COMMAND_RS485_DEVICE_ID_223"); }
         }
 
-        [ParameterProperty(ParameterEnum.CYCLIC, 11, WRPermission.RW, PollCic=1, MapCode = ParamMapCode.OPTIONAL, numMapAddress=1, defaultValue= 0u)]
         public float COMMAND_RS485_RESOURCE_ID_223
         {
             get => Convert.ToChar(model.Parameters["COMMAND_RS485_RESOURCE_ID_223"].Read());
             set { this.model.Parameters["COMMAND_RS485_RESOURCE_ID_223"].Write(value); this.raiseEvent("COMMAND_RS485_RESOURCE_ID_223"); }
         }
 
-        [ParameterProperty(ParameterEnum.CYCLIC, 12, WRPermission.RW, PollCic=1, MapCode = ParamMapCode.OPTIONAL, numMapAddress=1, defaultValue= 0u)]
         public TARGET_MODBUS_REQUEST_TYPE COMMAND_TCP_MB_TYPE_223
         {
             get => this.model.ConvertToEnum<TARGET_MODBUS_REQUEST_TYPE>((ushort)(byte)model.Parameters["COMMAND_TCP_MB_TYPE_223"].Read());
             set { this.model.Parameters["COMMAND_TCP_MB_TYPE_223"].Write(value); this.raiseEvent("COMMAND_TCP_MB_TYPE_223"); }
         }
 
-        [ParameterProperty(ParameterEnum.CYCLIC, 13, WRPermission.RW, PollCic=1, MapCode = ParamMapCode.OPTIONAL, numMapAddress=1, defaultValue= 0u)]
         public int COMMAND_TCP_REG_ADDR_223
         {
             get => Convert.ToUInt16(model.Parameters["COMMAND_TCP_REG_ADDR_223"].Read());
             set { this.model.Parameters["COMMAND_TCP_REG_ADDR_223"].Write(value); this.raiseEvent("COMMAND_TCP_REG_ADDR_223"); }
         }
 
-        [ParameterProperty(ParameterEnum.CYCLIC, 14, WRPermission.RW, PollCic=1, MapCode = ParamMapCode.OPTIONAL, numMapAddress=1, defaultValue= 0u)]
         public TARGET_CONNECTED_TO COMMAND_RS485_223
         {
             get => this.model.ConvertToEnum<TARGET_CONNECTED_TO>((ushort)(byte)model.Parameters["COMMAND_RS485_223"].Read());
             set { this.model.Parameters["COMMAND_RS485_223"].Write(value); this.raiseEvent("COMMAND_RS485_223"); }
         }
 
-        [ParameterProperty(ParameterEnum.CYCLIC, 15, WRPermission.RW, PollCic=1, MapCode = ParamMapCode.OPTIONAL, numMapAddress=1, defaultValue= 0u)]
         public TARGET_REGISTER_DATA_TYPE COMMAND_RS485_DATA_TYPE_223
         {
             get => this.model.ConvertToEnum<TARGET_REGISTER_DATA_TYPE>((ushort)(byte)model.Parameters["COMMAND_RS485_DATA_TYPE_223"].Read());
             set { this.model.Parameters["COMMAND_RS485_DATA_TYPE_223"].Write(value); this.raiseEvent("COMMAND_RS485_DATA_TYPE_223"); }
         }
 
-        [ParameterProperty(ParameterEnum.CYCLIC, 16, WRPermission.RW, PollCic=1, MapCode = ParamMapCode.OPTIONAL, numMapAddress=1, defaultValue= 0u)]
         public int COMMAND_RS485_REG_ADDR_223
         {
             get => Convert.ToUInt16(model.Parameters["COMMAND_RS485_REG_ADDR_223"].Read());
             set { this.model.Parameters["COMMAND_RS485_REG_ADDR_223"].Write(value); this.raiseEvent("COMMAND_RS485_REG_ADDR_223"); }
         }
 
-        [ParameterProperty(ParameterEnum.CYCLIC, 17, WRPermission.RW, PollCic=1, MapCode = ParamMapCode.OPTIONAL, numMapAddress=1, defaultValue= 0u)]
         public float COMMAND_RS485_ADDR_223
         {
             get => Convert.ToChar(model.Parameters["COMMAND_RS485_ADDR_223"].Read());
             set { this.model.Parameters["COMMAND_RS485_ADDR_223"].Write(value); this.raiseEvent("COMMAND_RS485_ADDR_223"); }
         }
 
-        [ParameterProperty(ParameterEnum.CYCLIC, 18, WRPermission.RW, PollCic=1, MapCode = ParamMapCode.OPTIONAL, numMapAddress=1, defaultValue= 0u)]
         public TARGET_WRITE_MODE COMMAND_WRITE_MODE_223
         {
             get => this.model.ConvertToEnum<TARGET_WRITE_MODE>((ushort)(byte)model.Parameters["COMMAND_WRITE_MODE_223"].Read());
@@ -522,7 +462,6 @@ namespace it.dratefen.controls.RKEYE
         /// <summary>
         /// Width 2, at positions 19 and 20.
         /// </summary>
-        [ParameterProperty(ParameterEnum.CYCLIC, 19, WRPermission.RW, PollCic=1, MapCode = ParamMapCode.OPTIONAL, numMapAddress=2, defaultValue= 0u)]
         public uint COMMAND_SLOT_ID_223
         {
             get => Convert.ToUInt32(model.Parameters["COMMAND_SLOT_ID_223"].Read());
@@ -532,35 +471,30 @@ namespace it.dratefen.controls.RKEYE
         /// <summary>
         /// The timeout default is 1000u, at position 21.
         /// </summary>
-        [ParameterProperty(ParameterEnum.CYCLIC, 21, WRPermission.RW, PollCic=1, MapCode = ParamMapCode.OPTIONAL, numMapAddress=1, defaultValue= 1000u)]
         public int COMMAND_WRITE_TMO_223
         {
             get => Convert.ToUInt16(model.Parameters["COMMAND_WRITE_TMO_223"].Read());
             set { this.model.Parameters["COMMAND_WRITE_TMO_223"].Write(value); this.raiseEvent("COMMAND_WRITE_TMO_223"); }
         }
 
-        [ParameterProperty(ParameterEnum.CYCLIC, 22, WRPermission.RW, PollCic=1, MapCode = ParamMapCode.OPTIONAL, numMapAddress=1, defaultValue= 0u)]
         public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_223
         {
             get => this.model.ConvertToEnum<ENDIAN_SWAP>((ushort)(byte)model.Parameters["COMMAND_ENDIAN_SWAP_223"].Read());
             set { this.model.Parameters["COMMAND_ENDIAN_SWAP_223"].Write(value); this.raiseEvent("COMMAND_ENDIAN_SWAP_223"); }
         }
 
-        [ParameterProperty(ParameterEnum.CYCLIC, 23, WRPermission.RW, PollCic=1, MapCode = ParamMapCode.OPTIONAL, numMapAddress=1, defaultValue= 0u)]
         public AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_223
         {
             get => this.model.ConvertToEnum<AGENT_MASTER_COMMAND>((ushort)(byte)model.Parameters["COMMAND_AGENT_MASTER_COMMAND_223"].Read());
             set { this.model.Parameters["COMMAND_AGENT_MASTER_COMMAND_223"].Write(value); this.raiseEvent("COMMAND_AGENT_MASTER_COMMAND_223"); }
         }
 
-        [ParameterProperty(ParameterEnum.CYCLIC, 24, WRPermission.RW, PollCic=1, MapCode = ParamMapCode.OPTIONAL, numMapAddress=1, defaultValue= 0u)]
         public float COMMAND_AGENT_MASTER_MB_NR_223
         {
             get => Convert.ToChar(model.Parameters["COMMAND_AGENT_MASTER_MB_NR_223"].Read());
             set { this.model.Parameters["COMMAND_AGENT_MASTER_MB_NR_223"].Write(value); this.raiseEvent("COMMAND_AGENT_MASTER_MB_NR_223"); }
         }
 
-        [ParameterProperty(ParameterEnum.CYCLIC, 25, WRPermission.RW, PollCic=1, MapCode = ParamMapCode.OPTIONAL, numMapAddress=1, defaultValue= 0u)]
         public float COMMAND_FREE1_223
         {
             get => Convert.ToChar(model.Parameters["COMMAND_FREE1_223"].Read());
@@ -570,14 +504,12 @@ namespace it.dratefen.controls.RKEYE
         /// <summary>
         /// The map address default is 4016u, at position 26.
         /// </summary>
-        [ParameterProperty(ParameterEnum.CYCLIC, 26, WRPermission.RW, PollCic=1, MapCode = ParamMapCode.OPTIONAL, numMapAddress=1, defaultValue= 4016u)]
         public int COMMAND_AGENT_MASTER_MAP_ADDR_223
         {
             get => Convert.ToUInt16(model.Parameters["COMMAND_AGENT_MASTER_MAP_ADDR_223"].Read());
             set { this.model.Parameters["COMMAND_AGENT_MASTER_MAP_ADDR_223"].Write(value); this.raiseEvent("COMMAND_AGENT_MASTER_MAP_ADDR_223"); }
         }
 
-        [ParameterProperty(ParameterEnum.CYCLIC, 27, WRPermission.RW, PollCic=1, MapCode = ParamMapCode.OPTIONAL, numMapAddress=1, defaultValue= 0u)]
         public int COMMAND_ID_ORIG_223
         {
             get => Convert.ToUInt16(model.Parameters["COMMAND_ID_ORIG_223"].Read());
@@ -587,70 +519,60 @@ namespace it.dratefen.controls.RKEYE
         /// <summary>
         /// Block 224 starts with the same ten-position name at 0 and the space default.
         /// </summary>
-        [ParameterProperty(ParameterEnum.CYCLIC, 0, WRPermission.RW, PollCic=1, MapCode = ParamMapCode.OPTIONAL, numMapAddress=10, char2reg=Char2Reg.NAME_ID, defaultValue=(uint)' ')]
         public string COMMAND_NOME_224
         {
             get => Convert.ToString(model.Parameters["COMMAND_NOME_224"].Read());
             set { this.model.Parameters["COMMAND_NOME_224"].Write(value); this.raiseEvent("COMMAND_NOME_224"); }
         }
 
-        [ParameterProperty(ParameterEnum.CYCLIC, 10, WRPermission.RW, PollCic=1, MapCode = ParamMapCode.OPTIONAL, numMapAddress=1, defaultValue= 0u)]
         public float COMMAND_RS485_DEVICE_ID_224
         {
             get => Convert.ToChar(model.Parameters["COMMAND_RS485_DEVICE_ID_224"].Read());
             set { this.model.Parameters["COMMAND_RS485_DEVICE_ID_224"].Write(value); this.raiseEvent("COMMAND_RS485_DEVICE_ID_224"); }
         }
 
-        [ParameterProperty(ParameterEnum.CYCLIC, 11, WRPermission.RW, PollCic=1, MapCode = ParamMapCode.OPTIONAL, numMapAddress=1, defaultValue= 0u)]
         public float COMMAND_RS485_RESOURCE_ID_224
         {
             get => Convert.ToChar(model.Parameters["COMMAND_RS485_RESOURCE_ID_224"].Read());
             set { this.model.Parameters["COMMAND_RS485_RESOURCE_ID_224"].Write(value); this.raiseEvent("COMMAND_RS485_RESOURCE_ID_224"); }
         }
 
-        [ParameterProperty(ParameterEnum.CYCLIC, 12, WRPermission.RW, PollCic=1, MapCode = ParamMapCode.OPTIONAL, numMapAddress=1, defaultValue= 0u)]
         public TARGET_MODBUS_REQUEST_TYPE COMMAND_TCP_MB_TYPE_224
         {
             get => this.model.ConvertToEnum<TARGET_MODBUS_REQUEST_TYPE>((ushort)(byte)model.Parameters["COMMAND_TCP_MB_TYPE_224"].Read());
             set { this.model.Parameters["COMMAND_TCP_MB_TYPE_224"].Write(value); this.raiseEvent("COMMAND_TCP_MB_TYPE_224"); }
         }
 
-        [ParameterProperty(ParameterEnum.CYCLIC, 13, WRPermission.RW, PollCic=1, MapCode = ParamMapCode.OPTIONAL, numMapAddress=1, defaultValue= 0u)]
         public int COMMAND_TCP_REG_ADDR_224
         {
             get => Convert.ToUInt16(model.Parameters["COMMAND_TCP_REG_ADDR_224"].Read());
             set { this.model.Parameters["COMMAND_TCP_REG_ADDR_224"].Write(value); this.raiseEvent("COMMAND_TCP_REG_ADDR_224"); }
         }
 
-        [ParameterProperty(ParameterEnum.CYCLIC, 14, WRPermission.RW, PollCic=1, MapCode = ParamMapCode.OPTIONAL, numMapAddress=1, defaultValue= 0u)]
         public TARGET_CONNECTED_TO COMMAND_RS485_224
         {
             get => this.model.ConvertToEnum<TARGET_CONNECTED_TO>((ushort)(byte)model.Parameters["COMMAND_RS485_224"].Read());
             set { this.model.Parameters["COMMAND_RS485_224"].Write(value); this.raiseEvent("COMMAND_RS485_224"); }
         }
 
-        [ParameterProperty(ParameterEnum.CYCLIC, 15, WRPermission.RW, PollCic=1, MapCode = ParamMapCode.OPTIONAL, numMapAddress=1, defaultValue= 0u)]
         public TARGET_REGISTER_DATA_TYPE COMMAND_RS485_DATA_TYPE_224
         {
             get => this.model.ConvertToEnum<TARGET_REGISTER_DATA_TYPE>((ushort)(byte)model.Parameters["COMMAND_RS485_DATA_TYPE_224"].Read());
             set { this.model.Parameters["COMMAND_RS485_DATA_TYPE_224"].Write(value); this.raiseEvent("COMMAND_RS485_DATA_TYPE_224"); }
         }
 
-        [ParameterProperty(ParameterEnum.CYCLIC, 16, WRPermission.RW, PollCic=1, MapCode = ParamMapCode.OPTIONAL, numMapAddress=1, defaultValue= 0u)]
         public int COMMAND_RS485_REG_ADDR_224
         {
             get => Convert.ToUInt16(model.Parameters["COMMAND_RS485_REG_ADDR_224"].Read());
             set { this.model.Parameters["COMMAND_RS485_REG_ADDR_224"].Write(value); this.raiseEvent("COMMAND_RS485_REG_ADDR_224"); }
         }
 
-        [ParameterProperty(ParameterEnum.CYCLIC, 17, WRPermission.RW, PollCic=1, MapCode = ParamMapCode.OPTIONAL, numMapAddress=1, defaultValue= 0u)]
         public float COMMAND_RS485_ADDR_224
         {
             get => Convert.ToChar(model.Parameters["COMMAND_RS485_ADDR_224"].Read());
             set { this.model.Parameters["COMMAND_RS485_ADDR_224"].Write(value); this.raiseEvent("COMMAND_RS485_ADDR_224"); }
         }
 
-        [ParameterProperty(ParameterEnum.CYCLIC, 18, WRPermission.RW, PollCic=1, MapCode = ParamMapCode.OPTIONAL, numMapAddress=1, defaultValue= 0u)]
         public TARGET_WRITE_MODE COMMAND_WRITE_MODE_224
         {
             get => this.model.ConvertToEnum<TARGET_WRITE_MODE>((ushort)(byte)model.Parameters["COMMAND_WRITE_MODE_224"].Read());
@@ -660,7 +582,6 @@ namespace it.dratefen.controls.RKEYE
         /// <summary>
         /// This slot entry covers 19 and 20. The timeout below therefore starts at 21.
         /// </summary>
-        [ParameterProperty(ParameterEnum.CYCLIC, 19, WRPermission.RW, PollCic=1, MapCode = ParamMapCode.OPTIONAL, numMapAddress=2, defaultValue= 0u)]
         public uint COMMAND_SLOT_ID_224
         {
             get => Convert.ToUInt32(model.Parameters["COMMAND_SLOT_ID_224"].Read());
@@ -670,7 +591,6 @@ namespace it.dratefen.controls.RKEYE
         /// <summary>
         /// The timeout default is 1000u, with the same ToUInt16 range limit on read.
         /// </summary>
-        [ParameterProperty(ParameterEnum.CYCLIC, 21, WRPermission.RW, PollCic=1, MapCode = ParamMapCode.OPTIONAL, numMapAddress=1, defaultValue= 1000u)]
         public int COMMAND_WRITE_TMO_224
         {
             get => Convert.ToUInt16(model.Parameters["COMMAND_WRITE_TMO_224"].Read());
@@ -681,7 +601,6 @@ namespace it.dratefen.controls.RKEYE
         /// This is the last entry of the class, at position 22. Any field added after it in this
         /// block should start at 23, as in the 221 to 223 blocks.
         /// </summary>
-        [ParameterProperty(ParameterEnum.CYCLIC, 22, WRPermission.RW, PollCic=1, MapCode = ParamMapCode.OPTIONAL, numMapAddress=1, defaultValue= 0u)]
         public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_224
         {
             get => this.model.ConvertToEnum<ENDIAN_SWAP>((ushort)(byte)model.Parameters["COMMAND_ENDIAN_SWAP_224"].Read());

@@ -1,9 +1,5 @@
 using System;
 using it.dratefen.modules;
-using it.dratefen.modules.exceptions;
-using it.dratefen.modules.register;
-using it.dratefen.modules.slots;
-using it.dratefen.selrializer.schema;
 
 namespace it.dratefen.controls.RKEYE {
 public partial class RKEYEModel : AModel {

@@ -2,9 +2,6 @@ using it.dratefen.modules;
 using System;
 using System.Xml.Serialization;
 using System.Windows.Forms;
-using it.dratefen.RNet.Contracts;
-using it.dratefen.Utility;
-using Remoting_Utility;
 
 /////////////////////////////////////////////////////////////////////
 //

@@ -1,21 +1,9 @@
 using System;
 using System.Net.NetworkInformation;
-using GenericSlaveController;
-using it.dratefen.encoding;
-using it.dratefen.encoding.dratefen;
 using it.dratefen.modules;
 using it.dratefen.modules.modbus;
-using it.dratefen.modules.register;
-using it.dratefen.opca;
-using it.dratefen.plugins.system;
-using it.dratefen.protocols.dratefen;
-using it.dratefen.protocols.dratefen.dmap;
-using it.dratefen.protocols.dratefen.resync;
 using it.dratefen.rnet.contracts;
 using it.dratefen.selrializer;
-using Dratefen.DratefenUtility.Lingua;
-using TsetController.controller;
-using TsetController.model;
 
 
 namespace it.dratefen.controls.RKEYE

@@ -1,10 +1,8 @@
 using System;
 
-using it.dratefen.utility;
 
 using it.dratefen.modules;
 
-using Dratefen;
 
 namespace it.dratefen.controls.RKEYE
 {

@@ -1,18 +1,6 @@
-using it.dratefen.modules.modbus.register;
 using it.dratefen.selrializer;
 using it.dratefen.modules;
-using it.dratefen.modules.config;
-using it.dratefen.modules.log;
-using it.dratefen.modules.mapping;
-using it.dratefen.modules.mapping.targetUtility;
-using it.dratefen.modules.mapping.targetUtility.attribute;
 using it.dratefen.modules.modbus;
-using it.dratefen.modules.security;
-using it.dratefen.modules.targetUtility;
-using it.dratefen.rnet.modules;
-using it.dratefen.rnet.utility;
-using DratefenUtility;
-using DratefenUtility.rnetcontracts;
 using System;
 using System.Xml.Serialization;
 

@@ -1,6 +1,4 @@
 using it.dratefen.modules;
-using it.dratefen.modules.modbus.client;
-using it.dratefen.modules.schema;
 using System;
 
 namespace it.dratefen.controls.RKEYE

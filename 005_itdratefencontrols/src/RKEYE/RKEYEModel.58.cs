@@ -1,4 +1,3 @@
-using it.dratefen.modules.attributes;
 using System;
 
 namespace it.dratefen.controls.RKEYE

@@ -1,8 +1,6 @@
 using it.dratefen.modules;
 using it.dratefen.modules.modbus;
-using DratefenSerializable.io;
 using System;
-using DratefenBlocks;
 
 namespace it.dratefen.controls.RKEYE
 {

@@ -16,7 +16,6 @@ namespace it.dratefen.controls.RKEYE {
         /// changing the suffix, an edit lands on the wrong slot's parameter, or the change is
         /// announced under the wrong name.
         /// </summary>
-        [RNetMnemonicProperty("COMMAND_AGENT_MASTER_COMMAND_303")]
         public AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_303 {
             // The stored value comes back from Read as an object. The (byte) cast unboxes it, so
             // the boxed value must be exactly a byte. A boxed int, ushort or enum throws
@@ -35,7 +34,6 @@ namespace it.dratefen.controls.RKEYE {
             }
         }
 
-        [RNetMnemonicProperty("COMMAND_AGENT_MASTER_MB_NR_303")]
         public float COMMAND_AGENT_MASTER_MB_NR_303 {
             // Convert.ToChar accepts only integral stored values from 0 to 65535. A negative or
             // larger integer throws OverflowException, and a stored float, double or string longer
@@ -56,7 +54,6 @@ namespace it.dratefen.controls.RKEYE {
         /// This slot field follows the same char-to-float read path as the other float properties.
         /// Only whole numbers from 0 to 65535 survive a round trip.
         /// </summary>
-        [RNetMnemonicProperty("COMMAND_FREE1_303")]
         public float COMMAND_FREE1_303 {
             get => Convert.ToChar(model.Parameters["COMMAND_FREE1_303"].Read());
             set {
@@ -65,7 +62,6 @@ namespace it.dratefen.controls.RKEYE {
             }
         }
 
-        [RNetMnemonicProperty("COMMAND_AGENT_MASTER_MAP_ADDR_303")]
         public int COMMAND_AGENT_MASTER_MAP_ADDR_303 {
             // Convert.ToUInt16 bounds the readable address to 0 to 65535. A stored value outside
             // that range, such as 70000 or -1, throws OverflowException on read instead of
@@ -79,7 +75,6 @@ namespace it.dratefen.controls.RKEYE {
             }
         }
 
-        [RNetMnemonicProperty("COMMAND_ID_ORIG_303")]
         public int COMMAND_ID_ORIG_303 {
             // The same 0 to 65535 read window applies here. A setter value outside it is accepted
             // but cannot be read back.
@@ -94,7 +89,6 @@ namespace it.dratefen.controls.RKEYE {
         /// Slot 304 starts here. Every property in this group repeats the slot 303 pattern with the
         /// suffix changed.
         /// </summary>
-        [RNetMnemonicProperty("COMMAND_NOME_304")]
         public string COMMAND_NOME_304 {
             // Convert.ToString returns an empty string rather than null when the stored value is
             // null. Callers cannot tell an unset name apart from a name that was cleared to empty.
@@ -107,7 +101,6 @@ namespace it.dratefen.controls.RKEYE {
             }
         }
 
-        [RNetMnemonicProperty("COMMAND_RS485_DEVICE_ID_304")]
         public float COMMAND_RS485_DEVICE_ID_304 {
             // This follows the same char widening as the other float properties. A stored 1 reads
             // as 1f, and a stored 300 reads as 300f because char holds up to 65535.
@@ -118,7 +111,6 @@ namespace it.dratefen.controls.RKEYE {
             }
         }
 
-        [RNetMnemonicProperty("COMMAND_RS485_RESOURCE_ID_304")]
         public float COMMAND_RS485_RESOURCE_ID_304 {
             get => Convert.ToChar(model.Parameters["COMMAND_RS485_RESOURCE_ID_304"].Read());
             set {
@@ -127,7 +119,6 @@ namespace it.dratefen.controls.RKEYE {
             }
         }
 
-        [RNetMnemonicProperty("COMMAND_TCP_MB_TYPE_304")]
         public TARGET_MODBUS_REQUEST_TYPE COMMAND_TCP_MB_TYPE_304 {
             // As with the other enum getters, the boxed value must be a byte. ConvertToEnum then
             // receives at most 255. A byte that matches no defined member is handled entirely by
@@ -141,7 +132,6 @@ namespace it.dratefen.controls.RKEYE {
             }
         }
 
-        [RNetMnemonicProperty("COMMAND_TCP_REG_ADDR_304")]
         public int COMMAND_TCP_REG_ADDR_304 {
             // The TCP register address has the same 0 to 65535 read bound as the other
             // ushort-backed ints.
@@ -152,7 +142,6 @@ namespace it.dratefen.controls.RKEYE {
             }
         }
 
-        [RNetMnemonicProperty("COMMAND_RS485_304")]
         public TARGET_CONNECTED_TO COMMAND_RS485_304 {
             // This property selects the target connection type. The serial and TCP fields of the
             // slot sit side by side, and nothing at this level clears the fields of the unused
@@ -164,7 +153,6 @@ namespace it.dratefen.controls.RKEYE {
             }
         }
 
-        [RNetMnemonicProperty("COMMAND_RS485_DATA_TYPE_304")]
         public TARGET_REGISTER_DATA_TYPE COMMAND_RS485_DATA_TYPE_304 {
             // The register data type is read as a single byte like the other enum fields. Values 0
             // to 255 are the only possible inputs to the conversion.
@@ -175,7 +163,6 @@ namespace it.dratefen.controls.RKEYE {
             }
         }
 
-        [RNetMnemonicProperty("COMMAND_RS485_REG_ADDR_304")]
         public int COMMAND_RS485_REG_ADDR_304 {
             // The serial register address is read through Convert.ToUInt16. A stored 65535 reads
             // as 65535, and 65536 throws.
@@ -186,7 +173,6 @@ namespace it.dratefen.controls.RKEYE {
             }
         }
 
-        [RNetMnemonicProperty("COMMAND_RS485_ADDR_304")]
         public float COMMAND_RS485_ADDR_304 {
             // The serial address is widened from char. Whole values 0 to 65535 read back exactly,
             // so a stored 247 reads as 247f.
@@ -197,7 +183,6 @@ namespace it.dratefen.controls.RKEYE {
             }
         }
 
-        [RNetMnemonicProperty("COMMAND_WRITE_MODE_304")]
         public TARGET_WRITE_MODE COMMAND_WRITE_MODE_304 {
             // The write mode uses the same byte unbox as the other enums. A stored value of any
             // other boxed type throws before ConvertToEnum is called.
@@ -208,7 +193,6 @@ namespace it.dratefen.controls.RKEYE {
             }
         }
 
-        [RNetMnemonicProperty("COMMAND_SLOT_ID_304")]
         public uint COMMAND_SLOT_ID_304 {
             // The slot id is the only uint-backed field. Convert.ToUInt32 accepts 0 to 4294967295
             // and throws OverflowException on a negative stored value such as -1.
@@ -221,7 +205,6 @@ namespace it.dratefen.controls.RKEYE {
             }
         }
 
-        [RNetMnemonicProperty("COMMAND_WRITE_TMO_304")]
         public int COMMAND_WRITE_TMO_304 {
             // The write timeout is read through Convert.ToUInt16, so it ranges from 0 to 65535 in
             // whatever unit the device uses. A larger stored value throws on read.
@@ -234,7 +217,6 @@ namespace it.dratefen.controls.RKEYE {
             }
         }
 
-        [RNetMnemonicProperty("COMMAND_ENDIAN_SWAP_304")]
         public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_304 {
             // The byte-swap option is read as a single byte. Only the members that ConvertToEnum
             // resolves for values 0 to 255 can appear.
@@ -245,7 +227,6 @@ namespace it.dratefen.controls.RKEYE {
             }
         }
 
-        [RNetMnemonicProperty("COMMAND_AGENT_MASTER_COMMAND_304")]
         public AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_304 {
             // This is the agent command for slot 304. It shares the byte-unbox rule with the same
             // field of every other slot.
@@ -256,7 +237,6 @@ namespace it.dratefen.controls.RKEYE {
             }
         }
 
-        [RNetMnemonicProperty("COMMAND_AGENT_MASTER_MB_NR_304")]
         public float COMMAND_AGENT_MASTER_MB_NR_304 {
             // The number is widened from char to float. A stored 3 reads as 3f, and fractional
             // values cannot come from this getter.
@@ -267,7 +247,6 @@ namespace it.dratefen.controls.RKEYE {
             }
         }
 
-        [RNetMnemonicProperty("COMMAND_FREE1_304")]
         public float COMMAND_FREE1_304 {
             get => Convert.ToChar(model.Parameters["COMMAND_FREE1_304"].Read());
             set {
@@ -276,7 +255,6 @@ namespace it.dratefen.controls.RKEYE {
             }
         }
 
-        [RNetMnemonicProperty("COMMAND_AGENT_MASTER_MAP_ADDR_304")]
         public int COMMAND_AGENT_MASTER_MAP_ADDR_304 {
             // The map address is read with the same 0 to 65535 window as the other ushort-backed
             // fields.
@@ -287,7 +265,6 @@ namespace it.dratefen.controls.RKEYE {
             }
         }
 
-        [RNetMnemonicProperty("COMMAND_ID_ORIG_304")]
         public int COMMAND_ID_ORIG_304 {
             // The origin id is ushort-backed. Negative values and values above 65535 throw on
             // read.
@@ -302,7 +279,6 @@ namespace it.dratefen.controls.RKEYE {
         /// Slot 305 starts here with the same layout. The suffix must stay consistent across the
         /// attribute, the key and the event name.
         /// </summary>
-        [RNetMnemonicProperty("COMMAND_NOME_305")]
         public string COMMAND_NOME_305 {
             // A null stored name reads back as an empty string.
             get => Convert.ToString(model.Parameters["COMMAND_NOME_305"].Read());
@@ -312,7 +288,6 @@ namespace it.dratefen.controls.RKEYE {
             }
         }
 
-        [RNetMnemonicProperty("COMMAND_RS485_DEVICE_ID_305")]
         public float COMMAND_RS485_DEVICE_ID_305 {
             get => Convert.ToChar(model.Parameters["COMMAND_RS485_DEVICE_ID_305"].Read());
             set {
@@ -321,7 +296,6 @@ namespace it.dratefen.controls.RKEYE {
             }
         }
 
-        [RNetMnemonicProperty("COMMAND_RS485_RESOURCE_ID_305")]
         public float COMMAND_RS485_RESOURCE_ID_305 {
             get => Convert.ToChar(model.Parameters["COMMAND_RS485_RESOURCE_ID_305"].Read());
             set {
@@ -330,7 +304,6 @@ namespace it.dratefen.controls.RKEYE {
             }
         }
 
-        [RNetMnemonicProperty("COMMAND_TCP_MB_TYPE_305")]
         public TARGET_MODBUS_REQUEST_TYPE COMMAND_TCP_MB_TYPE_305 {
             // The TCP request type must be stored as a boxed byte for the unbox to succeed.
             get => model.ConvertToEnum<TARGET_MODBUS_REQUEST_TYPE>((ushort)(byte)model.Parameters["COMMAND_TCP_MB_TYPE_305"].Read());
@@ -340,7 +313,6 @@ namespace it.dratefen.controls.RKEYE {
             }
         }
 
-        [RNetMnemonicProperty("COMMAND_TCP_REG_ADDR_305")]
         public int COMMAND_TCP_REG_ADDR_305 {
             get => Convert.ToUInt16(model.Parameters["COMMAND_TCP_REG_ADDR_305"].Read());
             set {
@@ -349,7 +321,6 @@ namespace it.dratefen.controls.RKEYE {
             }
         }
 
-        [RNetMnemonicProperty("COMMAND_RS485_305")]
         public TARGET_CONNECTED_TO COMMAND_RS485_305 {
             // The connection selector for slot 305 does not reset that slot's serial or TCP fields
             // when it changes.
@@ -360,7 +331,6 @@ namespace it.dratefen.controls.RKEYE {
             }
         }
 
-        [RNetMnemonicProperty("COMMAND_RS485_DATA_TYPE_305")]
         public TARGET_REGISTER_DATA_TYPE COMMAND_RS485_DATA_TYPE_305 {
             get => model.ConvertToEnum<TARGET_REGISTER_DATA_TYPE>((ushort)(byte)model.Parameters["COMMAND_RS485_DATA_TYPE_305"].Read());
             set {
@@ -369,7 +339,6 @@ namespace it.dratefen.controls.RKEYE {
             }
         }
 
-        [RNetMnemonicProperty("COMMAND_RS485_REG_ADDR_305")]
         public int COMMAND_RS485_REG_ADDR_305 {
             get => Convert.ToUInt16(model.Parameters["COMMAND_RS485_REG_ADDR_305"].Read());
             set {
@@ -378,7 +347,6 @@ namespace it.dratefen.controls.RKEYE {
             }
         }
 
-        [RNetMnemonicProperty("COMMAND_RS485_ADDR_305")]
         public float COMMAND_RS485_ADDR_305 {
             get => Convert.ToChar(model.Parameters["COMMAND_RS485_ADDR_305"].Read());
             set {
@@ -387,7 +355,6 @@ namespace it.dratefen.controls.RKEYE {
             }
         }
 
-        [RNetMnemonicProperty("COMMAND_WRITE_MODE_305")]
         public TARGET_WRITE_MODE COMMAND_WRITE_MODE_305 {
             get => model.ConvertToEnum<TARGET_WRITE_MODE>((ushort)(byte)model.Parameters["COMMAND_WRITE_MODE_305"].Read());
             set {
@@ -396,7 +363,6 @@ namespace it.dratefen.controls.RKEYE {
             }
         }
 
-        [RNetMnemonicProperty("COMMAND_SLOT_ID_305")]
         public uint COMMAND_SLOT_ID_305 {
             // The slot 305 id ranges from 0 to 4294967295, and a negative stored value throws.
             get => Convert.ToUInt32(model.Parameters["COMMAND_SLOT_ID_305"].Read());
@@ -406,7 +372,6 @@ namespace it.dratefen.controls.RKEYE {
             }
         }
 
-        [RNetMnemonicProperty("COMMAND_WRITE_TMO_305")]
         public int COMMAND_WRITE_TMO_305 {
             // The slot 305 timeout is bounded to 0 to 65535 on read.
             get => Convert.ToUInt16(model.Parameters["COMMAND_WRITE_TMO_305"].Read());
@@ -416,7 +381,6 @@ namespace it.dratefen.controls.RKEYE {
             }
         }
 
-        [RNetMnemonicProperty("COMMAND_ENDIAN_SWAP_305")]
         public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_305 {
             get => model.ConvertToEnum<ENDIAN_SWAP>((ushort)(byte)model.Parameters["COMMAND_ENDIAN_SWAP_305"].Read());
             set {
@@ -425,7 +389,6 @@ namespace it.dratefen.controls.RKEYE {
             }
         }
 
-        [RNetMnemonicProperty("COMMAND_AGENT_MASTER_COMMAND_305")]
         public AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_305 {
             get => model.ConvertToEnum<AGENT_MASTER_COMMAND>((ushort)(byte)model.Parameters["COMMAND_AGENT_MASTER_COMMAND_305"].Read());
             set {
@@ -434,7 +397,6 @@ namespace it.dratefen.controls.RKEYE {
             }
         }
 
-        [RNetMnemonicProperty("COMMAND_AGENT_MASTER_MB_NR_305")]
         public float COMMAND_AGENT_MASTER_MB_NR_305 {
             get => Convert.ToChar(model.Parameters["COMMAND_AGENT_MASTER_MB_NR_305"].Read());
             set {
@@ -443,7 +405,6 @@ namespace it.dratefen.controls.RKEYE {
             }
         }
 
-        [RNetMnemonicProperty("COMMAND_FREE1_305")]
         public float COMMAND_FREE1_305 {
             get => Convert.ToChar(model.Parameters["COMMAND_FREE1_305"].Read());
             set {
@@ -452,7 +413,6 @@ namespace it.dratefen.controls.RKEYE {
             }
         }
 
-        [RNetMnemonicProperty("COMMAND_AGENT_MASTER_MAP_ADDR_305")]
         public int COMMAND_AGENT_MASTER_MAP_ADDR_305 {
             get => Convert.ToUInt16(model.Parameters["COMMAND_AGENT_MASTER_MAP_ADDR_305"].Read());
             set {
@@ -461,7 +421,6 @@ namespace it.dratefen.controls.RKEYE {
             }
         }
 
-        [RNetMnemonicProperty("COMMAND_ID_ORIG_305")]
         public int COMMAND_ID_ORIG_305 {
             get => Convert.ToUInt16(model.Parameters["COMMAND_ID_ORIG_305"].Read());
             set {
@@ -473,7 +432,6 @@ namespace it.dratefen.controls.RKEYE {
         /// <summary>
         /// Slot 306 starts here with the same layout and the same rules for each field type.
         /// </summary>
-        [RNetMnemonicProperty("COMMAND_NOME_306")]
         public string COMMAND_NOME_306 {
             get => Convert.ToString(model.Parameters["COMMAND_NOME_306"].Read());
             set {
@@ -482,7 +440,6 @@ namespace it.dratefen.controls.RKEYE {
             }
         }
 
-        [RNetMnemonicProperty("COMMAND_RS485_DEVICE_ID_306")]
         public float COMMAND_RS485_DEVICE_ID_306 {
             get => Convert.ToChar(model.Parameters["COMMAND_RS485_DEVICE_ID_306"].Read());
             set {
@@ -491,7 +448,6 @@ namespace it.dratefen.controls.RKEYE {
             }
         }
 
-        [RNetMnemonicProperty("COMMAND_RS485_RESOURCE_ID_306")]
         public float COMMAND_RS485_RESOURCE_ID_306 {
             get => Convert.ToChar(model.Parameters["COMMAND_RS485_RESOURCE_ID_306"].Read());
             set {
@@ -500,7 +456,6 @@ namespace it.dratefen.controls.RKEYE {
             }
         }
 
-        [RNetMnemonicProperty("COMMAND_TCP_MB_TYPE_306")]
         public TARGET_MODBUS_REQUEST_TYPE COMMAND_TCP_MB_TYPE_306 {
             get => model.ConvertToEnum<TARGET_MODBUS_REQUEST_TYPE>((ushort)(byte)model.Parameters["COMMAND_TCP_MB_TYPE_306"].Read());
             set {
@@ -509,7 +464,6 @@ namespace it.dratefen.controls.RKEYE {
             }
         }
 
-        [RNetMnemonicProperty("COMMAND_TCP_REG_ADDR_306")]
         public int COMMAND_TCP_REG_ADDR_306 {
             get => Convert.ToUInt16(model.Parameters["COMMAND_TCP_REG_ADDR_306"].Read());
             set {
@@ -518,7 +472,6 @@ namespace it.dratefen.controls.RKEYE {
             }
         }
 
-        [RNetMnemonicProperty("COMMAND_RS485_306")]
         public TARGET_CONNECTED_TO COMMAND_RS485_306 {
             // The connection selector for slot 306 behaves like the other slots' selectors.
             get => model.ConvertToEnum<TARGET_CONNECTED_TO>((ushort)(byte)model.Parameters["COMMAND_RS485_306"].Read());
@@ -528,7 +481,6 @@ namespace it.dratefen.controls.RKEYE {
             }
         }
 
-        [RNetMnemonicProperty("COMMAND_RS485_DATA_TYPE_306")]
         public TARGET_REGISTER_DATA_TYPE COMMAND_RS485_DATA_TYPE_306 {
             get => model.ConvertToEnum<TARGET_REGISTER_DATA_TYPE>((ushort)(byte)model.Parameters["COMMAND_RS485_DATA_TYPE_306"].Read());
             set {
@@ -537,7 +489,6 @@ namespace it.dratefen.controls.RKEYE {
             }
         }
 
-        [RNetMnemonicProperty("COMMAND_RS485_REG_ADDR_306")]
         public int COMMAND_RS485_REG_ADDR_306 {
             get => Convert.ToUInt16(model.Parameters["COMMAND_RS485_REG_ADDR_306"].Read());
             set {
@@ -546,7 +497,6 @@ namespace it.dratefen.controls.RKEYE {
             }
         }
 
-        [RNetMnemonicProperty("COMMAND_RS485_ADDR_306")]
         public float COMMAND_RS485_ADDR_306 {
             get => Convert.ToChar(model.Parameters["COMMAND_RS485_ADDR_306"].Read());
             set {
@@ -555,7 +505,6 @@ namespace it.dratefen.controls.RKEYE {
             }
         }
 
-        [RNetMnemonicProperty("COMMAND_WRITE_MODE_306")]
         public TARGET_WRITE_MODE COMMAND_WRITE_MODE_306 {
             get => model.ConvertToEnum<TARGET_WRITE_MODE>((ushort)(byte)model.Parameters["COMMAND_WRITE_MODE_306"].Read());
             set {
@@ -564,7 +513,6 @@ namespace it.dratefen.controls.RKEYE {
             }
         }
 
-        [RNetMnemonicProperty("COMMAND_SLOT_ID_306")]
         public uint COMMAND_SLOT_ID_306 {
             // The slot 306 id uses the same uint range as the other slot ids.
             get => Convert.ToUInt32(model.Parameters["COMMAND_SLOT_ID_306"].Read());
@@ -574,7 +522,6 @@ namespace it.dratefen.controls.RKEYE {
             }
         }
 
-        [RNetMnemonicProperty("COMMAND_WRITE_TMO_306")]
         public int COMMAND_WRITE_TMO_306 {
             get => Convert.ToUInt16(model.Parameters["COMMAND_WRITE_TMO_306"].Read());
             set {
@@ -583,7 +530,6 @@ namespace it.dratefen.controls.RKEYE {
             }
         }
 
-        [RNetMnemonicProperty("COMMAND_ENDIAN_SWAP_306")]
         public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_306 {
             get => model.ConvertToEnum<ENDIAN_SWAP>((ushort)(byte)model.Parameters["COMMAND_ENDIAN_SWAP_306"].Read());
             set {
@@ -592,7 +538,6 @@ namespace it.dratefen.controls.RKEYE {
             }
         }
 
-        [RNetMnemonicProperty("COMMAND_AGENT_MASTER_COMMAND_306")]
         public AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_306 {
             get => model.ConvertToEnum<AGENT_MASTER_COMMAND>((ushort)(byte)model.Parameters["COMMAND_AGENT_MASTER_COMMAND_306"].Read());
             set {
@@ -601,7 +546,6 @@ namespace it.dratefen.controls.RKEYE {
             }
         }
 
-        [RNetMnemonicProperty("COMMAND_AGENT_MASTER_MB_NR_306")]
         public float COMMAND_AGENT_MASTER_MB_NR_306 {
             get => Convert.ToChar(model.Parameters["COMMAND_AGENT_MASTER_MB_NR_306"].Read());
             set {
@@ -610,7 +554,6 @@ namespace it.dratefen.controls.RKEYE {
             }
         }
 
-        [RNetMnemonicProperty("COMMAND_FREE1_306")]
         public float COMMAND_FREE1_306 {
             get => Convert.ToChar(model.Parameters["COMMAND_FREE1_306"].Read());
             set {
@@ -619,7 +562,6 @@ namespace it.dratefen.controls.RKEYE {
             }
         }
 
-        [RNetMnemonicProperty("COMMAND_AGENT_MASTER_MAP_ADDR_306")]
         public int COMMAND_AGENT_MASTER_MAP_ADDR_306 {
             get => Convert.ToUInt16(model.Parameters["COMMAND_AGENT_MASTER_MAP_ADDR_306"].Read());
             set {
@@ -628,7 +570,6 @@ namespace it.dratefen.controls.RKEYE {
             }
         }
 
-        [RNetMnemonicProperty("COMMAND_ID_ORIG_306")]
         public int COMMAND_ID_ORIG_306 {
             get => Convert.ToUInt16(model.Parameters["COMMAND_ID_ORIG_306"].Read());
             set {
@@ -640,7 +581,6 @@ namespace it.dratefen.controls.RKEYE {
         /// <summary>
         /// Slot 307 starts here with the same layout and rules.
         /// </summary>
-        [RNetMnemonicProperty("COMMAND_NOME_307")]
         public string COMMAND_NOME_307 {
             get => Convert.ToString(model.Parameters["COMMAND_NOME_307"].Read());
             set {
@@ -649,7 +589,6 @@ namespace it.dratefen.controls.RKEYE {
             }
         }
 
-        [RNetMnemonicProperty("COMMAND_RS485_DEVICE_ID_307")]
         public float COMMAND_RS485_DEVICE_ID_307 {
             get => Convert.ToChar(model.Parameters["COMMAND_RS485_DEVICE_ID_307"].Read());
             set {
@@ -658,7 +597,6 @@ namespace it.dratefen.controls.RKEYE {
             }
         }
 
-        [RNetMnemonicProperty("COMMAND_RS485_RESOURCE_ID_307")]
         public float COMMAND_RS485_RESOURCE_ID_307 {
             get => Convert.ToChar(model.Parameters["COMMAND_RS485_RESOURCE_ID_307"].Read());
             set {
@@ -667,7 +605,6 @@ namespace it.dratefen.controls.RKEYE {
             }
         }
 
-        [RNetMnemonicProperty("COMMAND_TCP_MB_TYPE_307")]
         public TARGET_MODBUS_REQUEST_TYPE COMMAND_TCP_MB_TYPE_307 {
             get => model.ConvertToEnum<TARGET_MODBUS_REQUEST_TYPE>((ushort)(byte)model.Parameters["COMMAND_TCP_MB_TYPE_307"].Read());
             set {
@@ -676,7 +613,6 @@ namespace it.dratefen.controls.RKEYE {
             }
         }
 
-        [RNetMnemonicProperty("COMMAND_TCP_REG_ADDR_307")]
         public int COMMAND_TCP_REG_ADDR_307 {
             get => Convert.ToUInt16(model.Parameters["COMMAND_TCP_REG_ADDR_307"].Read());
             set {
@@ -685,7 +621,6 @@ namespace it.dratefen.controls.RKEYE {
             }
         }
 
-        [RNetMnemonicProperty("COMMAND_RS485_307")]
         public TARGET_CONNECTED_TO COMMAND_RS485_307 {
             get => model.ConvertToEnum<TARGET_CONNECTED_TO>((ushort)(byte)model.Parameters["COMMAND_RS485_307"].Read());
             set {
@@ -694,7 +629,6 @@ namespace it.dratefen.controls.RKEYE {
             }
         }
 
-        [RNetMnemonicProperty("COMMAND_RS485_DATA_TYPE_307")]
         public TARGET_REGISTER_DATA_TYPE COMMAND_RS485_DATA_TYPE_307 {
             get => model.ConvertToEnum<TARGET_REGISTER_DATA_TYPE>((ushort)(byte)model.Parameters["COMMAND_RS485_DATA_TYPE_307"].Read());
             set {
@@ -703,7 +637,6 @@ namespace it.dratefen.controls.RKEYE {
             }
         }
 
-        [RNetMnemonicProperty("COMMAND_RS485_REG_ADDR_307")]
         public int COMMAND_RS485_REG_ADDR_307 {
             get => Convert.ToUInt16(model.Parameters["COMMAND_RS485_REG_ADDR_307"].Read());
             set {
@@ -712,7 +645,6 @@ namespace it.dratefen.controls.RKEYE {
             }
         }
 
-        [RNetMnemonicProperty("COMMAND_RS485_ADDR_307")]
         public float COMMAND_RS485_ADDR_307 {
             get => Convert.ToChar(model.Parameters["COMMAND_RS485_ADDR_307"].Read());
             set {
@@ -721,7 +653,6 @@ namespace it.dratefen.controls.RKEYE {
             }
         }
 
-        [RNetMnemonicProperty("COMMAND_WRITE_MODE_307")]
         public TARGET_WRITE_MODE COMMAND_WRITE_MODE_307 {
             get => model.ConvertToEnum<TARGET_WRITE_MODE>((ushort)(byte)model.Parameters["COMMAND_WRITE_MODE_307"].Read());
             set {
@@ -730,7 +661,6 @@ namespace it.dratefen.controls.RKEYE {
             }
         }
 
-        [RNetMnemonicProperty("COMMAND_SLOT_ID_307")]
         public uint COMMAND_SLOT_ID_307 {
             get => Convert.ToUInt32(model.Parameters["COMMAND_SLOT_ID_307"].Read());
             set {
@@ -739,7 +669,6 @@ namespace it.dratefen.controls.RKEYE {
             }
         }
 
-        [RNetMnemonicProperty("COMMAND_WRITE_TMO_307")]
         public int COMMAND_WRITE_TMO_307 {
             // The slot 307 timeout has the same ushort read bound.
             get => Convert.ToUInt16(model.Parameters["COMMAND_WRITE_TMO_307"].Read());
@@ -749,7 +678,6 @@ namespace it.dratefen.controls.RKEYE {
             }
         }
 
-        [RNetMnemonicProperty("COMMAND_ENDIAN_SWAP_307")]
         public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_307 {
             get => model.ConvertToEnum<ENDIAN_SWAP>((ushort)(byte)model.Parameters["COMMAND_ENDIAN_SWAP_307"].Read());
             set {
@@ -758,7 +686,6 @@ namespace it.dratefen.controls.RKEYE {
             }
         }
 
-        [RNetMnemonicProperty("COMMAND_AGENT_MASTER_COMMAND_307")]
         public AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_307 {
             get => model.ConvertToEnum<AGENT_MASTER_COMMAND>((ushort)(byte)model.Parameters["COMMAND_AGENT_MASTER_COMMAND_307"].Read());
             set {
@@ -767,7 +694,6 @@ namespace it.dratefen.controls.RKEYE {
             }
         }
 
-        [RNetMnemonicProperty("COMMAND_AGENT_MASTER_MB_NR_307")]
         public float COMMAND_AGENT_MASTER_MB_NR_307 {
             get => Convert.ToChar(model.Parameters["COMMAND_AGENT_MASTER_MB_NR_307"].Read());
             set {
@@ -776,7 +702,6 @@ namespace it.dratefen.controls.RKEYE {
             }
         }
 
-        [RNetMnemonicProperty("COMMAND_FREE1_307")]
         public float COMMAND_FREE1_307 {
             get => Convert.ToChar(model.Parameters["COMMAND_FREE1_307"].Read());
             set {
@@ -785,7 +710,6 @@ namespace it.dratefen.controls.RKEYE {
             }
         }
 
-        [RNetMnemonicProperty("COMMAND_AGENT_MASTER_MAP_ADDR_307")]
         public int COMMAND_AGENT_MASTER_MAP_ADDR_307 {
             get => Convert.ToUInt16(model.Parameters["COMMAND_AGENT_MASTER_MAP_ADDR_307"].Read());
             set {
@@ -794,7 +718,6 @@ namespace it.dratefen.controls.RKEYE {
             }
         }
 
-        [RNetMnemonicProperty("COMMAND_ID_ORIG_307")]
         public int COMMAND_ID_ORIG_307 {
             get => Convert.ToUInt16(model.Parameters["COMMAND_ID_ORIG_307"].Read());
             set {
@@ -807,7 +730,6 @@ namespace it.dratefen.controls.RKEYE {
         /// Slot 308 starts here. Only its name and device id are exposed here, so its remaining
         /// fields have no property in this list.
         /// </summary>
-        [RNetMnemonicProperty("COMMAND_NOME_308")]
         public string COMMAND_NOME_308 {
             // A null stored name reads back as an empty string.
             get => Convert.ToString(model.Parameters["COMMAND_NOME_308"].Read());
@@ -817,7 +739,6 @@ namespace it.dratefen.controls.RKEYE {
             }
         }
 
-        [RNetMnemonicProperty("COMMAND_RS485_DEVICE_ID_308")]
         public float COMMAND_RS485_DEVICE_ID_308 {
             // The char is widened to float. Whole values 0 to 65535 round-trip, and other stored
             // forms throw on read.

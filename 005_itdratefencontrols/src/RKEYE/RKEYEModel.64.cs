@@ -3,7 +3,6 @@
 using System;
 using it.dratefen.modules;
 using it.dratefen.selrializer;
-using it.dratefen.selrializer.Files;
 
 #endregion
 

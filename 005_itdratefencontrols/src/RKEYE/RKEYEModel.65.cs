@@ -3,10 +3,6 @@ namespace it.dratefen.controls.RKEYE;
 using System;
 
 using it.dratefen.modules;
-using it.dratefen.modules.MODULEDATAPOINT;
-using it.dratefen.modules.enums;
-using it.dratefen.modules.operations;
-using it.dratefen.modules.parameters;
 
 public partial class RKEYEModel : AModel
 {

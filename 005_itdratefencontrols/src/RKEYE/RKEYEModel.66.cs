@@ -1,9 +1,7 @@
 namespace it.dratefen.controls.RKEYE
 {
-    using it.dratefen.configuration;
     using it.dratefen.modules;
     using it.dratefen.modules.modbus;
-    using it.dratefen.modules.parameters;
     using System;
 
     public partial class RKEYEModel : AModel

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using it.dratefen.modules;
-using it.dratefen.modules.parameters;
 using it.dratefen.modules.modbus;
 
 namespace it.dratefen.controls.RKEYE

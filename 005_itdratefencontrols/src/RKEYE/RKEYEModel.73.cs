@@ -1,8 +1,4 @@
-using RKEYE.Models;
 using it.dratefen.modules;
-using it.dratefen.modules.Models;
-using it.dratefen.modules.Models.ModelParameters;
-using it.dratefen.modules.Providers;
 using System;
 
 namespace it.dratefen.controls.RKEYE

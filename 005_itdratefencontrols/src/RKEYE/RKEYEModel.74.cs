@@ -2,29 +2,14 @@
 
 #region Libreria
 using System;
-using it.dratefen.selrializer.logic;
-using it.dratefen.selrializer.objects;
-using it.dratefen.modules.extended;
 
 using System.Windows.Forms;
 
 
 
 
-using DevExpress.Data;
-using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraSplashScreen;
 
-using it.dratefen.parameterized.logic;
 
-using it.dratefen.global;
 
 
 
@@ -32,18 +17,13 @@ using it.dratefen.global;
 using it.dratefen.modules;
 
 
-using it.dratefen.modules.ui;
-
-using it.dratefen.modules.snap7;
 
 
 
 
-using it.dratefen.modules.packServerOld;
 
-using it.dratefen.controls.Enum;
 
-using DratefenUtility;
+
 #pragma warning restore
 #endregion
 namespace it.dratefen.controls.RKEYE

@@ -3,7 +3,6 @@ using System.Runtime.Remoting.Messaging;
 using System.Xml.Serialization;
 
 using it.dratefen.modules;
-using DratefenUtility;
 using it.dratefen.modules.modbus;
 using System.Windows.Forms;
 

@@ -1,4 +1,3 @@
-using it.dratefen.controls.RKEYE.Data.Client;
 using it.dratefen.modules;
 using it.dratefen.modules.modbus;
 using it.dratefen.selrializer;

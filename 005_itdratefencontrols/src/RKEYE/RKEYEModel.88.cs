@@ -5,7 +5,7 @@ namespace it.dratefen.controls.RKEYE
     /// setter writes first and then raises the change notice with that same key, so listeners read
     /// the value already stored.
     /// </summary>
-    public class RKEYEModel : it.dratefen.modules.AModel
+    public partial class RKEYEModel : it.dratefen.modules.AModel
     {
         public int COMMAND_RS485_REG_ADDR_435
         {

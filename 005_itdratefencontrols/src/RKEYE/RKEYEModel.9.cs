@@ -1,5 +1,4 @@
 using System;
-using it.dratefen.controls.TQMA48;
 using it.dratefen.modules;
 
 namespace it.dratefen.controls.RKEYE {

@@ -5,10 +5,6 @@ using System.Windows.Forms;
 
 using it.dratefen.rnet;
 using it.dratefen.modules;
-using it.dratefen.modules.io;
-using it.dratefen.modules.io.modbus;
-using it.dratefen.selrializer.annotations;
-using it.dratefen.selrializer.attributes;
 using it.dratefen.selrializer;
 using it.dratefen.rnet.contracts;
 //---------------------------------------------------------------------------

@@ -2,10 +2,7 @@ namespace it.dratefen.controls.RKEYE
 {
     using System;
     using System.Windows.Forms;
-    using it.dratefen.config;
-    using it.dratefen.controls.DeviceTemplate.bin;
     using it.dratefen.modules;
-    using it.dratefen.modules.config;
     
     public partial class RKEYEModel : AModel
     {

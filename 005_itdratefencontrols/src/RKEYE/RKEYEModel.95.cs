@@ -1,12 +1,6 @@
 namespace it.dratefen.controls.RKEYE
 {
     using it.dratefen.modules;
-    using it.dratefen.rnet.controls;
-    using it.dratefen.rnet.controls.UserControls;
-    using it.dratefen.rnet.users;
-    using it.dratefen.rnet.utility;
-    using DratefenUtility;
-    using DratefenUtility.Enumerators;
     using System;
     using System.Windows.Forms;
 

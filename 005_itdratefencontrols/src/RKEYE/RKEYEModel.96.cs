@@ -1,9 +1,5 @@
 using System;
 using it.dratefen.modules;
-using it.dratefen.modules.configuration;
-using Modbus.Data;
-using Modbus.Message;
-using Modbus.Utility;
 
 namespace it.dratefen.controls.RKEYE
 {

@@ -1,6 +1,5 @@
 using it.dratefen.controls.RKEYE;
 using it.dratefen.modules;
-using DratefenUtility;
 using System;
 
 namespace it.dratefen.controls.RKEYE

@@ -2,7 +2,6 @@ namespace it.dratefen.controls.RKEYE
 {
     using System;
     using it.dratefen.modules;
-    using DratefenUtility.Enumerations;
     
     #pragma warning disable
     public partial class RKEYEModel : it.dratefen.modules.AModel

@@ -1,5 +1,4 @@
 using System;
-using it.dratefen.Communication.Modbus;
 
 namespace it.dratefen.controls.RKEYE
 {

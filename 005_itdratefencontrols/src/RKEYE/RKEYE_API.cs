@@ -1,78 +1,20 @@
 using it.dratefen.modules;
-using it.dratefen.modules.model;
 using System;
 
 namespace it.dratefen.controls.RKEYE
 {
-    /// <summary>
-    /// The stored value is the position in this list, not the rate. For example, BAUD_9600 is 3.
-    /// Inserting or reordering members changes what every existing setting means.
-    /// </summary>
-    public enum CONFIG_BAUD_ENUM
-    {
-        BAUD_1200 = 0,
-        BAUD_2400,
-        BAUD_4800,
-        BAUD_9600,
-        BAUD_19200,
-        BAUD_38400,
-        BAUD_57600,
-        BAUD_115200
-    }
 
-    public enum CONFIG_PARITY_ENUM
-    {
-        PARITY_NONE,
-        PARITY_ODD,
-        PARITY_EVEN
-    }
 
-    public enum CONFIG_STOP_ENUM
-    {
-        /// <summary>
-        /// The numbering starts at 4, so STOP_1BIT is 4 and STOP_2BIT is 5. These are the stored
-        /// codes, so the explicit start must stay.
-        /// </summary>
-        STOP_1BIT = 4,
-        STOP_2BIT
-    }
 
-    public enum CONFIG_DATA_ENUM
-    {
-        /// <summary>
-        /// The numbering starts at 6, so DATA_7BIT is 6 and DATA_8BIT is 7. These are the stored
-        /// codes, so the explicit start must stay.
-        /// </summary>
-        DATA_7BIT = 6,
-        DATA_8BIT
-    }
 
-    public enum CONFIG_MODBUS_PROTOCOL
-    {
-        /// <summary>
-        /// The members follow on from 0x0100, so the three codes are 256, 257 and 258.
-        /// </summary>
-        CFG_SERIAL_TCP_MODBUS = 0x0100,
-        CFG_SERIAL_TCP_IEC,
-        CFG_SERIAL_TCP_TRANSPARENT
-    }
 
-    /// <summary>
-    /// The backing type is byte. Most getters below still unbox the stored value as UInt16, so the
-    /// enum type and the stored type differ.
-    /// </summary>
-    public enum CONFIG_ENABLE_ENUM: byte
-    {
-        CFG_DISABLE = 0x00,
-        CFG_ENABLE
-    }
 
     /// <summary>
     /// Each property reads and writes one entry of the underlying model by a string key, and raises
     /// a change event named after the property. The key and the event name must both match the
     /// property name, so a rename has to change all three.
     /// </summary>
-    public class RKEYEModel : AModel
+    public partial class RKEYEModel : AModel
     {
         #region Configuration
 

@@ -1,7 +1,6 @@
 using System;
 using it.dratefen.modules;
 using it.dratefen.modules.modbus;
-using Dratefen.Utility;
 using it.dratefen.selrializer;
 
 namespace it.dratefen.controls.RKEYE

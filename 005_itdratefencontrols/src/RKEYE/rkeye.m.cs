@@ -4,7 +4,6 @@ namespace it.dratefen.controls.RKEYE
 
     using it.dratefen.modules;
     using System;
-    using di = it.dratefen.dbg.Info;
     using mdl = it.dratefen.modules;
     #endregion
 

@@ -6,7 +6,6 @@ namespace it.dratefen.controls.RKEYE
     using it.dratefen.modules;
     using it.dratefen.modules.modbus;
     using it.dratefen.rnet.contracts;
-    using it.dratefen.selrializer.attributes;
 
     public partial class RKEYEModel : AModel
     {

@@ -1,9 +1,6 @@
 using System;
 
 using it.dratefen.modules;
-using it.dratefen.modules.dev;
-using it.dratefen.modules.dev.parameters;
-using it.dratefen.modules.modbus.enums;
 
 namespace it.dratefen.controls.RKEYHW3
 {

@@ -1,11 +1,5 @@
 using System;
-using Serialized = it.dratefen.sonnoilluminazione.gerarchia.Serialized;
 
-using it.dratefen.Serialized;
-using Serializer = it.dratefen.selrializer.Serializer;
-using it.dratefen.rnet.manager;
-using it.dratefen.tags;
-using it.dratefen.biz;
 namespace it.dratefen.controls.RKEYHW3
 {
     public partial class RKEYHW3Model : it.dratefen.modules.AModel

@@ -1,7 +1,6 @@
  using it.dratefen.modules;
 using it.dratefen.modules.modbus;
 using it.dratefen.rnet.contracts;
-using DratefenUtility;
 using System;
 
 

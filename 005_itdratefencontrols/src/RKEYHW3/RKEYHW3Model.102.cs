@@ -1,5 +1,4 @@
 using System;
-using it.dratefen.controls.utility;
 using it.dratefen.modules;
 using it.dratefen.modules.modbus;
 

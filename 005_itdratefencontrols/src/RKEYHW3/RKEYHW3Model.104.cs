@@ -1,4 +1,3 @@
-using DratefenUtility;
 using System;
 using System.Windows.Forms;
 using it.dratefen.modules;

@@ -1,7 +1,6 @@
 using System;
 
 using it.dratefen.modules;
-using it.dratefen.controls.AKEY;
 
 namespace it.dratefen.controls.RKEYHW3
 {

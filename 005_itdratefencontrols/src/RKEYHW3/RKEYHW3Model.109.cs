@@ -9,7 +9,7 @@ namespace it.dratefen.controls.RKEYHW3
     /// the name passed to raiseEvent and the property name itself are the same text. Adding or
     /// renaming a register means keeping all three in step.
     /// </summary>
-    public class RKEYHW3Model : AModel
+    public partial class RKEYHW3Model : AModel
     {
         #region Properties
         /// <summary>

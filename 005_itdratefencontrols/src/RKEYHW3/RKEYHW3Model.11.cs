@@ -2,7 +2,6 @@ namespace it.dratefen.controls.RKEYHW3
 {
 	using System;
 	using global::it.dratefen.modules;
-	using global::it.dratefen.modules.ccLink;
 	using global::it.dratefen.modules.modbus;
 	using global::it.dratefen.selrializer;
 

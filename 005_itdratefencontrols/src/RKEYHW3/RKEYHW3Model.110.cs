@@ -4,7 +4,6 @@ using it.dratefen.modules;
 using it.dratefen.modules.modbus;
 using it.dratefen.rnet.contracts;
 using it.dratefen.selrializer;
-using DratefenUtility;
 
 namespace it.dratefen.controls.RKEYHW3
 {

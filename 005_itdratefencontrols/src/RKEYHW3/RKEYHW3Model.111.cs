@@ -1,5 +1,4 @@
 using it.dratefen.modules;
-using DratefenUtility;
 using System;
 using System.Windows.Forms;
 
@@ -10,7 +9,7 @@ namespace it.dratefen.controls.RKEYHW3
 	/// model.Test whose key is the property's own name. Every property follows the same get/set
 	/// shape, so a change to one usually belongs in all of them.
 	/// </summary>
-	public class RKEYHW3Model : AModel
+	public partial class RKEYHW3Model : AModel
 	{
 		/// <summary>
 		/// The getter reads through a char, so this property only ever yields a whole number from 0

@@ -11,7 +11,7 @@ namespace it.dratefen.controls.RKEYHW3
     /// adding or renaming a register. The key selects which entry is read and written. The
     /// raiseEvent string is the only thing this class passes to say which property changed.
     /// </summary>
-    public class RKEYHW3Model : AModel
+    public partial class RKEYHW3Model : AModel
     {
         /// <summary>
         /// The entry is looked up by its string key on every get and every set. Nothing is cached

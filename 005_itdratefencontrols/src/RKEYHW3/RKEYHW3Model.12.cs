@@ -1,12 +1,7 @@
-using Dratefen.Common.it.dratefen.modules.modbus;
 using System;
-using it.dratefen.modules.rNet.Contracts;
+using it.dratefen.modules;
 using System.Windows.Forms;
-using it.dratefen.declarations.selrializer;
-using it.dratefen.controls.it.dratefen.modules.modbus.AgentMasterRKEYDRV;
-using it.dratefen.controls.it.dratefen.modules.modbus.AgentSlaveRKEYHW3EMUL;
 using it.dratefen.modules.modbus;
-using it.dratefen.controls.commonUtility.BaseModels;
 
 namespace it.dratefen.controls.RKEYHW3
 {

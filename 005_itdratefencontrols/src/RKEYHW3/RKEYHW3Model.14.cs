@@ -1,6 +1,4 @@
-using it.dratefen.controls.Enumeratives;
 using it.dratefen.modules;
-using it.dratefen.modules.commands;
 
 namespace it.dratefen.controls.RKEYHW3
 {

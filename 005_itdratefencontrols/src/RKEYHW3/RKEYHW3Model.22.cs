@@ -1,4 +1,3 @@
-using it.dratefen.modbus;
 using it.dratefen.modules;
 using System;
 namespace it.dratefen.controls.RKEYHW3 { 

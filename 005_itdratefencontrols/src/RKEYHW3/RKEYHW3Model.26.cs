@@ -1,5 +1,4 @@
 using it.dratefen.modules;
-using it.dratefen.rnet.contracts.protocols;
 using System;
 using System.Drawing.Drawing2D;
 

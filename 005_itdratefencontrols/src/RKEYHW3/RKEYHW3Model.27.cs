@@ -1,5 +1,4 @@
 using it.dratefen.modules;
-using it.dratefen.rnet.Contracts;
 using System;
 
 namespace it.dratefen.controls.RKEYHW3

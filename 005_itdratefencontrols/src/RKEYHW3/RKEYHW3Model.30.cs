@@ -1,4 +1,3 @@
-using it.dratefen.controls.enums;
 using it.dratefen.modules;
 
 namespace it.dratefen.controls.RKEYHW3

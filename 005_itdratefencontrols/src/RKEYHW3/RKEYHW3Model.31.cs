@@ -2,9 +2,6 @@ using System;
 using System.Xml.Serialization;
 using it.dratefen.modules;
 using it.dratefen.selrializer;
-using it.dratefen.controls.variableEditor;
-using DratefenRNet.DeviceMemory;
-using static it.dratefen.modules.AModuleConst;
 
 namespace it.dratefen.controls.RKEYHW3
 {

@@ -1,7 +1,6 @@
 using it.dratefen.controls.RKEYHW3;
 using it.dratefen.modules;
 using it.dratefen.modules.modbus;
-using it.dratefen.rnet.contracts.Master;
 using System;
 
 namespace it.dratefen.controls.RKEYHW3

@@ -1,10 +1,8 @@
 namespace it.dratefen.controls.RKEYHW3
 {
     using it.dratefen.modules;
-	using global::DratefenUtility;
     using System;
 	using System.Windows.Forms;
-    using it.dratefen.modules.Exceptions;
 
     //
     // MODELLO 

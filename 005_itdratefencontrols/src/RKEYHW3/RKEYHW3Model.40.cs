@@ -1,7 +1,6 @@
 using it.dratefen.modules;
 using it.dratefen.rnet.contracts;
 using System;
-using static it.dratefen.controls.RKEYHW3.Consts;
 
 namespace it.dratefen.controls.RKEYHW3
 {

@@ -1,7 +1,5 @@
 #pragma warning disable 1591
-using it.dratefen.rnet.addresses;
 using System;
-using it.dratefen.modules.definitions;
 using it.dratefen.selrializer;
 using it.dratefen.modules;
 using it.dratefen.rnet.contracts;

@@ -1,9 +1,6 @@
 using System;
 
-using it.dratefen.contract;
-using it.dratefen.labels;
 using it.dratefen.modules;
-using DratefenUtility;
 using System.Resources;
 
 namespace it.dratefen.controls.RKEYHW3

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using it.dratefen.selrializer;
 
 using it.dratefen.modules;
-using DratefenUtility;
 
 namespace it.dratefen.controls.RKEYHW3
 {

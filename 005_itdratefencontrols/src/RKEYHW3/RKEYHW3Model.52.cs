@@ -43,8 +43,8 @@ namespace it.dratefen.controls.RKEYHW3 {
     /// store holds a boxed byte; any other boxed type throws InvalidCastException before
     /// ConvertToEnum runs.
     /// </summary>
-    public it.dratefen.modules.TARGET_WRITE_MODE COMMAND_WRITE_MODE_275 {
-            get { return model.ConvertToEnum<it.dratefen.modules.TARGET_WRITE_MODE> ( (byte) model.Parameters [ "COMMAND_WRITE_MODE_275" ].Read ( ) ) ; }
+    public TARGET_WRITE_MODE COMMAND_WRITE_MODE_275 {
+            get { return model.ConvertToEnum<TARGET_WRITE_MODE> ( (byte) model.Parameters [ "COMMAND_WRITE_MODE_275" ].Read ( ) ) ; }
         // The enum value itself is written. Reading it back relies on the store keeping it as a
         // byte, as the getter's cast requires.
         set { model.Parameters [ "COMMAND_WRITE_MODE_275" ].Write ( value ) ;
@@ -73,8 +73,8 @@ namespace it.dratefen.controls.RKEYHW3 {
     /// <summary>
     /// Same boxed-byte requirement as the other enum getters.
     /// </summary>
-    public it.dratefen.modules.ENDIAN_SWAP COMMAND_ENDIAN_SWAP_275 {
-            get { return model.ConvertToEnum<it.dratefen.modules.ENDIAN_SWAP> ( (byte) model.Parameters [ "COMMAND_ENDIAN_SWAP_275" ].Read ( ) ) ; }
+    public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_275 {
+            get { return model.ConvertToEnum<ENDIAN_SWAP> ( (byte) model.Parameters [ "COMMAND_ENDIAN_SWAP_275" ].Read ( ) ) ; }
         set { model.Parameters [ "COMMAND_ENDIAN_SWAP_275" ].Write ( value ) ;
                        raiseEvent ( "COMMAND_ENDIAN_SWAP_275" ) ; }
     }
@@ -256,8 +256,8 @@ namespace it.dratefen.controls.RKEYHW3 {
     /// <summary>
     /// Boxed-byte unbox.
     /// </summary>
-    public it.dratefen.modules.TARGET_WRITE_MODE COMMAND_WRITE_MODE_276 {
-            get { return model.ConvertToEnum<it.dratefen.modules.TARGET_WRITE_MODE> ( (byte) model.Parameters [ "COMMAND_WRITE_MODE_276" ].Read ( ) ) ; }
+    public TARGET_WRITE_MODE COMMAND_WRITE_MODE_276 {
+            get { return model.ConvertToEnum<TARGET_WRITE_MODE> ( (byte) model.Parameters [ "COMMAND_WRITE_MODE_276" ].Read ( ) ) ; }
         set { model.Parameters [ "COMMAND_WRITE_MODE_276" ].Write ( value ) ;
                        raiseEvent ( "COMMAND_WRITE_MODE_276" ) ; }
     }
@@ -283,8 +283,8 @@ namespace it.dratefen.controls.RKEYHW3 {
     /// <summary>
     /// Boxed-byte unbox.
     /// </summary>
-    public it.dratefen.modules.ENDIAN_SWAP COMMAND_ENDIAN_SWAP_276 {
-            get { return model.ConvertToEnum<it.dratefen.modules.ENDIAN_SWAP> ( (byte) model.Parameters [ "COMMAND_ENDIAN_SWAP_276" ].Read ( ) ) ; }
+    public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_276 {
+            get { return model.ConvertToEnum<ENDIAN_SWAP> ( (byte) model.Parameters [ "COMMAND_ENDIAN_SWAP_276" ].Read ( ) ) ; }
         set { model.Parameters [ "COMMAND_ENDIAN_SWAP_276" ].Write ( value ) ;
                        raiseEvent ( "COMMAND_ENDIAN_SWAP_276" ) ; }
     }
@@ -461,8 +461,8 @@ namespace it.dratefen.controls.RKEYHW3 {
     /// <summary>
     /// Boxed-byte unbox.
     /// </summary>
-    public it.dratefen.modules.TARGET_WRITE_MODE COMMAND_WRITE_MODE_277 {
-            get { return model.ConvertToEnum<it.dratefen.modules.TARGET_WRITE_MODE> ( (byte) model.Parameters [ "COMMAND_WRITE_MODE_277" ].Read ( ) ) ; }
+    public TARGET_WRITE_MODE COMMAND_WRITE_MODE_277 {
+            get { return model.ConvertToEnum<TARGET_WRITE_MODE> ( (byte) model.Parameters [ "COMMAND_WRITE_MODE_277" ].Read ( ) ) ; }
         set { model.Parameters [ "COMMAND_WRITE_MODE_277" ].Write ( value ) ;
                        raiseEvent ( "COMMAND_WRITE_MODE_277" ) ; }
     }
@@ -488,8 +488,8 @@ namespace it.dratefen.controls.RKEYHW3 {
     /// <summary>
     /// Boxed-byte unbox.
     /// </summary>
-    public it.dratefen.modules.ENDIAN_SWAP COMMAND_ENDIAN_SWAP_277 {
-            get { return model.ConvertToEnum<it.dratefen.modules.ENDIAN_SWAP> ( (byte) model.Parameters [ "COMMAND_ENDIAN_SWAP_277" ].Read ( ) ) ; }
+    public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_277 {
+            get { return model.ConvertToEnum<ENDIAN_SWAP> ( (byte) model.Parameters [ "COMMAND_ENDIAN_SWAP_277" ].Read ( ) ) ; }
         set { model.Parameters [ "COMMAND_ENDIAN_SWAP_277" ].Write ( value ) ;
                        raiseEvent ( "COMMAND_ENDIAN_SWAP_277" ) ; }
     }
@@ -666,8 +666,8 @@ namespace it.dratefen.controls.RKEYHW3 {
     /// <summary>
     /// Boxed-byte unbox.
     /// </summary>
-    public it.dratefen.modules.TARGET_WRITE_MODE COMMAND_WRITE_MODE_278 {
-            get { return model.ConvertToEnum<it.dratefen.modules.TARGET_WRITE_MODE> ( (byte) model.Parameters [ "COMMAND_WRITE_MODE_278" ].Read ( ) ) ; }
+    public TARGET_WRITE_MODE COMMAND_WRITE_MODE_278 {
+            get { return model.ConvertToEnum<TARGET_WRITE_MODE> ( (byte) model.Parameters [ "COMMAND_WRITE_MODE_278" ].Read ( ) ) ; }
         set { model.Parameters [ "COMMAND_WRITE_MODE_278" ].Write ( value ) ;
                        raiseEvent ( "COMMAND_WRITE_MODE_278" ) ; }
     }
@@ -693,8 +693,8 @@ namespace it.dratefen.controls.RKEYHW3 {
     /// <summary>
     /// Boxed-byte unbox.
     /// </summary>
-    public it.dratefen.modules.ENDIAN_SWAP COMMAND_ENDIAN_SWAP_278 {
-            get { return model.ConvertToEnum<it.dratefen.modules.ENDIAN_SWAP> ( (byte) model.Parameters [ "COMMAND_ENDIAN_SWAP_278" ].Read ( ) ) ; }
+    public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_278 {
+            get { return model.ConvertToEnum<ENDIAN_SWAP> ( (byte) model.Parameters [ "COMMAND_ENDIAN_SWAP_278" ].Read ( ) ) ; }
         set { model.Parameters [ "COMMAND_ENDIAN_SWAP_278" ].Write ( value ) ;
                        raiseEvent ( "COMMAND_ENDIAN_SWAP_278" ) ; }
     }
@@ -871,8 +871,8 @@ namespace it.dratefen.controls.RKEYHW3 {
     /// <summary>
     /// Boxed-byte unbox.
     /// </summary>
-    public it.dratefen.modules.TARGET_WRITE_MODE COMMAND_WRITE_MODE_279 {
-            get { return model.ConvertToEnum<it.dratefen.modules.TARGET_WRITE_MODE> ( (byte) model.Parameters [ "COMMAND_WRITE_MODE_279" ].Read ( ) ) ; }
+    public TARGET_WRITE_MODE COMMAND_WRITE_MODE_279 {
+            get { return model.ConvertToEnum<TARGET_WRITE_MODE> ( (byte) model.Parameters [ "COMMAND_WRITE_MODE_279" ].Read ( ) ) ; }
         set { model.Parameters [ "COMMAND_WRITE_MODE_279" ].Write ( value ) ;
                        raiseEvent ( "COMMAND_WRITE_MODE_279" ) ; }
     }
@@ -898,8 +898,8 @@ namespace it.dratefen.controls.RKEYHW3 {
     /// <summary>
     /// Boxed-byte unbox.
     /// </summary>
-    public it.dratefen.modules.ENDIAN_SWAP COMMAND_ENDIAN_SWAP_279 {
-            get { return model.ConvertToEnum<it.dratefen.modules.ENDIAN_SWAP> ( (byte) model.Parameters [ "COMMAND_ENDIAN_SWAP_279" ].Read ( ) ) ; }
+    public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_279 {
+            get { return model.ConvertToEnum<ENDIAN_SWAP> ( (byte) model.Parameters [ "COMMAND_ENDIAN_SWAP_279" ].Read ( ) ) ; }
         set { model.Parameters [ "COMMAND_ENDIAN_SWAP_279" ].Write ( value ) ;
                        raiseEvent ( "COMMAND_ENDIAN_SWAP_279" ) ; }
     }

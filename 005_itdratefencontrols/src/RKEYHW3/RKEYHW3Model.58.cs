@@ -1,8 +1,5 @@
 using it.dratefen.modules;
-using it.dratefen.modules.exceptions;
 using it.dratefen.modules.modbus;
-using it.dratefen.rnet.contracts.attributes;
-using it.dratefen.rnet.contracts.enums;
 using System;
 using System.Windows.Forms;
 

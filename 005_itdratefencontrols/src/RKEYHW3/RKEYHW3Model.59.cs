@@ -1,6 +1,4 @@
 using it.dratefen.modules;
-using it.dratefen.modules.ecoware;
-using DratefenUtility;
 using System;
 using System.Windows.Forms;
 

@@ -1,7 +1,5 @@
-using Microsoft.Win32;
 using System;
 using it.dratefen.modules;
-using DratefenUtility;
 
 namespace it.dratefen.controls.RKEYHW3
 {

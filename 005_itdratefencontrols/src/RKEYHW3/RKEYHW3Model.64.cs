@@ -83,13 +83,13 @@ namespace it.dratefen.controls.RKEYHW3 {
     /// Enum-typed properties read a one-byte stored code and map it to the enum through the model's
     /// ConvertToEnum helper.
     /// </summary>
-    public it.dratefen.rnet.contracts.TARGET_MODBUS_REQUEST_TYPE TAG_TCP_MB_TYPE_343 {
+    public TARGET_MODBUS_REQUEST_TYPE TAG_TCP_MB_TYPE_343 {
     get {
      // The (byte) cast is an unboxing conversion, so Read must return a boxed byte exactly. A
      // boxed int, ushort or enum throws InvalidCastException even when its value fits in a byte.
      // The value is then widened to ushort to match what ConvertToEnum takes, so the codes in play
      // are 0..255.
-     return this.model.ConvertToEnum<it.dratefen.rnet.contracts.TARGET_MODBUS_REQUEST_TYPE>((ushort)(byte)this.model.Parameters["TAG_TCP_MB_TYPE_343"].Read());
+     return this.model.ConvertToEnum<TARGET_MODBUS_REQUEST_TYPE>((ushort)(byte)this.model.Parameters["TAG_TCP_MB_TYPE_343"].Read());
     }
     set {
      // The setter writes the enum value itself rather than a byte code, so the read side depends
@@ -114,9 +114,9 @@ namespace it.dratefen.controls.RKEYHW3 {
     /// <summary>
     /// Same byte-unboxing read as the other enum properties: the stored value must be a boxed byte.
     /// </summary>
-    public it.dratefen.rnet.contracts.TARGET_CONNECTED_TO TAG_RS485_343 {
+    public TARGET_CONNECTED_TO TAG_RS485_343 {
     get {
-     return this.model.ConvertToEnum<it.dratefen.rnet.contracts.TARGET_CONNECTED_TO>((ushort)(byte)this.model.Parameters["TAG_RS485_343"].Read());
+     return this.model.ConvertToEnum<TARGET_CONNECTED_TO>((ushort)(byte)this.model.Parameters["TAG_RS485_343"].Read());
     }
     set {
      this.model.Parameters["TAG_RS485_343"].Write(value);
@@ -126,9 +126,9 @@ namespace it.dratefen.controls.RKEYHW3 {
     /// <summary>
     /// The register data type is decoded from a single byte. Only codes 0..255 can reach the enum.
     /// </summary>
-    public it.dratefen.rnet.contracts.TARGET_REGISTER_DATA_TYPE TAG_RS485_DATA_TYPE_343 {
+    public TARGET_REGISTER_DATA_TYPE TAG_RS485_DATA_TYPE_343 {
     get {
-     return this.model.ConvertToEnum<it.dratefen.rnet.contracts.TARGET_REGISTER_DATA_TYPE>((ushort)(byte)this.model.Parameters["TAG_RS485_DATA_TYPE_343"].Read());
+     return this.model.ConvertToEnum<TARGET_REGISTER_DATA_TYPE>((ushort)(byte)this.model.Parameters["TAG_RS485_DATA_TYPE_343"].Read());
     }
     set {
      this.model.Parameters["TAG_RS485_DATA_TYPE_343"].Write(value);
@@ -165,9 +165,9 @@ namespace it.dratefen.controls.RKEYHW3 {
     /// The write mode is decoded from one stored byte, the same as the other enum fields of the
     /// entry.
     /// </summary>
-    public it.dratefen.rnet.contracts.TARGET_WRITE_MODE COMMAND_WRITE_MODE_343 {
+    public TARGET_WRITE_MODE COMMAND_WRITE_MODE_343 {
     get {
-     return this.model.ConvertToEnum<it.dratefen.rnet.contracts.TARGET_WRITE_MODE>((ushort)(byte)this.model.Parameters["COMMAND_WRITE_MODE_343"].Read());
+     return this.model.ConvertToEnum<TARGET_WRITE_MODE>((ushort)(byte)this.model.Parameters["COMMAND_WRITE_MODE_343"].Read());
     }
     set {
      this.model.Parameters["COMMAND_WRITE_MODE_343"].Write(value);
@@ -205,9 +205,9 @@ namespace it.dratefen.controls.RKEYHW3 {
     /// The byte order setting is decoded from one stored byte. A boxed value of any other type
     /// throws on read before ConvertToEnum is reached.
     /// </summary>
-    public it.dratefen.rnet.contracts.ENDIAN_SWAP COMMAND_ENDIAN_SWAP_343 {
+    public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_343 {
     get {
-     return this.model.ConvertToEnum<it.dratefen.rnet.contracts.ENDIAN_SWAP>((ushort)(byte)this.model.Parameters["COMMAND_ENDIAN_SWAP_343"].Read());
+     return this.model.ConvertToEnum<ENDIAN_SWAP>((ushort)(byte)this.model.Parameters["COMMAND_ENDIAN_SWAP_343"].Read());
     }
     set {
      this.model.Parameters["COMMAND_ENDIAN_SWAP_343"].Write(value);
@@ -218,9 +218,9 @@ namespace it.dratefen.controls.RKEYHW3 {
     /// The command code is read as one byte, so only enum members with values 0..255 can be
     /// returned.
     /// </summary>
-    public it.dratefen.rnet.contracts.AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_343 {
+    public AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_343 {
     get {
-     return this.model.ConvertToEnum<it.dratefen.rnet.contracts.AGENT_MASTER_COMMAND>((ushort)(byte)this.model.Parameters["COMMAND_AGENT_MASTER_COMMAND_343"].Read());
+     return this.model.ConvertToEnum<AGENT_MASTER_COMMAND>((ushort)(byte)this.model.Parameters["COMMAND_AGENT_MASTER_COMMAND_343"].Read());
     }
     set {
      this.model.Parameters["COMMAND_AGENT_MASTER_COMMAND_343"].Write(value);
@@ -313,9 +313,9 @@ namespace it.dratefen.controls.RKEYHW3 {
     /// <summary>
     /// Same one-byte unboxing rule: the stored value must be a boxed byte.
     /// </summary>
-    public it.dratefen.rnet.contracts.TARGET_MODBUS_REQUEST_TYPE TAG_TCP_MB_TYPE_344 {
+    public TARGET_MODBUS_REQUEST_TYPE TAG_TCP_MB_TYPE_344 {
     get {
-     return this.model.ConvertToEnum<it.dratefen.rnet.contracts.TARGET_MODBUS_REQUEST_TYPE>((ushort)(byte)this.model.Parameters["TAG_TCP_MB_TYPE_344"].Read());
+     return this.model.ConvertToEnum<TARGET_MODBUS_REQUEST_TYPE>((ushort)(byte)this.model.Parameters["TAG_TCP_MB_TYPE_344"].Read());
     }
     set {
      this.model.Parameters["TAG_TCP_MB_TYPE_344"].Write(value);
@@ -331,18 +331,18 @@ namespace it.dratefen.controls.RKEYHW3 {
      this.raiseEvent("TAG_TCP_REG_ADDR_344");
     }
   }
-    public it.dratefen.rnet.contracts.TARGET_CONNECTED_TO TAG_RS485_344 {
+    public TARGET_CONNECTED_TO TAG_RS485_344 {
     get {
-     return this.model.ConvertToEnum<it.dratefen.rnet.contracts.TARGET_CONNECTED_TO>((ushort)(byte)this.model.Parameters["TAG_RS485_344"].Read());
+     return this.model.ConvertToEnum<TARGET_CONNECTED_TO>((ushort)(byte)this.model.Parameters["TAG_RS485_344"].Read());
     }
     set {
      this.model.Parameters["TAG_RS485_344"].Write(value);
      this.raiseEvent("TAG_RS485_344");
     }
   }
-    public it.dratefen.rnet.contracts.TARGET_REGISTER_DATA_TYPE TAG_RS485_DATA_TYPE_344 {
+    public TARGET_REGISTER_DATA_TYPE TAG_RS485_DATA_TYPE_344 {
     get {
-     return this.model.ConvertToEnum<it.dratefen.rnet.contracts.TARGET_REGISTER_DATA_TYPE>((ushort)(byte)this.model.Parameters["TAG_RS485_DATA_TYPE_344"].Read());
+     return this.model.ConvertToEnum<TARGET_REGISTER_DATA_TYPE>((ushort)(byte)this.model.Parameters["TAG_RS485_DATA_TYPE_344"].Read());
     }
     set {
      this.model.Parameters["TAG_RS485_DATA_TYPE_344"].Write(value);
@@ -367,9 +367,9 @@ namespace it.dratefen.controls.RKEYHW3 {
      this.raiseEvent("TAG_RS485_ADDR_344");
     }
   }
-    public it.dratefen.rnet.contracts.TARGET_WRITE_MODE COMMAND_WRITE_MODE_344 {
+    public TARGET_WRITE_MODE COMMAND_WRITE_MODE_344 {
     get {
-     return this.model.ConvertToEnum<it.dratefen.rnet.contracts.TARGET_WRITE_MODE>((ushort)(byte)this.model.Parameters["COMMAND_WRITE_MODE_344"].Read());
+     return this.model.ConvertToEnum<TARGET_WRITE_MODE>((ushort)(byte)this.model.Parameters["COMMAND_WRITE_MODE_344"].Read());
     }
     set {
      this.model.Parameters["COMMAND_WRITE_MODE_344"].Write(value);
@@ -397,18 +397,18 @@ namespace it.dratefen.controls.RKEYHW3 {
      this.raiseEvent("COMMAND_WRITE_TMO_344");
     }
   }
-    public it.dratefen.rnet.contracts.ENDIAN_SWAP COMMAND_ENDIAN_SWAP_344 {
+    public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_344 {
     get {
-     return this.model.ConvertToEnum<it.dratefen.rnet.contracts.ENDIAN_SWAP>((ushort)(byte)this.model.Parameters["COMMAND_ENDIAN_SWAP_344"].Read());
+     return this.model.ConvertToEnum<ENDIAN_SWAP>((ushort)(byte)this.model.Parameters["COMMAND_ENDIAN_SWAP_344"].Read());
     }
     set {
      this.model.Parameters["COMMAND_ENDIAN_SWAP_344"].Write(value);
      this.raiseEvent("COMMAND_ENDIAN_SWAP_344");
     }
   }
-    public it.dratefen.rnet.contracts.AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_344 {
+    public AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_344 {
     get {
-     return this.model.ConvertToEnum<it.dratefen.rnet.contracts.AGENT_MASTER_COMMAND>((ushort)(byte)this.model.Parameters["COMMAND_AGENT_MASTER_COMMAND_344"].Read());
+     return this.model.ConvertToEnum<AGENT_MASTER_COMMAND>((ushort)(byte)this.model.Parameters["COMMAND_AGENT_MASTER_COMMAND_344"].Read());
     }
     set {
      this.model.Parameters["COMMAND_AGENT_MASTER_COMMAND_344"].Write(value);
@@ -481,9 +481,9 @@ namespace it.dratefen.controls.RKEYHW3 {
      this.raiseEvent("TAG_RS485_RESOURCE_ID_345");
     }
   }
-    public it.dratefen.rnet.contracts.TARGET_MODBUS_REQUEST_TYPE TAG_TCP_MB_TYPE_345 {
+    public TARGET_MODBUS_REQUEST_TYPE TAG_TCP_MB_TYPE_345 {
     get {
-     return this.model.ConvertToEnum<it.dratefen.rnet.contracts.TARGET_MODBUS_REQUEST_TYPE>((ushort)(byte)this.model.Parameters["TAG_TCP_MB_TYPE_345"].Read());
+     return this.model.ConvertToEnum<TARGET_MODBUS_REQUEST_TYPE>((ushort)(byte)this.model.Parameters["TAG_TCP_MB_TYPE_345"].Read());
     }
     set {
      this.model.Parameters["TAG_TCP_MB_TYPE_345"].Write(value);
@@ -499,18 +499,18 @@ namespace it.dratefen.controls.RKEYHW3 {
      this.raiseEvent("TAG_TCP_REG_ADDR_345");
     }
   }
-    public it.dratefen.rnet.contracts.TARGET_CONNECTED_TO TAG_RS485_345 {
+    public TARGET_CONNECTED_TO TAG_RS485_345 {
     get {
-     return this.model.ConvertToEnum<it.dratefen.rnet.contracts.TARGET_CONNECTED_TO>((ushort)(byte)this.model.Parameters["TAG_RS485_345"].Read());
+     return this.model.ConvertToEnum<TARGET_CONNECTED_TO>((ushort)(byte)this.model.Parameters["TAG_RS485_345"].Read());
     }
     set {
      this.model.Parameters["TAG_RS485_345"].Write(value);
      this.raiseEvent("TAG_RS485_345");
     }
   }
-    public it.dratefen.rnet.contracts.TARGET_REGISTER_DATA_TYPE TAG_RS485_DATA_TYPE_345 {
+    public TARGET_REGISTER_DATA_TYPE TAG_RS485_DATA_TYPE_345 {
     get {
-     return this.model.ConvertToEnum<it.dratefen.rnet.contracts.TARGET_REGISTER_DATA_TYPE>((ushort)(byte)this.model.Parameters["TAG_RS485_DATA_TYPE_345"].Read());
+     return this.model.ConvertToEnum<TARGET_REGISTER_DATA_TYPE>((ushort)(byte)this.model.Parameters["TAG_RS485_DATA_TYPE_345"].Read());
     }
     set {
      this.model.Parameters["TAG_RS485_DATA_TYPE_345"].Write(value);
@@ -535,9 +535,9 @@ namespace it.dratefen.controls.RKEYHW3 {
      this.raiseEvent("TAG_RS485_ADDR_345");
     }
   }
-    public it.dratefen.rnet.contracts.TARGET_WRITE_MODE COMMAND_WRITE_MODE_345 {
+    public TARGET_WRITE_MODE COMMAND_WRITE_MODE_345 {
     get {
-     return this.model.ConvertToEnum<it.dratefen.rnet.contracts.TARGET_WRITE_MODE>((ushort)(byte)this.model.Parameters["COMMAND_WRITE_MODE_345"].Read());
+     return this.model.ConvertToEnum<TARGET_WRITE_MODE>((ushort)(byte)this.model.Parameters["COMMAND_WRITE_MODE_345"].Read());
     }
     set {
      this.model.Parameters["COMMAND_WRITE_MODE_345"].Write(value);
@@ -562,18 +562,18 @@ namespace it.dratefen.controls.RKEYHW3 {
      this.raiseEvent("COMMAND_WRITE_TMO_345");
     }
   }
-    public it.dratefen.rnet.contracts.ENDIAN_SWAP COMMAND_ENDIAN_SWAP_345 {
+    public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_345 {
     get {
-     return this.model.ConvertToEnum<it.dratefen.rnet.contracts.ENDIAN_SWAP>((ushort)(byte)this.model.Parameters["COMMAND_ENDIAN_SWAP_345"].Read());
+     return this.model.ConvertToEnum<ENDIAN_SWAP>((ushort)(byte)this.model.Parameters["COMMAND_ENDIAN_SWAP_345"].Read());
     }
     set {
      this.model.Parameters["COMMAND_ENDIAN_SWAP_345"].Write(value);
      this.raiseEvent("COMMAND_ENDIAN_SWAP_345");
     }
   }
-    public it.dratefen.rnet.contracts.AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_345 {
+    public AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_345 {
     get {
-     return this.model.ConvertToEnum<it.dratefen.rnet.contracts.AGENT_MASTER_COMMAND>((ushort)(byte)this.model.Parameters["COMMAND_AGENT_MASTER_COMMAND_345"].Read());
+     return this.model.ConvertToEnum<AGENT_MASTER_COMMAND>((ushort)(byte)this.model.Parameters["COMMAND_AGENT_MASTER_COMMAND_345"].Read());
     }
     set {
      this.model.Parameters["COMMAND_AGENT_MASTER_COMMAND_345"].Write(value);
@@ -646,9 +646,9 @@ namespace it.dratefen.controls.RKEYHW3 {
      this.raiseEvent("TAG_RS485_RESOURCE_ID_346");
     }
   }
-    public it.dratefen.rnet.contracts.TARGET_MODBUS_REQUEST_TYPE TAG_TCP_MB_TYPE_346 {
+    public TARGET_MODBUS_REQUEST_TYPE TAG_TCP_MB_TYPE_346 {
     get {
-     return this.model.ConvertToEnum<it.dratefen.rnet.contracts.TARGET_MODBUS_REQUEST_TYPE>((ushort)(byte)this.model.Parameters["TAG_TCP_MB_TYPE_346"].Read());
+     return this.model.ConvertToEnum<TARGET_MODBUS_REQUEST_TYPE>((ushort)(byte)this.model.Parameters["TAG_TCP_MB_TYPE_346"].Read());
     }
     set {
      this.model.Parameters["TAG_TCP_MB_TYPE_346"].Write(value);
@@ -664,18 +664,18 @@ namespace it.dratefen.controls.RKEYHW3 {
      this.raiseEvent("TAG_TCP_REG_ADDR_346");
     }
   }
-    public it.dratefen.rnet.contracts.TARGET_CONNECTED_TO TAG_RS485_346 {
+    public TARGET_CONNECTED_TO TAG_RS485_346 {
     get {
-     return this.model.ConvertToEnum<it.dratefen.rnet.contracts.TARGET_CONNECTED_TO>((ushort)(byte)this.model.Parameters["TAG_RS485_346"].Read());
+     return this.model.ConvertToEnum<TARGET_CONNECTED_TO>((ushort)(byte)this.model.Parameters["TAG_RS485_346"].Read());
     }
     set {
      this.model.Parameters["TAG_RS485_346"].Write(value);
      this.raiseEvent("TAG_RS485_346");
     }
   }
-    public it.dratefen.rnet.contracts.TARGET_REGISTER_DATA_TYPE TAG_RS485_DATA_TYPE_346 {
+    public TARGET_REGISTER_DATA_TYPE TAG_RS485_DATA_TYPE_346 {
     get {
-     return this.model.ConvertToEnum<it.dratefen.rnet.contracts.TARGET_REGISTER_DATA_TYPE>((ushort)(byte)this.model.Parameters["TAG_RS485_DATA_TYPE_346"].Read());
+     return this.model.ConvertToEnum<TARGET_REGISTER_DATA_TYPE>((ushort)(byte)this.model.Parameters["TAG_RS485_DATA_TYPE_346"].Read());
     }
     set {
      this.model.Parameters["TAG_RS485_DATA_TYPE_346"].Write(value);
@@ -700,9 +700,9 @@ namespace it.dratefen.controls.RKEYHW3 {
      this.raiseEvent("TAG_RS485_ADDR_346");
     }
   }
-    public it.dratefen.rnet.contracts.TARGET_WRITE_MODE COMMAND_WRITE_MODE_346 {
+    public TARGET_WRITE_MODE COMMAND_WRITE_MODE_346 {
     get {
-     return this.model.ConvertToEnum<it.dratefen.rnet.contracts.TARGET_WRITE_MODE>((ushort)(byte)this.model.Parameters["COMMAND_WRITE_MODE_346"].Read());
+     return this.model.ConvertToEnum<TARGET_WRITE_MODE>((ushort)(byte)this.model.Parameters["COMMAND_WRITE_MODE_346"].Read());
     }
     set {
      this.model.Parameters["COMMAND_WRITE_MODE_346"].Write(value);
@@ -727,18 +727,18 @@ namespace it.dratefen.controls.RKEYHW3 {
      this.raiseEvent("COMMAND_WRITE_TMO_346");
     }
   }
-    public it.dratefen.rnet.contracts.ENDIAN_SWAP COMMAND_ENDIAN_SWAP_346 {
+    public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_346 {
     get {
-     return this.model.ConvertToEnum<it.dratefen.rnet.contracts.ENDIAN_SWAP>((ushort)(byte)this.model.Parameters["COMMAND_ENDIAN_SWAP_346"].Read());
+     return this.model.ConvertToEnum<ENDIAN_SWAP>((ushort)(byte)this.model.Parameters["COMMAND_ENDIAN_SWAP_346"].Read());
     }
     set {
      this.model.Parameters["COMMAND_ENDIAN_SWAP_346"].Write(value);
      this.raiseEvent("COMMAND_ENDIAN_SWAP_346");
     }
   }
-    public it.dratefen.rnet.contracts.AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_346 {
+    public AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_346 {
     get {
-     return this.model.ConvertToEnum<it.dratefen.rnet.contracts.AGENT_MASTER_COMMAND>((ushort)(byte)this.model.Parameters["COMMAND_AGENT_MASTER_COMMAND_346"].Read());
+     return this.model.ConvertToEnum<AGENT_MASTER_COMMAND>((ushort)(byte)this.model.Parameters["COMMAND_AGENT_MASTER_COMMAND_346"].Read());
     }
     set {
      this.model.Parameters["COMMAND_AGENT_MASTER_COMMAND_346"].Write(value);
@@ -815,9 +815,9 @@ namespace it.dratefen.controls.RKEYHW3 {
      this.raiseEvent("TAG_RS485_RESOURCE_ID_347");
     }
   }
-    public it.dratefen.rnet.contracts.TARGET_MODBUS_REQUEST_TYPE TAG_TCP_MB_TYPE_347 {
+    public TARGET_MODBUS_REQUEST_TYPE TAG_TCP_MB_TYPE_347 {
     get {
-     return this.model.ConvertToEnum<it.dratefen.rnet.contracts.TARGET_MODBUS_REQUEST_TYPE>((ushort)(byte)this.model.Parameters["TAG_TCP_MB_TYPE_347"].Read());
+     return this.model.ConvertToEnum<TARGET_MODBUS_REQUEST_TYPE>((ushort)(byte)this.model.Parameters["TAG_TCP_MB_TYPE_347"].Read());
     }
     set {
      this.model.Parameters["TAG_TCP_MB_TYPE_347"].Write(value);
@@ -833,9 +833,9 @@ namespace it.dratefen.controls.RKEYHW3 {
      this.raiseEvent("TAG_TCP_REG_ADDR_347");
     }
   }
-    public it.dratefen.rnet.contracts.TARGET_CONNECTED_TO TAG_RS485_347 {
+    public TARGET_CONNECTED_TO TAG_RS485_347 {
     get {
-     return this.model.ConvertToEnum<it.dratefen.rnet.contracts.TARGET_CONNECTED_TO>((ushort)(byte)this.model.Parameters["TAG_RS485_347"].Read());
+     return this.model.ConvertToEnum<TARGET_CONNECTED_TO>((ushort)(byte)this.model.Parameters["TAG_RS485_347"].Read());
     }
     set {
      this.model.Parameters["TAG_RS485_347"].Write(value);
@@ -845,9 +845,9 @@ namespace it.dratefen.controls.RKEYHW3 {
     /// <summary>
     /// Decoded from one stored byte. A boxed value of any other type throws InvalidCastException.
     /// </summary>
-    public it.dratefen.rnet.contracts.TARGET_REGISTER_DATA_TYPE TAG_RS485_DATA_TYPE_347 {
+    public TARGET_REGISTER_DATA_TYPE TAG_RS485_DATA_TYPE_347 {
     get {
-     return this.model.ConvertToEnum<it.dratefen.rnet.contracts.TARGET_REGISTER_DATA_TYPE>((ushort)(byte)this.model.Parameters["TAG_RS485_DATA_TYPE_347"].Read());
+     return this.model.ConvertToEnum<TARGET_REGISTER_DATA_TYPE>((ushort)(byte)this.model.Parameters["TAG_RS485_DATA_TYPE_347"].Read());
     }
     set {
      this.model.Parameters["TAG_RS485_DATA_TYPE_347"].Write(value);

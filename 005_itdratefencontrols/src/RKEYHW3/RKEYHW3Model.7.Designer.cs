@@ -4,7 +4,6 @@ using System.CodeDom;
 using System.CodeDom.Compiler;
 using System.Xml.Serialization;
 using it.dratefen.modules;
-using DratefenUtility;
 using it.dratefen.selrializer;
 
 namespace it.dratefen.controls.RKEYHW3 {

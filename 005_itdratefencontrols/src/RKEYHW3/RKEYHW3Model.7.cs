@@ -1,7 +1,6 @@
 namespace it.dratefen.controls.RKEYHW3
 {
     using it.dratefen.modules;
-    using it.dratefen.modules.common;
     using System;
 
     public partial class RKEYHW3Model : AModel

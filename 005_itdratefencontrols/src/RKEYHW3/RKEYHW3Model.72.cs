@@ -1,11 +1,6 @@
 using it.dratefen.modules;
 using System;
 using System.Windows.Forms;
-using it.dratefen.rnet.RKEY;
-using DratefenUtility;
-using DratefenUtility.Module.Piramid;
-using DratefenUtility.Module.DXE;
-using it.dratefen.modules.pero;
 
 namespace it.dratefen.controls.RKEYHW3
 {

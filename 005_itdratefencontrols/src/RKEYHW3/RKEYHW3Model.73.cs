@@ -1,17 +1,10 @@
 using System;
 using System.Windows.Forms;
 using it.dratefen.modules;
-using it.dratefen.presentation.operations;
-using it.dratefen.presentation.views;
-using it.dratefen.presentation.utility;
-using it.dratefen.presentation.widgets;
 using it.dratefen.rnet.contracts;
-using it.dratefen.Serializer;
-using it.dratefen.utility;
 
 namespace it.dratefen.controls.RKEYHW3 {
     using SeParameter = it.dratefen.modules.Parameter;
-    using SeAttribute = it.dratefen.modules.Attribute;
 
     public partial class RKEYHW3Model : AModel {
             /// <summary>

@@ -1,4 +1,3 @@
-using it.dratefen.controls.RKEYHW3.Class;
 using it.dratefen.modules;
 using System;
 

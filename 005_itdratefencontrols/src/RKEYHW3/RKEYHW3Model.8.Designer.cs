@@ -4,9 +4,7 @@ using System.Windows.Forms;
 using System.Xml.Serialization;
 using System.Xml.XPath;
 using it.dratefen.modules;
-using it.dratefen.modules.Gateway;
 using it.dratefen.rnet.contracts;
-using DratefenUtility;
 
 namespace it.dratefen.controls.RKEYHW3
 {

@@ -2,9 +2,7 @@ using System;
 using it.dratefen.rnet.contracts;
 using System.Xml.Serialization;
 using it.dratefen.modules;
-using it.dratefen.modules.parameters;
 using it.dratefen.selrializer;
-using it.dratefen.modules.device;
 
 namespace it.dratefen.controls.RKEYHW3
 {

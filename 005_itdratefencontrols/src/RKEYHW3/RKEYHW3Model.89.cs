@@ -9,7 +9,7 @@ namespace it.dratefen.controls.RKEYHW3
   /// setter writes first and calls raiseEvent only afterwards, so screens are never told about a
   /// value that was not stored. If Write throws, no event is raised.
   /// </summary>
-  public class RKEYHW3Model : AModel
+  public partial class RKEYHW3Model : AModel
   {
     /// <summary>
     /// Convert.ToUInt16 accepts 0 to 65535 and throws OverflowException outside that range. The

@@ -1,6 +1,5 @@
 using System;
 using it.dratefen.modules;
-using it.dratefen.modules.parameters;
 using it.dratefen.modules.modbus;
 using it.dratefen.rnet.contracts;
 using System.CodeDom;

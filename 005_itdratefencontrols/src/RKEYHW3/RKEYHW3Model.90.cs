@@ -1,20 +1,12 @@
 using System;
-using it.dratefen.communication;
-using it.dratefen. exceptions;
-using it.dratefen.communication.TcpIp;
-using ModbusLowLevelUtility;
-using static it.dratefen.modules.res.messages;
-using static it.dratefen.modules.res.form;
-using it.dratefen.modules.exceptions;
 using it.dratefen.modules;
-using it.dratefen.core.app;
 
 namespace it.dratefen.controls.RKEYHW3
 {
     /// <summary>
     /// Classe modello per il triple key pad HW3
     /// </summary>
-    public class RKEYHW3Model : AModel
+    public partial class RKEYHW3Model : AModel
     {
         #region proprietà
         /// <summary>

@@ -1,5 +1,3 @@
-using ModbusDevice;
-using DratefenUtility;
 using it.dratefen.modules;
 using System;
 

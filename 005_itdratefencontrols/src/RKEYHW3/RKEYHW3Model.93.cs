@@ -1,7 +1,5 @@
 using it.dratefen.modules;
-using it.dratefen.modules.modbus.async;
 using it.dratefen.selrializer;
-using DratefenUtility;
 using System;
 
 namespace it.dratefen.controls.RKEYHW3
@@ -11,7 +9,7 @@ namespace it.dratefen.controls.RKEYHW3
     /// server for register n and ADDR_n holds its address. Nothing is cached here, so every get
     /// reads the parameter store again and every set writes straight to it.
     /// </summary>
-    public class RKEYHW3Model : AModel
+    public partial class RKEYHW3Model : AModel
     {
         /// <summary>
         /// For register 98, the server this virtual register maps to, held in the parameter store

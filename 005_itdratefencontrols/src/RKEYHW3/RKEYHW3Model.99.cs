@@ -1,5 +1,4 @@
 using it.dratefen.modules;
-using it.dratefen.modules.devices.RK.M50iTh;
 using System;
 
 namespace it.dratefen.controls.RKEYHW3 {

@@ -1,8 +1,6 @@
 using System;
 using System.Runtime.Remoting.Metadata.W3cXsd2001;
-using it.dratefen.comm.rnet;
 using it.dratefen.modules;
-using it.dratefen.modules.diagnostic;
 
 
 namespace it.dratefen.controls.RKEYHW3
@@ -14,7 +12,6 @@ namespace it.dratefen.controls.RKEYHW3
         /// name. raiseEvent receives the same string, so a renamed property must also get its new
         /// key in both places, or bindings stop updating.
         /// </summary>
-        [Dratefen(ModuleType.Write, 198, DratefenConversionType.Unsigned16UD)]
         public int COMMAND_AGENT_MASTER_MAP_ADDR_198
         {
             // Convert.ToUInt16 throws OverflowException when the stored value is below 0 or above
@@ -28,7 +25,6 @@ namespace it.dratefen.controls.RKEYHW3
                 raiseEvent("COMMAND_AGENT_MASTER_MAP_ADDR_198");
             }
         }
-        [Dratefen(ModuleType.Write, 198, DratefenConversionType.Unsigned16UD)]
         public int TAG_ID_ORIG_198
         {
             // Same 16-bit rule as the other Unsigned16UD getters: a stored 70000 throws here
@@ -44,7 +40,6 @@ namespace it.dratefen.controls.RKEYHW3
         /// A string parameter. Convert.ToString turns a null stored value into an empty string
         /// rather than null.
         /// </summary>
-        [Dratefen(ModuleType.Write, 198, DratefenConversionType.String)]
         public string TAG_NOME_199
         {
             get { return Convert.ToString(model.Parameters["TAG_NOME_199"].Read()); }
@@ -58,7 +53,6 @@ namespace it.dratefen.controls.RKEYHW3
         /// The attribute declares Character, but the property is float. The char from
         /// Convert.ToChar widens to its code as a float, so a stored 65 reads back as 65.0.
         /// </summary>
-        [Dratefen(ModuleType.Write, 199, DratefenConversionType.Character)]
         public float TAG_RS485_DEVICE_ID_199
         {
             // Convert.ToChar accepts only integer values from 0 to 65535 and strings of exactly
@@ -72,7 +66,6 @@ namespace it.dratefen.controls.RKEYHW3
                 raiseEvent("TAG_RS485_DEVICE_ID_199");
             }
         }
-        [Dratefen(ModuleType.Write, 199, DratefenConversionType.Character)]
         public float TAG_RS485_RESOURCE_ID_199
         {
             get { return Convert.ToChar(model.Parameters["TAG_RS485_RESOURCE_ID_199"].Read()); }
@@ -82,7 +75,6 @@ namespace it.dratefen.controls.RKEYHW3
                 raiseEvent("TAG_RS485_RESOURCE_ID_199");
             }
         }
-        [Dratefen(ModuleType.Write, 199, DratefenConversionType.Unsigned8UD)]
         public TARGET_MODBUS_REQUEST_TYPE TAG_TCP_MB_TYPE_199
         {
             // The (byte) cast unboxes, so the stored object must be a boxed byte. A boxed int or
@@ -97,7 +89,6 @@ namespace it.dratefen.controls.RKEYHW3
                 raiseEvent("TAG_TCP_MB_TYPE_199");
             }
         }
-        [Dratefen(ModuleType.Write, 199, DratefenConversionType.Unsigned16UD)]
         public int TAG_TCP_REG_ADDR_199
         {
             // The register address is read as 16 bits, which covers 0..65535.
@@ -108,7 +99,6 @@ namespace it.dratefen.controls.RKEYHW3
                 raiseEvent("TAG_TCP_REG_ADDR_199");
             }
         }
-        [Dratefen(ModuleType.Write, 199, DratefenConversionType.Unsigned8UD)]
         public TARGET_CONNECTED_TO TAG_RS485_199
         {
             // Same unboxing rule as the other Unsigned8UD getters: only a boxed byte (0..255)
@@ -120,7 +110,6 @@ namespace it.dratefen.controls.RKEYHW3
                 raiseEvent("TAG_RS485_199");
             }
         }
-        [Dratefen(ModuleType.Write, 199, DratefenConversionType.Unsigned8UD)]
         public TARGET_REGISTER_DATA_TYPE TAG_RS485_DATA_TYPE_199
         {
             // The data type is decoded the same way as the connection target, through a byte and
@@ -132,7 +121,6 @@ namespace it.dratefen.controls.RKEYHW3
                 raiseEvent("TAG_RS485_DATA_TYPE_199");
             }
         }
-        [Dratefen(ModuleType.Write, 199, DratefenConversionType.Unsigned16UD)]
         public int TAG_RS485_REG_ADDR_199
         {
             // This serial register address shares the 16-bit range of the TCP one above it.
@@ -143,7 +131,6 @@ namespace it.dratefen.controls.RKEYHW3
                 raiseEvent("TAG_RS485_REG_ADDR_199");
             }
         }
-        [Dratefen(ModuleType.Write, 199, DratefenConversionType.Character)]
         public float TAG_RS485_ADDR_199
         {
             // This address is read through Convert.ToChar, so it is the character code as a float,
@@ -159,7 +146,6 @@ namespace it.dratefen.controls.RKEYHW3
         /// Properties that share the attribute's second argument form one group. This group holds
         /// the write mode, slot, and timeout for tag 199.
         /// </summary>
-        [Dratefen(ModuleType.Write, 200, DratefenConversionType.Unsigned8UD)]
         public TARGET_WRITE_MODE COMMAND_WRITE_MODE_199
         {
             // The byte unbox limits stored values to 0..255 before the enum conversion.
@@ -174,7 +160,6 @@ namespace it.dratefen.controls.RKEYHW3
         /// The only 32-bit field in each group. Convert.ToUInt32 throws for negative values or
         /// values above 4294967295.
         /// </summary>
-        [Dratefen(ModuleType.Write, 200, DratefenConversionType.Unsigned32UD)]
         public uint COMMAND_SLOT_ID_199
         {
             // Unlike the 16-bit getters, this one returns uint, so values above 2147483647 keep
@@ -186,7 +171,6 @@ namespace it.dratefen.controls.RKEYHW3
                 raiseEvent("COMMAND_SLOT_ID_199");
             }
         }
-        [Dratefen(ModuleType.Write, 200, DratefenConversionType.Unsigned16UD)]
         public int COMMAND_WRITE_TMO_199
         {
             // The timeout is kept as 16 bits, with a maximum of 65535 in whatever unit the device
@@ -202,7 +186,6 @@ namespace it.dratefen.controls.RKEYHW3
         /// The endian swap and the master command share one group with the master Modbus number and
         /// the free field.
         /// </summary>
-        [Dratefen(ModuleType.Write, 201, DratefenConversionType.Unsigned8UD)]
         public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_199
         {
             // A non-byte stored value throws here before the enum conversion is reached.
@@ -213,7 +196,6 @@ namespace it.dratefen.controls.RKEYHW3
                 raiseEvent("COMMAND_ENDIAN_SWAP_199");
             }
         }
-        [Dratefen(ModuleType.Write, 201, DratefenConversionType.Unsigned8UD)]
         public  AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_199
         {
             // The master command follows the same byte-to-ushort-to-enum path as the other enum
@@ -228,7 +210,6 @@ namespace it.dratefen.controls.RKEYHW3
         /// <summary>
         /// A Character field exposed as float: the value is the character code, from 0 to 65535.
         /// </summary>
-        [Dratefen(ModuleType.Write, 201, DratefenConversionType.Character)]
         public float COMMAND_AGENT_MASTER_MB_NR_199
         {
             get { return Convert.ToChar(model.Parameters["COMMAND_AGENT_MASTER_MB_NR_199"].Read()); }
@@ -242,7 +223,6 @@ namespace it.dratefen.controls.RKEYHW3
         /// This free field goes through the same Convert.ToChar path, so it must hold an integer
         /// from 0 to 65535 or a single-character string.
         /// </summary>
-        [Dratefen(ModuleType.Write, 201, DratefenConversionType.Character)]
         public float COMMAND_FREE1_199
         {
             get { return Convert.ToChar(model.Parameters["COMMAND_FREE1_199"].Read()); }
@@ -255,7 +235,6 @@ namespace it.dratefen.controls.RKEYHW3
         /// <summary>
         /// The master map address and the original tag id close each tag's set in one 16-bit group.
         /// </summary>
-        [Dratefen(ModuleType.Write, 202, DratefenConversionType.Unsigned16UD)]
         public int COMMAND_AGENT_MASTER_MAP_ADDR_199
         {
             get { return Convert.ToUInt16(model.Parameters["COMMAND_AGENT_MASTER_MAP_ADDR_199"].Read()); }
@@ -265,7 +244,6 @@ namespace it.dratefen.controls.RKEYHW3
                 raiseEvent("COMMAND_AGENT_MASTER_MAP_ADDR_199");
             }
         }
-        [Dratefen(ModuleType.Write, 202, DratefenConversionType.Unsigned16UD)]
         public int TAG_ID_ORIG_199
         {
             // Throws OverflowException if the stored id falls outside 0..65535.
@@ -281,7 +259,6 @@ namespace it.dratefen.controls.RKEYHW3
         /// the name, 204 for the addresses, 205 for the command, 206 for the master fields, and 207
         /// for the ids.
         /// </summary>
-        [Dratefen(ModuleType.Write, 203, DratefenConversionType.String)]
         public string TAG_NOME_200
         {
             // An empty or null stored name reads as an empty string.
@@ -292,7 +269,6 @@ namespace it.dratefen.controls.RKEYHW3
                 raiseEvent("TAG_NOME_200");
             }
         }
-        [Dratefen(ModuleType.Write, 204, DratefenConversionType.Character)]
         public float TAG_RS485_DEVICE_ID_200
         {
             get { return Convert.ToChar(model.Parameters["TAG_RS485_DEVICE_ID_200"].Read()); }
@@ -302,7 +278,6 @@ namespace it.dratefen.controls.RKEYHW3
                 raiseEvent("TAG_RS485_DEVICE_ID_200");
             }
         }
-        [Dratefen(ModuleType.Write, 204, DratefenConversionType.Character)]
         public float TAG_RS485_RESOURCE_ID_200
         {
             get { return Convert.ToChar(model.Parameters["TAG_RS485_RESOURCE_ID_200"].Read()); }
@@ -312,7 +287,6 @@ namespace it.dratefen.controls.RKEYHW3
                 raiseEvent("TAG_RS485_RESOURCE_ID_200");
             }
         }
-        [Dratefen(ModuleType.Write, 204, DratefenConversionType.Unsigned8UD)]
         public TARGET_MODBUS_REQUEST_TYPE TAG_TCP_MB_TYPE_200
         {
             get { return (TARGET_MODBUS_REQUEST_TYPE)model.ConvertToEnum<TARGET_MODBUS_REQUEST_TYPE>((ushort)(byte)model.Parameters["TAG_TCP_MB_TYPE_200"].Read()); }
@@ -322,7 +296,6 @@ namespace it.dratefen.controls.RKEYHW3
                 raiseEvent("TAG_TCP_MB_TYPE_200");
             }
         }
-        [Dratefen(ModuleType.Write, 204, DratefenConversionType.Unsigned16UD)]
         public int TAG_TCP_REG_ADDR_200
         {
             get { return Convert.ToUInt16(model.Parameters["TAG_TCP_REG_ADDR_200"].Read()); }
@@ -332,7 +305,6 @@ namespace it.dratefen.controls.RKEYHW3
                 raiseEvent("TAG_TCP_REG_ADDR_200");
             }
         }
-        [Dratefen(ModuleType.Write, 204, DratefenConversionType.Unsigned8UD)]
         public TARGET_CONNECTED_TO TAG_RS485_200
         {
             get { return (TARGET_CONNECTED_TO)model.ConvertToEnum<TARGET_CONNECTED_TO>((ushort)(byte)model.Parameters["TAG_RS485_200"].Read()); }
@@ -342,7 +314,6 @@ namespace it.dratefen.controls.RKEYHW3
                 raiseEvent("TAG_RS485_200");
             }
         }
-        [Dratefen(ModuleType.Write, 204, DratefenConversionType.Unsigned8UD)]
         public TARGET_REGISTER_DATA_TYPE TAG_RS485_DATA_TYPE_200
         {
             get { return (TARGET_REGISTER_DATA_TYPE)model.ConvertToEnum<TARGET_REGISTER_DATA_TYPE>((ushort)(byte)model.Parameters["TAG_RS485_DATA_TYPE_200"].Read()); }
@@ -352,7 +323,6 @@ namespace it.dratefen.controls.RKEYHW3
                 raiseEvent("TAG_RS485_DATA_TYPE_200");
             }
         }
-        [Dratefen(ModuleType.Write, 204, DratefenConversionType.Unsigned16UD)]
         public int TAG_RS485_REG_ADDR_200
         {
             get { return Convert.ToUInt16(model.Parameters["TAG_RS485_REG_ADDR_200"].Read()); }
@@ -362,7 +332,6 @@ namespace it.dratefen.controls.RKEYHW3
                 raiseEvent("TAG_RS485_REG_ADDR_200");
             }
         }
-        [Dratefen(ModuleType.Write, 204, DratefenConversionType.Character)]
         public float TAG_RS485_ADDR_200
         {
             get { return Convert.ToChar(model.Parameters["TAG_RS485_ADDR_200"].Read()); }
@@ -372,7 +341,6 @@ namespace it.dratefen.controls.RKEYHW3
                 raiseEvent("TAG_RS485_ADDR_200");
             }
         }
-        [Dratefen(ModuleType.Write, 205, DratefenConversionType.Unsigned8UD)]
         public TARGET_WRITE_MODE COMMAND_WRITE_MODE_200
         {
             get { return (TARGET_WRITE_MODE)model.ConvertToEnum<TARGET_WRITE_MODE>((ushort)(byte)model.Parameters["COMMAND_WRITE_MODE_200"].Read()); }
@@ -382,7 +350,6 @@ namespace it.dratefen.controls.RKEYHW3
                 raiseEvent("COMMAND_WRITE_MODE_200");
             }
         }
-        [Dratefen(ModuleType.Write, 205, DratefenConversionType.Unsigned32UD)]
         public uint COMMAND_SLOT_ID_200
         {
             get { return Convert.ToUInt32(model.Parameters["COMMAND_SLOT_ID_200"].Read()); }
@@ -392,7 +359,6 @@ namespace it.dratefen.controls.RKEYHW3
                 raiseEvent("COMMAND_SLOT_ID_200");
             }
         }
-        [Dratefen(ModuleType.Write, 205, DratefenConversionType.Unsigned16UD)]
         public int COMMAND_WRITE_TMO_200
         {
             get { return Convert.ToUInt16(model.Parameters["COMMAND_WRITE_TMO_200"].Read()); }
@@ -402,7 +368,6 @@ namespace it.dratefen.controls.RKEYHW3
                 raiseEvent("COMMAND_WRITE_TMO_200");
             }
         }
-        [Dratefen(ModuleType.Write, 206, DratefenConversionType.Unsigned8UD)]
         public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_200
         {
             get { return (ENDIAN_SWAP)model.ConvertToEnum<ENDIAN_SWAP>((ushort)(byte)model.Parameters["COMMAND_ENDIAN_SWAP_200"].Read()); }
@@ -412,7 +377,6 @@ namespace it.dratefen.controls.RKEYHW3
                 raiseEvent("COMMAND_ENDIAN_SWAP_200");
             }
         }
-        [Dratefen(ModuleType.Write, 206, DratefenConversionType.Unsigned8UD)]
         public AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_200
         {
             get { return (AGENT_MASTER_COMMAND)model.ConvertToEnum<AGENT_MASTER_COMMAND>((ushort)(byte)model.Parameters["COMMAND_AGENT_MASTER_COMMAND_200"].Read()); }
@@ -422,7 +386,6 @@ namespace it.dratefen.controls.RKEYHW3
                 raiseEvent("COMMAND_AGENT_MASTER_COMMAND_200");
             }
         }
-        [Dratefen(ModuleType.Write, 206, DratefenConversionType.Character)]
         public float COMMAND_AGENT_MASTER_MB_NR_200
         {
             get { return Convert.ToChar(model.Parameters["COMMAND_AGENT_MASTER_MB_NR_200"].Read()); }
@@ -432,7 +395,6 @@ namespace it.dratefen.controls.RKEYHW3
                 raiseEvent("COMMAND_AGENT_MASTER_MB_NR_200");
             }
         }
-        [Dratefen(ModuleType.Write, 206, DratefenConversionType.Character)]
         public float COMMAND_FREE1_200
         {
             get { return Convert.ToChar(model.Parameters["COMMAND_FREE1_200"].Read()); }
@@ -442,7 +404,6 @@ namespace it.dratefen.controls.RKEYHW3
                 raiseEvent("COMMAND_FREE1_200");
             }
         }
-        [Dratefen(ModuleType.Write, 207, DratefenConversionType.Unsigned16UD)]
         public int COMMAND_AGENT_MASTER_MAP_ADDR_200
         {
             get { return Convert.ToUInt16(model.Parameters["COMMAND_AGENT_MASTER_MAP_ADDR_200"].Read()); }
@@ -452,7 +413,6 @@ namespace it.dratefen.controls.RKEYHW3
                 raiseEvent("COMMAND_AGENT_MASTER_MAP_ADDR_200");
             }
         }
-        [Dratefen(ModuleType.Write, 207, DratefenConversionType.Unsigned16UD)]
         public int TAG_ID_ORIG_200
         {
             get { return Convert.ToUInt16(model.Parameters["TAG_ID_ORIG_200"].Read()); }
@@ -465,7 +425,6 @@ namespace it.dratefen.controls.RKEYHW3
         /// <summary>
         /// Tag 201 uses groups 208 to 212, again five more than tag 200.
         /// </summary>
-        [Dratefen(ModuleType.Write, 208, DratefenConversionType.String)]
         public string TAG_NOME_201
         {
             get { return Convert.ToString(model.Parameters["TAG_NOME_201"].Read()); }
@@ -475,7 +434,6 @@ namespace it.dratefen.controls.RKEYHW3
                 raiseEvent("TAG_NOME_201");
             }
         }
-        [Dratefen(ModuleType.Write, 209, DratefenConversionType.Character)]
         public float TAG_RS485_DEVICE_ID_201
         {
             get { return Convert.ToChar(model.Parameters["TAG_RS485_DEVICE_ID_201"].Read()); }
@@ -485,7 +443,6 @@ namespace it.dratefen.controls.RKEYHW3
                 raiseEvent("TAG_RS485_DEVICE_ID_201");
             }
         }
-        [Dratefen(ModuleType.Write, 209, DratefenConversionType.Character)]
         public float TAG_RS485_RESOURCE_ID_201
         {
             get { return Convert.ToChar(model.Parameters["TAG_RS485_RESOURCE_ID_201"].Read()); }
@@ -495,7 +452,6 @@ namespace it.dratefen.controls.RKEYHW3
                 raiseEvent("TAG_RS485_RESOURCE_ID_201");
             }
         }
-        [Dratefen(ModuleType.Write, 209, DratefenConversionType.Unsigned8UD)]
         public TARGET_MODBUS_REQUEST_TYPE TAG_TCP_MB_TYPE_201
         {
             get { return (TARGET_MODBUS_REQUEST_TYPE)model.ConvertToEnum<TARGET_MODBUS_REQUEST_TYPE>((ushort)(byte)model.Parameters["TAG_TCP_MB_TYPE_201"].Read()); }
@@ -505,7 +461,6 @@ namespace it.dratefen.controls.RKEYHW3
                 raiseEvent("TAG_TCP_MB_TYPE_201");
             }
         }
-        [Dratefen(ModuleType.Write, 209, DratefenConversionType.Unsigned16UD)]
         public int TAG_TCP_REG_ADDR_201
         {
             get { return Convert.ToUInt16(model.Parameters["TAG_TCP_REG_ADDR_201"].Read()); }
@@ -515,7 +470,6 @@ namespace it.dratefen.controls.RKEYHW3
                 raiseEvent("TAG_TCP_REG_ADDR_201");
             }
         }
-        [Dratefen(ModuleType.Write, 209, DratefenConversionType.Unsigned8UD)]
         public TARGET_CONNECTED_TO TAG_RS485_201
         {
             get { return (TARGET_CONNECTED_TO)model.ConvertToEnum<TARGET_CONNECTED_TO>((ushort)(byte)model.Parameters["TAG_RS485_201"].Read()); }
@@ -525,7 +479,6 @@ namespace it.dratefen.controls.RKEYHW3
                 raiseEvent("TAG_RS485_201");
             }
         }
-        [Dratefen(ModuleType.Write, 209, DratefenConversionType.Unsigned8UD)]
         public TARGET_REGISTER_DATA_TYPE TAG_RS485_DATA_TYPE_201
         {
             get { return (TARGET_REGISTER_DATA_TYPE)model.ConvertToEnum<TARGET_REGISTER_DATA_TYPE>((ushort)(byte)model.Parameters["TAG_RS485_DATA_TYPE_201"].Read()); }
@@ -535,7 +488,6 @@ namespace it.dratefen.controls.RKEYHW3
                 raiseEvent("TAG_RS485_DATA_TYPE_201");
             }
         }
-        [Dratefen(ModuleType.Write, 209, DratefenConversionType.Unsigned16UD)]
         public int TAG_RS485_REG_ADDR_201
         {
             get { return Convert.ToUInt16(model.Parameters["TAG_RS485_REG_ADDR_201"].Read()); }
@@ -545,7 +497,6 @@ namespace it.dratefen.controls.RKEYHW3
                 raiseEvent("TAG_RS485_REG_ADDR_201");
             }
         }
-        [Dratefen(ModuleType.Write, 209, DratefenConversionType.Character)]
         public float TAG_RS485_ADDR_201
         {
             get { return Convert.ToChar(model.Parameters["TAG_RS485_ADDR_201"].Read()); }
@@ -555,7 +506,6 @@ namespace it.dratefen.controls.RKEYHW3
                 raiseEvent("TAG_RS485_ADDR_201");
             }
         }
-        [Dratefen(ModuleType.Write, 210, DratefenConversionType.Unsigned8UD)]
         public TARGET_WRITE_MODE COMMAND_WRITE_MODE_201
         {
             get { return (TARGET_WRITE_MODE)model.ConvertToEnum<TARGET_WRITE_MODE>((ushort)(byte)model.Parameters["COMMAND_WRITE_MODE_201"].Read()); }
@@ -565,7 +515,6 @@ namespace it.dratefen.controls.RKEYHW3
                 raiseEvent("COMMAND_WRITE_MODE_201");
             }
         }
-        [Dratefen(ModuleType.Write, 210, DratefenConversionType.Unsigned32UD)]
         public uint COMMAND_SLOT_ID_201
         {
             // A 32-bit slot id. Negative or oversized stored values throw in Convert.ToUInt32.
@@ -576,7 +525,6 @@ namespace it.dratefen.controls.RKEYHW3
                 raiseEvent("COMMAND_SLOT_ID_201");
             }
         }
-        [Dratefen(ModuleType.Write, 210, DratefenConversionType.Unsigned16UD)]
         public int COMMAND_WRITE_TMO_201
         {
             get { return Convert.ToUInt16(model.Parameters["COMMAND_WRITE_TMO_201"].Read()); }
@@ -586,7 +534,6 @@ namespace it.dratefen.controls.RKEYHW3
                 raiseEvent("COMMAND_WRITE_TMO_201");
             }
         }
-        [Dratefen(ModuleType.Write, 211, DratefenConversionType.Unsigned8UD)]
         public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_201
         {
             get { return (ENDIAN_SWAP)model.ConvertToEnum<ENDIAN_SWAP>((ushort)(byte)model.Parameters["COMMAND_ENDIAN_SWAP_201"].Read()); }
@@ -596,7 +543,6 @@ namespace it.dratefen.controls.RKEYHW3
                 raiseEvent("COMMAND_ENDIAN_SWAP_201");
             }
         }
-        [Dratefen(ModuleType.Write, 211, DratefenConversionType.Unsigned8UD)]
         public AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_201
         {
             get { return (AGENT_MASTER_COMMAND)model.ConvertToEnum<AGENT_MASTER_COMMAND>((ushort)(byte)model.Parameters["COMMAND_AGENT_MASTER_COMMAND_201"].Read()); }
@@ -606,7 +552,6 @@ namespace it.dratefen.controls.RKEYHW3
                 raiseEvent("COMMAND_AGENT_MASTER_COMMAND_201");
             }
         }
-        [Dratefen(ModuleType.Write, 211, DratefenConversionType.Character)]
         public float COMMAND_AGENT_MASTER_MB_NR_201
         {
             get { return Convert.ToChar(model.Parameters["COMMAND_AGENT_MASTER_MB_NR_201"].Read()); }
@@ -616,7 +561,6 @@ namespace it.dratefen.controls.RKEYHW3
                 raiseEvent("COMMAND_AGENT_MASTER_MB_NR_201");
             }
         }
-        [Dratefen(ModuleType.Write, 211, DratefenConversionType.Character)]
         public float COMMAND_FREE1_201
         {
             get { return Convert.ToChar(model.Parameters["COMMAND_FREE1_201"].Read()); }
@@ -626,7 +570,6 @@ namespace it.dratefen.controls.RKEYHW3
                 raiseEvent("COMMAND_FREE1_201");
             }
         }
-        [Dratefen(ModuleType.Write, 212, DratefenConversionType.Unsigned16UD)]
         public int COMMAND_AGENT_MASTER_MAP_ADDR_201
         {
             get { return Convert.ToUInt16(model.Parameters["COMMAND_AGENT_MASTER_MAP_ADDR_201"].Read()); }
@@ -636,7 +579,6 @@ namespace it.dratefen.controls.RKEYHW3
                 raiseEvent("COMMAND_AGENT_MASTER_MAP_ADDR_201");
             }
         }
-        [Dratefen(ModuleType.Write, 212, DratefenConversionType.Unsigned16UD)]
         public int TAG_ID_ORIG_201
         {
             get { return Convert.ToUInt16(model.Parameters["TAG_ID_ORIG_201"].Read()); }
@@ -649,7 +591,6 @@ namespace it.dratefen.controls.RKEYHW3
         /// <summary>
         /// Tag 202 uses groups 213 to 217.
         /// </summary>
-        [Dratefen(ModuleType.Write, 213, DratefenConversionType.String)]
         public string TAG_NOME_202
         {
             get { return Convert.ToString(model.Parameters["TAG_NOME_202"].Read()); }
@@ -659,7 +600,6 @@ namespace it.dratefen.controls.RKEYHW3
                 raiseEvent("TAG_NOME_202");
             }
         }
-        [Dratefen(ModuleType.Write, 214, DratefenConversionType.Character)]
         public float TAG_RS485_DEVICE_ID_202
         {
             get { return Convert.ToChar(model.Parameters["TAG_RS485_DEVICE_ID_202"].Read()); }
@@ -669,7 +609,6 @@ namespace it.dratefen.controls.RKEYHW3
                 raiseEvent("TAG_RS485_DEVICE_ID_202");
             }
         }
-        [Dratefen(ModuleType.Write, 214, DratefenConversionType.Character)]
         public float TAG_RS485_RESOURCE_ID_202
         {
             get { return Convert.ToChar(model.Parameters["TAG_RS485_RESOURCE_ID_202"].Read()); }
@@ -679,7 +618,6 @@ namespace it.dratefen.controls.RKEYHW3
                 raiseEvent("TAG_RS485_RESOURCE_ID_202");
             }
         }
-        [Dratefen(ModuleType.Write, 214, DratefenConversionType.Unsigned8UD)]
         public TARGET_MODBUS_REQUEST_TYPE TAG_TCP_MB_TYPE_202
         {
             get { return (TARGET_MODBUS_REQUEST_TYPE)model.ConvertToEnum<TARGET_MODBUS_REQUEST_TYPE>((ushort)(byte)model.Parameters["TAG_TCP_MB_TYPE_202"].Read()); }
@@ -689,7 +627,6 @@ namespace it.dratefen.controls.RKEYHW3
                 raiseEvent("TAG_TCP_MB_TYPE_202");
             }
         }
-        [Dratefen(ModuleType.Write, 214, DratefenConversionType.Unsigned16UD)]
         public int TAG_TCP_REG_ADDR_202
         {
             get { return Convert.ToUInt16(model.Parameters["TAG_TCP_REG_ADDR_202"].Read()); }
@@ -699,7 +636,6 @@ namespace it.dratefen.controls.RKEYHW3
                 raiseEvent("TAG_TCP_REG_ADDR_202");
             }
         }
-        [Dratefen(ModuleType.Write, 214, DratefenConversionType.Unsigned8UD)]
         public TARGET_CONNECTED_TO TAG_RS485_202
         {
             get { return (TARGET_CONNECTED_TO)model.ConvertToEnum<TARGET_CONNECTED_TO>((ushort)(byte)model.Parameters["TAG_RS485_202"].Read()); }
@@ -709,7 +645,6 @@ namespace it.dratefen.controls.RKEYHW3
                 raiseEvent("TAG_RS485_202");
             }
         }
-        [Dratefen(ModuleType.Write, 214, DratefenConversionType.Unsigned8UD)]
         public TARGET_REGISTER_DATA_TYPE TAG_RS485_DATA_TYPE_202
         {
             get { return (TARGET_REGISTER_DATA_TYPE)model.ConvertToEnum<TARGET_REGISTER_DATA_TYPE>((ushort)(byte)model.Parameters["TAG_RS485_DATA_TYPE_202"].Read()); }
@@ -719,7 +654,6 @@ namespace it.dratefen.controls.RKEYHW3
                 raiseEvent("TAG_RS485_DATA_TYPE_202");
             }
         }
-        [Dratefen(ModuleType.Write, 214, DratefenConversionType.Unsigned16UD)]
         public int TAG_RS485_REG_ADDR_202
         {
             get { return Convert.ToUInt16(model.Parameters["TAG_RS485_REG_ADDR_202"].Read()); }
@@ -729,7 +663,6 @@ namespace it.dratefen.controls.RKEYHW3
                 raiseEvent("TAG_RS485_REG_ADDR_202");
             }
         }
-        [Dratefen(ModuleType.Write, 214, DratefenConversionType.Character)]
         public float TAG_RS485_ADDR_202
         {
             get { return Convert.ToChar(model.Parameters["TAG_RS485_ADDR_202"].Read()); }
@@ -739,7 +672,6 @@ namespace it.dratefen.controls.RKEYHW3
                 raiseEvent("TAG_RS485_ADDR_202");
             }
         }
-        [Dratefen(ModuleType.Write, 215, DratefenConversionType.Unsigned8UD)]
         public TARGET_WRITE_MODE COMMAND_WRITE_MODE_202
         {
             get { return (TARGET_WRITE_MODE)model.ConvertToEnum<TARGET_WRITE_MODE>((ushort)(byte)model.Parameters["COMMAND_WRITE_MODE_202"].Read()); }
@@ -749,7 +681,6 @@ namespace it.dratefen.controls.RKEYHW3
                 raiseEvent("COMMAND_WRITE_MODE_202");
             }
         }
-        [Dratefen(ModuleType.Write, 215, DratefenConversionType.Unsigned32UD)]
         public uint COMMAND_SLOT_ID_202
         {
             get { return Convert.ToUInt32(model.Parameters["COMMAND_SLOT_ID_202"].Read()); }
@@ -759,7 +690,6 @@ namespace it.dratefen.controls.RKEYHW3
                 raiseEvent("COMMAND_SLOT_ID_202");
             }
         }
-        [Dratefen(ModuleType.Write, 215, DratefenConversionType.Unsigned16UD)]
         public int COMMAND_WRITE_TMO_202
         {
             get { return Convert.ToUInt16(model.Parameters["COMMAND_WRITE_TMO_202"].Read()); }
@@ -769,7 +699,6 @@ namespace it.dratefen.controls.RKEYHW3
                 raiseEvent("COMMAND_WRITE_TMO_202");
             }
         }
-        [Dratefen(ModuleType.Write, 216, DratefenConversionType.Unsigned8UD)]
         public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_202
         {
             get { return (ENDIAN_SWAP)model.ConvertToEnum<ENDIAN_SWAP>((ushort)(byte)model.Parameters["COMMAND_ENDIAN_SWAP_202"].Read()); }
@@ -779,7 +708,6 @@ namespace it.dratefen.controls.RKEYHW3
                 raiseEvent("COMMAND_ENDIAN_SWAP_202");
             }
         }
-        [Dratefen(ModuleType.Write, 216, DratefenConversionType.Unsigned8UD)]
         public AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_202
         {
             get { return (AGENT_MASTER_COMMAND)model.ConvertToEnum<AGENT_MASTER_COMMAND>((ushort)(byte)model.Parameters["COMMAND_AGENT_MASTER_COMMAND_202"].Read()); }
@@ -789,7 +717,6 @@ namespace it.dratefen.controls.RKEYHW3
                 raiseEvent("COMMAND_AGENT_MASTER_COMMAND_202");
             }
         }
-        [Dratefen(ModuleType.Write, 216, DratefenConversionType.Character)]
         public float COMMAND_AGENT_MASTER_MB_NR_202
         {
             get { return Convert.ToChar(model.Parameters["COMMAND_AGENT_MASTER_MB_NR_202"].Read()); }
@@ -799,7 +726,6 @@ namespace it.dratefen.controls.RKEYHW3
                 raiseEvent("COMMAND_AGENT_MASTER_MB_NR_202");
             }
         }
-        [Dratefen(ModuleType.Write, 216, DratefenConversionType.Character)]
         public float COMMAND_FREE1_202
         {
             get { return Convert.ToChar(model.Parameters["COMMAND_FREE1_202"].Read()); }
@@ -809,7 +735,6 @@ namespace it.dratefen.controls.RKEYHW3
                 raiseEvent("COMMAND_FREE1_202");
             }
         }
-        [Dratefen(ModuleType.Write, 217, DratefenConversionType.Unsigned16UD)]
         public int COMMAND_AGENT_MASTER_MAP_ADDR_202
         {
             get { return Convert.ToUInt16(model.Parameters["COMMAND_AGENT_MASTER_MAP_ADDR_202"].Read()); }
@@ -819,7 +744,6 @@ namespace it.dratefen.controls.RKEYHW3
                 raiseEvent("COMMAND_AGENT_MASTER_MAP_ADDR_202");
             }
         }
-        [Dratefen(ModuleType.Write, 217, DratefenConversionType.Unsigned16UD)]
         public int TAG_ID_ORIG_202
         {
             get { return Convert.ToUInt16(model.Parameters["TAG_ID_ORIG_202"].Read()); }
@@ -832,7 +756,6 @@ namespace it.dratefen.controls.RKEYHW3
         /// <summary>
         /// Tag 203 starts at group 218. Its addresses and types sit in group 219.
         /// </summary>
-        [Dratefen(ModuleType.Write, 218, DratefenConversionType.String)]
         public string TAG_NOME_203
         {
             get { return Convert.ToString(model.Parameters["TAG_NOME_203"].Read()); }
@@ -842,7 +765,6 @@ namespace it.dratefen.controls.RKEYHW3
                 raiseEvent("TAG_NOME_203");
             }
         }
-        [Dratefen(ModuleType.Write, 219, DratefenConversionType.Character)]
         public float TAG_RS485_DEVICE_ID_203
         {
             get { return Convert.ToChar(model.Parameters["TAG_RS485_DEVICE_ID_203"].Read()); }
@@ -852,7 +774,6 @@ namespace it.dratefen.controls.RKEYHW3
                 raiseEvent("TAG_RS485_DEVICE_ID_203");
             }
         }
-        [Dratefen(ModuleType.Write, 219, DratefenConversionType.Character)]
         public float TAG_RS485_RESOURCE_ID_203
         {
             get { return Convert.ToChar(model.Parameters["TAG_RS485_RESOURCE_ID_203"].Read()); }
@@ -862,7 +783,6 @@ namespace it.dratefen.controls.RKEYHW3
                 raiseEvent("TAG_RS485_RESOURCE_ID_203");
             }
         }
-        [Dratefen(ModuleType.Write, 219, DratefenConversionType.Unsigned8UD)]
         public TARGET_MODBUS_REQUEST_TYPE TAG_TCP_MB_TYPE_203
         {
             get { return (TARGET_MODBUS_REQUEST_TYPE)model.ConvertToEnum<TARGET_MODBUS_REQUEST_TYPE>((ushort)(byte)model.Parameters["TAG_TCP_MB_TYPE_203"].Read()); }
@@ -872,7 +792,6 @@ namespace it.dratefen.controls.RKEYHW3
                 raiseEvent("TAG_TCP_MB_TYPE_203");
             }
         }
-        [Dratefen(ModuleType.Write, 219, DratefenConversionType.Unsigned16UD)]
         public int TAG_TCP_REG_ADDR_203
         {
             get { return Convert.ToUInt16(model.Parameters["TAG_TCP_REG_ADDR_203"].Read()); }
@@ -882,7 +801,6 @@ namespace it.dratefen.controls.RKEYHW3
                 raiseEvent("TAG_TCP_REG_ADDR_203");
             }
         }
-        [Dratefen(ModuleType.Write, 219, DratefenConversionType.Unsigned8UD)]
         public TARGET_CONNECTED_TO TAG_RS485_203
         {
             get { return (TARGET_CONNECTED_TO)model.ConvertToEnum<TARGET_CONNECTED_TO>((ushort)(byte)model.Parameters["TAG_RS485_203"].Read()); }
@@ -892,7 +810,6 @@ namespace it.dratefen.controls.RKEYHW3
                 raiseEvent("TAG_RS485_203");
             }
         }
-        [Dratefen(ModuleType.Write, 219, DratefenConversionType.Unsigned8UD)]
         public TARGET_REGISTER_DATA_TYPE TAG_RS485_DATA_TYPE_203
         {
             // The last getter in this part also requires a boxed byte in the parameter table.

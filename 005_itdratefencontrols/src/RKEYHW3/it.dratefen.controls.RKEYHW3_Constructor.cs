@@ -1,9 +1,6 @@
 using System;
 using System.Windows.Forms;
-using RnetTek.it.dratefen.rnet.contracts;
 using it.dratefen.modules;
-using it.dratefen.app.common.model.RNET;
-using it.dratefen.app.common.Controller.ControllerRNET;
 
 namespace it.dratefen.controls.RKEYHW3
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Reflection.Emit;
 using it.dratefen.modules;
-using it.dratefen.utilities;
 
 namespace it.dratefen.controls.RKEYMBUS
 {

@@ -1,18 +1,15 @@
 using System;
 using it.dratefen.modules;
 using System.Windows.Forms;
-using it.dratefen.utility.ccutility;
 using System.Runtime.CompilerServices;
 using System.Runtime.Remoting.Messaging;
 using System.Security.Cryptography;
-using TYPE = it.dratefen.rnet.contracts.TYPE;
 
 using it.dratefen.modules.modbus;
 using it.dratefen.rnet.contracts;
 using FolderBrowserDialog = System.Windows.Forms.FolderBrowserDialog;
 using System.Drawing.Text;
 using it.dratefen.selrializer;
-using static it.dratefen.controls.RKEYMBUS.RKEYMBUSView;
 namespace it.dratefen.controls.RKEYMBUS
 {
     public partial class RKEYMBUSModel : AModel

@@ -1,11 +1,8 @@
-using DratefenUtility;
 using System;
 using it.dratefen.modules;
 using it.dratefen.modules.modbus;
 using System.Windows.Forms;
 using it.dratefen.rnet.contracts;
-using static it.dratefen.modules.modbus.MODBUSModel;
-using it.dratefen.rnet.contracts.Device;
 using it.dratefen.selrializer;
 
 namespace it.dratefen.controls.RKEYMBUS

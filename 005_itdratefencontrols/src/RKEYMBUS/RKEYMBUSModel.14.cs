@@ -2,7 +2,6 @@ using it.dratefen.modules;
 using System;
 using System.Timers;
 using System.Windows.Forms;
-using static it.dratefen.controls.CUtils;
 
 
 namespace it.dratefen.controls.RKEYMBUS

@@ -1,6 +1,5 @@
 using System;
 using it.dratefen.modules;
-using DratefenUtility;
 using it.dratefen.modules.modbus;
 
 namespace it.dratefen.controls.RKEYMBUS

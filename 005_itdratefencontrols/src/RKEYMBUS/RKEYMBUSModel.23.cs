@@ -1,9 +1,6 @@
 using System;
 
 using it.dratefen.modules;
-using it.dratefen.modules.devices.V2100;
-using it.dratefen.controls.Common;
-using it.dratefen.controls.Common.Connections;
 
 namespace it.dratefen.controls.RKEYMBUS {
     public partial class RKEYMBUSModel : AModel {

@@ -1,10 +1,6 @@
-using it.dratefen.controls.DataLogging;
-using it.dratefen.controls.rnet;
 using it.dratefen.modules;
 using it.dratefen.modules.modbus;
 using it.dratefen.rnet.contracts;
-using it.dratefen.rnet.contracts.requests;
-using it.dratefen.utility;
 using System;
 
 namespace it.dratefen.controls.RKEYMBUS

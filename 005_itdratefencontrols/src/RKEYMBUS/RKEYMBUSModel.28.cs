@@ -1,9 +1,6 @@
 using System;
-using it.dratefen.id_strings6;
 using it.dratefen.modules;
-using it.dratefen.modules.dependent_classes;
 using it.dratefen.modules.modbus;
-using it.dratefen.packet;
 using System.Windows.Forms;
 
 namespace it.dratefen.controls.RKEYMBUS

@@ -7,39 +7,6 @@ namespace it.dratefen.controls.RKEYMBUS
     {
         ////CH0-8///
 
-        //CH8
-        public int TAG_RS485_REG_ADDR_8
-        {
-            // Convert.ToUInt16 throws OverflowException for stored values below 0 or above 65535,
-            // and the setter does not check this range. For example, writing -1 is accepted, and
-            // the next read fails.
-            get { return Convert.ToUInt16(model.Parameters["TAG_RS485_REG_ADDR_8"].Read()); }
-            // The write comes before raiseEvent so that a handler reading this property during the
-            // notification sees the new value rather than the old one.
-            set { model.Parameters["TAG_RS485_REG_ADDR_8"].Write(value); raiseEvent("TAG_RS485_REG_ADDR_8"); }
-        }
-
-        public float TAG_RS485_ADDR_8
-        {
-            // Convert.ToChar accepts only 0 to 65535 and throws OverflowException outside that
-            // range. The char is then widened to float, so a stored 5 reads back as 5.0f. It never
-            // reads back as a fraction or a negative number.
-            get { return Convert.ToChar(model.Parameters["TAG_RS485_ADDR_8"].Read()); }
-            // A float is written here, while the getter converts the stored value through
-            // Convert.ToChar. A stored fraction such as 2.5 makes that conversion throw
-            // InvalidCastException, because Convert.ToChar does not accept floating-point values.
-            set { model.Parameters["TAG_RS485_ADDR_8"].Write(value); raiseEvent("TAG_RS485_ADDR_8"); }
-        }
-        public byte[] TAG_VCONST_8
-        {
-            // This is a plain cast, so a null stored value comes back as null and any non-array
-            // value throws InvalidCastException. The caller receives whatever array Read returns,
-            // with no copy made here.
-            get { return (byte[])model.Parameters["TAG_VCONST_8"].Read(); }
-            // The array reference is passed to Write unchanged. Raising the event only on
-            // assignment means that changing the array's contents in place sends no notification.
-            set { model.Parameters["TAG_VCONST_8"].Write(value); raiseEvent("TAG_VCONST_8"); }
-        }
 
         ///CH1-9///
 

@@ -1,8 +1,6 @@
 using System;
 using it.dratefen.modules;
 using it.dratefen.rnet.contracts;
-using it.dratefen.cmng.contracts;
-using it.dratefen.modules.contracts;
 
 namespace it.dratefen.controls.RKEYMBUS
 {

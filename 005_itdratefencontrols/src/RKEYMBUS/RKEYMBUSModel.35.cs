@@ -1,5 +1,4 @@
 using it.dratefen.modules;
-using Dratefen.Commons;
 using System;
 
 namespace it.dratefen.controls.RKEYMBUS {

@@ -1,6 +1,5 @@
 using System;
 using it.dratefen.modules;
-using it.dratefen.ModBus;
 using System.Windows.Forms;
 using static System.Net.Mime.MediaTypeNames;
 

@@ -1,6 +1,5 @@
 using System;
 using it.dratefen.modules;
-using it.dratefen.modules.resx;
 
 namespace it.dratefen.controls.RKEYMBUS {
     public partial class RKEYMBUSModel : AModel {

@@ -1,6 +1,5 @@
 using it.dratefen.modules;
 using System;
-using static it.dratefen.rnet.contracts.TcpClient;
 
 namespace it.dratefen.controls.RKEYMBUS
 {

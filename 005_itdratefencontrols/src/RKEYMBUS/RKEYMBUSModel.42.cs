@@ -19,20 +19,20 @@ namespace it.dratefen.controls.RKEYMBUS {
 		/// <summary>
 		/// Target connected to
 		/// </summary>
-		public it.dratefen.rnet.contracts.peer.TARGET_CONNECTED_TO TAG_RS485_344 {
+		public TARGET_CONNECTED_TO TAG_RS485_344 {
 			// The stored value must be a boxed byte. The (byte) cast unboxes rather than converts,
 			// so a boxed int, short or enum throws InvalidCastException. The byte is then widened
 			// to ushort for ConvertToEnum, so only values 0 to 255 can reach the enum.
-			get { return model.ConvertToEnum<it.dratefen.rnet.contracts.peer.TARGET_CONNECTED_TO>((ushort)(byte)model.Parameters["TAG_RS485_344"].Read()); }
+			get { return model.ConvertToEnum<TARGET_CONNECTED_TO>((ushort)(byte)model.Parameters["TAG_RS485_344"].Read()); }
 			set { model.Parameters["TAG_RS485_344"].Write(value); raiseEvent("TAG_RS485_344"); }
 		}
 		/// <summary>
 		/// Register tipo dato
 		/// </summary>
-		public it.dratefen.rnet.contracts.peer.TARGET_REGISTER_DATA_TYPE TAG_RS485_DATA_TYPE_344 {
+		public TARGET_REGISTER_DATA_TYPE TAG_RS485_DATA_TYPE_344 {
 			// Same unboxing rule as the connection target: the stored data type must be a boxed
 			// byte, or the read throws InvalidCastException.
-			get { return model.ConvertToEnum<it.dratefen.rnet.contracts.peer.TARGET_REGISTER_DATA_TYPE>((ushort)(byte)model.Parameters["TAG_RS485_DATA_TYPE_344"].Read()); }
+			get { return model.ConvertToEnum<TARGET_REGISTER_DATA_TYPE>((ushort)(byte)model.Parameters["TAG_RS485_DATA_TYPE_344"].Read()); }
 			set { model.Parameters["TAG_RS485_DATA_TYPE_344"].Write(value); raiseEvent("TAG_RS485_DATA_TYPE_344"); }
 		}
 		/// <summary>
@@ -108,10 +108,10 @@ namespace it.dratefen.controls.RKEYMBUS {
 		/// <summary>
 		/// Tipo di lettura del registro
 		/// </summary>
-		public it.dratefen.rnet.contracts.peer.TARGET_MODBUS_REQUEST_TYPE TAG_TCP_MB_TYPE_345 {
+		public TARGET_MODBUS_REQUEST_TYPE TAG_TCP_MB_TYPE_345 {
 			// The request type follows the byte unboxing rule: the stored value must be a boxed
 			// byte, and any other boxed type throws InvalidCastException.
-			get { return model.ConvertToEnum<it.dratefen.rnet.contracts.peer.TARGET_MODBUS_REQUEST_TYPE>((ushort)(byte)model.Parameters["TAG_TCP_MB_TYPE_345"].Read()); }
+			get { return model.ConvertToEnum<TARGET_MODBUS_REQUEST_TYPE>((ushort)(byte)model.Parameters["TAG_TCP_MB_TYPE_345"].Read()); }
 			set { model.Parameters["TAG_TCP_MB_TYPE_345"].Write(value); raiseEvent("TAG_TCP_MB_TYPE_345"); }
 		}
 		/// <summary>
@@ -126,16 +126,16 @@ namespace it.dratefen.controls.RKEYMBUS {
 		/// <summary>
 		/// Target connected to
 		/// </summary>
-		public it.dratefen.rnet.contracts.peer.TARGET_CONNECTED_TO TAG_RS485_345 {
+		public TARGET_CONNECTED_TO TAG_RS485_345 {
 			// The stored value must be a boxed byte, as for the entry above.
-			get { return model.ConvertToEnum<it.dratefen.rnet.contracts.peer.TARGET_CONNECTED_TO>((ushort)(byte)model.Parameters["TAG_RS485_345"].Read()); }
+			get { return model.ConvertToEnum<TARGET_CONNECTED_TO>((ushort)(byte)model.Parameters["TAG_RS485_345"].Read()); }
 			set { model.Parameters["TAG_RS485_345"].Write(value); raiseEvent("TAG_RS485_345"); }
 		}
 		/// <summary>
 		/// Register tipo dato
 		/// </summary>
-		public it.dratefen.rnet.contracts.peer.TARGET_REGISTER_DATA_TYPE TAG_RS485_DATA_TYPE_345 {
-			get { return model.ConvertToEnum<it.dratefen.rnet.contracts.peer.TARGET_REGISTER_DATA_TYPE>((ushort)(byte)model.Parameters["TAG_RS485_DATA_TYPE_345"].Read()); }
+		public TARGET_REGISTER_DATA_TYPE TAG_RS485_DATA_TYPE_345 {
+			get { return model.ConvertToEnum<TARGET_REGISTER_DATA_TYPE>((ushort)(byte)model.Parameters["TAG_RS485_DATA_TYPE_345"].Read()); }
 			set { model.Parameters["TAG_RS485_DATA_TYPE_345"].Write(value); raiseEvent("TAG_RS485_DATA_TYPE_345"); }
 		}
 		/// <summary>
@@ -196,9 +196,9 @@ namespace it.dratefen.controls.RKEYMBUS {
 		/// <summary>
 		/// Tipo di lettura del registro
 		/// </summary>
-		public it.dratefen.rnet.contracts.peer.TARGET_MODBUS_REQUEST_TYPE TAG_TCP_MB_TYPE_346 {
+		public TARGET_MODBUS_REQUEST_TYPE TAG_TCP_MB_TYPE_346 {
 			// The stored value must be a boxed byte.
-			get { return model.ConvertToEnum<it.dratefen.rnet.contracts.peer.TARGET_MODBUS_REQUEST_TYPE>((ushort)(byte)model.Parameters["TAG_TCP_MB_TYPE_346"].Read()); }
+			get { return model.ConvertToEnum<TARGET_MODBUS_REQUEST_TYPE>((ushort)(byte)model.Parameters["TAG_TCP_MB_TYPE_346"].Read()); }
 			set { model.Parameters["TAG_TCP_MB_TYPE_346"].Write(value); raiseEvent("TAG_TCP_MB_TYPE_346"); }
 		}
 		/// <summary>
@@ -211,15 +211,15 @@ namespace it.dratefen.controls.RKEYMBUS {
 		/// <summary>
 		/// Target connected to
 		/// </summary>
-		public it.dratefen.rnet.contracts.peer.TARGET_CONNECTED_TO TAG_RS485_346 {
-			get { return model.ConvertToEnum<it.dratefen.rnet.contracts.peer.TARGET_CONNECTED_TO>((ushort)(byte)model.Parameters["TAG_RS485_346"].Read()); }
+		public TARGET_CONNECTED_TO TAG_RS485_346 {
+			get { return model.ConvertToEnum<TARGET_CONNECTED_TO>((ushort)(byte)model.Parameters["TAG_RS485_346"].Read()); }
 			set { model.Parameters["TAG_RS485_346"].Write(value); raiseEvent("TAG_RS485_346"); }
 		}
 		/// <summary>
 		/// Register tipo dato
 		/// </summary>
-		public it.dratefen.rnet.contracts.peer.TARGET_REGISTER_DATA_TYPE TAG_RS485_DATA_TYPE_346 {
-			get { return model.ConvertToEnum<it.dratefen.rnet.contracts.peer.TARGET_REGISTER_DATA_TYPE>((ushort)(byte)model.Parameters["TAG_RS485_DATA_TYPE_346"].Read()); }
+		public TARGET_REGISTER_DATA_TYPE TAG_RS485_DATA_TYPE_346 {
+			get { return model.ConvertToEnum<TARGET_REGISTER_DATA_TYPE>((ushort)(byte)model.Parameters["TAG_RS485_DATA_TYPE_346"].Read()); }
 			set { model.Parameters["TAG_RS485_DATA_TYPE_346"].Write(value); raiseEvent("TAG_RS485_DATA_TYPE_346"); }
 		}
 		/// <summary>
@@ -272,9 +272,9 @@ namespace it.dratefen.controls.RKEYMBUS {
 		/// <summary>
 		/// Tipo di lettura del registro
 		/// </summary>
-		public it.dratefen.rnet.contracts.peer.TARGET_MODBUS_REQUEST_TYPE TAG_TCP_MB_TYPE_347 {
+		public TARGET_MODBUS_REQUEST_TYPE TAG_TCP_MB_TYPE_347 {
 			// The stored value must be a boxed byte.
-			get { return model.ConvertToEnum<it.dratefen.rnet.contracts.peer.TARGET_MODBUS_REQUEST_TYPE>((ushort)(byte)model.Parameters["TAG_TCP_MB_TYPE_347"].Read()); }
+			get { return model.ConvertToEnum<TARGET_MODBUS_REQUEST_TYPE>((ushort)(byte)model.Parameters["TAG_TCP_MB_TYPE_347"].Read()); }
 			set { model.Parameters["TAG_TCP_MB_TYPE_347"].Write(value); raiseEvent("TAG_TCP_MB_TYPE_347"); }
 		}
 		/// <summary>
@@ -287,15 +287,15 @@ namespace it.dratefen.controls.RKEYMBUS {
 		/// <summary>
 		/// Target connected to
 		/// </summary>
-		public it.dratefen.rnet.contracts.peer.TARGET_CONNECTED_TO TAG_RS485_347 {
-			get { return model.ConvertToEnum<it.dratefen.rnet.contracts.peer.TARGET_CONNECTED_TO>((ushort)(byte)model.Parameters["TAG_RS485_347"].Read()); }
+		public TARGET_CONNECTED_TO TAG_RS485_347 {
+			get { return model.ConvertToEnum<TARGET_CONNECTED_TO>((ushort)(byte)model.Parameters["TAG_RS485_347"].Read()); }
 			set { model.Parameters["TAG_RS485_347"].Write(value); raiseEvent("TAG_RS485_347"); }
 		}
 		/// <summary>
 		/// Register tipo dato
 		/// </summary>
-		public it.dratefen.rnet.contracts.peer.TARGET_REGISTER_DATA_TYPE TAG_RS485_DATA_TYPE_347 {
-			get { return model.ConvertToEnum<it.dratefen.rnet.contracts.peer.TARGET_REGISTER_DATA_TYPE>((ushort)(byte)model.Parameters["TAG_RS485_DATA_TYPE_347"].Read()); }
+		public TARGET_REGISTER_DATA_TYPE TAG_RS485_DATA_TYPE_347 {
+			get { return model.ConvertToEnum<TARGET_REGISTER_DATA_TYPE>((ushort)(byte)model.Parameters["TAG_RS485_DATA_TYPE_347"].Read()); }
 			set { model.Parameters["TAG_RS485_DATA_TYPE_347"].Write(value); raiseEvent("TAG_RS485_DATA_TYPE_347"); }
 		}
 		/// <summary>
@@ -348,9 +348,9 @@ namespace it.dratefen.controls.RKEYMBUS {
 		/// <summary>
 		/// Tipo di lettura del registro
 		/// </summary>
-		public it.dratefen.rnet.contracts.peer.TARGET_MODBUS_REQUEST_TYPE TAG_TCP_MB_TYPE_348 {
+		public TARGET_MODBUS_REQUEST_TYPE TAG_TCP_MB_TYPE_348 {
 			// The stored value must be a boxed byte.
-			get { return model.ConvertToEnum<it.dratefen.rnet.contracts.peer.TARGET_MODBUS_REQUEST_TYPE>((ushort)(byte)model.Parameters["TAG_TCP_MB_TYPE_348"].Read()); }
+			get { return model.ConvertToEnum<TARGET_MODBUS_REQUEST_TYPE>((ushort)(byte)model.Parameters["TAG_TCP_MB_TYPE_348"].Read()); }
 			set { model.Parameters["TAG_TCP_MB_TYPE_348"].Write(value); raiseEvent("TAG_TCP_MB_TYPE_348"); }
 		}
 		/// <summary>
@@ -363,15 +363,15 @@ namespace it.dratefen.controls.RKEYMBUS {
 		/// <summary>
 		/// Target connected to
 		/// </summary>
-		public it.dratefen.rnet.contracts.peer.TARGET_CONNECTED_TO TAG_RS485_348 {
-			get { return model.ConvertToEnum<it.dratefen.rnet.contracts.peer.TARGET_CONNECTED_TO>((ushort)(byte)model.Parameters["TAG_RS485_348"].Read()); }
+		public TARGET_CONNECTED_TO TAG_RS485_348 {
+			get { return model.ConvertToEnum<TARGET_CONNECTED_TO>((ushort)(byte)model.Parameters["TAG_RS485_348"].Read()); }
 			set { model.Parameters["TAG_RS485_348"].Write(value); raiseEvent("TAG_RS485_348"); }
 		}
 		/// <summary>
 		/// Register tipo dato
 		/// </summary>
-		public it.dratefen.rnet.contracts.peer.TARGET_REGISTER_DATA_TYPE TAG_RS485_DATA_TYPE_348 {
-			get { return model.ConvertToEnum<it.dratefen.rnet.contracts.peer.TARGET_REGISTER_DATA_TYPE>((ushort)(byte)model.Parameters["TAG_RS485_DATA_TYPE_348"].Read()); }
+		public TARGET_REGISTER_DATA_TYPE TAG_RS485_DATA_TYPE_348 {
+			get { return model.ConvertToEnum<TARGET_REGISTER_DATA_TYPE>((ushort)(byte)model.Parameters["TAG_RS485_DATA_TYPE_348"].Read()); }
 			set { model.Parameters["TAG_RS485_DATA_TYPE_348"].Write(value); raiseEvent("TAG_RS485_DATA_TYPE_348"); }
 		}
 		/// <summary>
@@ -424,9 +424,9 @@ namespace it.dratefen.controls.RKEYMBUS {
 		/// <summary>
 		/// Tipo di lettura del registro
 		/// </summary>
-		public it.dratefen.rnet.contracts.peer.TARGET_MODBUS_REQUEST_TYPE TAG_TCP_MB_TYPE_349 {
+		public TARGET_MODBUS_REQUEST_TYPE TAG_TCP_MB_TYPE_349 {
 			// The stored value must be a boxed byte.
-			get { return model.ConvertToEnum<it.dratefen.rnet.contracts.peer.TARGET_MODBUS_REQUEST_TYPE>((ushort)(byte)model.Parameters["TAG_TCP_MB_TYPE_349"].Read()); }
+			get { return model.ConvertToEnum<TARGET_MODBUS_REQUEST_TYPE>((ushort)(byte)model.Parameters["TAG_TCP_MB_TYPE_349"].Read()); }
 			set { model.Parameters["TAG_TCP_MB_TYPE_349"].Write(value); raiseEvent("TAG_TCP_MB_TYPE_349"); }
 		}
 		/// <summary>
@@ -439,15 +439,15 @@ namespace it.dratefen.controls.RKEYMBUS {
 		/// <summary>
 		/// Target connected to
 		/// </summary>
-		public it.dratefen.rnet.contracts.peer.TARGET_CONNECTED_TO TAG_RS485_349 {
-			get { return model.ConvertToEnum<it.dratefen.rnet.contracts.peer.TARGET_CONNECTED_TO>((ushort)(byte)model.Parameters["TAG_RS485_349"].Read()); }
+		public TARGET_CONNECTED_TO TAG_RS485_349 {
+			get { return model.ConvertToEnum<TARGET_CONNECTED_TO>((ushort)(byte)model.Parameters["TAG_RS485_349"].Read()); }
 			set { model.Parameters["TAG_RS485_349"].Write(value); raiseEvent("TAG_RS485_349"); }
 		}
 		/// <summary>
 		/// Register tipo dato
 		/// </summary>
-		public it.dratefen.rnet.contracts.peer.TARGET_REGISTER_DATA_TYPE TAG_RS485_DATA_TYPE_349 {
-			get { return model.ConvertToEnum<it.dratefen.rnet.contracts.peer.TARGET_REGISTER_DATA_TYPE>((ushort)(byte)model.Parameters["TAG_RS485_DATA_TYPE_349"].Read()); }
+		public TARGET_REGISTER_DATA_TYPE TAG_RS485_DATA_TYPE_349 {
+			get { return model.ConvertToEnum<TARGET_REGISTER_DATA_TYPE>((ushort)(byte)model.Parameters["TAG_RS485_DATA_TYPE_349"].Read()); }
 			set { model.Parameters["TAG_RS485_DATA_TYPE_349"].Write(value); raiseEvent("TAG_RS485_DATA_TYPE_349"); }
 		}
 		/// <summary>
@@ -500,9 +500,9 @@ namespace it.dratefen.controls.RKEYMBUS {
 		/// <summary>
 		/// Tipo di lettura del registro
 		/// </summary>
-		public it.dratefen.rnet.contracts.peer.TARGET_MODBUS_REQUEST_TYPE TAG_TCP_MB_TYPE_350 {
+		public TARGET_MODBUS_REQUEST_TYPE TAG_TCP_MB_TYPE_350 {
 			// The stored value must be a boxed byte.
-			get { return model.ConvertToEnum<it.dratefen.rnet.contracts.peer.TARGET_MODBUS_REQUEST_TYPE>((ushort)(byte)model.Parameters["TAG_TCP_MB_TYPE_350"].Read()); }
+			get { return model.ConvertToEnum<TARGET_MODBUS_REQUEST_TYPE>((ushort)(byte)model.Parameters["TAG_TCP_MB_TYPE_350"].Read()); }
 			set { model.Parameters["TAG_TCP_MB_TYPE_350"].Write(value); raiseEvent("TAG_TCP_MB_TYPE_350"); }
 		}
 		/// <summary>
@@ -515,15 +515,15 @@ namespace it.dratefen.controls.RKEYMBUS {
 		/// <summary>
 		/// Target connected to
 		/// </summary>
-		public it.dratefen.rnet.contracts.peer.TARGET_CONNECTED_TO TAG_RS485_350 {
-			get { return model.ConvertToEnum<it.dratefen.rnet.contracts.peer.TARGET_CONNECTED_TO>((ushort)(byte)model.Parameters["TAG_RS485_350"].Read()); }
+		public TARGET_CONNECTED_TO TAG_RS485_350 {
+			get { return model.ConvertToEnum<TARGET_CONNECTED_TO>((ushort)(byte)model.Parameters["TAG_RS485_350"].Read()); }
 			set { model.Parameters["TAG_RS485_350"].Write(value); raiseEvent("TAG_RS485_350"); }
 		}
 		/// <summary>
 		/// Register tipo dato
 		/// </summary>
-		public it.dratefen.rnet.contracts.peer.TARGET_REGISTER_DATA_TYPE TAG_RS485_DATA_TYPE_350 {
-			get { return model.ConvertToEnum<it.dratefen.rnet.contracts.peer.TARGET_REGISTER_DATA_TYPE>((ushort)(byte)model.Parameters["TAG_RS485_DATA_TYPE_350"].Read()); }
+		public TARGET_REGISTER_DATA_TYPE TAG_RS485_DATA_TYPE_350 {
+			get { return model.ConvertToEnum<TARGET_REGISTER_DATA_TYPE>((ushort)(byte)model.Parameters["TAG_RS485_DATA_TYPE_350"].Read()); }
 			set { model.Parameters["TAG_RS485_DATA_TYPE_350"].Write(value); raiseEvent("TAG_RS485_DATA_TYPE_350"); }
 		}
 		/// <summary>
@@ -576,9 +576,9 @@ namespace it.dratefen.controls.RKEYMBUS {
 		/// <summary>
 		/// Tipo di lettura del registro
 		/// </summary>
-		public it.dratefen.rnet.contracts.peer.TARGET_MODBUS_REQUEST_TYPE TAG_TCP_MB_TYPE_351 {
+		public TARGET_MODBUS_REQUEST_TYPE TAG_TCP_MB_TYPE_351 {
 			// The stored value must be a boxed byte.
-			get { return model.ConvertToEnum<it.dratefen.rnet.contracts.peer.TARGET_MODBUS_REQUEST_TYPE>((ushort)(byte)model.Parameters["TAG_TCP_MB_TYPE_351"].Read()); }
+			get { return model.ConvertToEnum<TARGET_MODBUS_REQUEST_TYPE>((ushort)(byte)model.Parameters["TAG_TCP_MB_TYPE_351"].Read()); }
 			set { model.Parameters["TAG_TCP_MB_TYPE_351"].Write(value); raiseEvent("TAG_TCP_MB_TYPE_351"); }
 		}
 		/// <summary>
@@ -591,15 +591,15 @@ namespace it.dratefen.controls.RKEYMBUS {
 		/// <summary>
 		/// Target connected to
 		/// </summary>
-		public it.dratefen.rnet.contracts.peer.TARGET_CONNECTED_TO TAG_RS485_351 {
-			get { return model.ConvertToEnum<it.dratefen.rnet.contracts.peer.TARGET_CONNECTED_TO>((ushort)(byte)model.Parameters["TAG_RS485_351"].Read()); }
+		public TARGET_CONNECTED_TO TAG_RS485_351 {
+			get { return model.ConvertToEnum<TARGET_CONNECTED_TO>((ushort)(byte)model.Parameters["TAG_RS485_351"].Read()); }
 			set { model.Parameters["TAG_RS485_351"].Write(value); raiseEvent("TAG_RS485_351"); }
 		}
 		/// <summary>
 		/// Register tipo dato
 		/// </summary>
-		public it.dratefen.rnet.contracts.peer.TARGET_REGISTER_DATA_TYPE TAG_RS485_DATA_TYPE_351 {
-			get { return model.ConvertToEnum<it.dratefen.rnet.contracts.peer.TARGET_REGISTER_DATA_TYPE>((ushort)(byte)model.Parameters["TAG_RS485_DATA_TYPE_351"].Read()); }
+		public TARGET_REGISTER_DATA_TYPE TAG_RS485_DATA_TYPE_351 {
+			get { return model.ConvertToEnum<TARGET_REGISTER_DATA_TYPE>((ushort)(byte)model.Parameters["TAG_RS485_DATA_TYPE_351"].Read()); }
 			set { model.Parameters["TAG_RS485_DATA_TYPE_351"].Write(value); raiseEvent("TAG_RS485_DATA_TYPE_351"); }
 		}
 		/// <summary>

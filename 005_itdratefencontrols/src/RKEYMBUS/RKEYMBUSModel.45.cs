@@ -1,7 +1,5 @@
 using it.dratefen.modules;
 using System;
-using it.dratefen.modules.exceptions;
-using static it.dratefen.utility.ConstantsValues;
 
 
 namespace it.dratefen.controls.RKEYMBUS

@@ -1,12 +1,8 @@
 using it.dratefen.controls.RKEYMBUS;
 using it.dratefen.modules;
-using it.dratefen.modules.mbus.enums;
 using it.dratefen.modules.modbus;
 using System;
 using System.Windows.Forms;
-using TARGET_REGISTER_DATA_TYPE = it.dratefen.modules.modbus.TARGET_REGISTER_DATA_TYPE;
-using TARGET_MODBUS_REQUEST_TYPE = it.dratefen.modules.modbus.TARGET_MODBUS_REQUEST_TYPE;
-using TARGET_CONNECTED_TO = it.dratefen.modules.modbus.TARGET_CONNECTED_TO;
 
 namespace it.dratefen.controls.RKEYMBUS
 {

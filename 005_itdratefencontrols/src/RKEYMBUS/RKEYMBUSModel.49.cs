@@ -1,7 +1,6 @@
 namespace it.dratefen.controls.RKEYMBUS
 {
     using it.dratefen.modules;
-    using it.dratefen.rnet.contracts.Data;
     using System;
 
     public partial class RKEYMBUSModel : AModel

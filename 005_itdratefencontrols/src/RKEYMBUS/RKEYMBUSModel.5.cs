@@ -2,9 +2,7 @@ using System;
 using System.Windows.Forms;
 
 using it.dratefen.modules;
-using it.dratefen.modules.tabContents;
 using it.dratefen.rnet.contracts;
-using it.dratefen.modules.configuration;
 using it.dratefen.selrializer;
 using it.dratefen.modules.modbus;
 

@@ -1,5 +1,4 @@
 using System;
-using DratefenUtility;
 using it.dratefen.modules;
 using it.dratefen.rnet.contracts;
 

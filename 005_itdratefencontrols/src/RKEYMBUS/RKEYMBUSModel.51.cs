@@ -1,7 +1,6 @@
 using System;
 
 using it.dratefen.modules;
-using it.dratefen.selrializer.mapping;
 
 namespace it.dratefen.controls.RKEYMBUS
 {

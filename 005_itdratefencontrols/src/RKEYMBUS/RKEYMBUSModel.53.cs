@@ -1,7 +1,6 @@
 using System;
 using it.dratefen.controls.RKEYMBUS;
 using it.dratefen.modules;
-using DratefenGlobals;
 
 namespace it.dratefen.controls.RKEYMBUS
 {

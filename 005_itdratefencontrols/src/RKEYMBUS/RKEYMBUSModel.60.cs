@@ -1,7 +1,3 @@
-using ModbusMasterController;
-using Dratefen.IO.ExceptionHandling;
-using DratefenUtility;
-using Bridge;
 using System;
 using it.dratefen.modules;
 

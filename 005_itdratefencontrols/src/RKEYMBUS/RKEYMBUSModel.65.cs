@@ -1,7 +1,4 @@
 using it.dratefen.modules;
-using it.dratefen.service.contracts.selrializer;
-using DratefenUtility.Comunication;
-using DratefenUtility.Serializations;
 using System;
 
 namespace it.dratefen.controls.RKEYMBUS

@@ -1,6 +1,5 @@
 using it.dratefen.modules;
 using it.dratefen.modules.modbus;
-using it.dratefen.modules.parameters;
 using System;
 using System.Windows.Forms;
 

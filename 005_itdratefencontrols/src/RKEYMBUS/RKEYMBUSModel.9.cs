@@ -1,6 +1,3 @@
-using it.dratefen.controls.HANO4M;
-using it.dratefen.controls.RK12;
-using it.dratefen.controls.RK8PANEL;
 using it.dratefen.modules;
 using it.dratefen.modules.modbus;
 using System;

@@ -1,4 +1,6 @@
 using it.dratefen.modules;
+using System.IO;
+using System.Reflection;
 
 
 namespace it.dratefen.controls.RKEYMBUS
@@ -6,8 +8,14 @@ namespace it.dratefen.controls.RKEYMBUS
     /// <summary>
     /// Holds no state; every register value below is a fixed zero.
     /// </summary>
-    public class RKEYMBUSModel : AModel
+    public partial class RKEYMBUSModel : AModel
     {
+        public RKEYMBUSModel(IModbusAdapter adapter) : base(adapter)
+        {
+            var modelJson = new StreamReader(Assembly.GetExecutingAssembly().GetManifestResourceStream("it.dratefen.controls.RKEYMBUS.RKEYMBUSModel.json")).ReadToEnd();
+            model = Model.Load(modelJson);
+        }
+
         /// <summary>
         /// Always returns 0, regardless of the connected device.
         /// </summary>

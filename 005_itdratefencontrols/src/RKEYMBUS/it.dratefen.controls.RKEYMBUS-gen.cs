@@ -1,12 +1,8 @@
 using System;
-using it.dratefen.clr.protocol.modules;
 using it.dratefen.modules;
 using it.dratefen.modules.modbus;
 using it.dratefen.rnet.contracts;
 using it.dratefen.selrializer;
-using it.dratefen.selrializer.types;
-using it.dratefen.selrializer.collections;
-using it.dratefen.selrializer.exceptions;
 
 namespace it.dratefen.controls.RKEYMBUS
 {

@@ -3,8 +3,6 @@ using System.Security.Policy;
 using System.Windows.Forms;
 using it.dratefen.modules;
 using it.dratefen.rnet.contracts;
-using it.zalrezo.it.rset.utils;
-using it.dratefen.serializer;
 
 
 namespace it.dratefen.controls.RKEYMBUS

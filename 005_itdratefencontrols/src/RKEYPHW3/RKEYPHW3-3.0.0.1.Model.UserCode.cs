@@ -2,14 +2,6 @@ using System;
 using System.Windows.Forms;
 using it.dratefen.modules;
 using it.dratefen.rnet.contracts;
-using it.dratefen.rnet.controls.RKEYPHW3;
-using it.dratefen.rnet.interfaces;
-using it.dratefen.rnet.modules;
-using it.dratefen.rnet.rApplication;
-using it.dratefen.rnet.rModel;
-using it.dratefen.rnet.rModule;
-using it.dratefen.rnet.rModule.Utility;
-using it.dratefen.rnet.rModule.lib;
 using System.Timers;
 
 namespace it.dratefen.controls.RKEYPHW3

@@ -1,6 +1,5 @@
 using System;
 using it.dratefen.modules;
-using Parameter = it.dratefen.sparameter.Parameter;
 
 
 namespace it.dratefen.controls.RKEYPHW3

@@ -5,8 +5,6 @@ namespace it.dratefen.controls.RKEYPHW3
 {
 using System;
 using it.dratefen.modules;
-using it.dratefen.modules.tags;
-using it.dratefen.modules.types;
 using it.dratefen.modules.modbus;
     public partial class RKEYPHW3Model : AModel
     {

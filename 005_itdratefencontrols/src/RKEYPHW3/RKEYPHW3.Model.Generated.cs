@@ -1,7 +1,4 @@
 using it.dratefen.modules;
-using it.dratefen.modules.attributes;
-using DratefenUtility.Attributes.Controls;
-using DratefenUtility.Attributes.Validation;
 using System;
 using System.ComponentModel;
 
@@ -17,8 +14,6 @@ namespace it.dratefen.controls.RKEYPHW3
         /// higher, so this block is 100000 to 100009 and the next starts at 100010. Inserting or
         /// removing a property means renumbering every block after it.
         /// </summary>
-        [Browsable(false)]
-        [Layer("Comandi", "COMMAND_AGENT_MASTER_MAP_ADDR_140", 100000, 100009)]
         public int COMMAND_AGENT_MASTER_MAP_ADDR_140
         {
             // Convert.ToUInt16 accepts only 0 to 65535 and throws OverflowException outside that
@@ -35,8 +30,6 @@ namespace it.dratefen.controls.RKEYPHW3
         /// They come after that entry's FREE1 field, which places them at the end of the entry's
         /// layer range.
         /// </summary>
-        [Red]
-        [Layer("Comandi", "COMMAND_ID_ORIG_140", 100010, 100019)]
         public int COMMAND_ID_ORIG_140
         {
             // Writing stores the int as it is, but reading goes through Convert.ToUInt16. A value
@@ -49,8 +42,6 @@ namespace it.dratefen.controls.RKEYPHW3
         /// MaxLength(32) is only declared here. The setter writes whatever string it receives, so
         /// any length check depends on whoever reads the attribute.
         /// </summary>
-        [MaxLength(32)]
-        [Layer("Comandi", "COMMAND_NOME_141", 100020, 100029)]
         public string COMMAND_NOME_141
         {
             // Convert.ToString returns an empty string for a null parameter value, so this getter
@@ -64,7 +55,6 @@ namespace it.dratefen.controls.RKEYPHW3
         /// and then widened to float. A read value is therefore always a whole number in that
         /// range. Convert.ToChar throws for a value outside it.
         /// </summary>
-        [Layer("Comandi", "COMMAND_RS485_DEVICE_ID_141", 100030, 100039)]
         public float COMMAND_RS485_DEVICE_ID_141
         {
             get { return Convert.ToChar(model.Parameters["COMMAND_RS485_DEVICE_ID_141"].Read()); }
@@ -74,15 +64,12 @@ namespace it.dratefen.controls.RKEYPHW3
             set { model.Parameters["COMMAND_RS485_DEVICE_ID_141"].Write(value); raiseEvent("COMMAND_RS485_DEVICE_ID_141"); }
         }
 
-        [Layer("Comandi", "COMMAND_RS485_RESOURCE_ID_141", 100040, 100049)]
         public float COMMAND_RS485_RESOURCE_ID_141
         {
             get { return Convert.ToChar(model.Parameters["COMMAND_RS485_RESOURCE_ID_141"].Read()); }
             set { model.Parameters["COMMAND_RS485_RESOURCE_ID_141"].Write(value); raiseEvent("COMMAND_RS485_RESOURCE_ID_141"); }
         }
 
-        [Layer("Comandi", "COMMAND_TCP_MB_TYPE_141", 100050, 100059)]
-        [Editor(EditorType.Enum, typeof(TARGET_MODBUS_REQUEST_TYPE), true)]
         public TARGET_MODBUS_REQUEST_TYPE COMMAND_TCP_MB_TYPE_141
         {
             // The boxed value is unboxed with a direct (byte) cast, which succeeds only when Read
@@ -94,7 +81,6 @@ namespace it.dratefen.controls.RKEYPHW3
             set { model.Parameters["COMMAND_TCP_MB_TYPE_141"].Write(value); raiseEvent("COMMAND_TCP_MB_TYPE_141"); }
         }
 
-        [Layer("Comandi", "COMMAND_TCP_REG_ADDR_141", 100060, 100069)]
         public int COMMAND_TCP_REG_ADDR_141
         {
             // This address goes through the same 0 to 65535 conversion as the other int fields, so
@@ -103,8 +89,6 @@ namespace it.dratefen.controls.RKEYPHW3
             set { model.Parameters["COMMAND_TCP_REG_ADDR_141"].Write(value); raiseEvent("COMMAND_TCP_REG_ADDR_141"); }
         }
 
-        [Layer("Comandi", "COMMAND_RS485_141", 100070, 100079)]
-        [Editor(EditorType.Enum, typeof(TARGET_CONNECTED_TO), true)]
         public TARGET_CONNECTED_TO COMMAND_RS485_141
         {
             // Only byte-backed stored values can be read, as with the other enum fields in this
@@ -113,8 +97,6 @@ namespace it.dratefen.controls.RKEYPHW3
             set { model.Parameters["COMMAND_RS485_141"].Write(value); raiseEvent("COMMAND_RS485_141"); }
         }
 
-        [Layer("Comandi", "COMMAND_RS485_DATA_TYPE_141", 100080, 100089)]
-        [Editor(EditorType.Enum, typeof(TARGET_REGISTER_DATA_TYPE), true)]
         public TARGET_REGISTER_DATA_TYPE COMMAND_RS485_DATA_TYPE_141
         {
             // The data type is read as a byte and mapped through ConvertToEnum, so a stored value
@@ -123,14 +105,12 @@ namespace it.dratefen.controls.RKEYPHW3
             set { model.Parameters["COMMAND_RS485_DATA_TYPE_141"].Write(value); raiseEvent("COMMAND_RS485_DATA_TYPE_141"); }
         }
 
-        [Layer("Comandi", "COMMAND_RS485_REG_ADDR_141", 100090, 100099)]
         public int COMMAND_RS485_REG_ADDR_141
         {
             get { return Convert.ToUInt16(model.Parameters["COMMAND_RS485_REG_ADDR_141"].Read()); }
             set { model.Parameters["COMMAND_RS485_REG_ADDR_141"].Write(value); raiseEvent("COMMAND_RS485_REG_ADDR_141"); }
         }
 
-        [Layer("Comandi", "COMMAND_RS485_ADDR_141", 100100, 100109)]
         public float COMMAND_RS485_ADDR_141
         {
             // Like the device and resource ids, this address goes through a char, so its readable
@@ -139,15 +119,12 @@ namespace it.dratefen.controls.RKEYPHW3
             set { model.Parameters["COMMAND_RS485_ADDR_141"].Write(value); raiseEvent("COMMAND_RS485_ADDR_141"); }
         }
 
-        [Layer("Comandi", "COMMAND_WRITE_MODE_141", 100110, 100119)]
-        [Editor(EditorType.Enum, typeof(TARGET_PROFINET_WRITE_MODE), true)]
         public TARGET_PROFINET_WRITE_MODE COMMAND_WRITE_MODE_141
         {
             get { return model.ConvertToEnum<TARGET_PROFINET_WRITE_MODE>((ushort)(byte)model.Parameters["COMMAND_WRITE_MODE_141"].Read()); }
             set { model.Parameters["COMMAND_WRITE_MODE_141"].Write(value); raiseEvent("COMMAND_WRITE_MODE_141"); }
         }
 
-        [Layer("Comandi", "COMMAND_SLOT_ID_141", 100120, 100129)]
         public uint COMMAND_SLOT_ID_141
         {
             // Convert.ToUInt32 throws OverflowException for negative stored values. This is the
@@ -156,7 +133,6 @@ namespace it.dratefen.controls.RKEYPHW3
             set { model.Parameters["COMMAND_SLOT_ID_141"].Write(value); raiseEvent("COMMAND_SLOT_ID_141"); }
         }
 
-        [Layer("Comandi", "COMMAND_WRITE_TMO_141", 100130, 100139)]
         public int COMMAND_WRITE_TMO_141
         {
             // The timeout is read as 0 to 65535. The unit is not stated here.
@@ -164,8 +140,6 @@ namespace it.dratefen.controls.RKEYPHW3
             set { model.Parameters["COMMAND_WRITE_TMO_141"].Write(value); raiseEvent("COMMAND_WRITE_TMO_141"); }
         }
 
-        [Layer("Comandi", "COMMAND_ENDIAN_SWAP_141", 100140, 100149)]
-        [Editor(EditorType.Enum, typeof(ENDIAN_SWAP), true)]
         public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_141
         {
             // Byte order is stored in one byte and read through the same byte-then-enum path as
@@ -174,8 +148,6 @@ namespace it.dratefen.controls.RKEYPHW3
             set { model.Parameters["COMMAND_ENDIAN_SWAP_141"].Write(value); raiseEvent("COMMAND_ENDIAN_SWAP_141"); }
         }
 
-        [Layer("Comandi", "COMMAND_AGENT_MASTER_COMMAND_141", 100150, 100159)]
-        [Editor(EditorType.Enum, typeof(AGENT_MASTER_COMMAND), true)]
         public AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_141
         {
             // The master command follows the same byte-to-enum read as the other selectors. Its
@@ -184,7 +156,6 @@ namespace it.dratefen.controls.RKEYPHW3
             set { model.Parameters["COMMAND_AGENT_MASTER_COMMAND_141"].Write(value); raiseEvent("COMMAND_AGENT_MASTER_COMMAND_141"); }
         }
 
-        [Layer("Comandi", "COMMAND_AGENT_MASTER_MB_NR_141", 100160, 100169)]
         public float COMMAND_AGENT_MASTER_MB_NR_141
         {
             // This field uses the char-to-float read, so the value is a whole number from 0 to
@@ -193,7 +164,6 @@ namespace it.dratefen.controls.RKEYPHW3
             set { model.Parameters["COMMAND_AGENT_MASTER_MB_NR_141"].Write(value); raiseEvent("COMMAND_AGENT_MASTER_MB_NR_141"); }
         }
 
-        [Layer("Comandi", "COMMAND_FREE1_141", 100170, 100179)]
         public float COMMAND_FREE1_141
         {
             // This field is read and written like any other char-backed field. Its layer block
@@ -206,8 +176,6 @@ namespace it.dratefen.controls.RKEYPHW3
         /// Browsable(false) keeps this entry out of the property grid. It is still read and written
         /// through the same parameter path, and its layer block still takes ten ids.
         /// </summary>
-        [Browsable(false)]
-        [Layer("Comandi", "COMMAND_AGENT_MASTER_MAP_ADDR_141", 100180, 100189)]
         public int COMMAND_AGENT_MASTER_MAP_ADDR_141
         {
             get { return Convert.ToUInt16(model.Parameters["COMMAND_AGENT_MASTER_MAP_ADDR_141"].Read()); }
@@ -218,8 +186,6 @@ namespace it.dratefen.controls.RKEYPHW3
         /// Red is applied to every ID_ORIG field in this class, and the layout is the same in each
         /// entry: the hidden map address comes first and this id follows.
         /// </summary>
-        [Red]
-        [Layer("Comandi", "COMMAND_ID_ORIG_141", 100190, 100199)]
         public int COMMAND_ID_ORIG_141
         {
             get { return Convert.ToUInt16(model.Parameters["COMMAND_ID_ORIG_141"].Read()); }
@@ -230,135 +196,108 @@ namespace it.dratefen.controls.RKEYPHW3
         /// Entry 142 starts at 100200, 180 ids after entry 141 started at 100020. That is eighteen
         /// properties of ten ids each, and every later entry keeps the same step.
         /// </summary>
-        [MaxLength(32)]
-        [Layer("Comandi", "COMMAND_NOME_142", 100200, 100209)]
         public string COMMAND_NOME_142
         {
             get { return Convert.ToString(model.Parameters["COMMAND_NOME_142"].Read()); }
             set { model.Parameters["COMMAND_NOME_142"].Write(value); raiseEvent("COMMAND_NOME_142"); }
         }
 
-        [Layer("Comandi", "COMMAND_RS485_DEVICE_ID_142", 100210, 100219)]
         public float COMMAND_RS485_DEVICE_ID_142
         {
             get { return Convert.ToChar(model.Parameters["COMMAND_RS485_DEVICE_ID_142"].Read()); }
             set { model.Parameters["COMMAND_RS485_DEVICE_ID_142"].Write(value); raiseEvent("COMMAND_RS485_DEVICE_ID_142"); }
         }
 
-        [Layer("Comandi", "COMMAND_RS485_RESOURCE_ID_142", 100220, 100229)]
         public float COMMAND_RS485_RESOURCE_ID_142
         {
             get { return Convert.ToChar(model.Parameters["COMMAND_RS485_RESOURCE_ID_142"].Read()); }
             set { model.Parameters["COMMAND_RS485_RESOURCE_ID_142"].Write(value); raiseEvent("COMMAND_RS485_RESOURCE_ID_142"); }
         }
 
-        [Layer("Comandi", "COMMAND_TCP_MB_TYPE_142", 100230, 100239)]
-        [Editor(EditorType.Enum, typeof(TARGET_MODBUS_REQUEST_TYPE), true)]
         public TARGET_MODBUS_REQUEST_TYPE COMMAND_TCP_MB_TYPE_142
         {
             get { return model.ConvertToEnum<TARGET_MODBUS_REQUEST_TYPE>((ushort)(byte)model.Parameters["COMMAND_TCP_MB_TYPE_142"].Read()); }
             set { model.Parameters["COMMAND_TCP_MB_TYPE_142"].Write(value); raiseEvent("COMMAND_TCP_MB_TYPE_142"); }
         }
 
-        [Layer("Comandi", "COMMAND_TCP_REG_ADDR_142", 100240, 100249)]
         public int COMMAND_TCP_REG_ADDR_142
         {
             get { return Convert.ToUInt16(model.Parameters["COMMAND_TCP_REG_ADDR_142"].Read()); }
             set { model.Parameters["COMMAND_TCP_REG_ADDR_142"].Write(value); raiseEvent("COMMAND_TCP_REG_ADDR_142"); }
         }
 
-        [Layer("Comandi", "COMMAND_RS485_142", 100250, 100259)]
-        [Editor(EditorType.Enum, typeof(TARGET_CONNECTED_TO), true)]
         public TARGET_CONNECTED_TO COMMAND_RS485_142
         {
             get { return model.ConvertToEnum<TARGET_CONNECTED_TO>((ushort)(byte)model.Parameters["COMMAND_RS485_142"].Read()); }
             set { model.Parameters["COMMAND_RS485_142"].Write(value); raiseEvent("COMMAND_RS485_142"); }
         }
 
-        [Layer("Comandi", "COMMAND_RS485_DATA_TYPE_142", 100260, 100269)]
-        [Editor(EditorType.Enum, typeof(TARGET_REGISTER_DATA_TYPE), true)]
         public TARGET_REGISTER_DATA_TYPE COMMAND_RS485_DATA_TYPE_142
         {
             get { return model.ConvertToEnum<TARGET_REGISTER_DATA_TYPE>((ushort)(byte)model.Parameters["COMMAND_RS485_DATA_TYPE_142"].Read()); }
             set { model.Parameters["COMMAND_RS485_DATA_TYPE_142"].Write(value); raiseEvent("COMMAND_RS485_DATA_TYPE_142"); }
         }
 
-        [Layer("Comandi", "COMMAND_RS485_REG_ADDR_142", 100270, 100279)]
         public int COMMAND_RS485_REG_ADDR_142
         {
             get { return Convert.ToUInt16(model.Parameters["COMMAND_RS485_REG_ADDR_142"].Read()); }
             set { model.Parameters["COMMAND_RS485_REG_ADDR_142"].Write(value); raiseEvent("COMMAND_RS485_REG_ADDR_142"); }
         }
 
-        [Layer("Comandi", "COMMAND_RS485_ADDR_142", 100280, 100289)]
         public float COMMAND_RS485_ADDR_142
         {
             get { return Convert.ToChar(model.Parameters["COMMAND_RS485_ADDR_142"].Read()); }
             set { model.Parameters["COMMAND_RS485_ADDR_142"].Write(value); raiseEvent("COMMAND_RS485_ADDR_142"); }
         }
 
-        [Layer("Comandi", "COMMAND_WRITE_MODE_142", 100290, 100299)]
-        [Editor(EditorType.Enum, typeof(TARGET_PROFINET_WRITE_MODE), true)]
         public TARGET_PROFINET_WRITE_MODE COMMAND_WRITE_MODE_142
         {
             get { return model.ConvertToEnum<TARGET_PROFINET_WRITE_MODE>((ushort)(byte)model.Parameters["COMMAND_WRITE_MODE_142"].Read()); }
             set { model.Parameters["COMMAND_WRITE_MODE_142"].Write(value); raiseEvent("COMMAND_WRITE_MODE_142"); }
         }
 
-        [Layer("Comandi", "COMMAND_SLOT_ID_142", 100300, 100309)]
         public uint COMMAND_SLOT_ID_142
         {
             get { return Convert.ToUInt32(model.Parameters["COMMAND_SLOT_ID_142"].Read()); }
             set { model.Parameters["COMMAND_SLOT_ID_142"].Write(value); raiseEvent("COMMAND_SLOT_ID_142"); }
         }
 
-        [Layer("Comandi", "COMMAND_WRITE_TMO_142", 100310, 100319)]
         public int COMMAND_WRITE_TMO_142
         {
             get { return Convert.ToUInt16(model.Parameters["COMMAND_WRITE_TMO_142"].Read()); }
             set { model.Parameters["COMMAND_WRITE_TMO_142"].Write(value); raiseEvent("COMMAND_WRITE_TMO_142"); }
         }
 
-        [Layer("Comandi", "COMMAND_ENDIAN_SWAP_142", 100320, 100329)]
-        [Editor(EditorType.Enum, typeof(ENDIAN_SWAP), true)]
         public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_142
         {
             get { return model.ConvertToEnum<ENDIAN_SWAP>((ushort)(byte)model.Parameters["COMMAND_ENDIAN_SWAP_142"].Read()); }
             set { model.Parameters["COMMAND_ENDIAN_SWAP_142"].Write(value); raiseEvent("COMMAND_ENDIAN_SWAP_142"); }
         }
 
-        [Layer("Comandi", "COMMAND_AGENT_MASTER_COMMAND_142", 100330, 100339)]
-        [Editor(EditorType.Enum, typeof(AGENT_MASTER_COMMAND), true)]
         public AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_142
         {
             get { return model.ConvertToEnum<AGENT_MASTER_COMMAND>((ushort)(byte)model.Parameters["COMMAND_AGENT_MASTER_COMMAND_142"].Read()); }
             set { model.Parameters["COMMAND_AGENT_MASTER_COMMAND_142"].Write(value); raiseEvent("COMMAND_AGENT_MASTER_COMMAND_142"); }
         }
 
-        [Layer("Comandi", "COMMAND_AGENT_MASTER_MB_NR_142", 100340, 100349)]
         public float COMMAND_AGENT_MASTER_MB_NR_142
         {
             get { return Convert.ToChar(model.Parameters["COMMAND_AGENT_MASTER_MB_NR_142"].Read()); }
             set { model.Parameters["COMMAND_AGENT_MASTER_MB_NR_142"].Write(value); raiseEvent("COMMAND_AGENT_MASTER_MB_NR_142"); }
         }
 
-        [Layer("Comandi", "COMMAND_FREE1_142", 100350, 100359)]
         public float COMMAND_FREE1_142
         {
             get { return Convert.ToChar(model.Parameters["COMMAND_FREE1_142"].Read()); }
             set { model.Parameters["COMMAND_FREE1_142"].Write(value); raiseEvent("COMMAND_FREE1_142"); }
         }
 
-        [Browsable(false)]
-        [Layer("Comandi", "COMMAND_AGENT_MASTER_MAP_ADDR_142", 100360, 100369)]
         public int COMMAND_AGENT_MASTER_MAP_ADDR_142
         {
             get { return Convert.ToUInt16(model.Parameters["COMMAND_AGENT_MASTER_MAP_ADDR_142"].Read()); }
             set { model.Parameters["COMMAND_AGENT_MASTER_MAP_ADDR_142"].Write(value); raiseEvent("COMMAND_AGENT_MASTER_MAP_ADDR_142"); }
         }
 
-        [Red]
-        [Layer("Comandi", "COMMAND_ID_ORIG_142", 100370, 100379)]
         public int COMMAND_ID_ORIG_142
         {
             get { return Convert.ToUInt16(model.Parameters["COMMAND_ID_ORIG_142"].Read()); }
@@ -368,135 +307,108 @@ namespace it.dratefen.controls.RKEYPHW3
         /// <summary>
         /// Entry 143 starts at 100380, which is 100200 plus 180.
         /// </summary>
-        [MaxLength(32)]
-        [Layer("Comandi", "COMMAND_NOME_143", 100380, 100389)]
         public string COMMAND_NOME_143
         {
             get { return Convert.ToString(model.Parameters["COMMAND_NOME_143"].Read()); }
             set { model.Parameters["COMMAND_NOME_143"].Write(value); raiseEvent("COMMAND_NOME_143"); }
         }
 
-        [Layer("Comandi", "COMMAND_RS485_DEVICE_ID_143", 100390, 100399)]
         public float COMMAND_RS485_DEVICE_ID_143
         {
             get { return Convert.ToChar(model.Parameters["COMMAND_RS485_DEVICE_ID_143"].Read()); }
             set { model.Parameters["COMMAND_RS485_DEVICE_ID_143"].Write(value); raiseEvent("COMMAND_RS485_DEVICE_ID_143"); }
         }
 
-        [Layer("Comandi", "COMMAND_RS485_RESOURCE_ID_143", 100400, 100409)]
         public float COMMAND_RS485_RESOURCE_ID_143
         {
             get { return Convert.ToChar(model.Parameters["COMMAND_RS485_RESOURCE_ID_143"].Read()); }
             set { model.Parameters["COMMAND_RS485_RESOURCE_ID_143"].Write(value); raiseEvent("COMMAND_RS485_RESOURCE_ID_143"); }
         }
 
-        [Layer("Comandi", "COMMAND_TCP_MB_TYPE_143", 100410, 100419)]
-        [Editor(EditorType.Enum, typeof(TARGET_MODBUS_REQUEST_TYPE), true)]
         public TARGET_MODBUS_REQUEST_TYPE COMMAND_TCP_MB_TYPE_143
         {
             get { return model.ConvertToEnum<TARGET_MODBUS_REQUEST_TYPE>((ushort)(byte)model.Parameters["COMMAND_TCP_MB_TYPE_143"].Read()); }
             set { model.Parameters["COMMAND_TCP_MB_TYPE_143"].Write(value); raiseEvent("COMMAND_TCP_MB_TYPE_143"); }
         }
 
-        [Layer("Comandi", "COMMAND_TCP_REG_ADDR_143", 100420, 100429)]
         public int COMMAND_TCP_REG_ADDR_143
         {
             get { return Convert.ToUInt16(model.Parameters["COMMAND_TCP_REG_ADDR_143"].Read()); }
             set { model.Parameters["COMMAND_TCP_REG_ADDR_143"].Write(value); raiseEvent("COMMAND_TCP_REG_ADDR_143"); }
         }
 
-        [Layer("Comandi", "COMMAND_RS485_143", 100430, 100439)]
-        [Editor(EditorType.Enum, typeof(TARGET_CONNECTED_TO), true)]
         public TARGET_CONNECTED_TO COMMAND_RS485_143
         {
             get { return model.ConvertToEnum<TARGET_CONNECTED_TO>((ushort)(byte)model.Parameters["COMMAND_RS485_143"].Read()); }
             set { model.Parameters["COMMAND_RS485_143"].Write(value); raiseEvent("COMMAND_RS485_143"); }
         }
 
-        [Layer("Comandi", "COMMAND_RS485_DATA_TYPE_143", 100440, 100449)]
-        [Editor(EditorType.Enum, typeof(TARGET_REGISTER_DATA_TYPE), true)]
         public TARGET_REGISTER_DATA_TYPE COMMAND_RS485_DATA_TYPE_143
         {
             get { return model.ConvertToEnum<TARGET_REGISTER_DATA_TYPE>((ushort)(byte)model.Parameters["COMMAND_RS485_DATA_TYPE_143"].Read()); }
             set { model.Parameters["COMMAND_RS485_DATA_TYPE_143"].Write(value); raiseEvent("COMMAND_RS485_DATA_TYPE_143"); }
         }
 
-        [Layer("Comandi", "COMMAND_RS485_REG_ADDR_143", 100450, 100459)]
         public int COMMAND_RS485_REG_ADDR_143
         {
             get { return Convert.ToUInt16(model.Parameters["COMMAND_RS485_REG_ADDR_143"].Read()); }
             set { model.Parameters["COMMAND_RS485_REG_ADDR_143"].Write(value); raiseEvent("COMMAND_RS485_REG_ADDR_143"); }
         }
 
-        [Layer("Comandi", "COMMAND_RS485_ADDR_143", 100460, 100469)]
         public float COMMAND_RS485_ADDR_143
         {
             get { return Convert.ToChar(model.Parameters["COMMAND_RS485_ADDR_143"].Read()); }
             set { model.Parameters["COMMAND_RS485_ADDR_143"].Write(value); raiseEvent("COMMAND_RS485_ADDR_143"); }
         }
 
-        [Layer("Comandi", "COMMAND_WRITE_MODE_143", 100470, 100479)]
-        [Editor(EditorType.Enum, typeof(TARGET_PROFINET_WRITE_MODE), true)]
         public TARGET_PROFINET_WRITE_MODE COMMAND_WRITE_MODE_143
         {
             get { return model.ConvertToEnum<TARGET_PROFINET_WRITE_MODE>((ushort)(byte)model.Parameters["COMMAND_WRITE_MODE_143"].Read()); }
             set { model.Parameters["COMMAND_WRITE_MODE_143"].Write(value); raiseEvent("COMMAND_WRITE_MODE_143"); }
         }
 
-        [Layer("Comandi", "COMMAND_SLOT_ID_143", 100480, 100489)]
         public uint COMMAND_SLOT_ID_143
         {
             get { return Convert.ToUInt32(model.Parameters["COMMAND_SLOT_ID_143"].Read()); }
             set { model.Parameters["COMMAND_SLOT_ID_143"].Write(value); raiseEvent("COMMAND_SLOT_ID_143"); }
         }
 
-        [Layer("Comandi", "COMMAND_WRITE_TMO_143", 100490, 100499)]
         public int COMMAND_WRITE_TMO_143
         {
             get { return Convert.ToUInt16(model.Parameters["COMMAND_WRITE_TMO_143"].Read()); }
             set { model.Parameters["COMMAND_WRITE_TMO_143"].Write(value); raiseEvent("COMMAND_WRITE_TMO_143"); }
         }
 
-        [Layer("Comandi", "COMMAND_ENDIAN_SWAP_143", 100500, 100509)]
-        [Editor(EditorType.Enum, typeof(ENDIAN_SWAP), true)]
         public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_143
         {
             get { return model.ConvertToEnum<ENDIAN_SWAP>((ushort)(byte)model.Parameters["COMMAND_ENDIAN_SWAP_143"].Read()); }
             set { model.Parameters["COMMAND_ENDIAN_SWAP_143"].Write(value); raiseEvent("COMMAND_ENDIAN_SWAP_143"); }
         }
 
-        [Layer("Comandi", "COMMAND_AGENT_MASTER_COMMAND_143", 100510, 100519)]
-        [Editor(EditorType.Enum, typeof(AGENT_MASTER_COMMAND), true)]
         public AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_143
         {
             get { return model.ConvertToEnum<AGENT_MASTER_COMMAND>((ushort)(byte)model.Parameters["COMMAND_AGENT_MASTER_COMMAND_143"].Read()); }
             set { model.Parameters["COMMAND_AGENT_MASTER_COMMAND_143"].Write(value); raiseEvent("COMMAND_AGENT_MASTER_COMMAND_143"); }
         }
 
-        [Layer("Comandi", "COMMAND_AGENT_MASTER_MB_NR_143", 100520, 100529)]
         public float COMMAND_AGENT_MASTER_MB_NR_143
         {
             get { return Convert.ToChar(model.Parameters["COMMAND_AGENT_MASTER_MB_NR_143"].Read()); }
             set { model.Parameters["COMMAND_AGENT_MASTER_MB_NR_143"].Write(value); raiseEvent("COMMAND_AGENT_MASTER_MB_NR_143"); }
         }
 
-        [Layer("Comandi", "COMMAND_FREE1_143", 100530, 100539)]
         public float COMMAND_FREE1_143
         {
             get { return Convert.ToChar(model.Parameters["COMMAND_FREE1_143"].Read()); }
             set { model.Parameters["COMMAND_FREE1_143"].Write(value); raiseEvent("COMMAND_FREE1_143"); }
         }
 
-        [Browsable(false)]
-        [Layer("Comandi", "COMMAND_AGENT_MASTER_MAP_ADDR_143", 100540, 100549)]
         public int COMMAND_AGENT_MASTER_MAP_ADDR_143
         {
             get { return Convert.ToUInt16(model.Parameters["COMMAND_AGENT_MASTER_MAP_ADDR_143"].Read()); }
             set { model.Parameters["COMMAND_AGENT_MASTER_MAP_ADDR_143"].Write(value); raiseEvent("COMMAND_AGENT_MASTER_MAP_ADDR_143"); }
         }
 
-        [Red]
-        [Layer("Comandi", "COMMAND_ID_ORIG_143", 100550, 100559)]
         public int COMMAND_ID_ORIG_143
         {
             get { return Convert.ToUInt16(model.Parameters["COMMAND_ID_ORIG_143"].Read()); }
@@ -506,135 +418,108 @@ namespace it.dratefen.controls.RKEYPHW3
         /// <summary>
         /// Entry 144 starts at 100560, which is 100380 plus 180.
         /// </summary>
-        [MaxLength(32)]
-        [Layer("Comandi", "COMMAND_NOME_144", 100560, 100569)]
         public string COMMAND_NOME_144
         {
             get { return Convert.ToString(model.Parameters["COMMAND_NOME_144"].Read()); }
             set { model.Parameters["COMMAND_NOME_144"].Write(value); raiseEvent("COMMAND_NOME_144"); }
         }
 
-        [Layer("Comandi", "COMMAND_RS485_DEVICE_ID_144", 100570, 100579)]
         public float COMMAND_RS485_DEVICE_ID_144
         {
             get { return Convert.ToChar(model.Parameters["COMMAND_RS485_DEVICE_ID_144"].Read()); }
             set { model.Parameters["COMMAND_RS485_DEVICE_ID_144"].Write(value); raiseEvent("COMMAND_RS485_DEVICE_ID_144"); }
         }
 
-        [Layer("Comandi", "COMMAND_RS485_RESOURCE_ID_144", 100580, 100589)]
         public float COMMAND_RS485_RESOURCE_ID_144
         {
             get { return Convert.ToChar(model.Parameters["COMMAND_RS485_RESOURCE_ID_144"].Read()); }
             set { model.Parameters["COMMAND_RS485_RESOURCE_ID_144"].Write(value); raiseEvent("COMMAND_RS485_RESOURCE_ID_144"); }
         }
 
-        [Layer("Comandi", "COMMAND_TCP_MB_TYPE_144", 100590, 100599)]
-        [Editor(EditorType.Enum, typeof(TARGET_MODBUS_REQUEST_TYPE), true)]
         public TARGET_MODBUS_REQUEST_TYPE COMMAND_TCP_MB_TYPE_144
         {
             get { return model.ConvertToEnum<TARGET_MODBUS_REQUEST_TYPE>((ushort)(byte)model.Parameters["COMMAND_TCP_MB_TYPE_144"].Read()); }
             set { model.Parameters["COMMAND_TCP_MB_TYPE_144"].Write(value); raiseEvent("COMMAND_TCP_MB_TYPE_144"); }
         }
 
-        [Layer("Comandi", "COMMAND_TCP_REG_ADDR_144", 100600, 100609)]
         public int COMMAND_TCP_REG_ADDR_144
         {
             get { return Convert.ToUInt16(model.Parameters["COMMAND_TCP_REG_ADDR_144"].Read()); }
             set { model.Parameters["COMMAND_TCP_REG_ADDR_144"].Write(value); raiseEvent("COMMAND_TCP_REG_ADDR_144"); }
         }
 
-        [Layer("Comandi", "COMMAND_RS485_144", 100610, 100619)]
-        [Editor(EditorType.Enum, typeof(TARGET_CONNECTED_TO), true)]
         public TARGET_CONNECTED_TO COMMAND_RS485_144
         {
             get { return model.ConvertToEnum<TARGET_CONNECTED_TO>((ushort)(byte)model.Parameters["COMMAND_RS485_144"].Read()); }
             set { model.Parameters["COMMAND_RS485_144"].Write(value); raiseEvent("COMMAND_RS485_144"); }
         }
 
-        [Layer("Comandi", "COMMAND_RS485_DATA_TYPE_144", 100620, 100629)]
-        [Editor(EditorType.Enum, typeof(TARGET_REGISTER_DATA_TYPE), true)]
         public TARGET_REGISTER_DATA_TYPE COMMAND_RS485_DATA_TYPE_144
         {
             get { return model.ConvertToEnum<TARGET_REGISTER_DATA_TYPE>((ushort)(byte)model.Parameters["COMMAND_RS485_DATA_TYPE_144"].Read()); }
             set { model.Parameters["COMMAND_RS485_DATA_TYPE_144"].Write(value); raiseEvent("COMMAND_RS485_DATA_TYPE_144"); }
         }
 
-        [Layer("Comandi", "COMMAND_RS485_REG_ADDR_144", 100630, 100639)]
         public int COMMAND_RS485_REG_ADDR_144
         {
             get { return Convert.ToUInt16(model.Parameters["COMMAND_RS485_REG_ADDR_144"].Read()); }
             set { model.Parameters["COMMAND_RS485_REG_ADDR_144"].Write(value); raiseEvent("COMMAND_RS485_REG_ADDR_144"); }
         }
 
-        [Layer("Comandi", "COMMAND_RS485_ADDR_144", 100640, 100649)]
         public float COMMAND_RS485_ADDR_144
         {
             get { return Convert.ToChar(model.Parameters["COMMAND_RS485_ADDR_144"].Read()); }
             set { model.Parameters["COMMAND_RS485_ADDR_144"].Write(value); raiseEvent("COMMAND_RS485_ADDR_144"); }
         }
 
-        [Layer("Comandi", "COMMAND_WRITE_MODE_144", 100650, 100659)]
-        [Editor(EditorType.Enum, typeof(TARGET_PROFINET_WRITE_MODE), true)]
         public TARGET_PROFINET_WRITE_MODE COMMAND_WRITE_MODE_144
         {
             get { return model.ConvertToEnum<TARGET_PROFINET_WRITE_MODE>((ushort)(byte)model.Parameters["COMMAND_WRITE_MODE_144"].Read()); }
             set { model.Parameters["COMMAND_WRITE_MODE_144"].Write(value); raiseEvent("COMMAND_WRITE_MODE_144"); }
         }
 
-        [Layer("Comandi", "COMMAND_SLOT_ID_144", 100660, 100669)]
         public uint COMMAND_SLOT_ID_144
         {
             get { return Convert.ToUInt32(model.Parameters["COMMAND_SLOT_ID_144"].Read()); }
             set { model.Parameters["COMMAND_SLOT_ID_144"].Write(value); raiseEvent("COMMAND_SLOT_ID_144"); }
         }
 
-        [Layer("Comandi", "COMMAND_WRITE_TMO_144", 100670, 100679)]
         public int COMMAND_WRITE_TMO_144
         {
             get { return Convert.ToUInt16(model.Parameters["COMMAND_WRITE_TMO_144"].Read()); }
             set { model.Parameters["COMMAND_WRITE_TMO_144"].Write(value); raiseEvent("COMMAND_WRITE_TMO_144"); }
         }
 
-        [Layer("Comandi", "COMMAND_ENDIAN_SWAP_144", 100680, 100689)]
-        [Editor(EditorType.Enum, typeof(ENDIAN_SWAP), true)]
         public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_144
         {
             get { return model.ConvertToEnum<ENDIAN_SWAP>((ushort)(byte)model.Parameters["COMMAND_ENDIAN_SWAP_144"].Read()); }
             set { model.Parameters["COMMAND_ENDIAN_SWAP_144"].Write(value); raiseEvent("COMMAND_ENDIAN_SWAP_144"); }
         }
 
-        [Layer("Comandi", "COMMAND_AGENT_MASTER_COMMAND_144", 100690, 100699)]
-        [Editor(EditorType.Enum, typeof(AGENT_MASTER_COMMAND), true)]
         public AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_144
         {
             get { return model.ConvertToEnum<AGENT_MASTER_COMMAND>((ushort)(byte)model.Parameters["COMMAND_AGENT_MASTER_COMMAND_144"].Read()); }
             set { model.Parameters["COMMAND_AGENT_MASTER_COMMAND_144"].Write(value); raiseEvent("COMMAND_AGENT_MASTER_COMMAND_144"); }
         }
 
-        [Layer("Comandi", "COMMAND_AGENT_MASTER_MB_NR_144", 100700, 100709)]
         public float COMMAND_AGENT_MASTER_MB_NR_144
         {
             get { return Convert.ToChar(model.Parameters["COMMAND_AGENT_MASTER_MB_NR_144"].Read()); }
             set { model.Parameters["COMMAND_AGENT_MASTER_MB_NR_144"].Write(value); raiseEvent("COMMAND_AGENT_MASTER_MB_NR_144"); }
         }
 
-        [Layer("Comandi", "COMMAND_FREE1_144", 100710, 100719)]
         public float COMMAND_FREE1_144
         {
             get { return Convert.ToChar(model.Parameters["COMMAND_FREE1_144"].Read()); }
             set { model.Parameters["COMMAND_FREE1_144"].Write(value); raiseEvent("COMMAND_FREE1_144"); }
         }
 
-        [Browsable(false)]
-        [Layer("Comandi", "COMMAND_AGENT_MASTER_MAP_ADDR_144", 100720, 100729)]
         public int COMMAND_AGENT_MASTER_MAP_ADDR_144
         {
             get { return Convert.ToUInt16(model.Parameters["COMMAND_AGENT_MASTER_MAP_ADDR_144"].Read()); }
             set { model.Parameters["COMMAND_AGENT_MASTER_MAP_ADDR_144"].Write(value); raiseEvent("COMMAND_AGENT_MASTER_MAP_ADDR_144"); }
         }
 
-        [Red]
-        [Layer("Comandi", "COMMAND_ID_ORIG_144", 100730, 100739)]
         public int COMMAND_ID_ORIG_144
         {
             get { return Convert.ToUInt16(model.Parameters["COMMAND_ID_ORIG_144"].Read()); }
@@ -645,37 +530,30 @@ namespace it.dratefen.controls.RKEYPHW3
         /// Entry 145 starts at 100740. Only its first six properties appear in this part of the
         /// class, up to 100789.
         /// </summary>
-        [MaxLength(32)]
-        [Layer("Comandi", "COMMAND_NOME_145", 100740, 100749)]
         public string COMMAND_NOME_145
         {
             get { return Convert.ToString(model.Parameters["COMMAND_NOME_145"].Read()); }
             set { model.Parameters["COMMAND_NOME_145"].Write(value); raiseEvent("COMMAND_NOME_145"); }
         }
 
-        [Layer("Comandi", "COMMAND_RS485_DEVICE_ID_145", 100750, 100759)]
         public float COMMAND_RS485_DEVICE_ID_145
         {
             get { return Convert.ToChar(model.Parameters["COMMAND_RS485_DEVICE_ID_145"].Read()); }
             set { model.Parameters["COMMAND_RS485_DEVICE_ID_145"].Write(value); raiseEvent("COMMAND_RS485_DEVICE_ID_145"); }
         }
 
-        [Layer("Comandi", "COMMAND_RS485_RESOURCE_ID_145", 100760, 100769)]
         public float COMMAND_RS485_RESOURCE_ID_145
         {
             get { return Convert.ToChar(model.Parameters["COMMAND_RS485_RESOURCE_ID_145"].Read()); }
             set { model.Parameters["COMMAND_RS485_RESOURCE_ID_145"].Write(value); raiseEvent("COMMAND_RS485_RESOURCE_ID_145"); }
         }
 
-        [Layer("Comandi", "COMMAND_TCP_MB_TYPE_145", 100770, 100779)]
-        [Editor(EditorType.Enum, typeof(TARGET_MODBUS_REQUEST_TYPE), true)]
         public TARGET_MODBUS_REQUEST_TYPE COMMAND_TCP_MB_TYPE_145
         {
             get { return model.ConvertToEnum<TARGET_MODBUS_REQUEST_TYPE>((ushort)(byte)model.Parameters["COMMAND_TCP_MB_TYPE_145"].Read()); }
             set { model.Parameters["COMMAND_TCP_MB_TYPE_145"].Write(value); raiseEvent("COMMAND_TCP_MB_TYPE_145"); }
         }
 
-        [Layer("Comandi", "COMMAND_TCP_REG_ADDR_145", 100780, 100789)]
         public int COMMAND_TCP_REG_ADDR_145
         {
             get { return Convert.ToUInt16(model.Parameters["COMMAND_TCP_REG_ADDR_145"].Read()); }

@@ -1,8 +1,5 @@
 using System;
 using System.Windows.Forms;
-using DratefenUtility;
-using DratefenUtility.Devices;
-using DratefenUtility.Network;
 using it.dratefen.modules;
 using it.dratefen.rnet.contracts;
 using it.dratefen.controls;

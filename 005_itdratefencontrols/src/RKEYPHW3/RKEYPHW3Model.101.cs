@@ -8,7 +8,7 @@ namespace it.dratefen.controls.RKEYPHW3
 	/// inherited model; every property reads or writes one entry by its string key, so a misspelt
 	/// key surfaces only at run time when the lookup fails.
 	/// </summary>
-	public class RKEYPHW3Model : AModel
+	public partial class RKEYPHW3Model : AModel
 	{
 		#region Read/Write Parameters
 		public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_499
@@ -221,6 +221,11 @@ namespace it.dratefen.controls.RKEYPHW3
 		{
 			get { return (int)Convert.ToUInt16(model.Parameters["ZE_PARAM_4851_DELAY"].Read()); }
 			set { model.Parameters["ZE_PARAM_4851_DELAY"].Write(value); raiseEvent("ZE_PARAM_4851_DELAY"); }
+		}
+		public int ZE_PARAM_TMO_DELAY_PORT1
+		{
+			get { return (int)Convert.ToUInt16(model.Parameters["ZE_PARAM_TMO_DELAY_PORT1"].Read()); }
+			set { model.Parameters["ZE_PARAM_TMO_DELAY_PORT1"].Write(value); raiseEvent("ZE_PARAM_TMO_DELAY_PORT1"); }
 		}
 		public float ZE_PARAM_4851_SADDR
 		{

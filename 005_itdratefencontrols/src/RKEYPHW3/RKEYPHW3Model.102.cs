@@ -5,12 +5,7 @@ using System.IO; // Serialization
 using System.Runtime.Serialization.Formatters.Binary; // Binary Serialization
 using System.Windows.Forms;
 using it.dratefen.modules; // AModel
-using it.dratefen.modules.diagnostic; // Log_diagnostic
-using it.dratefen.common;
-using it.dratefen.data.diagnostic;
 using System.Collections; //ArrayList
-using DratefenUtility.Utility;
-using DratefenUtility.Utility.Factory;
 using it.dratefen.modules.modbus;
 #endregion
 namespace it.dratefen.controls.RKEYPHW3

@@ -2,7 +2,6 @@ namespace it.dratefen.controls.RKEYPHW3
 {
     
     using System;
-    using DratefenUtility;
     using it.dratefen.modules;
     
     

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Net.NetworkInformation;
 using it.dratefen.modules;
-using DratefenUtility = it.dratefen.utility.DratefenUtility;
 using System.Media;
 using System.Xml.XPath;
 namespace it.dratefen.controls.RKEYPHW3

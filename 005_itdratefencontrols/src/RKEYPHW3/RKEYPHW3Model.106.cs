@@ -3,7 +3,6 @@
 using System;
 using it.dratefen.rnet.contracts;
 using System.Windows.Forms;
-using DratefenUtility;
 using it.dratefen.modules;
 
 #endregion

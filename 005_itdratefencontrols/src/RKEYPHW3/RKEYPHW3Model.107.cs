@@ -1,5 +1,4 @@
 using it.dratefen.modules;
-using it.dratefen.modules.management;
 using System;
 
 

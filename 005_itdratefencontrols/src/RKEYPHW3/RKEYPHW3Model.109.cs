@@ -12,7 +12,6 @@ namespace it.dratefen.controls.RKEYPHW3
         /// 1026 = 2366, and 3508 - 1142 = 2366 further down. Keep the two in step when adding or
         /// moving an entry.
         /// </summary>
-        [DisplayParameters(3392, HmiAccess.ReadOnly, ParameterType.INT, "Phase U Inst.", "U")]
         public float PFREAD_1026
         {
             // Every getter in this class works the same way. It reads the value stored under the
@@ -41,7 +40,6 @@ namespace it.dratefen.controls.RKEYPHW3
         /// <summary>
         /// Same pattern as PFREAD_1026, with display number 3393 and key PFREAD_1027.
         /// </summary>
-        [DisplayParameters(3393, HmiAccess.ReadOnly, ParameterType.INT, "Phase V Inst.", "V")]
         public float PFREAD_1027
         {
             get
@@ -55,7 +53,6 @@ namespace it.dratefen.controls.RKEYPHW3
             }
         }
 
-        [DisplayParameters(3394, HmiAccess.ReadOnly, ParameterType.INT, "Phase W Inst.", "W")]
         public float PFREAD_1028
         {
             get
@@ -73,7 +70,6 @@ namespace it.dratefen.controls.RKEYPHW3
         /// The per-phase active power entries U, V and W (3395 to 3397) come before the total
         /// (3398). Each is exposed on its own, and nothing in this class adds them together.
         /// </summary>
-        [DisplayParameters(3395, HmiAccess.ReadOnly, ParameterType.INT, "Active Out. Pow. Inst.(U)", "kW")]
         public float PFREAD_1029
         {
             get
@@ -87,7 +83,6 @@ namespace it.dratefen.controls.RKEYPHW3
             }
         }
 
-        [DisplayParameters(3396, HmiAccess.ReadOnly, ParameterType.INT, "Active Out. Pow. Inst.(V)", "kW")]
         public float PFREAD_1030
         {
             get
@@ -101,7 +96,6 @@ namespace it.dratefen.controls.RKEYPHW3
             }
         }
 
-        [DisplayParameters(3397, HmiAccess.ReadOnly, ParameterType.INT, "Active Out. Pow. Inst.(W)", "kW")]
         public float PFREAD_1031
         {
             get
@@ -115,7 +109,6 @@ namespace it.dratefen.controls.RKEYPHW3
             }
         }
 
-        [DisplayParameters(3398, HmiAccess.ReadOnly, ParameterType.INT, "Total Active Out. Power", "kW")]
         public float PFREAD_1032
         {
             get
@@ -129,7 +122,6 @@ namespace it.dratefen.controls.RKEYPHW3
             }
         }
 
-        [DisplayParameters(3399, HmiAccess.ReadOnly, ParameterType.INT, "Total Apparent Out Power", "kVA")]
         public float PFREAD_1033
         {
             get
@@ -149,7 +141,6 @@ namespace it.dratefen.controls.RKEYPHW3
         /// This class keeps the halves separate, and each half on its own fits the 0 to 65535 range
         /// the getter yields.
         /// </summary>
-        [DisplayParameters(3400, HmiAccess.ReadOnly, ParameterType.INT, "Supply Energy Total(LSW)", "MWh")]
         public float PFREAD_1034
         {
             get
@@ -167,7 +158,6 @@ namespace it.dratefen.controls.RKEYPHW3
         /// This is the high word paired with PFREAD_1034. Read both halves close together, or a
         /// carry between the two reads can mix old and new words.
         /// </summary>
-        [DisplayParameters(3401, HmiAccess.ReadOnly, ParameterType.INT, "Supply Energy Total(MSW)", "MWh")]
         public float PFREAD_1035
         {
             get
@@ -185,7 +175,6 @@ namespace it.dratefen.controls.RKEYPHW3
         /// The power factor values per phase (3402 to 3404) have matching sign values at 3434 to
         /// 3436. The magnitude and its sign live in separate parameters and are read separately.
         /// </summary>
-        [DisplayParameters(3402, HmiAccess.ReadOnly, ParameterType.INT, "Power Factor(U)", "-")]
         public float PFREAD_1036
         {
             get
@@ -199,7 +188,6 @@ namespace it.dratefen.controls.RKEYPHW3
             }
         }
 
-        [DisplayParameters(3403, HmiAccess.ReadOnly, ParameterType.INT, "Power Factor(V)", "-")]
         public float PFREAD_1037
         {
             get
@@ -213,7 +201,6 @@ namespace it.dratefen.controls.RKEYPHW3
             }
         }
 
-        [DisplayParameters(3404, HmiAccess.ReadOnly, ParameterType.INT, "Power Factor(W)", "-")]
         public float PFREAD_1038
         {
             get
@@ -227,7 +214,6 @@ namespace it.dratefen.controls.RKEYPHW3
             }
         }
 
-        [DisplayParameters(3405, HmiAccess.ReadOnly, ParameterType.INT, "Integrated Out. Pow.Meter", "-")]
         public float PFREAD_1039
         {
             get
@@ -241,7 +227,6 @@ namespace it.dratefen.controls.RKEYPHW3
             }
         }
 
-        [DisplayParameters(3406, HmiAccess.ReadOnly, ParameterType.INT, "Regenerative Out. Pow.", "kW")]
         public float PFREAD_1040
         {
             get
@@ -260,7 +245,6 @@ namespace it.dratefen.controls.RKEYPHW3
         /// 3407 to 3409. The V phase follows at 3410 to 3412 and the W phase at 3413 to 3415. Keep
         /// the triples together and in this order when inserting entries.
         /// </summary>
-        [DisplayParameters(3407, HmiAccess.ReadOnly, ParameterType.INT, "Phase U Cunrrent(LSW)", "A")]
         public float PFREAD_1041
         {
             get
@@ -278,7 +262,6 @@ namespace it.dratefen.controls.RKEYPHW3
         /// This is the high word for the U phase current, paired with the LSW at 3407. Combine it
         /// as MSW * 65536 + LSW: MSW 0 with LSW 1200 gives 1200.
         /// </summary>
-        [DisplayParameters(3408, HmiAccess.ReadOnly, ParameterType.INT, "Phase U Cunrrent(MSW)", "A")]
         public float PFREAD_1042
         {
             get
@@ -292,7 +275,6 @@ namespace it.dratefen.controls.RKEYPHW3
             }
         }
 
-        [DisplayParameters(3409, HmiAccess.ReadOnly, ParameterType.INT, "Phase U Cunrrent(RMS)", "A")]
         public float PFREAD_1043
         {
             get
@@ -306,7 +288,6 @@ namespace it.dratefen.controls.RKEYPHW3
             }
         }
 
-        [DisplayParameters(3410, HmiAccess.ReadOnly, ParameterType.INT, "Phase V Cunrrent(LSW)", "A")]
         public float PFREAD_1044
         {
             get
@@ -320,7 +301,6 @@ namespace it.dratefen.controls.RKEYPHW3
             }
         }
 
-        [DisplayParameters(3411, HmiAccess.ReadOnly, ParameterType.INT, "Phase V Cunrrent(MSW)", "A")]
         public float PFREAD_1045
         {
             get
@@ -334,7 +314,6 @@ namespace it.dratefen.controls.RKEYPHW3
             }
         }
 
-        [DisplayParameters(3412, HmiAccess.ReadOnly, ParameterType.INT, "Phase V Cunrrent(RMS)", "A")]
         public float PFREAD_1046
         {
             get
@@ -348,7 +327,6 @@ namespace it.dratefen.controls.RKEYPHW3
             }
         }
 
-        [DisplayParameters(3413, HmiAccess.ReadOnly, ParameterType.INT, "Phase W Cunrrent(LSW)", "A")]
         public float PFREAD_1047
         {
             get
@@ -362,7 +340,6 @@ namespace it.dratefen.controls.RKEYPHW3
             }
         }
 
-        [DisplayParameters(3414, HmiAccess.ReadOnly, ParameterType.INT, "Phase W Cunrrent(MSW)", "A")]
         public float PFREAD_1048
         {
             get
@@ -376,7 +353,6 @@ namespace it.dratefen.controls.RKEYPHW3
             }
         }
 
-        [DisplayParameters(3415, HmiAccess.ReadOnly, ParameterType.INT, "Phase W Cunrrent(RMS)", "A")]
         public float PFREAD_1049
         {
             get
@@ -394,7 +370,6 @@ namespace it.dratefen.controls.RKEYPHW3
         /// The maximum phase current uses the same LSW, MSW and RMS layout as the individual
         /// phases, at 3416 to 3418.
         /// </summary>
-        [DisplayParameters(3416, HmiAccess.ReadOnly, ParameterType.INT, "Maximum Phase Curr.(LSW)", "A")]
         public float PFREAD_1050
         {
             get
@@ -408,7 +383,6 @@ namespace it.dratefen.controls.RKEYPHW3
             }
         }
 
-        [DisplayParameters(3417, HmiAccess.ReadOnly, ParameterType.INT, "Maximum Phase Curr.(MSW)", "A")]
         public float PFREAD_1051
         {
             get
@@ -422,7 +396,6 @@ namespace it.dratefen.controls.RKEYPHW3
             }
         }
 
-        [DisplayParameters(3418, HmiAccess.ReadOnly, ParameterType.INT, "Maximum Phase Curr.(RMS)", "A")]
         public float PFREAD_1052
         {
             get
@@ -440,7 +413,6 @@ namespace it.dratefen.controls.RKEYPHW3
         /// The line voltage block at 3419 to 3421 is followed by per-phase voltage triples U, V and
         /// W at 3422 to 3430. These use the same LSW, MSW and RMS ordering as the currents.
         /// </summary>
-        [DisplayParameters(3419, HmiAccess.ReadOnly, ParameterType.INT, "Voltage Between P-P(L-L)", "V")]
         public float PFREAD_1053
         {
             get
@@ -454,7 +426,6 @@ namespace it.dratefen.controls.RKEYPHW3
             }
         }
 
-        [DisplayParameters(3420, HmiAccess.ReadOnly, ParameterType.INT, "Voltage Between P-P(L-N)", "V")]
         public float PFREAD_1054
         {
             get
@@ -468,7 +439,6 @@ namespace it.dratefen.controls.RKEYPHW3
             }
         }
 
-        [DisplayParameters(3421, HmiAccess.ReadOnly, ParameterType.INT, "Voltage Between P-P(RMS)", "V")]
         public float PFREAD_1055
         {
             get
@@ -486,7 +456,6 @@ namespace it.dratefen.controls.RKEYPHW3
         /// This is the low word of the U phase voltage. Its high word is PFREAD_1057, at display
         /// number 3423.
         /// </summary>
-        [DisplayParameters(3422, HmiAccess.ReadOnly, ParameterType.INT, "Phase U Voltage(LSW)", "V")]
         public float PFREAD_1056
         {
             get
@@ -500,7 +469,6 @@ namespace it.dratefen.controls.RKEYPHW3
             }
         }
 
-        [DisplayParameters(3423, HmiAccess.ReadOnly, ParameterType.INT, "Phase U Voltage(MSW)", "V")]
         public float PFREAD_1057
         {
             get
@@ -514,7 +482,6 @@ namespace it.dratefen.controls.RKEYPHW3
             }
         }
 
-        [DisplayParameters(3424, HmiAccess.ReadOnly, ParameterType.INT, "Phase U Voltage(RMS)", "V")]
         public float PFREAD_1058
         {
             get
@@ -528,7 +495,6 @@ namespace it.dratefen.controls.RKEYPHW3
             }
         }
 
-        [DisplayParameters(3425, HmiAccess.ReadOnly, ParameterType.INT, "Phase V Voltage(LSW)", "V")]
         public float PFREAD_1059
         {
             get
@@ -542,7 +508,6 @@ namespace it.dratefen.controls.RKEYPHW3
             }
         }
 
-        [DisplayParameters(3426, HmiAccess.ReadOnly, ParameterType.INT, "Phase V Voltage(MSW)", "V")]
         public float PFREAD_1060
         {
             get
@@ -556,7 +521,6 @@ namespace it.dratefen.controls.RKEYPHW3
             }
         }
 
-        [DisplayParameters(3427, HmiAccess.ReadOnly, ParameterType.INT, "Phase V Voltage(RMS)", "V")]
         public float PFREAD_1061
         {
             get
@@ -570,7 +534,6 @@ namespace it.dratefen.controls.RKEYPHW3
             }
         }
 
-        [DisplayParameters(3428, HmiAccess.ReadOnly, ParameterType.INT, "Phase W Voltage(LSW)", "V")]
         public float PFREAD_1062
         {
             get
@@ -584,7 +547,6 @@ namespace it.dratefen.controls.RKEYPHW3
             }
         }
 
-        [DisplayParameters(3429, HmiAccess.ReadOnly, ParameterType.INT, "Phase W Voltage(MSW)", "V")]
         public float PFREAD_1063
         {
             get
@@ -598,7 +560,6 @@ namespace it.dratefen.controls.RKEYPHW3
             }
         }
 
-        [DisplayParameters(3430, HmiAccess.ReadOnly, ParameterType.INT, "Phase W Voltage(RMS)", "V")]
         public float PFREAD_1064
         {
             get
@@ -616,7 +577,6 @@ namespace it.dratefen.controls.RKEYPHW3
         /// The maximum phase voltage triple, at 3431 to 3433, uses the same word layout as the
         /// phase voltages above it.
         /// </summary>
-        [DisplayParameters(3431, HmiAccess.ReadOnly, ParameterType.INT, "Maximum Phase Volt.(LSW)", "V")]
         public float PFREAD_1065
         {
             get
@@ -630,7 +590,6 @@ namespace it.dratefen.controls.RKEYPHW3
             }
         }
 
-        [DisplayParameters(3432, HmiAccess.ReadOnly, ParameterType.INT, "Maximum Phase Volt.(MSW)", "V")]
         public float PFREAD_1066
         {
             get
@@ -644,7 +603,6 @@ namespace it.dratefen.controls.RKEYPHW3
             }
         }
 
-        [DisplayParameters(3433, HmiAccess.ReadOnly, ParameterType.INT, "Maximum Phase Volt.(RMS)", "V")]
         public float PFREAD_1067
         {
             get
@@ -662,7 +620,6 @@ namespace it.dratefen.controls.RKEYPHW3
         /// The sign values are carried separately from the power factor magnitudes. The sign for
         /// the total power factor, 3437, comes before the total itself, 3438.
         /// </summary>
-        [DisplayParameters(3434, HmiAccess.ReadOnly, ParameterType.INT, "Power Factor Sign U", "-")]
         public float PFREAD_1068
         {
             get
@@ -676,7 +633,6 @@ namespace it.dratefen.controls.RKEYPHW3
             }
         }
 
-        [DisplayParameters(3435, HmiAccess.ReadOnly, ParameterType.INT, "Power Factor Sign V", "-")]
         public float PFREAD_1069
         {
             get
@@ -690,7 +646,6 @@ namespace it.dratefen.controls.RKEYPHW3
             }
         }
 
-        [DisplayParameters(3436, HmiAccess.ReadOnly, ParameterType.INT, "Power Factor Sign W", "-")]
         public float PFREAD_1070
         {
             get
@@ -704,7 +659,6 @@ namespace it.dratefen.controls.RKEYPHW3
             }
         }
 
-        [DisplayParameters(3437, HmiAccess.ReadOnly, ParameterType.INT, "Total Power Factor Sign", "-")]
         public float PFREAD_1071
         {
             get
@@ -721,7 +675,6 @@ namespace it.dratefen.controls.RKEYPHW3
         /// <summary>
         /// The total power factor has its sign in PFREAD_1071, one display number lower.
         /// </summary>
-        [DisplayParameters(3438, HmiAccess.ReadOnly, ParameterType.INT, "Total Power Factor", "-")]
         public float PFREAD_1072
         {
             get
@@ -741,7 +694,6 @@ namespace it.dratefen.controls.RKEYPHW3
         /// length, leakage and inductance. The U group is at 3443 to 3446, V at 3449 to 3452 and W
         /// at 3453 to 3456.
         /// </summary>
-        [DisplayParameters(3439, HmiAccess.ReadOnly, ParameterType.INT, "Motor Insulation Resist.", "MΩ")]
         public float PFREAD_1073
         {
             get
@@ -755,7 +707,6 @@ namespace it.dratefen.controls.RKEYPHW3
             }
         }
 
-        [DisplayParameters(3440, HmiAccess.ReadOnly, ParameterType.INT, "Motor Resistance", "Ω")]
         public float PFREAD_1074
         {
             get
@@ -769,7 +720,6 @@ namespace it.dratefen.controls.RKEYPHW3
             }
         }
 
-        [DisplayParameters(3441, HmiAccess.ReadOnly, ParameterType.INT, "Motor Leakage Resist.", "MΩ")]
         public float PFREAD_1075
         {
             get
@@ -783,7 +733,6 @@ namespace it.dratefen.controls.RKEYPHW3
             }
         }
 
-        [DisplayParameters(3442, HmiAccess.ReadOnly, ParameterType.INT, "Motor Inductance", "μH")]
         public float PFREAD_1076
         {
             get
@@ -801,7 +750,6 @@ namespace it.dratefen.controls.RKEYPHW3
         /// The U phase group of four starts here. Entries 3447 and 3448 sit between the U and V
         /// groups, so the phase groups are not evenly spaced.
         /// </summary>
-        [DisplayParameters(3443, HmiAccess.ReadOnly, ParameterType.INT, "Motor Resistance(U)", "Ω")]
         public float PFREAD_1077
         {
             get
@@ -815,7 +763,6 @@ namespace it.dratefen.controls.RKEYPHW3
             }
         }
 
-        [DisplayParameters(3444, HmiAccess.ReadOnly, ParameterType.INT, "Motor Resis.Of Unit Length(U)", "Ω")]
         public float PFREAD_1078
         {
             get
@@ -829,7 +776,6 @@ namespace it.dratefen.controls.RKEYPHW3
             }
         }
 
-        [DisplayParameters(3445, HmiAccess.ReadOnly, ParameterType.INT, "Motor Leakage Resist.(U)", "MΩ")]
         public float PFREAD_1079
         {
             get
@@ -843,7 +789,6 @@ namespace it.dratefen.controls.RKEYPHW3
             }
         }
 
-        [DisplayParameters(3446, HmiAccess.ReadOnly, ParameterType.INT, "Motor Induct.(U)", "μH")]
         public float PFREAD_1080
         {
             get
@@ -861,7 +806,6 @@ namespace it.dratefen.controls.RKEYPHW3
         /// This entry and the next lie inside the per-phase block, which means the V group starts
         /// at 3449 and not at 3447.
         /// </summary>
-        [DisplayParameters(3447, HmiAccess.ReadOnly, ParameterType.INT, "Line Side Pow. Possib. Value", "A")]
         public float PFREAD_1081
         {
             get
@@ -875,7 +819,6 @@ namespace it.dratefen.controls.RKEYPHW3
             }
         }
 
-        [DisplayParameters(3448, HmiAccess.ReadOnly, ParameterType.INT, "Motor Insul.Resist.Co.", "-")]
         public float PFREAD_1082
         {
             get
@@ -892,7 +835,6 @@ namespace it.dratefen.controls.RKEYPHW3
         /// <summary>
         /// The V phase group of four starts here.
         /// </summary>
-        [DisplayParameters(3449, HmiAccess.ReadOnly, ParameterType.INT, "Motor Resist.(V)", "Ω")]
         public float PFREAD_1083
         {
             get
@@ -906,7 +848,6 @@ namespace it.dratefen.controls.RKEYPHW3
             }
         }
 
-        [DisplayParameters(3450, HmiAccess.ReadOnly, ParameterType.INT, "Motor Resis.Per Unit Length(V)", "Ω")]
         public float PFREAD_1084
         {
             get
@@ -920,7 +861,6 @@ namespace it.dratefen.controls.RKEYPHW3
             }
         }
 
-        [DisplayParameters(3451, HmiAccess.ReadOnly, ParameterType.INT, "Motor Leakage Resi.(V)", "MΩ")]
         public float PFREAD_1085
         {
             get
@@ -934,7 +874,6 @@ namespace it.dratefen.controls.RKEYPHW3
             }
         }
 
-        [DisplayParameters(3452, HmiAccess.ReadOnly, ParameterType.INT, "Motor Inducta.(V)", "μH")]
         public float PFREAD_1086
         {
             get
@@ -951,7 +890,6 @@ namespace it.dratefen.controls.RKEYPHW3
         /// <summary>
         /// The W phase group of four starts here.
         /// </summary>
-        [DisplayParameters(3453, HmiAccess.ReadOnly, ParameterType.INT, "Motor Resist.(W)", "Ω")]
         public float PFREAD_1087
         {
             get
@@ -965,7 +903,6 @@ namespace it.dratefen.controls.RKEYPHW3
             }
         }
 
-        [DisplayParameters(3454, HmiAccess.ReadOnly, ParameterType.INT, "Motor Resis.Per Unit Length (W)", "-")]
         public float PFREAD_1088
         {
             get
@@ -979,7 +916,6 @@ namespace it.dratefen.controls.RKEYPHW3
             }
         }
 
-        [DisplayParameters(3455, HmiAccess.ReadOnly, ParameterType.INT, "Motor Leakage Resist.(W)", "MΩ")]
         public float PFREAD_1089
         {
             get
@@ -993,7 +929,6 @@ namespace it.dratefen.controls.RKEYPHW3
             }
         }
 
-        [DisplayParameters(3456, HmiAccess.ReadOnly, ParameterType.INT, "Motor Induct.(W)", "μH")]
         public float PFREAD_1090
         {
             get
@@ -1011,7 +946,6 @@ namespace it.dratefen.controls.RKEYPHW3
         /// The utilization rates are percentages. Because the getter yields whole numbers only, any
         /// fractional part has to be carried by the device's own scaling.
         /// </summary>
-        [DisplayParameters(3457, HmiAccess.ReadOnly, ParameterType.INT, "Voltage Utilization Rate", "%")]
         public float PFREAD_1091
         {
             get
@@ -1025,7 +959,6 @@ namespace it.dratefen.controls.RKEYPHW3
             }
         }
 
-        [DisplayParameters(3458, HmiAccess.ReadOnly, ParameterType.INT, "Maximum Bus Voltage Utilization", "%")]
         public float PFREAD_1092
         {
             get
@@ -1043,7 +976,6 @@ namespace it.dratefen.controls.RKEYPHW3
         /// The temperature labels show two units. The getter applies no conversion, so which unit
         /// the number is in depends on what the device sends.
         /// </summary>
-        [DisplayParameters(3459, HmiAccess.ReadOnly, ParameterType.INT, "Estim. Temperature(Motor)", "℃(°F)")]
         public float PFREAD_1093
         {
             get
@@ -1057,7 +989,6 @@ namespace it.dratefen.controls.RKEYPHW3
             }
         }
 
-        [DisplayParameters(3460, HmiAccess.ReadOnly, ParameterType.INT, "Estim. Temperature(Inverter)", "℃(°F)")]
         public float PFREAD_1094
         {
             get
@@ -1071,7 +1002,6 @@ namespace it.dratefen.controls.RKEYPHW3
             }
         }
 
-        [DisplayParameters(3461, HmiAccess.ReadOnly, ParameterType.INT, "Applied Hot Air Flow", "℃")]
         public float PFREAD_1095
         {
             get
@@ -1085,7 +1015,6 @@ namespace it.dratefen.controls.RKEYPHW3
             }
         }
 
-        [DisplayParameters(3462, HmiAccess.ReadOnly, ParameterType.INT, "Applied Cold Air Flow", "℃")]
         public float PFREAD_1096
         {
             get
@@ -1099,7 +1028,6 @@ namespace it.dratefen.controls.RKEYPHW3
             }
         }
 
-        [DisplayParameters(3463, HmiAccess.ReadOnly, ParameterType.INT, "Estim. Temperature(Filt.Reac.)", "℃(°F)")]
         public float PFREAD_1097
         {
             get
@@ -1113,7 +1041,6 @@ namespace it.dratefen.controls.RKEYPHW3
             }
         }
 
-        [DisplayParameters(3464, HmiAccess.ReadOnly, ParameterType.INT, "Motor Shaft Input Temp", "℃(°F)")]
         public float PFREAD_1098
         {
             get
@@ -1131,7 +1058,6 @@ namespace it.dratefen.controls.RKEYPHW3
         /// This is a rate of change. Since the getter widens a char, it only yields values from 0
         /// upward.
         /// </summary>
-        [DisplayParameters(3465, HmiAccess.ReadOnly, ParameterType.INT, "Estimated Temp. Rate", "℃/s(°F/s)")]
         public float PFREAD_1099
         {
             get
@@ -1145,7 +1071,6 @@ namespace it.dratefen.controls.RKEYPHW3
             }
         }
 
-        [DisplayParameters(3466, HmiAccess.ReadOnly, ParameterType.INT, "Inv-circu. Estim. Temp.", "℃(°F)")]
         public float PFREAD_1100
         {
             get
@@ -1163,7 +1088,6 @@ namespace it.dratefen.controls.RKEYPHW3
         /// The per-phase estimated temperatures, U, V and W, sit at consecutive numbers 3467 to
         /// 3469.
         /// </summary>
-        [DisplayParameters(3467, HmiAccess.ReadOnly, ParameterType.INT, "Estim. Temp.(U Phase)", "℃(°F)")]
         public float PFREAD_1101
         {
             get
@@ -1177,7 +1101,6 @@ namespace it.dratefen.controls.RKEYPHW3
             }
         }
 
-        [DisplayParameters(3468, HmiAccess.ReadOnly, ParameterType.INT, "Estim. Temp.(V Phase)", "℃(°F)")]
         public float PFREAD_1102
         {
             get
@@ -1191,7 +1114,6 @@ namespace it.dratefen.controls.RKEYPHW3
             }
         }
 
-        [DisplayParameters(3469, HmiAccess.ReadOnly, ParameterType.INT, "Estim. Temp.(W Phase)", "℃(°F)")]
         public float PFREAD_1103
         {
             get
@@ -1209,7 +1131,6 @@ namespace it.dratefen.controls.RKEYPHW3
         /// This is the moving-average form of the AC link voltage in PFREAD_1104. Both values are
         /// read independently.
         /// </summary>
-        [DisplayParameters(3470, HmiAccess.ReadOnly, ParameterType.INT, "AC Link Voltage", "V")]
         public float PFREAD_1104
         {
             get
@@ -1223,7 +1144,6 @@ namespace it.dratefen.controls.RKEYPHW3
             }
         }
 
-        [DisplayParameters(3471, HmiAccess.ReadOnly, ParameterType.INT, "AC Link Volt.(Moving Avg.)", "V")]
         public float PFREAD_1105
         {
             get
@@ -1237,7 +1157,6 @@ namespace it.dratefen.controls.RKEYPHW3
             }
         }
 
-        [DisplayParameters(3472, HmiAccess.ReadOnly, ParameterType.INT, "Brake Power In Proc.", "kW")]
         public float PFREAD_1106
         {
             get
@@ -1251,7 +1170,6 @@ namespace it.dratefen.controls.RKEYPHW3
             }
         }
 
-        [DisplayParameters(3473, HmiAccess.ReadOnly, ParameterType.INT, "Brake Resistor Power Util. Rate", "%")]
         public float PFREAD_1107
         {
             get
@@ -1265,7 +1183,6 @@ namespace it.dratefen.controls.RKEYPHW3
             }
         }
 
-        [DisplayParameters(3474, HmiAccess.ReadOnly, ParameterType.INT, "Motor Current Util. Rate", "%")]
         public float PFREAD_1108
         {
             get
@@ -1283,7 +1200,6 @@ namespace it.dratefen.controls.RKEYPHW3
         /// This label is the same as the one at 3474. The two entries are told apart only by their
         /// display number and key.
         /// </summary>
-        [DisplayParameters(3475, HmiAccess.ReadOnly, ParameterType.INT, "Motor Current Util. Rate", "%")]
         public float PFREAD_1109
         {
             get
@@ -1297,7 +1213,6 @@ namespace it.dratefen.controls.RKEYPHW3
             }
         }
 
-        [DisplayParameters(3476, HmiAccess.ReadOnly, ParameterType.INT, "Estimated Air Temp.(Outdoor)", "℃(°F)")]
         public float PFREAD_1110
         {
             get
@@ -1311,7 +1226,6 @@ namespace it.dratefen.controls.RKEYPHW3
             }
         }
 
-        [DisplayParameters(3477, HmiAccess.ReadOnly, ParameterType.INT, "Estimated Air Temp.(Indoor)", "℃(°F)")]
         public float PFREAD_1111
         {
             get
@@ -1325,7 +1239,6 @@ namespace it.dratefen.controls.RKEYPHW3
             }
         }
 
-        [DisplayParameters(3478, HmiAccess.ReadOnly, ParameterType.INT, "Fan surf. temperature", "℃(°F)")]
         public float PFREAD_1112
         {
             get
@@ -1339,7 +1252,6 @@ namespace it.dratefen.controls.RKEYPHW3
             }
         }
 
-        [DisplayParameters(3479, HmiAccess.ReadOnly, ParameterType.INT, "Motor Speed Utilization Rate", "%")]
         public float PFREAD_1113
         {
             get
@@ -1353,7 +1265,6 @@ namespace it.dratefen.controls.RKEYPHW3
             }
         }
 
-        [DisplayParameters(3480, HmiAccess.ReadOnly, ParameterType.INT, "Motor Torque Utilization Rate", "%")]
         public float PFREAD_1114
         {
             get
@@ -1367,7 +1278,6 @@ namespace it.dratefen.controls.RKEYPHW3
             }
         }
 
-        [DisplayParameters(3481, HmiAccess.ReadOnly, ParameterType.INT, "Motor Powe Utilization Rate", "%")]
         public float PFREAD_1115
         {
             get
@@ -1385,7 +1295,6 @@ namespace it.dratefen.controls.RKEYPHW3
         /// From here on, several entries declare ParameterType.UINT rather than INT. The getter
         /// still goes through the same conversion regardless of the declared type.
         /// </summary>
-        [DisplayParameters(3482, HmiAccess.ReadOnly, ParameterType.UINT, "Motor Flux CMD", "%")]
         public float PFREAD_1116
         {
             get
@@ -1399,7 +1308,6 @@ namespace it.dratefen.controls.RKEYPHW3
             }
         }
 
-        [DisplayParameters(3483, HmiAccess.ReadOnly, ParameterType.UINT, "Motor Flux Max., Stenting Time Util. Rate", "%")]
         public float PFREAD_1117
         {
             get
@@ -1413,7 +1321,6 @@ namespace it.dratefen.controls.RKEYPHW3
             }
         }
 
-        [DisplayParameters(3484, HmiAccess.ReadOnly, ParameterType.UINT, "Accumulated Time Util. Rate", "%")]
         public float PFREAD_1118
         {
             get
@@ -1427,7 +1334,6 @@ namespace it.dratefen.controls.RKEYPHW3
             }
         }
 
-        [DisplayParameters(3485, HmiAccess.ReadOnly, ParameterType.UINT, "Speed Regulation Output", "%")]
         public float PFREAD_1119
         {
             get
@@ -1441,7 +1347,6 @@ namespace it.dratefen.controls.RKEYPHW3
             }
         }
 
-        [DisplayParameters(3486, HmiAccess.ReadOnly, ParameterType.UINT, "Torq.Ref.Sign", "Nm")]
         public float PFREAD_1120
         {
             get
@@ -1455,7 +1360,6 @@ namespace it.dratefen.controls.RKEYPHW3
             }
         }
 
-        [DisplayParameters(3487, HmiAccess.ReadOnly, ParameterType.UINT, "Torq.Ref.", "rpm")]
         public float PFREAD_1121
         {
             get
@@ -1469,7 +1373,6 @@ namespace it.dratefen.controls.RKEYPHW3
             }
         }
 
-        [DisplayParameters(3488, HmiAccess.ReadOnly, ParameterType.UINT, "Load Torq.Ratio", "%")]
         public float PFREAD_1122
         {
             get
@@ -1483,7 +1386,6 @@ namespace it.dratefen.controls.RKEYPHW3
             }
         }
 
-        [DisplayParameters(3489, HmiAccess.ReadOnly, ParameterType.UINT, "Load Inertia Ratio", "%")]
         public float PFREAD_1123
         {
             get
@@ -1497,7 +1399,6 @@ namespace it.dratefen.controls.RKEYPHW3
             }
         }
 
-        [DisplayParameters(3490, HmiAccess.ReadOnly, ParameterType.UINT, "Regeneration Torq.Delay", "Nm")]
         public float PFREAD_1124
         {
             get
@@ -1511,7 +1412,6 @@ namespace it.dratefen.controls.RKEYPHW3
             }
         }
 
-        [DisplayParameters(3491, HmiAccess.ReadOnly, ParameterType.UINT, "Zero Output Torq.", "Nm")]
         public float PFREAD_1125
         {
             get
@@ -1528,7 +1428,6 @@ namespace it.dratefen.controls.RKEYPHW3
         /// <summary>
         /// This entry declares INT, while the torque entries around it declare UINT.
         /// </summary>
-        [DisplayParameters(3492, HmiAccess.ReadOnly, ParameterType.INT, "Total Zero Torq.", "Nm")]
         public float PFREAD_1126
         {
             get
@@ -1542,7 +1441,6 @@ namespace it.dratefen.controls.RKEYPHW3
             }
         }
 
-        [DisplayParameters(3493, HmiAccess.ReadOnly, ParameterType.UINT, "Constant Torq.", "Nm")]
         public float PFREAD_1127
         {
             get
@@ -1556,7 +1454,6 @@ namespace it.dratefen.controls.RKEYPHW3
             }
         }
 
-        [DisplayParameters(3494, HmiAccess.ReadOnly, ParameterType.UINT, "Frict.Torq.", "Nm")]
         public float PFREAD_1128
         {
             get
@@ -1570,7 +1467,6 @@ namespace it.dratefen.controls.RKEYPHW3
             }
         }
 
-        [DisplayParameters(3495, HmiAccess.ReadOnly, ParameterType.UINT, "Inertia Torq.", "Nm")]
         public float PFREAD_1129
         {
             get
@@ -1584,7 +1480,6 @@ namespace it.dratefen.controls.RKEYPHW3
             }
         }
 
-        [DisplayParameters(3496, HmiAccess.ReadOnly, ParameterType.UINT, "Total Forward Torq.Bias", "Nm")]
         public float PFREAD_1130
         {
             get
@@ -1598,7 +1493,6 @@ namespace it.dratefen.controls.RKEYPHW3
             }
         }
 
-        [DisplayParameters(3497, HmiAccess.ReadOnly, ParameterType.UINT, "Total Reverse Torq.Bias", "Nm")]
         public float PFREAD_1131
         {
             get
@@ -1616,7 +1510,6 @@ namespace it.dratefen.controls.RKEYPHW3
         /// From 3498 to 3510, entries cover V/f output, initialization, pole position estimation,
         /// PWM, pulse counters and over-speed. Each one follows the same read and write pattern.
         /// </summary>
-        [DisplayParameters(3498, HmiAccess.ReadOnly, ParameterType.UINT, "V/f Output Voltage", "V")]
         public float PFREAD_1132
         {
             get
@@ -1630,7 +1523,6 @@ namespace it.dratefen.controls.RKEYPHW3
             }
         }
 
-        [DisplayParameters(3499, HmiAccess.ReadOnly, ParameterType.INT, "V/f Output Frequency", "-")]
         public float PFREAD_1133
         {
             get
@@ -1644,7 +1536,6 @@ namespace it.dratefen.controls.RKEYPHW3
             }
         }
 
-        [DisplayParameters(3500, HmiAccess.ReadOnly, ParameterType.INT, "Init Time", "s")]
         public float PFREAD_1134
         {
             get
@@ -1658,7 +1549,6 @@ namespace it.dratefen.controls.RKEYPHW3
             }
         }
 
-        [DisplayParameters(3501, HmiAccess.ReadOnly, ParameterType.INT, "Init.Mode", "-")]
         public float PFREAD_1135
         {
             get
@@ -1676,7 +1566,6 @@ namespace it.dratefen.controls.RKEYPHW3
         /// The long label is used as it stands for display. Its sibling at 3503 differs only in the
         /// text inside the parentheses.
         /// </summary>
-        [DisplayParameters(3502, HmiAccess.ReadOnly, ParameterType.INT, "Pole position estimation result value(Initial position estimation resistance)", "-")]
         public float PFREAD_1136
         {
             get
@@ -1690,7 +1579,6 @@ namespace it.dratefen.controls.RKEYPHW3
             }
         }
 
-        [DisplayParameters(3503, HmiAccess.ReadOnly, ParameterType.INT, "Pole position estimation result value(Initial position estimation time)", "-")]
         public float PFREAD_1137
         {
             get
@@ -1704,7 +1592,6 @@ namespace it.dratefen.controls.RKEYPHW3
             }
         }
 
-        [DisplayParameters(3504, HmiAccess.ReadOnly, ParameterType.INT, "PWM Frequency", "kHz")]
         public float PFREAD_1138
         {
             get
@@ -1718,7 +1605,6 @@ namespace it.dratefen.controls.RKEYPHW3
             }
         }
 
-        [DisplayParameters(3505, HmiAccess.ReadOnly, ParameterType.INT, "Lost Pulse Counter", "-")]
         public float PFREAD_1139
         {
             get
@@ -1736,7 +1622,6 @@ namespace it.dratefen.controls.RKEYPHW3
         /// This is a countdown in milliseconds. Within the getter's range it cannot show a value
         /// above 65535 ms.
         /// </summary>
-        [DisplayParameters(3506, HmiAccess.ReadOnly, ParameterType.INT, "Power Failure Countdown", "ms")]
         public float PFREAD_1140
         {
             get
@@ -1750,7 +1635,6 @@ namespace it.dratefen.controls.RKEYPHW3
             }
         }
 
-        [DisplayParameters(3507, HmiAccess.ReadOnly, ParameterType.INT, "Setting Original Position", "-")]
         public float PFREAD_1141
         {
             get
@@ -1764,7 +1648,6 @@ namespace it.dratefen.controls.RKEYPHW3
             }
         }
 
-        [DisplayParameters(3508, HmiAccess.ReadOnly, ParameterType.INT, "Original Position Offset", "-")]
         public float PFREAD_1142
         {
             get
@@ -1778,7 +1661,6 @@ namespace it.dratefen.controls.RKEYPHW3
             }
         }
 
-        [DisplayParameters(3509, HmiAccess.ReadOnly, ParameterType.INT, "Over-speed Detection Val", "rpm")]
         public float PFREAD_1143
         {
             get
@@ -1792,7 +1674,6 @@ namespace it.dratefen.controls.RKEYPHW3
             }
         }
 
-        [DisplayParameters(3510, HmiAccess.ReadOnly, ParameterType.INT, "Stabilize Pulse Count", "-")]
         public float PFREAD_1144
         {
             get
@@ -1806,7 +1687,6 @@ namespace it.dratefen.controls.RKEYPHW3
             }
         }
 
-        [DisplayParameters(3511, HmiAccess.ReadOnly, ParameterType.INT, "Stabilize Torq.", "Nm")]
         public float PFREAD_1145
         {
             get
@@ -1824,7 +1704,6 @@ namespace it.dratefen.controls.RKEYPHW3
         /// This is the last entry, with display number 3512 and suffix 1146, keeping the offset of
         /// 2366. New readings appended after it should continue both sequences.
         /// </summary>
-        [DisplayParameters(3512, HmiAccess.ReadOnly, ParameterType.INT, "Measured Speed(rpm)", "rpm")]
         public float PFREAD_1146
         {
             get

@@ -1,7 +1,6 @@
 using System;
 
 using it.dratefen.modules;
-using it.dratefen.extensions;
 
 namespace it.dratefen.controls.RKEYPHW3
 {

@@ -12,7 +12,7 @@ namespace it.dratefen.controls.RKEYPHW3
     /// against member names, so a rename or a new entry must update all three together, or the
     /// lookup and the notification will point at a different key.
     /// </summary>
-    public class RKEYPHW3Model : AModel
+    public partial class RKEYPHW3Model : AModel
     {
         /// <summary>
         /// The property is declared as float, but the value it returns passes through a char first.

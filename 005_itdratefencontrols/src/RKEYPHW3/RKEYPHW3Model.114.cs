@@ -6,7 +6,7 @@ namespace it.dratefen.controls.RKEYPHW3 {
     /// Each property maps to the register entry whose key is the same text as the property name, so
     /// renaming a property without renaming the key string breaks the link.
     /// </summary>
-    public class RKEYPHW3Model:AModel {
+    public partial class RKEYPHW3Model:AModel {
 		public float PFWRITE_431 {
 			// Convert.ToChar returns a char, and C# widens it to float without a cast. The getter
 			// therefore yields the character code as a whole number from 0 to 65535; for example,

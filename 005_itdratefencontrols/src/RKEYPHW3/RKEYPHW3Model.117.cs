@@ -3,12 +3,6 @@ using System;
 using System.Collections.Generic;
 using it.dratefen.modules.modbus;
 
-using FloatEnabledList = System.Collections.Generic.List<
-                            it.dratefen.modules.AValueInfo.FloatEnabled
-                         >;
-using CharEnabledList = System.Collections.Generic.List<
-                            it.dratefen.modules.AValueInfo.CharEnabled
-                        >;
 
 namespace it.dratefen.controls.RKEYPHW3
 {

@@ -1,4 +1,3 @@
-using it.dratefen.modules.modbus.util;
 
 namespace it.dratefen.controls.RKEYPHW3
 {

@@ -1,9 +1,6 @@
 using System;
-using Dratefen.Controls.Utilities;
 using it.dratefen.modules;
 using System.Windows.Forms;
-using Dratefen.Serialization;
-using it.dratefen.modules.rawdata;
 
 namespace it.dratefen.controls.RKEYPHW3
 {

@@ -1,8 +1,5 @@
 using System;
 using it.dratefen.modules;
-using DratefenUtility;
-using it.dratefen.widgets.modbusIF;
-using static it.dratefen.widgets.Control.RKEYPHW3;
 
 namespace it.dratefen.controls.RKEYPHW3
 {

@@ -1,13 +1,7 @@
 using System;
 using System.Windows.Forms;
-using it.dratefen.modules.designer;
 using it.dratefen.modules;
 using it.dratefen.modules.modbus;
-using it.dratefen.rnet.controls.comunication;
-using it.dratefen.rnet.controls.formRNET;
-using it.dratefen.rnet.controls.util;
-using it.dratefen.rnet.contracts.types;
-using it.dratefen.rnet.controls.modelli;
 using it.dratefen.rnet.contracts;
 
 namespace it.dratefen.controls.RKEYPHW3

@@ -1,7 +1,6 @@
 using System;
 using it.dratefen.modules.modbus;
 using it.dratefen.modules;
-using it.dratefen.rnet.contracts.interfaces.Profinet.PnmsProfileInterface;
 
 namespace it.dratefen.controls.RKEYPHW3 {
 	public partial class RKEYPHW3Model : AModel {

@@ -1,11 +1,7 @@
 using System;
 using it.dratefen.modules;
 using it.dratefen.modules.modbus;
-using it.dratefen.rkey.HELPERS;
 using System.Windows.Forms;
-using it.brinetec.c;
-using it.dratefen.main;
-using it.dratefen.pc.GENERICHELPERS;
 
 namespace it.dratefen.controls.RKEYPHW3 {
 	public partial class RKEYPHW3Model : AModel {

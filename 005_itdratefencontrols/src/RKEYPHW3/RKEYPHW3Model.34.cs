@@ -1,6 +1,4 @@
 using it.dratefen.modules;
-using it.dratefen.rnet.Contracts;
-using it.dratefen.rnet.Contracts.Protocol.PCS_RKEYPHW3.Application;
 
 namespace it.dratefen.controls.RKEYPHW3
 {

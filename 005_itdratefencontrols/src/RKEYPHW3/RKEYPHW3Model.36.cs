@@ -1,7 +1,6 @@
 using System;
 
 using it.dratefen.modules;
-using it.dratefen.modules.utils;
 
 namespace it.dratefen.controls.RKEYPHW3
 {

@@ -1,11 +1,6 @@
 using System;
 
 using it.dratefen.modules;
-using it.dratefen.modules.log;
-using it.dratefen.modules.pnio;
-using it.dratefen.smartserv.pnio;
-using it.dratefen.modules.module_attributes;
-using it.dratefen.modules.modbus.parameters;
 
 namespace it.dratefen.controls.RKEYPHW3
 {

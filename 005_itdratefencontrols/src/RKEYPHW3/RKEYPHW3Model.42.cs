@@ -1,7 +1,5 @@
 using System;
 using it.dratefen.modules;
-using it.dratefen.modules.gui.controls;
-using it.dratefen.modules.DratefenUtility;
 
 
 namespace it.dratefen.controls.RKEYPHW3

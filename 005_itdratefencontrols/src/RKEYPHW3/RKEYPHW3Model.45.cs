@@ -1,8 +1,6 @@
 using System;
-using static it.dratefen.modules.AParameter;
 using System.Windows.Forms;
 using it.dratefen.modules;
-using DratefenUtility;
 using System.Xml.Serialization;
 
 namespace it.dratefen.controls.RKEYPHW3

@@ -1,4 +1,3 @@
-using CommonModbusFunctions;
 
 using it.dratefen.modules;
 using it.dratefen.rnet;

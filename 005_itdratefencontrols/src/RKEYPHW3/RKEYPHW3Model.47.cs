@@ -1,6 +1,5 @@
 using System;
 using it.dratefen.modules;
-using it.dratefen.modules.interfaces;
 using it.dratefen.rnet.contracts;
 
 namespace it.dratefen.controls.RKEYPHW3

@@ -1,7 +1,5 @@
 using System;
 using it.dratefen.modules;
-using it.dratefen.modules.DataAccess;
-using it.dratefen.modules.DataAccess.Enum;
 
 namespace it.dratefen.controls.RKEYPHW3 {
    public partial class RKEYPHW3Model : AModel {

@@ -1,7 +1,6 @@
 using System;
 using it.dratefen.modules;
 using it.dratefen.rnet.contracts;
-using it.dratefen.modules.modbus.infrastructure;
 
 namespace it.dratefen.controls.RKEYPHW3
 {

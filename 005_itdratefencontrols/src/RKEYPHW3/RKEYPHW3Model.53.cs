@@ -1,5 +1,4 @@
 using System;
-using it.dratefen.rnet.contracts.include;
 using it.dratefen.modules;
 using System.Reflection.Emit;
 using System.Windows.Forms;

@@ -2,7 +2,6 @@ namespace it.dratefen.controls.RKEYPHW3
 {
     using it.dratefen.modules;
     using System;
-    using DratefenUtility;
 
     public partial class RKEYPHW3Model : AModel
     {

@@ -2,9 +2,6 @@ using System;
 using System.Windows.Forms;
 
 using it.dratefen.modules;
-using it.dratefen.modules.XmlClass;
-using it.dratefen.modules.Runtime;
-using it.dratefen.modules.Devices;
 
 
 

@@ -1,16 +1,9 @@
 using System;
 
-using DratefenUtility;
 
 using it.dratefen.modules;
-using it.dratefen.RCM;
-using it.dratefen.RCM.Connector;
-using it.dratefen.RCM.DBLogger;
 
 using it.dratefen.rnet.contracts;
-using it.dratefen.rnet.contracts.@interface.modular;
-using it.dratefen.rnet.contracts.module.RURAL;
-using it.dratefen.rnet.contracts.module.RURAL.modbus;
 
 namespace it.dratefen.controls.RKEYPHW3
 {

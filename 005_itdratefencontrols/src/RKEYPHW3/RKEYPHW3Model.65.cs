@@ -1,5 +1,4 @@
 using it.dratefen.modules;
-using DratefenUtility;
 using System;
 using System.Windows.Forms;
 using static System.Net.Mime.MediaTypeNames;

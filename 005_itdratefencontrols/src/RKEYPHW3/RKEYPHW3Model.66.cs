@@ -13,7 +13,6 @@ namespace it.dratefen.controls.RKEYPHW3
         /// COMMAND_NOME. Every property in this class is marked NoSerializable because its value
         /// lives in the device parameter set, not in this model's own serialized state.
         /// </summary>
-        [NoSerializable]
         public float COMMAND_RS485_DEVICE_ID_329
         {
                // Convert.ToChar limits the stored value to 0..65535 and then widens the char to
@@ -29,7 +28,6 @@ namespace it.dratefen.controls.RKEYPHW3
                       raiseEvent("COMMAND_RS485_DEVICE_ID_329");
                }
         }
-        [NoSerializable]
         public float COMMAND_RS485_RESOURCE_ID_329
         {
                // This property reads the same way as the device id above: a 16-bit character code
@@ -39,7 +37,6 @@ namespace it.dratefen.controls.RKEYPHW3
                       raiseEvent("COMMAND_RS485_RESOURCE_ID_329");
                }
         }
-        [NoSerializable]
         public TARGET_MODBUS_REQUEST_TYPE COMMAND_TCP_MB_TYPE_329
         {
                // The raw value is narrowed to UInt16 before the enum conversion, so stored values
@@ -52,7 +49,6 @@ namespace it.dratefen.controls.RKEYPHW3
                       raiseEvent("COMMAND_TCP_MB_TYPE_329");
                }
         }
-        [NoSerializable]
         public int COMMAND_TCP_REG_ADDR_329
         {
                // Reading through ToUInt16 keeps register addresses in 0..65535, but the property
@@ -63,7 +59,6 @@ namespace it.dratefen.controls.RKEYPHW3
                       raiseEvent("COMMAND_TCP_REG_ADDR_329");
                }
         }
-        [NoSerializable]
         public TARGET_CONNECTED_TO COMMAND_RS485_329
         {
                // This property uses the same UInt16-then-enum path as the request type, so the
@@ -73,7 +68,6 @@ namespace it.dratefen.controls.RKEYPHW3
                       raiseEvent("COMMAND_RS485_329");
                }
         }
-        [NoSerializable]
         public TARGET_REGISTER_DATA_TYPE COMMAND_RS485_DATA_TYPE_329
         {
                // The data type is stored as a 16-bit number, and the enum is recovered through
@@ -83,7 +77,6 @@ namespace it.dratefen.controls.RKEYPHW3
                       raiseEvent("COMMAND_RS485_DATA_TYPE_329");
                }
         }
-        [NoSerializable]
         public int COMMAND_RS485_REG_ADDR_329
         {
                // The RS485 register address follows the same 0..65535 read rule as the TCP
@@ -93,7 +86,6 @@ namespace it.dratefen.controls.RKEYPHW3
                       raiseEvent("COMMAND_RS485_REG_ADDR_329");
                }
         }
-        [NoSerializable]
         public float COMMAND_RS485_ADDR_329
         {
                // The bus address comes back as a character code in float form. A stored 247 reads
@@ -103,7 +95,6 @@ namespace it.dratefen.controls.RKEYPHW3
                       raiseEvent("COMMAND_RS485_ADDR_329");
                }
         }
-        [NoSerializable]
         public TARGET_PROFINET_WRITE_MODE COMMAND_WRITE_MODE_329
         {
                // The write mode is stored as a number and read back through UInt16, like the other
@@ -113,7 +104,6 @@ namespace it.dratefen.controls.RKEYPHW3
                       raiseEvent("COMMAND_WRITE_MODE_329");
                }
         }
-        [NoSerializable]
         public uint COMMAND_SLOT_ID_329
         {
                // The slot id is the only setting here read through ToUInt32. Values up to
@@ -123,7 +113,6 @@ namespace it.dratefen.controls.RKEYPHW3
                       raiseEvent("COMMAND_SLOT_ID_329");
                }
         }
-        [NoSerializable]
         public int COMMAND_WRITE_TMO_329
         {
                // The timeout is exposed as int but read as UInt16, so the readable range is
@@ -134,7 +123,6 @@ namespace it.dratefen.controls.RKEYPHW3
                       raiseEvent("COMMAND_WRITE_TMO_329");
                }
         }
-        [NoSerializable]
         public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_329
         {
                // The byte-order choice is read through UInt16 before the enum conversion. A stored
@@ -144,7 +132,6 @@ namespace it.dratefen.controls.RKEYPHW3
                       raiseEvent("COMMAND_ENDIAN_SWAP_329");
                }
         }
-        [NoSerializable]
         public AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_329
         {
                // The master command is read the same way: a 16-bit number converted to the enum on
@@ -154,7 +141,6 @@ namespace it.dratefen.controls.RKEYPHW3
                       raiseEvent("COMMAND_AGENT_MASTER_COMMAND_329");
                }
         }
-        [NoSerializable]
         public float COMMAND_AGENT_MASTER_MB_NR_329
         {
                // This is read as a character code widened to float, like the RS485 ids. A stored 3
@@ -164,7 +150,6 @@ namespace it.dratefen.controls.RKEYPHW3
                       raiseEvent("COMMAND_AGENT_MASTER_MB_NR_329");
                }
         }
-        [NoSerializable]
         public float COMMAND_FREE1_329
         {
                // This value is read and written like the other char-coded fields, so the same
@@ -174,7 +159,6 @@ namespace it.dratefen.controls.RKEYPHW3
                       raiseEvent("COMMAND_FREE1_329");
                }
         }
-        [NoSerializable]
         public int COMMAND_AGENT_MASTER_MAP_ADDR_329
         {
                // The mapped address is limited to 0..65535 on read, while the int setter accepts
@@ -184,7 +168,6 @@ namespace it.dratefen.controls.RKEYPHW3
                       raiseEvent("COMMAND_AGENT_MASTER_MAP_ADDR_329");
                }
         }
-        [NoSerializable]
         public int COMMAND_ID_ORIG_329
         {
                // The original id is read through UInt16 like the addresses, so it holds only
@@ -200,7 +183,6 @@ namespace it.dratefen.controls.RKEYPHW3
         /// same key prefix with its own numeric suffix, and keys must match the parameter set
         /// exactly or the lookup fails.
         /// </summary>
-        [NoSerializable]
         public string COMMAND_NOME_330
         {
                // For an object argument, Convert.ToString returns an empty string when the stored
@@ -216,7 +198,6 @@ namespace it.dratefen.controls.RKEYPHW3
                       raiseEvent("COMMAND_NOME_330");
                }
         }
-        [NoSerializable]
         public float COMMAND_RS485_DEVICE_ID_330
         {
                // This getter uses the char-code reading described for entry 329.
@@ -225,7 +206,6 @@ namespace it.dratefen.controls.RKEYPHW3
                       raiseEvent("COMMAND_RS485_DEVICE_ID_330");
                }
         }
-        [NoSerializable]
         public float COMMAND_RS485_RESOURCE_ID_330
         {
                get { return Convert.ToChar(model.Parameters["COMMAND_RS485_RESOURCE_ID_330"].Read()); }
@@ -233,7 +213,6 @@ namespace it.dratefen.controls.RKEYPHW3
                       raiseEvent("COMMAND_RS485_RESOURCE_ID_330");
                }
         }
-        [NoSerializable]
         public TARGET_MODBUS_REQUEST_TYPE COMMAND_TCP_MB_TYPE_330
         {
                // This uses the same UInt16 narrowing and enum conversion as entry 329's request
@@ -243,7 +222,6 @@ namespace it.dratefen.controls.RKEYPHW3
                       raiseEvent("COMMAND_TCP_MB_TYPE_330");
                }
         }
-        [NoSerializable]
         public int COMMAND_TCP_REG_ADDR_330
         {
                // The 0..65535 read limit applies here too, although the setter accepts any int.
@@ -252,7 +230,6 @@ namespace it.dratefen.controls.RKEYPHW3
                       raiseEvent("COMMAND_TCP_REG_ADDR_330");
                }
         }
-        [NoSerializable]
         public TARGET_CONNECTED_TO COMMAND_RS485_330
         {
                get { return model.ConvertToEnum<TARGET_CONNECTED_TO>(Convert.ToUInt16(model.Parameters["COMMAND_RS485_330"].Read())); }
@@ -260,7 +237,6 @@ namespace it.dratefen.controls.RKEYPHW3
                       raiseEvent("COMMAND_RS485_330");
                }
         }
-        [NoSerializable]
         public TARGET_REGISTER_DATA_TYPE COMMAND_RS485_DATA_TYPE_330
         {
                get { return model.ConvertToEnum<TARGET_REGISTER_DATA_TYPE>(Convert.ToUInt16(model.Parameters["COMMAND_RS485_DATA_TYPE_330"].Read())); }
@@ -268,7 +244,6 @@ namespace it.dratefen.controls.RKEYPHW3
                       raiseEvent("COMMAND_RS485_DATA_TYPE_330");
                }
         }
-        [NoSerializable]
         public int COMMAND_RS485_REG_ADDR_330
         {
                get { return Convert.ToUInt16(model.Parameters["COMMAND_RS485_REG_ADDR_330"].Read()); }
@@ -276,7 +251,6 @@ namespace it.dratefen.controls.RKEYPHW3
                       raiseEvent("COMMAND_RS485_REG_ADDR_330");
                }
         }
-        [NoSerializable]
         public float COMMAND_RS485_ADDR_330
         {
                get { return Convert.ToChar(model.Parameters["COMMAND_RS485_ADDR_330"].Read()); }
@@ -284,7 +258,6 @@ namespace it.dratefen.controls.RKEYPHW3
                       raiseEvent("COMMAND_RS485_ADDR_330");
                }
         }
-        [NoSerializable]
         public TARGET_PROFINET_WRITE_MODE COMMAND_WRITE_MODE_330
         {
                get { return model.ConvertToEnum<TARGET_PROFINET_WRITE_MODE>(Convert.ToUInt16(model.Parameters["COMMAND_WRITE_MODE_330"].Read())); }
@@ -292,7 +265,6 @@ namespace it.dratefen.controls.RKEYPHW3
                       raiseEvent("COMMAND_WRITE_MODE_330");
                }
         }
-        [NoSerializable]
         public uint COMMAND_SLOT_ID_330
         {
                // The 32-bit slot read is the same as entry 329, so values above 65535 are valid
@@ -302,7 +274,6 @@ namespace it.dratefen.controls.RKEYPHW3
                       raiseEvent("COMMAND_SLOT_ID_330");
                }
         }
-        [NoSerializable]
         public int COMMAND_WRITE_TMO_330
         {
                // The timeout reads through UInt16, so values written above 65535 throw on the next
@@ -312,7 +283,6 @@ namespace it.dratefen.controls.RKEYPHW3
                       raiseEvent("COMMAND_WRITE_TMO_330");
                }
         }
-        [NoSerializable]
         public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_330
         {
                get { return model.ConvertToEnum<ENDIAN_SWAP>(Convert.ToUInt16(model.Parameters["COMMAND_ENDIAN_SWAP_330"].Read())); }
@@ -320,7 +290,6 @@ namespace it.dratefen.controls.RKEYPHW3
                       raiseEvent("COMMAND_ENDIAN_SWAP_330");
                }
         }
-        [NoSerializable]
         public AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_330
         {
                get { return model.ConvertToEnum<AGENT_MASTER_COMMAND>(Convert.ToUInt16(model.Parameters["COMMAND_AGENT_MASTER_COMMAND_330"].Read())); }
@@ -328,7 +297,6 @@ namespace it.dratefen.controls.RKEYPHW3
                       raiseEvent("COMMAND_AGENT_MASTER_COMMAND_330");
                }
         }
-        [NoSerializable]
         public float COMMAND_AGENT_MASTER_MB_NR_330
         {
                get { return Convert.ToChar(model.Parameters["COMMAND_AGENT_MASTER_MB_NR_330"].Read()); }
@@ -336,7 +304,6 @@ namespace it.dratefen.controls.RKEYPHW3
                       raiseEvent("COMMAND_AGENT_MASTER_MB_NR_330");
                }
         }
-        [NoSerializable]
         public float COMMAND_FREE1_330
         {
                get { return Convert.ToChar(model.Parameters["COMMAND_FREE1_330"].Read()); }
@@ -344,7 +311,6 @@ namespace it.dratefen.controls.RKEYPHW3
                       raiseEvent("COMMAND_FREE1_330");
                }
         }
-        [NoSerializable]
         public int COMMAND_AGENT_MASTER_MAP_ADDR_330
         {
                get { return Convert.ToUInt16(model.Parameters["COMMAND_AGENT_MASTER_MAP_ADDR_330"].Read()); }
@@ -352,7 +318,6 @@ namespace it.dratefen.controls.RKEYPHW3
                       raiseEvent("COMMAND_AGENT_MASTER_MAP_ADDR_330");
                }
         }
-        [NoSerializable]
         public int COMMAND_ID_ORIG_330
         {
                get { return Convert.ToUInt16(model.Parameters["COMMAND_ID_ORIG_330"].Read()); }
@@ -364,7 +329,6 @@ namespace it.dratefen.controls.RKEYPHW3
         /// <summary>
         /// Entry 331 has the same layout and rules as entry 330.
         /// </summary>
-        [NoSerializable]
         public string COMMAND_NOME_331
         {
                // The null-to-empty read behaviour is the same as for entry 330's name.
@@ -373,7 +337,6 @@ namespace it.dratefen.controls.RKEYPHW3
                       raiseEvent("COMMAND_NOME_331");
                }
         }
-        [NoSerializable]
         public float COMMAND_RS485_DEVICE_ID_331
         {
                // This getter uses the char-code reading, returned as float.
@@ -382,7 +345,6 @@ namespace it.dratefen.controls.RKEYPHW3
                       raiseEvent("COMMAND_RS485_DEVICE_ID_331");
                }
         }
-        [NoSerializable]
         public float COMMAND_RS485_RESOURCE_ID_331
         {
                get { return Convert.ToChar(model.Parameters["COMMAND_RS485_RESOURCE_ID_331"].Read()); }
@@ -390,7 +352,6 @@ namespace it.dratefen.controls.RKEYPHW3
                       raiseEvent("COMMAND_RS485_RESOURCE_ID_331");
                }
         }
-        [NoSerializable]
         public TARGET_MODBUS_REQUEST_TYPE COMMAND_TCP_MB_TYPE_331
         {
                get { return model.ConvertToEnum<TARGET_MODBUS_REQUEST_TYPE>(Convert.ToUInt16(model.Parameters["COMMAND_TCP_MB_TYPE_331"].Read())); }
@@ -398,7 +359,6 @@ namespace it.dratefen.controls.RKEYPHW3
                       raiseEvent("COMMAND_TCP_MB_TYPE_331");
                }
         }
-        [NoSerializable]
         public int COMMAND_TCP_REG_ADDR_331
         {
                // The register address read is limited to 0..65535.
@@ -407,7 +367,6 @@ namespace it.dratefen.controls.RKEYPHW3
                       raiseEvent("COMMAND_TCP_REG_ADDR_331");
                }
         }
-        [NoSerializable]
         public TARGET_CONNECTED_TO COMMAND_RS485_331
         {
                get { return model.ConvertToEnum<TARGET_CONNECTED_TO>(Convert.ToUInt16(model.Parameters["COMMAND_RS485_331"].Read())); }
@@ -415,7 +374,6 @@ namespace it.dratefen.controls.RKEYPHW3
                       raiseEvent("COMMAND_RS485_331");
                }
         }
-        [NoSerializable]
         public TARGET_REGISTER_DATA_TYPE COMMAND_RS485_DATA_TYPE_331
         {
                get { return model.ConvertToEnum<TARGET_REGISTER_DATA_TYPE>(Convert.ToUInt16(model.Parameters["COMMAND_RS485_DATA_TYPE_331"].Read())); }
@@ -423,7 +381,6 @@ namespace it.dratefen.controls.RKEYPHW3
                       raiseEvent("COMMAND_RS485_DATA_TYPE_331");
                }
         }
-        [NoSerializable]
         public int COMMAND_RS485_REG_ADDR_331
         {
                get { return Convert.ToUInt16(model.Parameters["COMMAND_RS485_REG_ADDR_331"].Read()); }
@@ -431,7 +388,6 @@ namespace it.dratefen.controls.RKEYPHW3
                       raiseEvent("COMMAND_RS485_REG_ADDR_331");
                }
         }
-        [NoSerializable]
         public float COMMAND_RS485_ADDR_331
         {
                get { return Convert.ToChar(model.Parameters["COMMAND_RS485_ADDR_331"].Read()); }
@@ -439,7 +395,6 @@ namespace it.dratefen.controls.RKEYPHW3
                       raiseEvent("COMMAND_RS485_ADDR_331");
                }
         }
-        [NoSerializable]
         public TARGET_PROFINET_WRITE_MODE COMMAND_WRITE_MODE_331
         {
                get { return model.ConvertToEnum<TARGET_PROFINET_WRITE_MODE>(Convert.ToUInt16(model.Parameters["COMMAND_WRITE_MODE_331"].Read())); }
@@ -447,7 +402,6 @@ namespace it.dratefen.controls.RKEYPHW3
                       raiseEvent("COMMAND_WRITE_MODE_331");
                }
         }
-        [NoSerializable]
         public uint COMMAND_SLOT_ID_331
         {
                // This is the UInt32 slot read, the only 32-bit field in the entry.
@@ -456,7 +410,6 @@ namespace it.dratefen.controls.RKEYPHW3
                       raiseEvent("COMMAND_SLOT_ID_331");
                }
         }
-        [NoSerializable]
         public int COMMAND_WRITE_TMO_331
         {
                // The timeout reads through UInt16, with the same overflow rule as the other
@@ -466,7 +419,6 @@ namespace it.dratefen.controls.RKEYPHW3
                       raiseEvent("COMMAND_WRITE_TMO_331");
                }
         }
-        [NoSerializable]
         public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_331
         {
                get { return model.ConvertToEnum<ENDIAN_SWAP>(Convert.ToUInt16(model.Parameters["COMMAND_ENDIAN_SWAP_331"].Read())); }
@@ -474,7 +426,6 @@ namespace it.dratefen.controls.RKEYPHW3
                       raiseEvent("COMMAND_ENDIAN_SWAP_331");
                }
         }
-        [NoSerializable]
         public AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_331
         {
                get { return model.ConvertToEnum<AGENT_MASTER_COMMAND>(Convert.ToUInt16(model.Parameters["COMMAND_AGENT_MASTER_COMMAND_331"].Read())); }
@@ -482,7 +433,6 @@ namespace it.dratefen.controls.RKEYPHW3
                       raiseEvent("COMMAND_AGENT_MASTER_COMMAND_331");
                }
         }
-        [NoSerializable]
         public float COMMAND_AGENT_MASTER_MB_NR_331
         {
                get { return Convert.ToChar(model.Parameters["COMMAND_AGENT_MASTER_MB_NR_331"].Read()); }
@@ -490,7 +440,6 @@ namespace it.dratefen.controls.RKEYPHW3
                       raiseEvent("COMMAND_AGENT_MASTER_MB_NR_331");
                }
         }
-        [NoSerializable]
         public float COMMAND_FREE1_331
         {
                get { return Convert.ToChar(model.Parameters["COMMAND_FREE1_331"].Read()); }
@@ -498,7 +447,6 @@ namespace it.dratefen.controls.RKEYPHW3
                       raiseEvent("COMMAND_FREE1_331");
                }
         }
-        [NoSerializable]
         public int COMMAND_AGENT_MASTER_MAP_ADDR_331
         {
                get { return Convert.ToUInt16(model.Parameters["COMMAND_AGENT_MASTER_MAP_ADDR_331"].Read()); }
@@ -506,7 +454,6 @@ namespace it.dratefen.controls.RKEYPHW3
                       raiseEvent("COMMAND_AGENT_MASTER_MAP_ADDR_331");
                }
         }
-        [NoSerializable]
         public int COMMAND_ID_ORIG_331
         {
                get { return Convert.ToUInt16(model.Parameters["COMMAND_ID_ORIG_331"].Read()); }
@@ -518,7 +465,6 @@ namespace it.dratefen.controls.RKEYPHW3
         /// <summary>
         /// Entry 332 has the same layout and rules as entry 330.
         /// </summary>
-        [NoSerializable]
         public string COMMAND_NOME_332
         {
                get { return Convert.ToString(model.Parameters["COMMAND_NOME_332"].Read()); }
@@ -526,7 +472,6 @@ namespace it.dratefen.controls.RKEYPHW3
                       raiseEvent("COMMAND_NOME_332");
                }
         }
-        [NoSerializable]
         public float COMMAND_RS485_DEVICE_ID_332
         {
                // This getter uses the char-code reading, returned as float.
@@ -535,7 +480,6 @@ namespace it.dratefen.controls.RKEYPHW3
                       raiseEvent("COMMAND_RS485_DEVICE_ID_332");
                }
         }
-        [NoSerializable]
         public float COMMAND_RS485_RESOURCE_ID_332
         {
                get { return Convert.ToChar(model.Parameters["COMMAND_RS485_RESOURCE_ID_332"].Read()); }
@@ -543,7 +487,6 @@ namespace it.dratefen.controls.RKEYPHW3
                       raiseEvent("COMMAND_RS485_RESOURCE_ID_332");
                }
         }
-        [NoSerializable]
         public TARGET_MODBUS_REQUEST_TYPE COMMAND_TCP_MB_TYPE_332
         {
                get { return model.ConvertToEnum<TARGET_MODBUS_REQUEST_TYPE>(Convert.ToUInt16(model.Parameters["COMMAND_TCP_MB_TYPE_332"].Read())); }
@@ -551,7 +494,6 @@ namespace it.dratefen.controls.RKEYPHW3
                       raiseEvent("COMMAND_TCP_MB_TYPE_332");
                }
         }
-        [NoSerializable]
         public int COMMAND_TCP_REG_ADDR_332
         {
                get { return Convert.ToUInt16(model.Parameters["COMMAND_TCP_REG_ADDR_332"].Read()); }
@@ -559,7 +501,6 @@ namespace it.dratefen.controls.RKEYPHW3
                       raiseEvent("COMMAND_TCP_REG_ADDR_332");
                }
         }
-        [NoSerializable]
         public TARGET_CONNECTED_TO COMMAND_RS485_332
         {
                get { return model.ConvertToEnum<TARGET_CONNECTED_TO>(Convert.ToUInt16(model.Parameters["COMMAND_RS485_332"].Read())); }
@@ -567,7 +508,6 @@ namespace it.dratefen.controls.RKEYPHW3
                       raiseEvent("COMMAND_RS485_332");
                }
         }
-        [NoSerializable]
         public TARGET_REGISTER_DATA_TYPE COMMAND_RS485_DATA_TYPE_332
         {
                get { return model.ConvertToEnum<TARGET_REGISTER_DATA_TYPE>(Convert.ToUInt16(model.Parameters["COMMAND_RS485_DATA_TYPE_332"].Read())); }
@@ -575,7 +515,6 @@ namespace it.dratefen.controls.RKEYPHW3
                       raiseEvent("COMMAND_RS485_DATA_TYPE_332");
                }
         }
-        [NoSerializable]
         public int COMMAND_RS485_REG_ADDR_332
         {
                get { return Convert.ToUInt16(model.Parameters["COMMAND_RS485_REG_ADDR_332"].Read()); }
@@ -583,7 +522,6 @@ namespace it.dratefen.controls.RKEYPHW3
                       raiseEvent("COMMAND_RS485_REG_ADDR_332");
                }
         }
-        [NoSerializable]
         public float COMMAND_RS485_ADDR_332
         {
                get { return Convert.ToChar(model.Parameters["COMMAND_RS485_ADDR_332"].Read()); }
@@ -591,7 +529,6 @@ namespace it.dratefen.controls.RKEYPHW3
                       raiseEvent("COMMAND_RS485_ADDR_332");
                }
         }
-        [NoSerializable]
         public TARGET_PROFINET_WRITE_MODE COMMAND_WRITE_MODE_332
         {
                get { return model.ConvertToEnum<TARGET_PROFINET_WRITE_MODE>(Convert.ToUInt16(model.Parameters["COMMAND_WRITE_MODE_332"].Read())); }
@@ -599,7 +536,6 @@ namespace it.dratefen.controls.RKEYPHW3
                       raiseEvent("COMMAND_WRITE_MODE_332");
                }
         }
-        [NoSerializable]
         public uint COMMAND_SLOT_ID_332
         {
                // This is the UInt32 slot read, so negative stored values throw.
@@ -608,7 +544,6 @@ namespace it.dratefen.controls.RKEYPHW3
                       raiseEvent("COMMAND_SLOT_ID_332");
                }
         }
-        [NoSerializable]
         public int COMMAND_WRITE_TMO_332
         {
                // The timeout reads through UInt16, and ints written above 65535 fail when read
@@ -618,7 +553,6 @@ namespace it.dratefen.controls.RKEYPHW3
                       raiseEvent("COMMAND_WRITE_TMO_332");
                }
         }
-        [NoSerializable]
         public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_332
         {
                get { return model.ConvertToEnum<ENDIAN_SWAP>(Convert.ToUInt16(model.Parameters["COMMAND_ENDIAN_SWAP_332"].Read())); }
@@ -626,7 +560,6 @@ namespace it.dratefen.controls.RKEYPHW3
                       raiseEvent("COMMAND_ENDIAN_SWAP_332");
                }
         }
-        [NoSerializable]
         public AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_332
         {
                get { return model.ConvertToEnum<AGENT_MASTER_COMMAND>(Convert.ToUInt16(model.Parameters["COMMAND_AGENT_MASTER_COMMAND_332"].Read())); }
@@ -634,7 +567,6 @@ namespace it.dratefen.controls.RKEYPHW3
                       raiseEvent("COMMAND_AGENT_MASTER_COMMAND_332");
                }
         }
-        [NoSerializable]
         public float COMMAND_AGENT_MASTER_MB_NR_332
         {
                get { return Convert.ToChar(model.Parameters["COMMAND_AGENT_MASTER_MB_NR_332"].Read()); }
@@ -642,7 +574,6 @@ namespace it.dratefen.controls.RKEYPHW3
                       raiseEvent("COMMAND_AGENT_MASTER_MB_NR_332");
                }
         }
-        [NoSerializable]
         public float COMMAND_FREE1_332
         {
                get { return Convert.ToChar(model.Parameters["COMMAND_FREE1_332"].Read()); }
@@ -650,7 +581,6 @@ namespace it.dratefen.controls.RKEYPHW3
                       raiseEvent("COMMAND_FREE1_332");
                }
         }
-        [NoSerializable]
         public int COMMAND_AGENT_MASTER_MAP_ADDR_332
         {
                get { return Convert.ToUInt16(model.Parameters["COMMAND_AGENT_MASTER_MAP_ADDR_332"].Read()); }
@@ -658,7 +588,6 @@ namespace it.dratefen.controls.RKEYPHW3
                       raiseEvent("COMMAND_AGENT_MASTER_MAP_ADDR_332");
                }
         }
-        [NoSerializable]
         public int COMMAND_ID_ORIG_332
         {
                get { return Convert.ToUInt16(model.Parameters["COMMAND_ID_ORIG_332"].Read()); }
@@ -671,7 +600,6 @@ namespace it.dratefen.controls.RKEYPHW3
         /// Entry 333 ends with the data type in this file, so its register address and later
         /// settings are not exposed through properties here.
         /// </summary>
-        [NoSerializable]
         public string COMMAND_NOME_333
         {
                get { return Convert.ToString(model.Parameters["COMMAND_NOME_333"].Read()); }
@@ -679,7 +607,6 @@ namespace it.dratefen.controls.RKEYPHW3
                       raiseEvent("COMMAND_NOME_333");
                }
         }
-        [NoSerializable]
         public float COMMAND_RS485_DEVICE_ID_333
         {
                // This getter uses the char-code reading, returned as float.
@@ -688,7 +615,6 @@ namespace it.dratefen.controls.RKEYPHW3
                       raiseEvent("COMMAND_RS485_DEVICE_ID_333");
                }
         }
-        [NoSerializable]
         public float COMMAND_RS485_RESOURCE_ID_333
         {
                get { return Convert.ToChar(model.Parameters["COMMAND_RS485_RESOURCE_ID_333"].Read()); }
@@ -696,7 +622,6 @@ namespace it.dratefen.controls.RKEYPHW3
                       raiseEvent("COMMAND_RS485_RESOURCE_ID_333");
                }
         }
-        [NoSerializable]
         public TARGET_MODBUS_REQUEST_TYPE COMMAND_TCP_MB_TYPE_333
         {
                get { return model.ConvertToEnum<TARGET_MODBUS_REQUEST_TYPE>(Convert.ToUInt16(model.Parameters["COMMAND_TCP_MB_TYPE_333"].Read())); }
@@ -704,7 +629,6 @@ namespace it.dratefen.controls.RKEYPHW3
                       raiseEvent("COMMAND_TCP_MB_TYPE_333");
                }
         }
-        [NoSerializable]
         public int COMMAND_TCP_REG_ADDR_333
         {
                // The register address read is limited to 0..65535.
@@ -713,7 +637,6 @@ namespace it.dratefen.controls.RKEYPHW3
                       raiseEvent("COMMAND_TCP_REG_ADDR_333");
                }
         }
-        [NoSerializable]
         public TARGET_CONNECTED_TO COMMAND_RS485_333
         {
                get { return model.ConvertToEnum<TARGET_CONNECTED_TO>(Convert.ToUInt16(model.Parameters["COMMAND_RS485_333"].Read())); }
@@ -721,7 +644,6 @@ namespace it.dratefen.controls.RKEYPHW3
                       raiseEvent("COMMAND_RS485_333");
                }
         }
-        [NoSerializable]
         public TARGET_REGISTER_DATA_TYPE COMMAND_RS485_DATA_TYPE_333
         {
                // The data type uses the UInt16-then-enum read, with the same overflow rule as the

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using DratefenUtility;
 
 namespace it.dratefen.controls.RKEYPHW3 {
     public partial class RKEYPHW3Model : modules.AModel {

@@ -2,7 +2,6 @@ using System;
 using it.dratefen.modules;
 using it.dratefen.modules.modbus;
 using System.Windows.Forms;
-using static DratefenUtility.Alarms;
 
 namespace it.dratefen.controls.RKEYPHW3
 {

@@ -1,5 +1,3 @@
-using it.dratefen.selrializer.exchanger.modbus;
-using it.dratefen.selrializer.filler;
 using System;
 using it.dratefen.modules;
 

@@ -1,7 +1,6 @@
 using System;
 using it.dratefen.modules;
 using System.Windows.Forms;
-using DratefenUtility;
 
 namespace it.dratefen.controls.RKEYPHW3
 {

@@ -1,15 +1,7 @@
 using it.dratefen.selrializer;
 using System;
 using it.dratefen.modules;
-using it.dratefen.modules.logic;
 using System.Windows.Forms;
-using it.dratefen.modules.context;
-using it.dratefen.modules.communication;
-using it.dratefen.rnet.contracts.supervisor;
-using it.dratefen.modules.types;
-using it.dratefen.modules.primitives;
-using it.dratefen.modules.data;
-using it.dratefen.modulistico.CreaUP454;
 using static System.Net.Mime.MediaTypeNames;
 
 namespace it.dratefen.controls.RKEYPHW3

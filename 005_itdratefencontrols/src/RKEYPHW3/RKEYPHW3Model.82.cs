@@ -1,9 +1,5 @@
-using it.dratefen.controls.generic;
 using it.dratefen.controls.RKEYPHW3;
-using it.dratefen.controls.RKEYPHW3.views;
 using it.dratefen.modules;
-using it.dratefen.modules.protocols;
-using it.dratefen.modules.ui;
 using System;
 
 namespace it.dratefen.controls.RKEYPHW3

@@ -3,15 +3,8 @@ using System.Windows.Forms;
 using System.Timers;
 
 using it.dratefen.modules;
-using it.dratefen.device.contracts;
-using it.dratefen.device.modbus;
-using it.dratefen.tags;
-using it.dratefen.modules.theme;
-using it.dratefen.logics;
-using DrawingUtility;
 using it.dratefen.rnet.contracts;
 using System.Runtime.CompilerServices;
-using it.dratefen.config.contracts;
 
 namespace it.dratefen.controls.RKEYPHW3
 {

@@ -3,17 +3,9 @@ namespace it.dratefen.controls.RKEYPHW3
 using System;
 using System.Windows.Forms;
 using it.dratefen.controls.RKEYPHW3;
-using it.dratefen.controls.SingleParameterControls;
 using it.dratefen.modules;
-using it.dratefen.modules.CanOpen;
-using it.dratefen.modules.Material;
-using it.dratefen.modules.Modbus;
-using it.dratefen.modules.Profinet.Utility;
-using it.dratefen.modules.Standard.Components;
 using it.dratefen.rnet.contracts;
 using it.dratefen.selrializer;
-using it.dratefen.modules.Utility;
-using it.dratefen.modules.RT485;
     
     public partial class RKEYPHW3Model : AModel
     {

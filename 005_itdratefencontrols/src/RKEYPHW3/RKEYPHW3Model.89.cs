@@ -1,13 +1,5 @@
 using System;
-using it.dratefen;
-using it.dratefen.mac;
-using it.dratefen.protocol;
-using it.dratefen.protocol.Modbus;
-using it.dratefen.abstractions;
-using it.dratefen.abstractions.plugins;
-using it.dratefen.protocol.Modbus.client;
 using it.dratefen.modules;
-using it.dratefen.drivers.xslFile;
 
 namespace it.dratefen.controls.RKEYPHW3
 {

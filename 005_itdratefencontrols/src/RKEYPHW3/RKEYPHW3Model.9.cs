@@ -1,5 +1,4 @@
 using System;
-using static it.dratefen.SUtility.Delegates;
 using it.dratefen.modules;
 using System.Windows.Forms;
 using System.Drawing.Drawing2D;

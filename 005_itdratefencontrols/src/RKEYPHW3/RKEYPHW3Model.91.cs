@@ -8,7 +8,7 @@ namespace it.dratefen.controls.RKEYPHW3
     /// Renaming a property without renaming its key string (used twice in the setter) breaks the
     /// link to the device parameter or the change notification.
     /// </summary>
-    public class RKEYPHW3Model : AModel
+    public partial class RKEYPHW3Model : AModel
     {
         #region API variables
         #region COMMAND_451

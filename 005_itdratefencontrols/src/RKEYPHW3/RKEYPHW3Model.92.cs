@@ -1,10 +1,6 @@
 namespace it.dratefen.controls.RKEYPHW3 {
     using System;
     using it.dratefen.modules;
-    using it.dratefen.modules.types.ts;
-    using it.dratefen.modules.types;
-    using it.dratefen.modules.converter;
-    using it.dratefen.modules.types.file;
     /// <summary>
     /// Model for RKEYPHW3 page
     /// </summary>

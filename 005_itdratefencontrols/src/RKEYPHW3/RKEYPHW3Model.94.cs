@@ -1,6 +1,5 @@
 using System;
 using it.dratefen.modules;
-using it.dratefen.utility;
 
 namespace it.dratefen.controls.RKEYPHW3
 {

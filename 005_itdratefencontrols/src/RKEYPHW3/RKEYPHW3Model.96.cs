@@ -1,6 +1,5 @@
 using System;
 using it.dratefen.modules;
-using it.dratefen.modules.engine;
 
 namespace it.dratefen.controls.RKEYPHW3
 {

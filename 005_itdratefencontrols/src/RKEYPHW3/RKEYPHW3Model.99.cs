@@ -1,10 +1,7 @@
 using System;
 using it.dratefen.modules;
-using it.dratefen.modules.attributes;
 using System.ComponentModel;
 using System.Drawing.Design;
-using it.dratefen.modules.converters;
-using it.dratefen.modules.enums;
 
 namespace it.dratefen.controls.RKEYPHW3
 {
@@ -15,7 +12,6 @@ namespace it.dratefen.controls.RKEYPHW3
 		/// string equal to the property name. Renaming a property without renaming its key breaks
 		/// the link between the two.
 		/// </summary>
-		[Category("Primo inserimento"), ParameterAttribute(label = "Modalita'scrittura", readOnly = false, bStoreValue = true), Description("")]
 		public TARGET_PROFINET_WRITE_MODE COMMAND_WRITE_MODE_486
 		{
 			get
@@ -43,7 +39,6 @@ namespace it.dratefen.controls.RKEYPHW3
 		/// The slot id is read back through Convert.ToUInt32. A stored negative number or one above
 		/// 4294967295 throws OverflowException.
 		/// </summary>
-		[Category("Primo inserimento"), ParameterAttribute(label = "Id Slot", readOnly = false, bStoreValue = true), Description("")]
 		public uint COMMAND_SLOT_ID_486
 		{
 			get
@@ -66,7 +61,6 @@ namespace it.dratefen.controls.RKEYPHW3
 		/// InitialValue 500 is the starting timeout for this command's write. Only the attribute
 		/// sets it; the getter applies no default of its own.
 		/// </summary>
-		[Category("Primo inserimento"), ParameterAttribute(label = "Timeout Write", InitialValue = 500, readOnly = false, bStoreValue = true), Description("Tempo di attesa scrittura")]
 		public int COMMAND_WRITE_TMO_486
 		{
 			get
@@ -91,7 +85,6 @@ namespace it.dratefen.controls.RKEYPHW3
 		/// Same byte-unboxing rule as the write mode: the stored value must be a boxed byte for the
 		/// cast to succeed.
 		/// </summary>
-		[Category("Primo inserimento"), ParameterAttribute(label = "Endian swap", readOnly = false, bStoreValue = true), Description("")]
 		public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_486
 		{
 			get
@@ -112,7 +105,6 @@ namespace it.dratefen.controls.RKEYPHW3
 		/// The agent command is stored as a single byte. Only enum members whose value fits in
 		/// 0..255 can come back through the getter.
 		/// </summary>
-		[Category("Primo inserimento"), ParameterAttribute(label = "Comando agente", readOnly = false, bStoreValue = true), Description("Comando passato all'agente Dratefen")]
 		public AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_486
 		{
 			get
@@ -134,7 +126,6 @@ namespace it.dratefen.controls.RKEYPHW3
 		/// widens to float. A stored 5 reads back as 5.0f. A stored float or double throws
 		/// InvalidCastException, because Convert.ToChar does not take floating types.
 		/// </summary>
-		[Category("Primo inserimento"), ParameterAttribute(label = "Id Modbus agente", readOnly = false, bStoreValue = true), Description("Identificativo agente Master Modbus")]
 		public float COMMAND_AGENT_MASTER_MB_NR_486
 		{
 			get
@@ -159,7 +150,6 @@ namespace it.dratefen.controls.RKEYPHW3
 		/// The free byte is still stored and raises its event like the other fields, so it remains
 		/// part of the saved record.
 		/// </summary>
-		[Category("Primo inserimento"), ParameterAttribute(label = "Free Byte", readOnly = false, bStoreValue = true), Description("Byte non usato")]
 		public float COMMAND_FREE1_486
 		{
 			get
@@ -180,7 +170,6 @@ namespace it.dratefen.controls.RKEYPHW3
 		/// The map address is read through Convert.ToUInt16, so shared-map addresses must lie in
 		/// 0..65535 to read back.
 		/// </summary>
-		[Category("Primo inserimento"), ParameterAttribute(label = "Indirizzo mappa", readOnly = false, bStoreValue = true), Description("Indirizzo RAM Profinet condivisa")]
 		public int COMMAND_AGENT_MASTER_MAP_ADDR_486
 		{
 			get
@@ -201,7 +190,6 @@ namespace it.dratefen.controls.RKEYPHW3
 		/// The id is range-limited to 0..65535 by Convert.ToUInt16, as with the other int-typed
 		/// fields.
 		/// </summary>
-		[Category("Primo inserimento"), ParameterAttribute(label = "Id risorsa", readOnly = false, bStoreValue = true), Description("Id risorsa")]
 		public int COMMAND_ID_ORIG_486
 		{
 			get
@@ -222,7 +210,6 @@ namespace it.dratefen.controls.RKEYPHW3
 		/// readOnly is true in the attribute, yet the setter still writes and raises the event.
 		/// Code can change the name even when the grid does not allow it.
 		/// </summary>
-		[Category("Comandi"), ParameterAttribute(label = "Nome", readOnly = true, bStoreValue = true), Description("Etichetta comando")]
 		public string COMMAND_NOME_487
 		{
 			get
@@ -245,7 +232,6 @@ namespace it.dratefen.controls.RKEYPHW3
 		/// Device id follows the char-to-float read path. Stored values must be integers in
 		/// 0..65535.
 		/// </summary>
-		[Category("Comandi"), ParameterAttribute(label = "Id dispositivo", readOnly = false, bStoreValue = true), Description("Id periferica da interrogare")]
 		public float COMMAND_RS485_DEVICE_ID_487
 		{
 			get
@@ -265,7 +251,6 @@ namespace it.dratefen.controls.RKEYPHW3
 		/// <summary>
 		/// Same char-to-float read path as the device id.
 		/// </summary>
-		[Category("Comandi"), ParameterAttribute(label = "Id modbus", readOnly = false, bStoreValue = true), Description("Id comando Modbus da interrogare")]
 		public float COMMAND_RS485_RESOURCE_ID_487
 		{
 			get
@@ -285,7 +270,6 @@ namespace it.dratefen.controls.RKEYPHW3
 		/// <summary>
 		/// The request type travels as a byte, like every enum property here.
 		/// </summary>
-		[Category("Comandi"), ParameterAttribute(label = "Tipo risorsa", readOnly = false, bStoreValue = true), Description("Tipo di comando Modbus")]
 		public TARGET_MODBUS_REQUEST_TYPE COMMAND_TCP_MB_TYPE_487
 		{
 			get
@@ -306,7 +290,6 @@ namespace it.dratefen.controls.RKEYPHW3
 		/// The register address must be within 0..65535 for the getter to succeed, which covers the
 		/// 16-bit Modbus register address space.
 		/// </summary>
-		[Category("Comandi"), ParameterAttribute(label = "Indirizzo", readOnly = false, bStoreValue = true), Description("Indirizzo reale registro")]
 		public int COMMAND_TCP_REG_ADDR_487
 		{
 			get
@@ -327,7 +310,6 @@ namespace it.dratefen.controls.RKEYPHW3
 		/// The connection kind is decided by the enum stored here. Label and description match the
 		/// data-type field below, so the two are told apart only by key.
 		/// </summary>
-		[Category("Comandi"), ParameterAttribute(label = "Tipo", readOnly = false, bStoreValue = true), Description("Connessone seriale")]
 		public TARGET_CONNECTED_TO COMMAND_RS485_487
 		{
 			get
@@ -348,7 +330,6 @@ namespace it.dratefen.controls.RKEYPHW3
 		/// Shares the label "Tipo" with the connection field above. The grid shows both under one
 		/// caption and keeps them apart by key.
 		/// </summary>
-		[Category("Comandi"), ParameterAttribute(label = "Tipo", readOnly = false, bStoreValue = true), Description("Tipo risorsa")]
 		public TARGET_REGISTER_DATA_TYPE COMMAND_RS485_DATA_TYPE_487
 		{
 			get
@@ -369,7 +350,6 @@ namespace it.dratefen.controls.RKEYPHW3
 		/// This holds the register address used for the serial path, separate from the TCP register
 		/// address. Both are stored regardless of which connection is chosen.
 		/// </summary>
-		[Category("Comandi"), ParameterAttribute(label = "Indirizzo", readOnly = false, bStoreValue = true), Description("Indirizzo reale registro")]
 		public int COMMAND_RS485_REG_ADDR_487
 		{
 			get
@@ -390,7 +370,6 @@ namespace it.dratefen.controls.RKEYPHW3
 		/// The RS485 address follows the char-to-float read path, so integer values 0..65535 read
 		/// back exactly.
 		/// </summary>
-		[Category("Comandi"), ParameterAttribute(label = "Indirizzo RS485", readOnly = false, bStoreValue = true), Description("Indirizzo RS485")]
 		public float COMMAND_RS485_ADDR_487
 		{
 			get
@@ -411,7 +390,6 @@ namespace it.dratefen.controls.RKEYPHW3
 		/// This block, suffix 487, repeats the fields of 486 under category "Comandi". Each numeric
 		/// suffix is one command record, and keys must keep the same suffix as their property.
 		/// </summary>
-		[Category("Comandi"), ParameterAttribute(label = "Modalita'scrittura", readOnly = false, bStoreValue = true), Description("")]
 		public TARGET_PROFINET_WRITE_MODE COMMAND_WRITE_MODE_487
 		{
 			get
@@ -432,7 +410,6 @@ namespace it.dratefen.controls.RKEYPHW3
 		/// Slot id for command 487. Reading uses the same UInt32 conversion and overflow rule as
 		/// slot 486.
 		/// </summary>
-		[Category("Comandi"), ParameterAttribute(label = "Id Slot", readOnly = false, bStoreValue = true), Description("")]
 		public uint COMMAND_SLOT_ID_487
 		{
 			get
@@ -453,7 +430,6 @@ namespace it.dratefen.controls.RKEYPHW3
 		/// Each command gets its own default of 500, and changing one command's timeout leaves the
 		/// others untouched.
 		/// </summary>
-		[Category("Comandi"), ParameterAttribute(label = "Timeout Write", InitialValue = 500, readOnly = false, bStoreValue = true), Description("Tempo di attesa scrittura")]
 		public int COMMAND_WRITE_TMO_487
 		{
 			get
@@ -470,7 +446,6 @@ namespace it.dratefen.controls.RKEYPHW3
 		}
 
 
-		[Category("Comandi"), ParameterAttribute(label = "Endian swap", readOnly = false, bStoreValue = true), Description("")]
 		public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_487
 		{
 			get
@@ -490,7 +465,6 @@ namespace it.dratefen.controls.RKEYPHW3
 		/// <summary>
 		/// Agent command for 487. The stored value must be a boxed byte.
 		/// </summary>
-		[Category("Comandi"), ParameterAttribute(label = "Comando agente", readOnly = false, bStoreValue = true), Description("Comando passato all'agente Dratefen")]
 		public AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_487
 		{
 			get
@@ -510,7 +484,6 @@ namespace it.dratefen.controls.RKEYPHW3
 		/// <summary>
 		/// Agent id for 487. Reading uses Convert.ToChar, with the same integer-only rule.
 		/// </summary>
-		[Category("Comandi"), ParameterAttribute(label = "Id Modbus agente", readOnly = false, bStoreValue = true), Description("Identificativo agente Master Modbus")]
 		public float COMMAND_AGENT_MASTER_MB_NR_487
 		{
 			get
@@ -527,7 +500,6 @@ namespace it.dratefen.controls.RKEYPHW3
 		}
 
 
-		[Category("Comandi"), ParameterAttribute(label = "Free Byte", readOnly = false, bStoreValue = true), Description("Byte non usato")]
 		public float COMMAND_FREE1_487
 		{
 			get
@@ -547,7 +519,6 @@ namespace it.dratefen.controls.RKEYPHW3
 		/// <summary>
 		/// Map address for 487. Must be within 0..65535 to read back.
 		/// </summary>
-		[Category("Comandi"), ParameterAttribute(label = "Indirizzo mappa", readOnly = false, bStoreValue = true), Description("Indirizzo RAM Profinet condivisa")]
 		public int COMMAND_AGENT_MASTER_MAP_ADDR_487
 		{
 			get
@@ -564,7 +535,6 @@ namespace it.dratefen.controls.RKEYPHW3
 		}
 
 
-		[Category("Comandi"), ParameterAttribute(label = "Id risorsa", readOnly = false, bStoreValue = true), Description("Id risorsa")]
 		public int COMMAND_ID_ORIG_487
 		{
 			get
@@ -584,7 +554,6 @@ namespace it.dratefen.controls.RKEYPHW3
 		/// <summary>
 		/// Command 488 begins. Its field set is the same as 487, with keys ending in _488.
 		/// </summary>
-		[Category("Comandi"), ParameterAttribute(label = "Nome", readOnly = true, bStoreValue = true), Description("Etichetta comando")]
 		public string COMMAND_NOME_488
 		{
 			get
@@ -601,7 +570,6 @@ namespace it.dratefen.controls.RKEYPHW3
 		}
 
 
-		[Category("Comandi"), ParameterAttribute(label = "Id dispositivo", readOnly = false, bStoreValue = true), Description("Id periferica da interrogare")]
 		public float COMMAND_RS485_DEVICE_ID_488
 		{
 			get
@@ -618,7 +586,6 @@ namespace it.dratefen.controls.RKEYPHW3
 		}
 
 
-		[Category("Comandi"), ParameterAttribute(label = "Id modbus", readOnly = false, bStoreValue = true), Description("Id comando Modbus da interrogare")]
 		public float COMMAND_RS485_RESOURCE_ID_488
 		{
 			get
@@ -638,7 +605,6 @@ namespace it.dratefen.controls.RKEYPHW3
 		/// <summary>
 		/// Request type for 488. The stored value must be a boxed byte.
 		/// </summary>
-		[Category("Comandi"), ParameterAttribute(label = "Tipo risorsa", readOnly = false, bStoreValue = true), Description("Tipo di comando Modbus")]
 		public TARGET_MODBUS_REQUEST_TYPE COMMAND_TCP_MB_TYPE_488
 		{
 			get
@@ -655,7 +621,6 @@ namespace it.dratefen.controls.RKEYPHW3
 		}
 
 
-		[Category("Comandi"), ParameterAttribute(label = "Indirizzo", readOnly = false, bStoreValue = true), Description("Indirizzo reale registro")]
 		public int COMMAND_TCP_REG_ADDR_488
 		{
 			get
@@ -672,7 +637,6 @@ namespace it.dratefen.controls.RKEYPHW3
 		}
 
 
-		[Category("Comandi"), ParameterAttribute(label = "Tipo", readOnly = false, bStoreValue = true), Description("Connessone seriale")]
 		public TARGET_CONNECTED_TO COMMAND_RS485_488
 		{
 			get
@@ -689,7 +653,6 @@ namespace it.dratefen.controls.RKEYPHW3
 		}
 
 
-		[Category("Comandi"), ParameterAttribute(label = "Tipo", readOnly = false, bStoreValue = true), Description("Tipo risorsa")]
 		public TARGET_REGISTER_DATA_TYPE COMMAND_RS485_DATA_TYPE_488
 		{
 			get
@@ -709,7 +672,6 @@ namespace it.dratefen.controls.RKEYPHW3
 		/// <summary>
 		/// Serial register address for 488. Must be within 0..65535 to read back.
 		/// </summary>
-		[Category("Comandi"), ParameterAttribute(label = "Indirizzo", readOnly = false, bStoreValue = true), Description("Indirizzo reale registro")]
 		public int COMMAND_RS485_REG_ADDR_488
 		{
 			get
@@ -726,7 +688,6 @@ namespace it.dratefen.controls.RKEYPHW3
 		}
 
 
-		[Category("Comandi"), ParameterAttribute(label = "Indirizzo RS485", readOnly = false, bStoreValue = true), Description("Indirizzo RS485")]
 		public float COMMAND_RS485_ADDR_488
 		{
 			get
@@ -743,7 +704,6 @@ namespace it.dratefen.controls.RKEYPHW3
 		}
 
 
-		[Category("Comandi"), ParameterAttribute(label = "Modalita'scrittura", readOnly = false, bStoreValue = true), Description("")]
 		public TARGET_PROFINET_WRITE_MODE COMMAND_WRITE_MODE_488
 		{
 			get
@@ -760,7 +720,6 @@ namespace it.dratefen.controls.RKEYPHW3
 		}
 
 
-		[Category("Comandi"), ParameterAttribute(label = "Id Slot", readOnly = false, bStoreValue = true), Description("")]
 		public uint COMMAND_SLOT_ID_488
 		{
 			get
@@ -780,7 +739,6 @@ namespace it.dratefen.controls.RKEYPHW3
 		/// <summary>
 		/// Write timeout for 488. Default 500, readable range 0..65535.
 		/// </summary>
-		[Category("Comandi"), ParameterAttribute(label = "Timeout Write", InitialValue = 500, readOnly = false, bStoreValue = true), Description("Tempo di attesa scrittura")]
 		public int COMMAND_WRITE_TMO_488
 		{
 			get
@@ -797,7 +755,6 @@ namespace it.dratefen.controls.RKEYPHW3
 		}
 
 
-		[Category("Comandi"), ParameterAttribute(label = "Endian swap", readOnly = false, bStoreValue = true), Description("")]
 		public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_488
 		{
 			get
@@ -814,7 +771,6 @@ namespace it.dratefen.controls.RKEYPHW3
 		}
 
 
-		[Category("Comandi"), ParameterAttribute(label = "Comando agente", readOnly = false, bStoreValue = true), Description("Comando passato all'agente Dratefen")]
 		public AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_488
 		{
 			get
@@ -831,7 +787,6 @@ namespace it.dratefen.controls.RKEYPHW3
 		}
 
 
-		[Category("Comandi"), ParameterAttribute(label = "Id Modbus agente", readOnly = false, bStoreValue = true), Description("Identificativo agente Master Modbus")]
 		public float COMMAND_AGENT_MASTER_MB_NR_488
 		{
 			get
@@ -848,7 +803,6 @@ namespace it.dratefen.controls.RKEYPHW3
 		}
 
 
-		[Category("Comandi"), ParameterAttribute(label = "Free Byte", readOnly = false, bStoreValue = true), Description("Byte non usato")]
 		public float COMMAND_FREE1_488
 		{
 			get
@@ -868,7 +822,6 @@ namespace it.dratefen.controls.RKEYPHW3
 		/// <summary>
 		/// Map address for 488. The same 16-bit read limit applies.
 		/// </summary>
-		[Category("Comandi"), ParameterAttribute(label = "Indirizzo mappa", readOnly = false, bStoreValue = true), Description("Indirizzo RAM Profinet condivisa")]
 		public int COMMAND_AGENT_MASTER_MAP_ADDR_488
 		{
 			get
@@ -885,7 +838,6 @@ namespace it.dratefen.controls.RKEYPHW3
 		}
 
 
-		[Category("Comandi"), ParameterAttribute(label = "Id risorsa", readOnly = false, bStoreValue = true), Description("Id risorsa")]
 		public int COMMAND_ID_ORIG_488
 		{
 			get
@@ -905,7 +857,6 @@ namespace it.dratefen.controls.RKEYPHW3
 		/// <summary>
 		/// Command 489 begins. Its key suffix must stay in step with the property name.
 		/// </summary>
-		[Category("Comandi"), ParameterAttribute(label = "Nome", readOnly = true, bStoreValue = true), Description("Etichetta comando")]
 		public string COMMAND_NOME_489
 		{
 			get
@@ -922,7 +873,6 @@ namespace it.dratefen.controls.RKEYPHW3
 		}
 
 
-		[Category("Comandi"), ParameterAttribute(label = "Id dispositivo", readOnly = false, bStoreValue = true), Description("Id periferica da interrogare")]
 		public float COMMAND_RS485_DEVICE_ID_489
 		{
 			get
@@ -939,7 +889,6 @@ namespace it.dratefen.controls.RKEYPHW3
 		}
 
 
-		[Category("Comandi"), ParameterAttribute(label = "Id modbus", readOnly = false, bStoreValue = true), Description("Id comando Modbus da interrogare")]
 		public float COMMAND_RS485_RESOURCE_ID_489
 		{
 			get
@@ -956,7 +905,6 @@ namespace it.dratefen.controls.RKEYPHW3
 		}
 
 
-		[Category("Comandi"), ParameterAttribute(label = "Tipo risorsa", readOnly = false, bStoreValue = true), Description("Tipo di comando Modbus")]
 		public TARGET_MODBUS_REQUEST_TYPE COMMAND_TCP_MB_TYPE_489
 		{
 			get
@@ -973,7 +921,6 @@ namespace it.dratefen.controls.RKEYPHW3
 		}
 
 
-		[Category("Comandi"), ParameterAttribute(label = "Indirizzo", readOnly = false, bStoreValue = true), Description("Indirizzo reale registro")]
 		public int COMMAND_TCP_REG_ADDR_489
 		{
 			get
@@ -990,7 +937,6 @@ namespace it.dratefen.controls.RKEYPHW3
 		}
 
 
-		[Category("Comandi"), ParameterAttribute(label = "Tipo", readOnly = false, bStoreValue = true), Description("Connessone seriale")]
 		public TARGET_CONNECTED_TO COMMAND_RS485_489
 		{
 			get
@@ -1010,7 +956,6 @@ namespace it.dratefen.controls.RKEYPHW3
 		/// <summary>
 		/// Data type for 489. The stored value must be a boxed byte.
 		/// </summary>
-		[Category("Comandi"), ParameterAttribute(label = "Tipo", readOnly = false, bStoreValue = true), Description("Tipo risorsa")]
 		public TARGET_REGISTER_DATA_TYPE COMMAND_RS485_DATA_TYPE_489
 		{
 			get
@@ -1027,7 +972,6 @@ namespace it.dratefen.controls.RKEYPHW3
 		}
 
 
-		[Category("Comandi"), ParameterAttribute(label = "Indirizzo", readOnly = false, bStoreValue = true), Description("Indirizzo reale registro")]
 		public int COMMAND_RS485_REG_ADDR_489
 		{
 			get
@@ -1044,7 +988,6 @@ namespace it.dratefen.controls.RKEYPHW3
 		}
 
 
-		[Category("Comandi"), ParameterAttribute(label = "Indirizzo RS485", readOnly = false, bStoreValue = true), Description("Indirizzo RS485")]
 		public float COMMAND_RS485_ADDR_489
 		{
 			get
@@ -1061,7 +1004,6 @@ namespace it.dratefen.controls.RKEYPHW3
 		}
 
 
-		[Category("Comandi"), ParameterAttribute(label = "Modalita'scrittura", readOnly = false, bStoreValue = true), Description("")]
 		public TARGET_PROFINET_WRITE_MODE COMMAND_WRITE_MODE_489
 		{
 			get
@@ -1078,7 +1020,6 @@ namespace it.dratefen.controls.RKEYPHW3
 		}
 
 
-		[Category("Comandi"), ParameterAttribute(label = "Id Slot", readOnly = false, bStoreValue = true), Description("")]
 		public uint COMMAND_SLOT_ID_489
 		{
 			get
@@ -1098,7 +1039,6 @@ namespace it.dratefen.controls.RKEYPHW3
 		/// <summary>
 		/// Write timeout for 489. Default 500, readable range 0..65535.
 		/// </summary>
-		[Category("Comandi"), ParameterAttribute(label = "Timeout Write", InitialValue = 500, readOnly = false, bStoreValue = true), Description("Tempo di attesa scrittura")]
 		public int COMMAND_WRITE_TMO_489
 		{
 			get
@@ -1115,7 +1055,6 @@ namespace it.dratefen.controls.RKEYPHW3
 		}
 
 
-		[Category("Comandi"), ParameterAttribute(label = "Endian swap", readOnly = false, bStoreValue = true), Description("")]
 		public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_489
 		{
 			get
@@ -1132,7 +1071,6 @@ namespace it.dratefen.controls.RKEYPHW3
 		}
 
 
-		[Category("Comandi"), ParameterAttribute(label = "Comando agente", readOnly = false, bStoreValue = true), Description("Comando passato all'agente Dratefen")]
 		public AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_489
 		{
 			get
@@ -1149,7 +1087,6 @@ namespace it.dratefen.controls.RKEYPHW3
 		}
 
 
-		[Category("Comandi"), ParameterAttribute(label = "Id Modbus agente", readOnly = false, bStoreValue = true), Description("Identificativo agente Master Modbus")]
 		public float COMMAND_AGENT_MASTER_MB_NR_489
 		{
 			get
@@ -1166,7 +1103,6 @@ namespace it.dratefen.controls.RKEYPHW3
 		}
 
 
-		[Category("Comandi"), ParameterAttribute(label = "Free Byte", readOnly = false, bStoreValue = true), Description("Byte non usato")]
 		public float COMMAND_FREE1_489
 		{
 			get
@@ -1186,7 +1122,6 @@ namespace it.dratefen.controls.RKEYPHW3
 		/// <summary>
 		/// Map address for 489. Values above 65535 throw on read.
 		/// </summary>
-		[Category("Comandi"), ParameterAttribute(label = "Indirizzo mappa", readOnly = false, bStoreValue = true), Description("Indirizzo RAM Profinet condivisa")]
 		public int COMMAND_AGENT_MASTER_MAP_ADDR_489
 		{
 			get
@@ -1203,7 +1138,6 @@ namespace it.dratefen.controls.RKEYPHW3
 		}
 
 
-		[Category("Comandi"), ParameterAttribute(label = "Id risorsa", readOnly = false, bStoreValue = true), Description("Id risorsa")]
 		public int COMMAND_ID_ORIG_489
 		{
 			get
@@ -1224,7 +1158,6 @@ namespace it.dratefen.controls.RKEYPHW3
 		/// Command 490 begins. This record ends at the free byte and has no map address or resource
 		/// id here.
 		/// </summary>
-		[Category("Comandi"), ParameterAttribute(label = "Nome", readOnly = true, bStoreValue = true), Description("Etichetta comando")]
 		public string COMMAND_NOME_490
 		{
 			get
@@ -1241,7 +1174,6 @@ namespace it.dratefen.controls.RKEYPHW3
 		}
 
 
-		[Category("Comandi"), ParameterAttribute(label = "Id dispositivo", readOnly = false, bStoreValue = true), Description("Id periferica da interrogare")]
 		public float COMMAND_RS485_DEVICE_ID_490
 		{
 			get
@@ -1258,7 +1190,6 @@ namespace it.dratefen.controls.RKEYPHW3
 		}
 
 
-		[Category("Comandi"), ParameterAttribute(label = "Id modbus", readOnly = false, bStoreValue = true), Description("Id comando Modbus da interrogare")]
 		public float COMMAND_RS485_RESOURCE_ID_490
 		{
 			get
@@ -1275,7 +1206,6 @@ namespace it.dratefen.controls.RKEYPHW3
 		}
 
 
-		[Category("Comandi"), ParameterAttribute(label = "Tipo risorsa", readOnly = false, bStoreValue = true), Description("Tipo di comando Modbus")]
 		public TARGET_MODBUS_REQUEST_TYPE COMMAND_TCP_MB_TYPE_490
 		{
 			get
@@ -1292,7 +1222,6 @@ namespace it.dratefen.controls.RKEYPHW3
 		}
 
 
-		[Category("Comandi"), ParameterAttribute(label = "Indirizzo", readOnly = false, bStoreValue = true), Description("Indirizzo reale registro")]
 		public int COMMAND_TCP_REG_ADDR_490
 		{
 			get
@@ -1312,7 +1241,6 @@ namespace it.dratefen.controls.RKEYPHW3
 		/// <summary>
 		/// Connection kind for 490. It is stored and read as a byte.
 		/// </summary>
-		[Category("Comandi"), ParameterAttribute(label = "Tipo", readOnly = false, bStoreValue = true), Description("Connessone seriale")]
 		public TARGET_CONNECTED_TO COMMAND_RS485_490
 		{
 			get
@@ -1329,7 +1257,6 @@ namespace it.dratefen.controls.RKEYPHW3
 		}
 
 
-		[Category("Comandi"), ParameterAttribute(label = "Tipo", readOnly = false, bStoreValue = true), Description("Tipo risorsa")]
 		public TARGET_REGISTER_DATA_TYPE COMMAND_RS485_DATA_TYPE_490
 		{
 			get
@@ -1346,7 +1273,6 @@ namespace it.dratefen.controls.RKEYPHW3
 		}
 
 
-		[Category("Comandi"), ParameterAttribute(label = "Indirizzo", readOnly = false, bStoreValue = true), Description("Indirizzo reale registro")]
 		public int COMMAND_RS485_REG_ADDR_490
 		{
 			get
@@ -1363,7 +1289,6 @@ namespace it.dratefen.controls.RKEYPHW3
 		}
 
 
-		[Category("Comandi"), ParameterAttribute(label = "Indirizzo RS485", readOnly = false, bStoreValue = true), Description("Indirizzo RS485")]
 		public float COMMAND_RS485_ADDR_490
 		{
 			get
@@ -1380,7 +1305,6 @@ namespace it.dratefen.controls.RKEYPHW3
 		}
 
 
-		[Category("Comandi"), ParameterAttribute(label = "Modalita'scrittura", readOnly = false, bStoreValue = true), Description("")]
 		public TARGET_PROFINET_WRITE_MODE COMMAND_WRITE_MODE_490
 		{
 			get
@@ -1397,7 +1321,6 @@ namespace it.dratefen.controls.RKEYPHW3
 		}
 
 
-		[Category("Comandi"), ParameterAttribute(label = "Id Slot", readOnly = false, bStoreValue = true), Description("")]
 		public uint COMMAND_SLOT_ID_490
 		{
 			get
@@ -1417,7 +1340,6 @@ namespace it.dratefen.controls.RKEYPHW3
 		/// <summary>
 		/// Write timeout for 490. Default 500, readable range 0..65535.
 		/// </summary>
-		[Category("Comandi"), ParameterAttribute(label = "Timeout Write", InitialValue = 500, readOnly = false, bStoreValue = true), Description("Tempo di attesa scrittura")]
 		public int COMMAND_WRITE_TMO_490
 		{
 			get
@@ -1434,7 +1356,6 @@ namespace it.dratefen.controls.RKEYPHW3
 		}
 
 
-		[Category("Comandi"), ParameterAttribute(label = "Endian swap", readOnly = false, bStoreValue = true), Description("")]
 		public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_490
 		{
 			get
@@ -1451,7 +1372,6 @@ namespace it.dratefen.controls.RKEYPHW3
 		}
 
 
-		[Category("Comandi"), ParameterAttribute(label = "Comando agente", readOnly = false, bStoreValue = true), Description("Comando passato all'agente Dratefen")]
 		public AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_490
 		{
 			get
@@ -1468,7 +1388,6 @@ namespace it.dratefen.controls.RKEYPHW3
 		}
 
 
-		[Category("Comandi"), ParameterAttribute(label = "Id Modbus agente", readOnly = false, bStoreValue = true), Description("Identificativo agente Master Modbus")]
 		public float COMMAND_AGENT_MASTER_MB_NR_490
 		{
 			get
@@ -1489,7 +1408,6 @@ namespace it.dratefen.controls.RKEYPHW3
 		/// Last field in the class. After the setter, the event name must match the key for the
 		/// grid to refresh.
 		/// </summary>
-		[Category("Comandi"), ParameterAttribute(label = "Free Byte", readOnly = false, bStoreValue = true), Description("Byte non usato")]
 		public float COMMAND_FREE1_490
 		{
 			get

@@ -1,10 +1,5 @@
 using System;
 using it.dratefen.modules;
-using Dratefen.RNET;
-using static Dratefen.RNET.Contract.ContractMsg;
-using static Dratefen.RNET.Contract.ContractTarget;
-using static Dratefen.RNET.Modbus.Contract.ContractTarget;
-using static Dratefen.RNET.Modbus.Contract.ContractMsg;
 
 
 namespace it.dratefen.controls.RKEYPHW3

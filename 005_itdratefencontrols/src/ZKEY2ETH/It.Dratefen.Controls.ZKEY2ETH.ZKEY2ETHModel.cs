@@ -1,15 +1,7 @@
 namespace it.dratefen.controls.ZKEY2ETH
 {
     using System;
-    using it.dratefen.modules.common.converter;
-    using it.dratefen.controls.common;
     using it.dratefen.modules;
-    using it.dratefen.modules.modbus.client;
-    using it.dratefen.controls.common.design;
-    using it.dratefen.rnet.contracts.features.costCollectors;
-    using it.dratefen.controls.common.logging;
-    using it.dratefen.modules.register;
-    using it.dratefen.rnet.contracts.features.generic;
 
 	public partial class ZKEY2ETHModel:AModel
 	{

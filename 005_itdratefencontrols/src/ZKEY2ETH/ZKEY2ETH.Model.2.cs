@@ -1,6 +1,5 @@
 using System;
 using it.dratefen.modules;
-using DratefenUtility;
 
 namespace it.dratefen.controls.ZKEY2ETH
 {

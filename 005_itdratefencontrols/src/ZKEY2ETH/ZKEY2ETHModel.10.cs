@@ -1,7 +1,5 @@
 using System;
-using it.rnet.contracts;
 using it.dratefen.modules;
-using it.dratefen.smartcontract.parser.V2;
 using it.dratefen.rnet.contracts;
 
 namespace it.dratefen.controls.ZKEY2ETH

@@ -1,8 +1,6 @@
 using System;
 using it.dratefen.modules;
-using it.dratefen.modules.devices;
 using it.dratefen.modules.modbus;
-using DratefenUtility.Extensions;
 
 namespace it.dratefen.controls.ZKEY2ETH
 {

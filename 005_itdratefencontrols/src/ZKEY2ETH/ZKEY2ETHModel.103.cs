@@ -11,7 +11,7 @@ namespace it.dratefen.controls.ZKEY2ETH
     /// times: once for Read, once for Write and once for raiseEvent. The three must stay identical.
     /// Otherwise a property would read one entry while writing or announcing another.
     /// </summary>
-    public class ZKEY2ETHModel : AModel
+    public partial class ZKEY2ETHModel : AModel
     {
         /// <summary>
         /// This is the first of the contiguous run MBREAD_52 to MBREAD_177. Every property after it

@@ -7,9 +7,7 @@
 #region Librerie esterne
 using System ;
 
-using Dratefen ;
 using it.dratefen.modules;
-using it.dratefen.controls.base1 ;
 using System.Windows.Forms;
 #endregion
 

@@ -1,6 +1,5 @@
 using it.dratefen.modules;
 using it.dratefen.modules.modbus;
-using it.dratefen.modules.utilities;
 using System;
 using System.IO.Ports;
 using System.Windows.Forms;

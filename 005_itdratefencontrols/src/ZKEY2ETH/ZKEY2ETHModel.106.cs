@@ -11,7 +11,7 @@ namespace it.dratefen.controls.ZKEY2ETH {
     /// splits the read, the write and the change notification across different names. The block
     /// runs without gaps from 430 to 555, which is 126 properties in all.
     /// </summary>
-    public class ZKEY2ETHModel : AModel {
+    public partial class ZKEY2ETHModel : AModel {
 
         /// <summary>
         /// The getter passes the register value through Convert.ToChar before returning it as a

@@ -10,7 +10,7 @@ namespace it.dratefen.controls.ZKEY2ETH
     /// cached in this class, so a screen that refreshes always sees what the table holds at that
     /// moment. The setter writes the entry and then raises a notification under the same name.
     /// </summary>
-    public class ZKEY2ETHModel : AModel
+    public partial class ZKEY2ETHModel : AModel
     {
         #region properties
         /// <summary>

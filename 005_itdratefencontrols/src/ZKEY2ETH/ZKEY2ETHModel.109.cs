@@ -14,7 +14,7 @@ namespace it.dratefen.controls.ZKEY2ETH
     /// another register's entry, or the notification names a property other than the one that
     /// changed.
     /// </summary>
-    public class ZKEY2ETHModel : AModel
+    public partial class ZKEY2ETHModel : AModel
     {
         /// <summary>
         /// 808

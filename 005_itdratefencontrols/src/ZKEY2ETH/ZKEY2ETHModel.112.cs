@@ -1,10 +1,7 @@
 using System;
 using it.dratefen.modules;
 using it.dratefen.modules.modbus;
-using it.dratefen.rnet.messages.directory;
-using it.dratefen.rnet.protocol;
 using it.dratefen.selrializer;
-using DratefenUtility.log;
 namespace it.dratefen.controls.ZKEY2ETH
 {
     public partial class ZKEY2ETHModel : AModel

@@ -9,7 +9,7 @@ namespace it.dratefen.controls.ZKEY2ETH
      /// numbering. Every property follows the same pattern as MBWRITE_99. The members model and
      /// raiseEvent are not declared in this class, so they come from AModel.
      /// </summary>
-     public class ZKEY2ETHModel : AModel
+     public partial class ZKEY2ETHModel : AModel
     {
         
         /// <summary>

@@ -1,17 +1,14 @@
 using System;
 using System.Security.Cryptography;
 using it.dratefen.modules;
-using it.dratefen.modules.puntatori;
 using it.dratefen.modules.modbus;
-using it.dratefen.Utility.Database;
-using it.dratefen.Utility.String;
 
 namespace it.dratefen.controls.ZKEY2ETH
 {
     /// <summary>
     /// Modello dati per l'applicazione ZKEY2ETH
     /// </summary>
-    public class ZKEY2ETHModel : AModel
+    public partial class ZKEY2ETHModel : AModel
     {                
         /// <summary>
         ///  REGISTRO MODBUS  MODBUS ADDRESS START 220 END 340

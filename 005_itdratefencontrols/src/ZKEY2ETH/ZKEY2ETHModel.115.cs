@@ -9,7 +9,7 @@ namespace it.dratefen.controls.ZKEY2ETH
     /// and the name passed to raiseEvent. Nothing else is held in this class, so each read and
     /// write goes straight to that table entry.
     /// </summary>
-    public class ZKEY2ETHModel : AModel
+    public partial class ZKEY2ETHModel : AModel
     {
         #region PROPERTIES
 

@@ -14,7 +14,7 @@ namespace it.dratefen.controls.ZKEY2ETH
 	/// without any compile error. Nothing is cached in this class, so every get goes back to
 	/// model.Test.
 	/// </summary>
-	public class ZKEY2ETHModel : AModel
+	public partial class ZKEY2ETHModel : AModel
 	{	
 		/// <summary>
 		/// This block is the template every other register property repeats, so the notes on it

@@ -1,18 +1,6 @@
 using System;
 using System.Windows.Forms;
-using it.dratefen.gadgets.util;
 using it.dratefen.modules;
-using it.dratefen.modules.bufferdimstati;
-using it.dratefen.modules.comandi;
-using it.dratefen.modules.datastructure;
-using it.dratefen.modules.detail_data;
-using it.dratefen.modules.Interfaces;
-using it.dratefen.modules.logging;
-using it.dratefen.modules.logging.lib;
-using it.dratefen.modules.model;
-using it.dratefen.modules.preset;
-using it.dratefen.modules.seqKarel;
-using it.dratefen.modules.VisTabConnected;
 
 namespace it.dratefen.controls.ZKEY2ETH
 {
@@ -22,7 +10,7 @@ namespace it.dratefen.controls.ZKEY2ETH
     /// two reads in a row go to the store twice. The block runs from 704 to 824 inclusive, which is
     /// 824 - 704 + 1 = 121 properties, one per line and all built the same way.
     /// </summary>
-    public class ZKEY2ETHModel : AModel
+    public partial class ZKEY2ETHModel : AModel
     {
         /// <summary>
         /// The register number appears three times on each line: in the property name, in the

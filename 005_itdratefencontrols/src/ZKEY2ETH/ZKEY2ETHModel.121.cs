@@ -1,9 +1,6 @@
 using System;
 using it.dratefen.modules;
-using it.dratefen.modules.interaction;
 using System.Windows.Forms;
-using it.dratefen.rnet.utils;
-using it.dratefen.rnet.utils.serialization;
 using it.dratefen.controls.ZKEY2ETH;
 namespace it.dratefen.controls.ZKEY2ETH
 {

@@ -13,7 +13,7 @@ namespace it.dratefen.controls.ZKEY2ETH
 	/// raise a change notification with that same name, so the string and the property name must
 	/// stay identical.
 	/// </summary>
-	public class ZKEY2ETHModel:AModel
+	public partial class ZKEY2ETHModel:AModel
 	{
 
 		/// <summary>

@@ -5,7 +5,6 @@ using System.CodeDom.Compiler;
 using System.Windows.Forms;
 using System.Xml.XPath;
 using it.dratefen.modules;
-using DratefenUtility;
 
 public partial class ZKEY2ETHModel : it.dratefen.modules.AModel{
     public TARGET_REGISTER_DATA_TYPE TAG_RS485_DATA_TYPE_59 {

@@ -3,11 +3,7 @@ using System.Windows.Forms;
 
 using it.dratefen.modules;
 using it.dratefen.modules.modbus;
-using ts = it.dratefen.types;
-using si = it.dratefen.instr;
 using it.dratefen.selrializer;
-using it.dratefen.communication;
-using it.dratefen.contracts.communication;
 
 namespace it.dratefen.controls.ZKEY2ETH
 {

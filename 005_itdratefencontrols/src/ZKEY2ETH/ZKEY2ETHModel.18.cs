@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using it.dratefen.modules;
 using it.dratefen.rnet.contracts;
-using DratefenUtility;
 
 namespace it.dratefen.controls.ZKEY2ETH
 {

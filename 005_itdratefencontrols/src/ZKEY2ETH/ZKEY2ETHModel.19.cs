@@ -1,7 +1,5 @@
 using System;
-using it.dratefen.rnet.contracts.Types;
 using it.dratefen.modules;
-using DratefenUtility.XmlDevelopment;
 
 namespace it.dratefen.controls.ZKEY2ETH
 {

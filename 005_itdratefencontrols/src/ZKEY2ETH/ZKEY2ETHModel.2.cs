@@ -1,9 +1,5 @@
 using System;
 using it.dratefen.modules;
-using Model;
-using Model.Enums;
-using Dratefen.Utility;
-using Equipment = Model.Enums.Equipment;
 
 namespace it.dratefen.controls.ZKEY2ETH
 {

@@ -2,8 +2,6 @@
 #pragma warning disable CL4202 // Safe dipatch
 using System;
 using it.dratefen.modules;
-using it.dratefen.modules.Globals;
-using it.dratefen.modules.Parameters.Base;
 
 namespace it.dratefen.controls.ZKEY2ETH
 {

@@ -1,8 +1,5 @@
 using it.dratefen.modules;
-using it.dratefen.selrializer.Modbus;
-using DratefenUtility.Messages;
 using System;
-using static it.dratefen.modules.modbus.MODBUSMaster;
 
 namespace it.dratefen.controls.ZKEY2ETH
 {

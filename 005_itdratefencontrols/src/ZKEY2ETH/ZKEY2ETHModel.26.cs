@@ -1,9 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Timers;
-using it.dratefen.Modbus;
 using it.dratefen.modules;
-using DratefenUtility;
 
 namespace it.dratefen.controls.ZKEY2ETH
 {

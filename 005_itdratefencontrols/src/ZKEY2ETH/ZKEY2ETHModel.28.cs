@@ -1,13 +1,9 @@
 using System;
 using System.Timers;
 using it.dratefen.modules;
-using it.dratefen.modules.ResourceManager;
 using it.dratefen.controls;
-using it.dratefen.controls.GLOB;
-using it.dratefen.controls.GLOB.Exceptions;
 using it.dratefen.controls.ZKEY2ETH;
 using it.dratefen.modules.modbus;
-using MBConst;
 using it.dratefen.rnet.contracts;
 
 namespace it.dratefen.controls.ZKEY2ETH

@@ -1,6 +1,4 @@
 using it.dratefen.modules;
-using it.dratefen.modbus;
-using it.dratefen.conversion;
 using System;
 
 namespace it.dratefen.controls.ZKEY2ETH

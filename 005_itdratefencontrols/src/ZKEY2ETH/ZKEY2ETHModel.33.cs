@@ -1,6 +1,5 @@
 using it.dratefen.modules;
 using System;
-using Utility;
 
 namespace it.dratefen.controls.ZKEY2ETH
 {

@@ -1,5 +1,4 @@
 using it.dratefen.modules;
-using it.dratefen.rnet.contracts.Attributes;
 using System;
 
 namespace it.dratefen.controls.ZKEY2ETH

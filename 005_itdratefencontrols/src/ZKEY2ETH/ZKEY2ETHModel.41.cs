@@ -6,7 +6,7 @@ namespace it.dratefen.controls.ZKEY2ETH
     //START_FILE
 
     //START_MODEL
-    public class ZKEY2ETHModel : AModel //Parametri locali Esposti da Stazione
+    public partial class ZKEY2ETHModel : AModel //Parametri locali Esposti da Stazione
     {
 
         /// <summary>

@@ -1,9 +1,6 @@
 using System;
 using it.dratefen.modules;
 using System.Windows.Forms;
-using it.dratefen.modules.enumerator;
-using it.dratefen.modules.generator;
-using it.dratefen.modules.extensions;
 using static System.Windows.Forms.VisualStyles.VisualStyleElement.TrackBar;
 
 namespace it.dratefen.controls.ZKEY2ETH

@@ -1,4 +1,3 @@
-using it.dratefen.controls.ZKEY2ETH_CALC;
 using it.dratefen.modules;
 using it.dratefen.selrializer;
 using System;

@@ -3,7 +3,6 @@ using System;
 using System.Xml.Serialization;
 
 
-using it.dratefen.tools;
 using it.dratefen.modules;
 
 namespace it.dratefen.controls.ZKEY2ETH

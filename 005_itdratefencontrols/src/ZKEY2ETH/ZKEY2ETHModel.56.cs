@@ -2,13 +2,10 @@ using System;
 using System.Windows.Forms;
 
 using it.dratefen.modules;
-using it.dratefen.modules.searchtag;
 using it.dratefen.log;
-using it.dratefen.setting;
 
 using it.dratefen.modules.modbus;
 using it.dratefen.rnet.contracts;
-using it.dratefen.modules.tag;
 
 namespace it.dratefen.controls.ZKEY2ETH
 {

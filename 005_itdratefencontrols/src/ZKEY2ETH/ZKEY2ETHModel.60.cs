@@ -1,11 +1,8 @@
 using System;
 using System.Windows.Forms;
-using it.dratefen.utility;
 using it.dratefen.controls;
 using it.dratefen.modules;
 using it.dratefen.modules.modbus;
-using Dratefen.Utility;
-using it.dratefen.protocol;
 
 namespace it.dratefen.controls.ZKEY2ETH
 {

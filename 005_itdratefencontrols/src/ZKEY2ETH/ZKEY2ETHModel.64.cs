@@ -6,14 +6,10 @@ using System.Net.NetworkInformation;
 using System.Net.Sockets;
 using System.Security.Cryptography;
 using System.Windows.Forms;
-using Utility;
-using it.dratefen.controls.logger;
-using it.dratefen.message;
 using it.dratefen.modules;
 using it.dratefen.modules.modbus;
 using it.dratefen.rnet.contracts;
 using it.dratefen.selrializer;
-using it.dratefen.ui.dialogs;
 #endregion
 
 

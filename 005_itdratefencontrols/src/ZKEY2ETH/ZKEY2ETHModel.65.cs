@@ -1,8 +1,6 @@
 #pragma warning disable CS1591
 using System;
 using it.dratefen.modules;
-using it.dratefen.modules.Parameters;
-using it.dratefen.rnet.utility;
 
 namespace it.dratefen.controls.ZKEY2ETH
 {

@@ -1,8 +1,4 @@
-using it.dratefen.controls.EmbAPISettings;
 using it.dratefen.modules;
-using it.dratefen.modules.communicationObjects;
-using it.dratefen.modules.configuration;
-using it.dratefen.modules.HMIObjects;
 using it.dratefen.rnet.contracts;
 using System;
 using System.ComponentModel.Design;

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Concurrent;
-using static it.dratefen.controls.ZKEY2ETH.ZKEY2ETHControl;
 
 namespace it.dratefen.controls.ZKEY2ETH
 {

@@ -3,8 +3,6 @@ using it.dratefen.modules;
 using it.dratefen.modules.modbus;
 using System.Timers;
 using System.Windows.Forms;
-using ModbusNET;
-using DratefenUtility;
 namespace it.dratefen.controls.ZKEY2ETH
 {
     /// <summary>

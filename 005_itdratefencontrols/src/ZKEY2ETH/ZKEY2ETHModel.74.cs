@@ -1,17 +1,7 @@
 using System;
-using it.dratefen.dut;
-using it.dratefen.dut.digesoft;
-using it.dratefen.dut.digesoft.status;
-using it.dratefen.dut.digesoft.targets;
-using it.dratefen.host;
-using it.dratefen.host.drawingTools;
 using it.dratefen.modules;
-using it.dratefen.modules.modbus.emulator;
 using it.dratefen.rnet;
 using it.dratefen.rnet.contracts;
-using it.dratefen.host.drawingTools.trx;
-using DrawingTools;
-using it.dratefen.utilities;
 
 namespace it.dratefen.controls.ZKEY2ETH
 {

@@ -4,88 +4,18 @@ using System;
 namespace it.dratefen.controls.ZKEY2ETH
 {
     #region TARGET CALIB
-    /// <summary>
-    /// TARGET_TCP = 0 and TARGET_RS485 = 1 by implicit numbering; the stored byte selects the
-    /// member by position, so inserting or reordering members changes how existing device values
-    /// read back.
-    /// </summary>
-    public enum TARGET_CONNECTED_TO
-    {
-        TARGET_TCP,
-        TARGET_RS485
-    }
 
     #region TARGET CALIB
     #region TARGET RS485
-    /// <summary>
-    /// Members are numbered implicitly from 0 in the order listed; the device byte is mapped by
-    /// that position, so new members may only be appended.
-    /// </summary>
-    public enum TARGET_REGISTER_DATA_TYPE
-    {
-        TARGET_SINT16,
-        TARGET_UINT16,
-        TARGET_INT16_SIGN_MAG,
-        TARGET_REAL,
-        TARGET_DINT32,
-        TARGET_UDINT32,
-    }
 
-    /// <summary>
-    /// Numbered 0..7 in declaration order; the stored byte selects the member by position, so the
-    /// order is part of the stored format.
-    /// </summary>
-    public enum TARGET_MODBUS_REQUEST_TYPE
-    {
-        TARGET_REQUEST_READ_COIL_REGS,
-        TARGET_REQUEST_READ_DISCRETE_INPUTS,
-        TARGET_REQUEST_READ_HOLDING_REGS,
-        TARGET_REQUEST_READ_INPUT_REGS,
-        TARGET_REQUEST_WRITE_COIL_REG,
-        TARGET_REQUEST_WRITE_HOLDING_REG,
-        TARGET_REQUEST_WRITE_COIL_REGS,
-        TARGET_REQUEST_WRITE_HOLDING_REGS
-    }
     #endregion TARGET RS485
 
 
     #endregion TARGET CALIB
     #region WRITE COMMAND
-    /// <summary>
-    /// Numbered 0..2 in declaration order; the device byte maps to these by position.
-    /// </summary>
-    public enum TARGET_WRITE_MODE
-    {
-        TARGET_WRITE_FORCE,
-        TARGET_WRITE_ONLY_MASTER,
-        TARGET_WRITE_RELEASE
-    }
 
     // Note: Praticamente l'inverso di ENDIAN
-    public enum ENDIAN_SWAP
-    {
-        /// <summary>
-        /// These values are pinned explicitly, with NORMAL = 1 and SWAP = 0, the reverse of the
-        /// implicit numbering the other enums use; the stored byte is mapped by number, so these
-        /// must not be reordered or renumbered.
-        /// </summary>
-        ENDIAN_NORMAL = 1,
-        ENDIAN_SWAP = 0
-    }
 
-    /// <summary>
-    /// Numbered 0..5 with AGENT_NONE = 0, so a zero byte reads back as no command; the order is
-    /// part of the stored format.
-    /// </summary>
-    public enum AGENT_MASTER_COMMAND
-    {
-        AGENT_NONE,
-        AGENT_ASK_FOR_MASTER_CONTROL,
-        AGENT_RELEASE_MASTER_CONTROL,
-        AGENT_PASS_CONTROL,
-        AGENT_ASK_FOR_READ_MASTER_CONTROL,
-        AGENT_LOOP_MASTER_CONTROL
-    }
     #endregion WRITE COMMAND
     #endregion TARGET CALIB
     public partial class ZKEY2ETHModel : AModel

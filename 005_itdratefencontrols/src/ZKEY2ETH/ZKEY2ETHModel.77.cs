@@ -5,8 +5,6 @@ using System.Drawing.Design;
 
 
 using it.dratefen.modules;
-using it.dratefen.rnet.util;
-using Serializer;
 using it.dratefen.rnet.contracts;
 
 namespace it.dratefen.controls.ZKEY2ETH

@@ -2,9 +2,7 @@ using System;
 using it.dratefen.modules;
 using it.dratefen.rnet.contracts;
 using it.dratefen.selrializer;
-using it.dratefen.selrializer.Interface;
 using it.dratefen.modules.modbus;
-using static it.dratefen.modules.modbus.MBUiKit;
 
 namespace it.dratefen.controls.ZKEY2ETH
 {
@@ -21,7 +19,6 @@ namespace it.dratefen.controls.ZKEY2ETH
         /// value outside that range, or a string longer than one character, throws
         /// OverflowException or FormatException rather than returning.
         /// </summary>
-        [UiSelrializer("FREE1", HideItem = true)]
         public float COMMAND_FREE1_414
         {
             get
@@ -48,7 +45,6 @@ namespace it.dratefen.controls.ZKEY2ETH
         /// therefore 0 to 65535. Example: 70000 or -1 in the table throws OverflowException on
         /// read.
         /// </summary>
-        [UiSelrializer("MAP_ADDR", HideItem = true)]
         public Int32 COMMAND_AGENT_MASTER_MAP_ADDR_414
         {
             get
@@ -69,7 +65,6 @@ namespace it.dratefen.controls.ZKEY2ETH
         /// Same 0 to 65535 read range as the other UInt16-backed members. The label is the full key
         /// name here, while later tags share the plain "TAG_ID_ORIG" label.
         /// </summary>
-        [UiSelrializer("TAG_ID_ORIG_414", HideItem = true)]
         public Int32 TAG_ID_ORIG_414
         {
             get
@@ -87,7 +82,6 @@ namespace it.dratefen.controls.ZKEY2ETH
         /// The only member per tag without HideItem, so the tag name is the visible field.
         /// Convert.ToString returns an empty string for a null stored value instead of throwing.
         /// </summary>
-        [UiSelrializer("TAG_NOME_415")]
         public String TAG_NOME_415
         {
             get
@@ -105,7 +99,6 @@ namespace it.dratefen.controls.ZKEY2ETH
         /// DeviceId, ResourceId, Address, MB_NR and FREE1 all share the char-to-float read path,
         /// with the same 0 to 65535 range.
         /// </summary>
-        [UiSelrializer("DeviceId", HideItem = true)]
         public float TAG_RS485_DEVICE_ID_415
         {
             get
@@ -123,7 +116,6 @@ namespace it.dratefen.controls.ZKEY2ETH
         /// Several tags share the label "ResourceId". The label alone does not identify a tag; the
         /// suffixed parameter key does.
         /// </summary>
-        [UiSelrializer("ResourceId", HideItem = true)]
         public float TAG_RS485_RESOURCE_ID_415
         {
             get
@@ -143,7 +135,6 @@ namespace it.dratefen.controls.ZKEY2ETH
         /// read throws. The byte is then mapped by model.ConvertToEnum, and the setter writes the
         /// enum value itself back to the table.
         /// </summary>
-        [UiSelrializer("TAG_TCP_MB_TYPE", HideItem = true)]
         public TARGET_MODBUS_REQUEST_TYPE TAG_TCP_MB_TYPE_415
         {
             get
@@ -165,7 +156,6 @@ namespace it.dratefen.controls.ZKEY2ETH
         /// <summary>
         /// TCP register address, limited to 0 to 65535 on read, like the RS485 register.
         /// </summary>
-        [UiSelrializer("TAG_TCP_REG_ADDR", HideItem = true)]
         public Int32 TAG_TCP_REG_ADDR_415
         {
             get
@@ -184,7 +174,6 @@ namespace it.dratefen.controls.ZKEY2ETH
         /// Tag source selector. Other TAG_RS485_* and TAG_TCP_* values of this tag are kept
         /// whatever this selects; nothing here clears them.
         /// </summary>
-        [UiSelrializer("ConnectedTo", HideItem = true)]
         public TARGET_CONNECTED_TO TAG_RS485_415
         {
             get
@@ -202,7 +191,6 @@ namespace it.dratefen.controls.ZKEY2ETH
         /// <summary>
         /// Register data type, read through the byte path, so only 0 to 255 round-trips.
         /// </summary>
-        [UiSelrializer("DataType", HideItem = true)]
         public TARGET_REGISTER_DATA_TYPE TAG_RS485_DATA_TYPE_415
         {
             get
@@ -220,7 +208,6 @@ namespace it.dratefen.controls.ZKEY2ETH
         /// <summary>
         /// RS485 register address, read range 0 to 65535.
         /// </summary>
-        [UiSelrializer("Register", HideItem = true)]
         public Int32 TAG_RS485_REG_ADDR_415
         {
             get
@@ -239,7 +226,6 @@ namespace it.dratefen.controls.ZKEY2ETH
         /// Serial address shown as float but read as a char code, so fractions never survive a
         /// round trip.
         /// </summary>
-        [UiSelrializer("Address", HideItem = true)]
         public float TAG_RS485_ADDR_415
         {
             get
@@ -257,7 +243,6 @@ namespace it.dratefen.controls.ZKEY2ETH
         /// <summary>
         /// Write mode, byte-range enum.
         /// </summary>
-        [UiSelrializer("WRITE_MODE", HideItem = true)]
         public TARGET_WRITE_MODE COMMAND_WRITE_MODE_415
         {
             get
@@ -276,7 +261,6 @@ namespace it.dratefen.controls.ZKEY2ETH
         /// The only UInt32 member. Convert.ToUInt32 allows 0 to 4294967295, and a negative stored
         /// value throws on read.
         /// </summary>
-        [UiSelrializer("SLOT_ID", HideItem = true)]
         public UInt32 COMMAND_SLOT_ID_415
         {
             get
@@ -295,7 +279,6 @@ namespace it.dratefen.controls.ZKEY2ETH
         /// Write timeout as Int32 with a ushort read path. Example: 65535 is the largest value that
         /// reads back, and 65536 throws.
         /// </summary>
-        [UiSelrializer("WRITE_TMO", HideItem = true)]
         public Int32 COMMAND_WRITE_TMO_415
         {
             get
@@ -313,7 +296,6 @@ namespace it.dratefen.controls.ZKEY2ETH
         /// <summary>
         /// Byte/word swap selector, byte-range enum.
         /// </summary>
-        [UiSelrializer("TAG_ENDIAN_SWAP", HideItem = true)]
         public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_415
         {
             get
@@ -331,7 +313,6 @@ namespace it.dratefen.controls.ZKEY2ETH
         /// <summary>
         /// Master command selector, byte-range enum.
         /// </summary>
-        [UiSelrializer("AGENT_MASTER_COMMAND", HideItem = true)]
         public AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_415
         {
             get
@@ -349,7 +330,6 @@ namespace it.dratefen.controls.ZKEY2ETH
         /// <summary>
         /// Char-to-float read path, 0 to 65535.
         /// </summary>
-        [UiSelrializer("MB_NR", HideItem = true)]
         public float COMMAND_AGENT_MASTER_MB_NR_415
         {
             get
@@ -367,7 +347,6 @@ namespace it.dratefen.controls.ZKEY2ETH
         /// Same pattern as FREE1 of the previous tag. Each tag number has its own parameter key
         /// even though the labels repeat.
         /// </summary>
-        [UiSelrializer("FREE1", HideItem = true)]
         public float COMMAND_FREE1_415
         {
             get
@@ -385,7 +364,6 @@ namespace it.dratefen.controls.ZKEY2ETH
         /// <summary>
         /// Master map address with a ushort read range.
         /// </summary>
-        [UiSelrializer("MAP_ADDR", HideItem = true)]
         public Int32 COMMAND_AGENT_MASTER_MAP_ADDR_415
         {
             get
@@ -400,7 +378,6 @@ namespace it.dratefen.controls.ZKEY2ETH
         }
 
 
-        [UiSelrializer("TAG_ID_ORIG", HideItem = true)]
         public Int32 TAG_ID_ORIG_415
         {
             get
@@ -419,7 +396,6 @@ namespace it.dratefen.controls.ZKEY2ETH
         /// suffix. Copying a block means changing every key and event name together, or one tag
         /// will read and notify another's parameter.
         /// </summary>
-        [UiSelrializer("TAG_NOME_416")]
         public String TAG_NOME_416
         {
             get
@@ -433,7 +409,6 @@ namespace it.dratefen.controls.ZKEY2ETH
             }
         }
 
-        [UiSelrializer("DeviceId", HideItem = true)]
         public float TAG_RS485_DEVICE_ID_416
         {
             get
@@ -447,7 +422,6 @@ namespace it.dratefen.controls.ZKEY2ETH
             }
         }
 
-        [UiSelrializer("ResourceId", HideItem = true)]
         public float TAG_RS485_RESOURCE_ID_416
         {
             get
@@ -462,7 +436,6 @@ namespace it.dratefen.controls.ZKEY2ETH
         }
 
 
-        [UiSelrializer("TAG_TCP_MB_TYPE", HideItem = true)]
         public TARGET_MODBUS_REQUEST_TYPE TAG_TCP_MB_TYPE_416
         {
             get
@@ -477,7 +450,6 @@ namespace it.dratefen.controls.ZKEY2ETH
         }
 
 
-        [UiSelrializer("TAG_TCP_REG_ADDR", HideItem = true)]
         public Int32 TAG_TCP_REG_ADDR_416
         {
             get
@@ -492,7 +464,6 @@ namespace it.dratefen.controls.ZKEY2ETH
         }
 
 
-        [UiSelrializer("ConnectedTo", HideItem = true)]
         public TARGET_CONNECTED_TO TAG_RS485_416
         {
             get
@@ -507,7 +478,6 @@ namespace it.dratefen.controls.ZKEY2ETH
         }
 
 
-        [UiSelrializer("DataType", HideItem = true)]
         public TARGET_REGISTER_DATA_TYPE TAG_RS485_DATA_TYPE_416
         {
             get
@@ -522,7 +492,6 @@ namespace it.dratefen.controls.ZKEY2ETH
         }
 
 
-        [UiSelrializer("Register", HideItem = true)]
         public Int32 TAG_RS485_REG_ADDR_416
         {
             get
@@ -537,7 +506,6 @@ namespace it.dratefen.controls.ZKEY2ETH
         }
 
 
-        [UiSelrializer("Address", HideItem = true)]
         public float TAG_RS485_ADDR_416
         {
             get
@@ -552,7 +520,6 @@ namespace it.dratefen.controls.ZKEY2ETH
         }
 
 
-        [UiSelrializer("WRITE_MODE", HideItem = true)]
         public TARGET_WRITE_MODE COMMAND_WRITE_MODE_416
         {
             get
@@ -567,7 +534,6 @@ namespace it.dratefen.controls.ZKEY2ETH
         }
 
 
-        [UiSelrializer("SLOT_ID", HideItem = true)]
         public UInt32 COMMAND_SLOT_ID_416
         {
             get
@@ -582,7 +548,6 @@ namespace it.dratefen.controls.ZKEY2ETH
         }
 
 
-        [UiSelrializer("WRITE_TMO", HideItem = true)]
         public Int32 COMMAND_WRITE_TMO_416
         {
             get
@@ -597,7 +562,6 @@ namespace it.dratefen.controls.ZKEY2ETH
         }
 
 
-        [UiSelrializer("TAG_ENDIAN_SWAP", HideItem = true)]
         public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_416
         {
             get
@@ -612,7 +576,6 @@ namespace it.dratefen.controls.ZKEY2ETH
         }
 
 
-        [UiSelrializer("AGENT_MASTER_COMMAND", HideItem = true)]
         public AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_416
         {
             get
@@ -627,7 +590,6 @@ namespace it.dratefen.controls.ZKEY2ETH
         }
 
 
-        [UiSelrializer("MB_NR", HideItem = true)]
         public float COMMAND_AGENT_MASTER_MB_NR_416
         {
             get
@@ -641,7 +603,6 @@ namespace it.dratefen.controls.ZKEY2ETH
             }
         }
 
-        [UiSelrializer("FREE1", HideItem = true)]
         public float COMMAND_FREE1_416
         {
             get
@@ -656,7 +617,6 @@ namespace it.dratefen.controls.ZKEY2ETH
         }
 
 
-        [UiSelrializer("MAP_ADDR", HideItem = true)]
         public Int32 COMMAND_AGENT_MASTER_MAP_ADDR_416
         {
             get
@@ -671,7 +631,6 @@ namespace it.dratefen.controls.ZKEY2ETH
         }
 
 
-        [UiSelrializer("TAG_ID_ORIG", HideItem = true)]
         public Int32 TAG_ID_ORIG_416
         {
             get
@@ -685,7 +644,6 @@ namespace it.dratefen.controls.ZKEY2ETH
             }
         }
 
-        [UiSelrializer("TAG_NOME_417")]
         public String TAG_NOME_417
         {
             get
@@ -699,7 +657,6 @@ namespace it.dratefen.controls.ZKEY2ETH
             }
         }
 
-        [UiSelrializer("DeviceId", HideItem = true)]
         public float TAG_RS485_DEVICE_ID_417
         {
             get
@@ -713,7 +670,6 @@ namespace it.dratefen.controls.ZKEY2ETH
             }
         }
 
-        [UiSelrializer("ResourceId", HideItem = true)]
         public float TAG_RS485_RESOURCE_ID_417
         {
             get
@@ -728,7 +684,6 @@ namespace it.dratefen.controls.ZKEY2ETH
         }
 
 
-        [UiSelrializer("TAG_TCP_MB_TYPE", HideItem = true)]
         public TARGET_MODBUS_REQUEST_TYPE TAG_TCP_MB_TYPE_417
         {
             get
@@ -743,7 +698,6 @@ namespace it.dratefen.controls.ZKEY2ETH
         }
 
 
-        [UiSelrializer("TAG_TCP_REG_ADDR", HideItem = true)]
         public Int32 TAG_TCP_REG_ADDR_417
         {
             get
@@ -758,7 +712,6 @@ namespace it.dratefen.controls.ZKEY2ETH
         }
 
 
-        [UiSelrializer("ConnectedTo", HideItem = true)]
         public TARGET_CONNECTED_TO TAG_RS485_417
         {
             get
@@ -773,7 +726,6 @@ namespace it.dratefen.controls.ZKEY2ETH
         }
 
 
-        [UiSelrializer("DataType", HideItem = true)]
         public TARGET_REGISTER_DATA_TYPE TAG_RS485_DATA_TYPE_417
         {
             get
@@ -788,7 +740,6 @@ namespace it.dratefen.controls.ZKEY2ETH
         }
 
 
-        [UiSelrializer("Register", HideItem = true)]
         public Int32 TAG_RS485_REG_ADDR_417
         {
             get
@@ -803,7 +754,6 @@ namespace it.dratefen.controls.ZKEY2ETH
         }
 
 
-        [UiSelrializer("Address", HideItem = true)]
         public float TAG_RS485_ADDR_417
         {
             get
@@ -818,7 +768,6 @@ namespace it.dratefen.controls.ZKEY2ETH
         }
 
 
-        [UiSelrializer("WRITE_MODE", HideItem = true)]
         public TARGET_WRITE_MODE COMMAND_WRITE_MODE_417
         {
             get
@@ -833,7 +782,6 @@ namespace it.dratefen.controls.ZKEY2ETH
         }
 
 
-        [UiSelrializer("SLOT_ID", HideItem = true)]
         public UInt32 COMMAND_SLOT_ID_417
         {
             get
@@ -848,7 +796,6 @@ namespace it.dratefen.controls.ZKEY2ETH
         }
 
 
-        [UiSelrializer("WRITE_TMO", HideItem = true)]
         public Int32 COMMAND_WRITE_TMO_417
         {
             get
@@ -863,7 +810,6 @@ namespace it.dratefen.controls.ZKEY2ETH
         }
 
 
-        [UiSelrializer("TAG_ENDIAN_SWAP", HideItem = true)]
         public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_417
         {
             get
@@ -878,7 +824,6 @@ namespace it.dratefen.controls.ZKEY2ETH
         }
 
 
-        [UiSelrializer("AGENT_MASTER_COMMAND", HideItem = true)]
         public AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_417
         {
             get
@@ -893,7 +838,6 @@ namespace it.dratefen.controls.ZKEY2ETH
         }
 
 
-        [UiSelrializer("MB_NR", HideItem = true)]
         public float COMMAND_AGENT_MASTER_MB_NR_417
         {
             get
@@ -907,7 +851,6 @@ namespace it.dratefen.controls.ZKEY2ETH
             }
         }
 
-        [UiSelrializer("FREE1", HideItem = true)]
         public float COMMAND_FREE1_417
         {
             get
@@ -922,7 +865,6 @@ namespace it.dratefen.controls.ZKEY2ETH
         }
 
 
-        [UiSelrializer("MAP_ADDR", HideItem = true)]
         public Int32 COMMAND_AGENT_MASTER_MAP_ADDR_417
         {
             get
@@ -937,7 +879,6 @@ namespace it.dratefen.controls.ZKEY2ETH
         }
 
 
-        [UiSelrializer("TAG_ID_ORIG", HideItem = true)]
         public Int32 TAG_ID_ORIG_417
         {
             get
@@ -951,7 +892,6 @@ namespace it.dratefen.controls.ZKEY2ETH
             }
         }
 
-        [UiSelrializer("TAG_NOME_418")]
         public String TAG_NOME_418
         {
             get
@@ -965,7 +905,6 @@ namespace it.dratefen.controls.ZKEY2ETH
             }
         }
 
-        [UiSelrializer("DeviceId", HideItem = true)]
         public float TAG_RS485_DEVICE_ID_418
         {
             get
@@ -979,7 +918,6 @@ namespace it.dratefen.controls.ZKEY2ETH
             }
         }
 
-        [UiSelrializer("ResourceId", HideItem = true)]
         public float TAG_RS485_RESOURCE_ID_418
         {
             get
@@ -994,7 +932,6 @@ namespace it.dratefen.controls.ZKEY2ETH
         }
 
 
-        [UiSelrializer("TAG_TCP_MB_TYPE", HideItem = true)]
         public TARGET_MODBUS_REQUEST_TYPE TAG_TCP_MB_TYPE_418
         {
             get
@@ -1009,7 +946,6 @@ namespace it.dratefen.controls.ZKEY2ETH
         }
 
 
-        [UiSelrializer("TAG_TCP_REG_ADDR", HideItem = true)]
         public Int32 TAG_TCP_REG_ADDR_418
         {
             get
@@ -1024,7 +960,6 @@ namespace it.dratefen.controls.ZKEY2ETH
         }
 
 
-        [UiSelrializer("ConnectedTo", HideItem = true)]
         public TARGET_CONNECTED_TO TAG_RS485_418
         {
             get
@@ -1039,7 +974,6 @@ namespace it.dratefen.controls.ZKEY2ETH
         }
 
 
-        [UiSelrializer("DataType", HideItem = true)]
         public TARGET_REGISTER_DATA_TYPE TAG_RS485_DATA_TYPE_418
         {
             get
@@ -1054,7 +988,6 @@ namespace it.dratefen.controls.ZKEY2ETH
         }
 
 
-        [UiSelrializer("Register", HideItem = true)]
         public Int32 TAG_RS485_REG_ADDR_418
         {
             get
@@ -1069,7 +1002,6 @@ namespace it.dratefen.controls.ZKEY2ETH
         }
 
 
-        [UiSelrializer("Address", HideItem = true)]
         public float TAG_RS485_ADDR_418
         {
             get
@@ -1084,7 +1016,6 @@ namespace it.dratefen.controls.ZKEY2ETH
         }
 
 
-        [UiSelrializer("WRITE_MODE", HideItem = true)]
         public TARGET_WRITE_MODE COMMAND_WRITE_MODE_418
         {
             get
@@ -1099,7 +1030,6 @@ namespace it.dratefen.controls.ZKEY2ETH
         }
 
 
-        [UiSelrializer("SLOT_ID", HideItem = true)]
         public UInt32 COMMAND_SLOT_ID_418
         {
             get
@@ -1114,7 +1044,6 @@ namespace it.dratefen.controls.ZKEY2ETH
         }
 
 
-        [UiSelrializer("WRITE_TMO", HideItem = true)]
         public Int32 COMMAND_WRITE_TMO_418
         {
             get
@@ -1129,7 +1058,6 @@ namespace it.dratefen.controls.ZKEY2ETH
         }
 
 
-        [UiSelrializer("TAG_ENDIAN_SWAP", HideItem = true)]
         public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_418
         {
             get
@@ -1144,7 +1072,6 @@ namespace it.dratefen.controls.ZKEY2ETH
         }
 
 
-        [UiSelrializer("AGENT_MASTER_COMMAND", HideItem = true)]
         public AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_418
         {
             get
@@ -1159,7 +1086,6 @@ namespace it.dratefen.controls.ZKEY2ETH
         }
 
 
-        [UiSelrializer("MB_NR", HideItem = true)]
         public float COMMAND_AGENT_MASTER_MB_NR_418
         {
             get
@@ -1173,7 +1099,6 @@ namespace it.dratefen.controls.ZKEY2ETH
             }
         }
 
-        [UiSelrializer("FREE1", HideItem = true)]
         public float COMMAND_FREE1_418
         {
             get
@@ -1188,7 +1113,6 @@ namespace it.dratefen.controls.ZKEY2ETH
         }
 
 
-        [UiSelrializer("MAP_ADDR", HideItem = true)]
         public Int32 COMMAND_AGENT_MASTER_MAP_ADDR_418
         {
             get
@@ -1203,7 +1127,6 @@ namespace it.dratefen.controls.ZKEY2ETH
         }
 
 
-        [UiSelrializer("TAG_ID_ORIG", HideItem = true)]
         public Int32 TAG_ID_ORIG_418
         {
             get
@@ -1217,7 +1140,6 @@ namespace it.dratefen.controls.ZKEY2ETH
             }
         }
 
-        [UiSelrializer("TAG_NOME_419")]
         public String TAG_NOME_419
         {
             get
@@ -1231,7 +1153,6 @@ namespace it.dratefen.controls.ZKEY2ETH
             }
         }
 
-        [UiSelrializer("DeviceId", HideItem = true)]
         public float TAG_RS485_DEVICE_ID_419
         {
             get
@@ -1245,7 +1166,6 @@ namespace it.dratefen.controls.ZKEY2ETH
             }
         }
 
-        [UiSelrializer("ResourceId", HideItem = true)]
         public float TAG_RS485_RESOURCE_ID_419
         {
             get
@@ -1260,7 +1180,6 @@ namespace it.dratefen.controls.ZKEY2ETH
         }
 
 
-        [UiSelrializer("TAG_TCP_MB_TYPE", HideItem = true)]
         public TARGET_MODBUS_REQUEST_TYPE TAG_TCP_MB_TYPE_419
         {
             get
@@ -1275,7 +1194,6 @@ namespace it.dratefen.controls.ZKEY2ETH
         }
 
 
-        [UiSelrializer("TAG_TCP_REG_ADDR", HideItem = true)]
         public Int32 TAG_TCP_REG_ADDR_419
         {
             get
@@ -1294,7 +1212,6 @@ namespace it.dratefen.controls.ZKEY2ETH
         /// The last member in this region is this tag's source selector. Members after it for this
         /// tag are not declared here, so only the keys named above are exposed.
         /// </summary>
-        [UiSelrializer("ConnectedTo", HideItem = true)]
         public TARGET_CONNECTED_TO TAG_RS485_419
         {
             get

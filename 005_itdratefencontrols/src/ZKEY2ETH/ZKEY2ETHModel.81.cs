@@ -1,9 +1,4 @@
-using DratefenModbus;
-using DratefenModbus.Contracts;
-using it.dratefen.lib;
 using it.dratefen.modules;
-using it.dratefen.plugin;
-using DratefenSelectorManager;
 using System;
 using System.ComponentModel.Design;
 using System.Windows.Forms;

@@ -1,18 +1,5 @@
-using it.dratefen.dataStorage;
-using it.dratefen.draw.Interfaces;
-using it.dratefen.logger;
-using it.dratefen.ManageProcessInformation;
 using it.dratefen.modules;
-using it.dratefen.modules.Figure;
 using it.dratefen.modules.modbus;
-using it.dratefen.modules.UdpServer;
-using it.dratefen.rnet.contracts.ModuleCollections;
-using it.dratefen.rnet.contracts.Settings;
-using it.dratefen.rnet.duplex.Contracts;
-using it.dratefen.rnet.duplex.Services;
-using it.dratefen.selrializer.Settings;
-using it.dratefen.Utility;
-using DratefenUtility;
 using System;
 
 namespace it.dratefen.controls.ZKEY2ETH

@@ -1,6 +1,5 @@
 using it.dratefen.modules;
 using it.dratefen.rnet.contracts;
-using it.dratefen.tools;
 using System;
 
 namespace it.dratefen.controls.ZKEY2ETH

@@ -1,12 +1,4 @@
-using it.dratefen.controls.Winauto;
 using it.dratefen.modules;
-using it.dratefen.modules.acquisition;
-using it.dratefen.modules.console;
-using it.dratefen.modules.dataMapDictionary.DEVICE;
-using it.dratefen.modules.dataMapDictionary.DEVICE_TYPE;
-using it.dratefen.modules.devices;
-using it.dratefen.modules.GFO;
-using it.dratefen.modules.target;
 using System;
 using System.Net.NetworkInformation;
 using System.Net.Sockets;

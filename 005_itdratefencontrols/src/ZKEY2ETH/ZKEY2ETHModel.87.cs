@@ -2,7 +2,6 @@ using System;
 using it.dratefen.modules;
 using it.dratefen.modules.modbus;
 using it.dratefen.rnet.contracts;
-using static it.dratefen.controls.SWITCH_CONTROLS.SW12NET;
 using static it.dratefen.controls.ZKEY2ETH.ZKEY2ETHModel;
 
 namespace it.dratefen.controls.ZKEY2ETH

@@ -1,8 +1,6 @@
 using System;
 
 using it.dratefen.modules;
-using it.dratefen.modules.objects;
-using it.dratefen.modules.modbus.Commands;
 
 namespace it.dratefen.controls.ZKEY2ETH
 {

@@ -1,12 +1,7 @@
 using System;
-using it.dratefen.rs.slmp;
-using modbusSlmp.Contracts;
 using it.dratefen.modules;
 using it.dratefen.rnet;
-using it.dratefen.slmp.models;
 using it.dratefen.selrializer;
-using it.dratefen.selrializer.ex;
-using modbusSlmp.packets;
 
 namespace it.dratefen.controls.ZKEY2ETH
 {
@@ -16,7 +11,6 @@ namespace it.dratefen.controls.ZKEY2ETH
         /// The attribute values are plain strings that serve as scope metadata. Nothing in these
         /// accessors checks them, so a value outside minimum and maximum still reaches the store.
         /// </summary>
-        [SELScopeParameter(description ="", uom="", defaultValue="TARGET_UNUSED", minimum="TARGET_UNUSED", maximum = "TARGET_UNUSED")]
         public TARGET_REGISTER_DATA_TYPE TAG_RS485_DATA_TYPE_482
         {
             // The stored value is unboxed as a byte, so the parameter must hold a boxed byte
@@ -30,7 +24,6 @@ namespace it.dratefen.controls.ZKEY2ETH
             set { model.Parameters["TAG_RS485_DATA_TYPE_482"].Write(value); this.raiseEvent("TAG_RS485_DATA_TYPE_482"); }
         }
       
-        [SELScopeParameter(description ="", uom="", defaultValue="1000.0", minimum="0.0", maximum = "9999.0")]
         public int TAG_RS485_REG_ADDR_482
         {
             // Convert.ToUInt16 throws OverflowException for a stored value below 0 or above 65535.
@@ -41,7 +34,6 @@ namespace it.dratefen.controls.ZKEY2ETH
             set { model.Parameters["TAG_RS485_REG_ADDR_482"].Write(value); this.raiseEvent("TAG_RS485_REG_ADDR_482"); }
         }
       
-        [SELScopeParameter(description ="", uom="", defaultValue="5.0", minimum="0.0", maximum = "247.0")]
         public float TAG_RS485_ADDR_482
         {
             // Convert.ToChar accepts a numeric value from 0 to 65535, or a one-character string,
@@ -54,7 +46,6 @@ namespace it.dratefen.controls.ZKEY2ETH
             set { model.Parameters["TAG_RS485_ADDR_482"].Write(value); this.raiseEvent("TAG_RS485_ADDR_482");}
         }
       
-        [SELScopeParameter(description ="", uom="", defaultValue="READ_UNUSED", minimum="READ_UNUSED", maximum = "NEXTUNUSED")]
         public TARGET_WRITE_MODE COMMAND_WRITE_MODE_482
         {
             // As with the other enum properties, the stored value must be a boxed byte for the
@@ -65,7 +56,6 @@ namespace it.dratefen.controls.ZKEY2ETH
             set { model.Parameters["COMMAND_WRITE_MODE_482"].Write(value); this.raiseEvent("COMMAND_WRITE_MODE_482"); }
         }
       
-        [SELScopeParameter(description ="", uom="", defaultValue="65393.0", minimum="0.0", maximum = "65535")]
         public uint COMMAND_SLOT_ID_482
         {
             // Convert.ToUInt32 throws OverflowException for a negative stored value. The attribute
@@ -75,7 +65,6 @@ namespace it.dratefen.controls.ZKEY2ETH
             set { model.Parameters["COMMAND_SLOT_ID_482"].Write(value); this.raiseEvent("COMMAND_SLOT_ID_482"); }
         }
       
-        [SELScopeParameter(description ="", uom="ms", defaultValue="1000.0", minimum="0.0", maximum = "65")]
         public int COMMAND_WRITE_TMO_482
         {
             // The attribute gives the unit as milliseconds. The getter still goes through
@@ -84,7 +73,6 @@ namespace it.dratefen.controls.ZKEY2ETH
             set { model.Parameters["COMMAND_WRITE_TMO_482"].Write(value); this.raiseEvent("COMMAND_WRITE_TMO_482"); }
         }
       
-        [SELScopeParameter(description ="", uom="", defaultValue="ENDIAN_SWAP_DISABLE", minimum="ENDIAN_SWAP_DISABLE", maximum = "NEXTUNUSED")]
         public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_482
         {
             // The swap mode is read through the same byte unbox path. The store must keep this
@@ -93,7 +81,6 @@ namespace it.dratefen.controls.ZKEY2ETH
             set { model.Parameters["COMMAND_ENDIAN_SWAP_482"].Write(value); this.raiseEvent("COMMAND_ENDIAN_SWAP_482");}
         }
 
-        [SELScopeParameter(description ="", uom="", defaultValue="AGENT_MASTER_CMD_UNUSED", minimum="AGENT_MASTER_CMD_UNUSED", maximum = "AGENT_MASTER_CMD_NEXTUNUSED")]
         public AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_482
         {
             // The agent-master command is decoded like the other enums: an exact byte unbox, then
@@ -104,7 +91,6 @@ namespace it.dratefen.controls.ZKEY2ETH
             set { model.Parameters["COMMAND_AGENT_MASTER_COMMAND_482"].Write(value); this.raiseEvent("COMMAND_AGENT_MASTER_COMMAND_482");}
         }
       
-        [SELScopeParameter(description ="", uom="", defaultValue="5.0", minimum="0.0", maximum = "247.0")]
         public float COMMAND_AGENT_MASTER_MB_NR_482
         {
             // The value is read as a char and returned as float. For example, a stored 247 reads
@@ -113,7 +99,6 @@ namespace it.dratefen.controls.ZKEY2ETH
             set { model.Parameters["COMMAND_AGENT_MASTER_MB_NR_482"].Write(value); this.raiseEvent("COMMAND_AGENT_MASTER_MB_NR_482");}
         }
       
-        [SELScopeParameter(description ="", uom="", defaultValue="20.0", minimum="0.0", maximum = "247.0")]
         public float COMMAND_FREE1_482
         {
             // This follows the same char-to-float path as the other 0 to 247 fields. The default
@@ -122,7 +107,6 @@ namespace it.dratefen.controls.ZKEY2ETH
             set { model.Parameters["COMMAND_FREE1_482"].Write(value); this.raiseEvent("COMMAND_FREE1_482");}
         }
       
-        [SELScopeParameter(description ="", uom="", defaultValue="500.0", minimum="0.0", maximum = "9999")]
         public int COMMAND_AGENT_MASTER_MAP_ADDR_482
         {
             // The map address is read as an unsigned 16-bit value. A stored 500 returns 500, and a
@@ -131,7 +115,6 @@ namespace it.dratefen.controls.ZKEY2ETH
             set { model.Parameters["COMMAND_AGENT_MASTER_MAP_ADDR_482"].Write(value); this.raiseEvent("COMMAND_AGENT_MASTER_MAP_ADDR_482"); }
         }
       
-        [SELScopeParameter(description ="", uom="", defaultValue="65535", minimum="0", maximum = "65535.0")]
         public int TAG_ID_ORIG_482
         {
             // The default of 65535 is the largest value ToUInt16 accepts. One more, 65536, would
@@ -144,7 +127,6 @@ namespace it.dratefen.controls.ZKEY2ETH
         /// The string properties start each tag block. The numeric suffix ties every member of the
         /// block to its own set of parameter keys.
         /// </summary>
-        [SELScopeParameter(description ="", uom="", defaultValue="[NOT_UNUSED]", minimum="[NOT_UNUSED]", maximum = "[NOT_USED_OR_NULL]")]
         public string TAG_NOME_483
         {
             // Convert.ToString returns an empty string when Read yields null, so this getter never
@@ -155,7 +137,6 @@ namespace it.dratefen.controls.ZKEY2ETH
             set { model.Parameters["TAG_NOME_483"].Write(value); this.raiseEvent("TAG_NOME_483");}
         }
       
-        [SELScopeParameter(description ="", uom="", defaultValue="5.0", minimum="0.0", maximum = "247.0")]
         public float TAG_RS485_DEVICE_ID_483
         {
             // The device id uses the same char conversion as the other 0 to 247 fields. A
@@ -164,7 +145,6 @@ namespace it.dratefen.controls.ZKEY2ETH
             set { model.Parameters["TAG_RS485_DEVICE_ID_483"].Write(value); this.raiseEvent("TAG_RS485_DEVICE_ID_483");}
         }
       
-        [SELScopeParameter(description ="", uom="", defaultValue="20.0", minimum="0.0", maximum = "247.0")]
         public float TAG_RS485_RESOURCE_ID_483
         {
             // The resource id follows the same rule: the value must be between 0 and 65535 or a
@@ -173,7 +153,6 @@ namespace it.dratefen.controls.ZKEY2ETH
             set { model.Parameters["TAG_RS485_RESOURCE_ID_483"].Write(value); this.raiseEvent("TAG_RS485_RESOURCE_ID_483");}
         }
       
-        [SELScopeParameter(description ="", uom="", defaultValue="MB_RD_HOLDING_REGS", minimum="MB_RD_HOLDING_REGS", maximum = "MB_WR_FILE_RECORD")]
         public TARGET_MODBUS_REQUEST_TYPE TAG_TCP_MB_TYPE_483
         {
             // The request type must be stored as a byte. If it is kept as a wider integer, the
@@ -182,7 +161,6 @@ namespace it.dratefen.controls.ZKEY2ETH
             set { model.Parameters["TAG_TCP_MB_TYPE_483"].Write(value); this.raiseEvent("TAG_TCP_MB_TYPE_483"); }
         }
       
-        [SELScopeParameter(description ="", uom="", defaultValue="1000.0", minimum="1000.0", maximum = "9999.0")]
         public int TAG_TCP_REG_ADDR_483
         {
             // The attribute minimum here is 1000, not 0, but the getter accepts any value from 0
@@ -191,7 +169,6 @@ namespace it.dratefen.controls.ZKEY2ETH
             set { model.Parameters["TAG_TCP_REG_ADDR_483"].Write(value); this.raiseEvent("TAG_TCP_REG_ADDR_483"); }
         }
       
-        [SELScopeParameter(description ="", uom="", defaultValue="VERO_UNUSED", minimum="VERO_UNUSED", maximum = "VERO_NEXTUNUSED")]
         public TARGET_CONNECTED_TO TAG_RS485_483
         {
             // The connection target is unboxed from a byte and converted like the other enum
@@ -200,7 +177,6 @@ namespace it.dratefen.controls.ZKEY2ETH
             set { model.Parameters["TAG_RS485_483"].Write(value); this.raiseEvent("TAG_RS485_483");}
         }
       
-        [SELScopeParameter(description ="", uom="", defaultValue="TARGET_UNUSED", minimum="TARGET_UNUSED", maximum = "TARGET_UNUSED")]
         public TARGET_REGISTER_DATA_TYPE TAG_RS485_DATA_TYPE_483
         {
             // This repeats the data-type read for the block with suffix 483. The same exact-byte
@@ -209,7 +185,6 @@ namespace it.dratefen.controls.ZKEY2ETH
             set { model.Parameters["TAG_RS485_DATA_TYPE_483"].Write(value); this.raiseEvent("TAG_RS485_DATA_TYPE_483");}
         }
       
-        [SELScopeParameter(description ="", uom="", defaultValue="1000.0", minimum="0.0", maximum = "9999.0")]
         public int TAG_RS485_REG_ADDR_483
         {
             // The register address is read as ushort and widened to int. The range is enforced
@@ -218,7 +193,6 @@ namespace it.dratefen.controls.ZKEY2ETH
             set { model.Parameters["TAG_RS485_REG_ADDR_483"].Write(value); this.raiseEvent("TAG_RS485_REG_ADDR_483"); }
         }
       
-        [SELScopeParameter(description ="", uom="", defaultValue="5.0", minimum="0.0", maximum = "247.0")]
         public float TAG_RS485_ADDR_483
         {
             // The value comes back as a float through char, as for the 482 address. A stored 5
@@ -227,7 +201,6 @@ namespace it.dratefen.controls.ZKEY2ETH
             set { model.Parameters["TAG_RS485_ADDR_483"].Write(value); this.raiseEvent("TAG_RS485_ADDR_483");}
         }
       
-        [SELScopeParameter(description ="", uom="", defaultValue="READ_UNUSED", minimum="READ_UNUSED", maximum = "NEXTUNUSED")]
         public TARGET_WRITE_MODE COMMAND_WRITE_MODE_483
         {
             // The write mode requires a boxed byte in the store. The setter writes the enum value.
@@ -235,7 +208,6 @@ namespace it.dratefen.controls.ZKEY2ETH
             set { model.Parameters["COMMAND_WRITE_MODE_483"].Write(value); this.raiseEvent("COMMAND_WRITE_MODE_483");}
         }
       
-        [SELScopeParameter(description ="", uom="", defaultValue="65393.0", minimum="0.0", maximum = "65535")]
         public uint COMMAND_SLOT_ID_483
         {
             // The slot id is read through ToUInt32 and throws on a negative stored value.
@@ -243,7 +215,6 @@ namespace it.dratefen.controls.ZKEY2ETH
             set { model.Parameters["COMMAND_SLOT_ID_483"].Write(value); this.raiseEvent("COMMAND_SLOT_ID_483"); }
         }
       
-        [SELScopeParameter(description ="", uom="ms", defaultValue="1000.0", minimum="0.0", maximum = "65")]
         public int COMMAND_WRITE_TMO_483
         {
             // The timeout is read as unsigned 16-bit. For example, a stored 1000 returns 1000.
@@ -251,7 +222,6 @@ namespace it.dratefen.controls.ZKEY2ETH
             set { model.Parameters["COMMAND_WRITE_TMO_483"].Write(value); this.raiseEvent("COMMAND_WRITE_TMO_483"); }
         }
       
-        [SELScopeParameter(description ="", uom="", defaultValue="ENDIAN_SWAP_DISABLE", minimum="ENDIAN_SWAP_DISABLE", maximum = "NEXTUNUSED")]
         public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_483
         {
             // The swap mode uses the byte unbox, then ConvertToEnum.
@@ -259,7 +229,6 @@ namespace it.dratefen.controls.ZKEY2ETH
             set { model.Parameters["COMMAND_ENDIAN_SWAP_483"].Write(value); this.raiseEvent("COMMAND_ENDIAN_SWAP_483");}
         }
 
-        [SELScopeParameter(description ="", uom="", defaultValue="AGENT_MASTER_CMD_UNUSED", minimum="AGENT_MASTER_CMD_UNUSED", maximum = "AGENT_MASTER_CMD_NEXTUNUSED")]
         public AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_483
         {
             // The agent-master command uses the same decode path as the 482 block.
@@ -267,7 +236,6 @@ namespace it.dratefen.controls.ZKEY2ETH
             set { model.Parameters["COMMAND_AGENT_MASTER_COMMAND_483"].Write(value); this.raiseEvent("COMMAND_AGENT_MASTER_COMMAND_483");}
         }
       
-        [SELScopeParameter(description ="", uom="", defaultValue="5.0", minimum="0.0", maximum = "247.0")]
         public float COMMAND_AGENT_MASTER_MB_NR_483
         {
             // The value is read through char and returned as float. A stored 5 returns 5.0f.
@@ -275,7 +243,6 @@ namespace it.dratefen.controls.ZKEY2ETH
             set { model.Parameters["COMMAND_AGENT_MASTER_MB_NR_483"].Write(value); this.raiseEvent("COMMAND_AGENT_MASTER_MB_NR_483");}
         }
       
-        [SELScopeParameter(description ="", uom="", defaultValue="20.0", minimum="0.0", maximum = "247.0")]
         public float COMMAND_FREE1_483
         {
             // The value is read through char and returned as float. The default of 20 returns
@@ -284,7 +251,6 @@ namespace it.dratefen.controls.ZKEY2ETH
             set { model.Parameters["COMMAND_FREE1_483"].Write(value); this.raiseEvent("COMMAND_FREE1_483");}
         }
       
-        [SELScopeParameter(description ="", uom="", defaultValue="500.0", minimum="0.0", maximum = "9999")]
         public int COMMAND_AGENT_MASTER_MAP_ADDR_483
         {
             // The value is read through ToUInt16. The default of 500 returns 500.
@@ -292,7 +258,6 @@ namespace it.dratefen.controls.ZKEY2ETH
             set { model.Parameters["COMMAND_AGENT_MASTER_MAP_ADDR_483"].Write(value); this.raiseEvent("COMMAND_AGENT_MASTER_MAP_ADDR_483"); }
         }
       
-        [SELScopeParameter(description ="", uom="", defaultValue="65535", minimum="0", maximum = "65535.0")]
         public int TAG_ID_ORIG_483
         {
             // The value is read through ToUInt16. The default of 65535 is the largest readable
@@ -301,7 +266,6 @@ namespace it.dratefen.controls.ZKEY2ETH
             set { model.Parameters["TAG_ID_ORIG_483"].Write(value); this.raiseEvent("TAG_ID_ORIG_483"); }
         }
       
-        [SELScopeParameter(description ="", uom="", defaultValue="[NOT_UNUSED]", minimum="[NOT_UNUSED]", maximum = "[NOT_USED_OR_NULL]")]
         public string TAG_NOME_484
         {
             // An empty string is returned when the store yields null.
@@ -309,7 +273,6 @@ namespace it.dratefen.controls.ZKEY2ETH
             set { model.Parameters["TAG_NOME_484"].Write(value); this.raiseEvent("TAG_NOME_484");}
         }
       
-        [SELScopeParameter(description ="", uom="", defaultValue="5.0", minimum="0.0", maximum = "247.0")]
         public float TAG_RS485_DEVICE_ID_484
         {
             // The value is read through char and returned as float. It throws outside 0 to 65535.
@@ -317,7 +280,6 @@ namespace it.dratefen.controls.ZKEY2ETH
             set { model.Parameters["TAG_RS485_DEVICE_ID_484"].Write(value); this.raiseEvent("TAG_RS485_DEVICE_ID_484");}
         }
       
-        [SELScopeParameter(description ="", uom="", defaultValue="20.0", minimum="0.0", maximum = "247.0")]
         public float TAG_RS485_RESOURCE_ID_484
         {
             // The value is read through char and returned as float, as in the other resource-id
@@ -326,7 +288,6 @@ namespace it.dratefen.controls.ZKEY2ETH
             set { model.Parameters["TAG_RS485_RESOURCE_ID_484"].Write(value); this.raiseEvent("TAG_RS485_RESOURCE_ID_484");}
         }
       
-        [SELScopeParameter(description ="", uom="", defaultValue="MB_RD_HOLDING_REGS", minimum="MB_RD_HOLDING_REGS", maximum = "MB_WR_FILE_RECORD")]
         public TARGET_MODBUS_REQUEST_TYPE TAG_TCP_MB_TYPE_484
         {
             // The request type is read through an exact byte unbox, then ConvertToEnum.
@@ -334,7 +295,6 @@ namespace it.dratefen.controls.ZKEY2ETH
             set { model.Parameters["TAG_TCP_MB_TYPE_484"].Write(value); this.raiseEvent("TAG_TCP_MB_TYPE_484"); }
         }
       
-        [SELScopeParameter(description ="", uom="", defaultValue="1000.0", minimum="1000.0", maximum = "9999.0")]
         public int TAG_TCP_REG_ADDR_484
         {
             // The attribute minimum of 1000 is not enforced on read or write.
@@ -342,7 +302,6 @@ namespace it.dratefen.controls.ZKEY2ETH
             set { model.Parameters["TAG_TCP_REG_ADDR_484"].Write(value); this.raiseEvent("TAG_TCP_REG_ADDR_484"); }
         }
       
-        [SELScopeParameter(description ="", uom="", defaultValue="VERO_UNUSED", minimum="VERO_UNUSED", maximum = "VERO_NEXTUNUSED")]
         public TARGET_CONNECTED_TO TAG_RS485_484
         {
             // The connection target is read through the byte unbox path.
@@ -350,7 +309,6 @@ namespace it.dratefen.controls.ZKEY2ETH
             set { model.Parameters["TAG_RS485_484"].Write(value); this.raiseEvent("TAG_RS485_484");}
         }
       
-        [SELScopeParameter(description ="", uom="", defaultValue="TARGET_UNUSED", minimum="TARGET_UNUSED", maximum = "TARGET_UNUSED")]
         public TARGET_REGISTER_DATA_TYPE TAG_RS485_DATA_TYPE_484
         {
             // The data type is read through the byte unbox path.
@@ -358,7 +316,6 @@ namespace it.dratefen.controls.ZKEY2ETH
             set { model.Parameters["TAG_RS485_DATA_TYPE_484"].Write(value); this.raiseEvent("TAG_RS485_DATA_TYPE_484");}
         }
       
-        [SELScopeParameter(description ="", uom="", defaultValue="1000.0", minimum="0.0", maximum = "9999.0")]
         public int TAG_RS485_REG_ADDR_484
         {
             // The register address is read through ToUInt16 and widened to int.
@@ -366,7 +323,6 @@ namespace it.dratefen.controls.ZKEY2ETH
             set { model.Parameters["TAG_RS485_REG_ADDR_484"].Write(value); this.raiseEvent("TAG_RS485_REG_ADDR_484"); }
         }
       
-        [SELScopeParameter(description ="", uom="", defaultValue="5.0", minimum="0.0", maximum = "247.0")]
         public float TAG_RS485_ADDR_484
         {
             // The address is read through char and returned as float.
@@ -374,7 +330,6 @@ namespace it.dratefen.controls.ZKEY2ETH
             set { model.Parameters["TAG_RS485_ADDR_484"].Write(value); this.raiseEvent("TAG_RS485_ADDR_484");}
         }
       
-        [SELScopeParameter(description ="", uom="", defaultValue="READ_UNUSED", minimum="READ_UNUSED", maximum = "NEXTUNUSED")]
         public TARGET_WRITE_MODE COMMAND_WRITE_MODE_484
         {
             // The write mode is read through an exact byte unbox.
@@ -382,7 +337,6 @@ namespace it.dratefen.controls.ZKEY2ETH
             set { model.Parameters["COMMAND_WRITE_MODE_484"].Write(value); this.raiseEvent("COMMAND_WRITE_MODE_484");}
         }
       
-        [SELScopeParameter(description ="", uom="", defaultValue="65393.0", minimum="0.0", maximum = "65535")]
         public uint COMMAND_SLOT_ID_484
         {
             // The slot id is read through ToUInt32. Negative stored values throw.
@@ -390,7 +344,6 @@ namespace it.dratefen.controls.ZKEY2ETH
             set { model.Parameters["COMMAND_SLOT_ID_484"].Write(value); this.raiseEvent("COMMAND_SLOT_ID_484"); }
         }
       
-        [SELScopeParameter(description ="", uom="ms", defaultValue="1000.0", minimum="0.0", maximum = "65")]
         public int COMMAND_WRITE_TMO_484
         {
             // The timeout is read through ToUInt16.
@@ -398,7 +351,6 @@ namespace it.dratefen.controls.ZKEY2ETH
             set { model.Parameters["COMMAND_WRITE_TMO_484"].Write(value); this.raiseEvent("COMMAND_WRITE_TMO_484"); }
         }
       
-        [SELScopeParameter(description ="", uom="", defaultValue="ENDIAN_SWAP_DISABLE", minimum="ENDIAN_SWAP_DISABLE", maximum = "NEXTUNUSED")]
         public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_484
         {
             // The swap mode is read through the byte unbox path.
@@ -406,7 +358,6 @@ namespace it.dratefen.controls.ZKEY2ETH
             set { model.Parameters["COMMAND_ENDIAN_SWAP_484"].Write(value); this.raiseEvent("COMMAND_ENDIAN_SWAP_484");}
         }
 
-        [SELScopeParameter(description ="", uom="", defaultValue="AGENT_MASTER_CMD_UNUSED", minimum="AGENT_MASTER_CMD_UNUSED", maximum = "AGENT_MASTER_CMD_NEXTUNUSED")]
         public AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_484
         {
             // The agent-master command is read through the byte unbox path.
@@ -414,7 +365,6 @@ namespace it.dratefen.controls.ZKEY2ETH
             set { model.Parameters["COMMAND_AGENT_MASTER_COMMAND_484"].Write(value); this.raiseEvent("COMMAND_AGENT_MASTER_COMMAND_484");}
         }
       
-        [SELScopeParameter(description ="", uom="", defaultValue="5.0", minimum="0.0", maximum = "247.0")]
         public float COMMAND_AGENT_MASTER_MB_NR_484
         {
             // The value is read through char and returned as float.
@@ -422,7 +372,6 @@ namespace it.dratefen.controls.ZKEY2ETH
             set { model.Parameters["COMMAND_AGENT_MASTER_MB_NR_484"].Write(value); this.raiseEvent("COMMAND_AGENT_MASTER_MB_NR_484");}
         }
       
-        [SELScopeParameter(description ="", uom="", defaultValue="20.0", minimum="0.0", maximum = "247.0")]
         public float COMMAND_FREE1_484
         {
             // The value is read through char and returned as float.
@@ -430,7 +379,6 @@ namespace it.dratefen.controls.ZKEY2ETH
             set { model.Parameters["COMMAND_FREE1_484"].Write(value); this.raiseEvent("COMMAND_FREE1_484");}
         }
       
-        [SELScopeParameter(description ="", uom="", defaultValue="500.0", minimum="0.0", maximum = "9999")]
         public int COMMAND_AGENT_MASTER_MAP_ADDR_484
         {
             // The map address is read through ToUInt16.
@@ -438,7 +386,6 @@ namespace it.dratefen.controls.ZKEY2ETH
             set { model.Parameters["COMMAND_AGENT_MASTER_MAP_ADDR_484"].Write(value); this.raiseEvent("COMMAND_AGENT_MASTER_MAP_ADDR_484"); }
         }
       
-        [SELScopeParameter(description ="", uom="", defaultValue="65535", minimum="0", maximum = "65535.0")]
         public int TAG_ID_ORIG_484
         {
             // The value is read through ToUInt16. The default of 65535 is at the upper limit.
@@ -446,7 +393,6 @@ namespace it.dratefen.controls.ZKEY2ETH
             set { model.Parameters["TAG_ID_ORIG_484"].Write(value); this.raiseEvent("TAG_ID_ORIG_484"); }
         }
       
-        [SELScopeParameter(description ="", uom="", defaultValue="[NOT_UNUSED]", minimum="[NOT_UNUSED]", maximum = "[NOT_USED_OR_NULL]")]
         public string TAG_NOME_485
         {
             // An empty string is returned for a null stored value.
@@ -454,7 +400,6 @@ namespace it.dratefen.controls.ZKEY2ETH
             set { model.Parameters["TAG_NOME_485"].Write(value); this.raiseEvent("TAG_NOME_485");}
         }
       
-        [SELScopeParameter(description ="", uom="", defaultValue="5.0", minimum="0.0", maximum = "247.0")]
         public float TAG_RS485_DEVICE_ID_485
         {
             // The value is read through char and returned as float.
@@ -462,7 +407,6 @@ namespace it.dratefen.controls.ZKEY2ETH
             set { model.Parameters["TAG_RS485_DEVICE_ID_485"].Write(value); this.raiseEvent("TAG_RS485_DEVICE_ID_485");}
         }
       
-        [SELScopeParameter(description ="", uom="", defaultValue="20.0", minimum="0.0", maximum = "247.0")]
         public float TAG_RS485_RESOURCE_ID_485
         {
             // The value is read through char and returned as float.
@@ -470,7 +414,6 @@ namespace it.dratefen.controls.ZKEY2ETH
             set { model.Parameters["TAG_RS485_RESOURCE_ID_485"].Write(value); this.raiseEvent("TAG_RS485_RESOURCE_ID_485");}
         }
       
-        [SELScopeParameter(description ="", uom="", defaultValue="MB_RD_HOLDING_REGS", minimum="MB_RD_HOLDING_REGS", maximum = "MB_WR_FILE_RECORD")]
         public TARGET_MODBUS_REQUEST_TYPE TAG_TCP_MB_TYPE_485
         {
             // The request type is read through an exact byte unbox.
@@ -478,7 +421,6 @@ namespace it.dratefen.controls.ZKEY2ETH
             set { model.Parameters["TAG_TCP_MB_TYPE_485"].Write(value); this.raiseEvent("TAG_TCP_MB_TYPE_485"); }
         }
       
-        [SELScopeParameter(description ="", uom="", defaultValue="1000.0", minimum="1000.0", maximum = "9999.0")]
         public int TAG_TCP_REG_ADDR_485
         {
             // The value is read through ToUInt16. The attribute minimum of 1000 is not checked.
@@ -486,7 +428,6 @@ namespace it.dratefen.controls.ZKEY2ETH
             set { model.Parameters["TAG_TCP_REG_ADDR_485"].Write(value); this.raiseEvent("TAG_TCP_REG_ADDR_485"); }
         }
       
-        [SELScopeParameter(description ="", uom="", defaultValue="VERO_UNUSED", minimum="VERO_UNUSED", maximum = "VERO_NEXTUNUSED")]
         public TARGET_CONNECTED_TO TAG_RS485_485
         {
             // The connection target is read through the byte unbox path.
@@ -494,7 +435,6 @@ namespace it.dratefen.controls.ZKEY2ETH
             set { model.Parameters["TAG_RS485_485"].Write(value); this.raiseEvent("TAG_RS485_485");}
         }
       
-        [SELScopeParameter(description ="", uom="", defaultValue="TARGET_UNUSED", minimum="TARGET_UNUSED", maximum = "TARGET_UNUSED")]
         public TARGET_REGISTER_DATA_TYPE TAG_RS485_DATA_TYPE_485
         {
             // The data type is read through the byte unbox path.
@@ -502,7 +442,6 @@ namespace it.dratefen.controls.ZKEY2ETH
             set { model.Parameters["TAG_RS485_DATA_TYPE_485"].Write(value); this.raiseEvent("TAG_RS485_DATA_TYPE_485");}
         }
       
-        [SELScopeParameter(description ="", uom="", defaultValue="1000.0", minimum="0.0", maximum = "9999.0")]
         public int TAG_RS485_REG_ADDR_485
         {
             // The register address is read through ToUInt16.
@@ -510,7 +449,6 @@ namespace it.dratefen.controls.ZKEY2ETH
             set { model.Parameters["TAG_RS485_REG_ADDR_485"].Write(value); this.raiseEvent("TAG_RS485_REG_ADDR_485"); }
         }
       
-        [SELScopeParameter(description ="", uom="", defaultValue="5.0", minimum="0.0", maximum = "247.0")]
         public float TAG_RS485_ADDR_485
         {
             // The address is read through char and returned as float.
@@ -518,7 +456,6 @@ namespace it.dratefen.controls.ZKEY2ETH
             set { model.Parameters["TAG_RS485_ADDR_485"].Write(value); this.raiseEvent("TAG_RS485_ADDR_485");}
         }
       
-        [SELScopeParameter(description ="", uom="", defaultValue="READ_UNUSED", minimum="READ_UNUSED", maximum = "NEXTUNUSED")]
         public TARGET_WRITE_MODE COMMAND_WRITE_MODE_485
         {
             // The write mode is read through the byte unbox path.
@@ -526,7 +463,6 @@ namespace it.dratefen.controls.ZKEY2ETH
             set { model.Parameters["COMMAND_WRITE_MODE_485"].Write(value); this.raiseEvent("COMMAND_WRITE_MODE_485");}
         }
       
-        [SELScopeParameter(description ="", uom="", defaultValue="65393.0", minimum="0.0", maximum = "65535")]
         public uint COMMAND_SLOT_ID_485
         {
             // The slot id is read through ToUInt32.
@@ -534,7 +470,6 @@ namespace it.dratefen.controls.ZKEY2ETH
             set { model.Parameters["COMMAND_SLOT_ID_485"].Write(value); this.raiseEvent("COMMAND_SLOT_ID_485"); }
         }
       
-        [SELScopeParameter(description ="", uom="ms", defaultValue="1000.0", minimum="0.0", maximum = "65")]
         public int COMMAND_WRITE_TMO_485
         {
             // The timeout is read through ToUInt16.
@@ -542,7 +477,6 @@ namespace it.dratefen.controls.ZKEY2ETH
             set { model.Parameters["COMMAND_WRITE_TMO_485"].Write(value); this.raiseEvent("COMMAND_WRITE_TMO_485"); }
         }
       
-        [SELScopeParameter(description ="", uom="", defaultValue="ENDIAN_SWAP_DISABLE", minimum="ENDIAN_SWAP_DISABLE", maximum = "NEXTUNUSED")]
         public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_485
         {
             // The swap mode is read through the byte unbox path.
@@ -550,7 +484,6 @@ namespace it.dratefen.controls.ZKEY2ETH
             set { model.Parameters["COMMAND_ENDIAN_SWAP_485"].Write(value); this.raiseEvent("COMMAND_ENDIAN_SWAP_485");}
         }
 
-        [SELScopeParameter(description ="", uom="", defaultValue="AGENT_MASTER_CMD_UNUSED", minimum="AGENT_MASTER_CMD_UNUSED", maximum = "AGENT_MASTER_CMD_NEXTUNUSED")]
         public AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_485
         {
             // The agent-master command is read through the byte unbox path.
@@ -558,7 +491,6 @@ namespace it.dratefen.controls.ZKEY2ETH
             set { model.Parameters["COMMAND_AGENT_MASTER_COMMAND_485"].Write(value); this.raiseEvent("COMMAND_AGENT_MASTER_COMMAND_485");}
         }
       
-        [SELScopeParameter(description ="", uom="", defaultValue="5.0", minimum="0.0", maximum = "247.0")]
         public float COMMAND_AGENT_MASTER_MB_NR_485
         {
             // The value is read through char and returned as float.
@@ -566,7 +498,6 @@ namespace it.dratefen.controls.ZKEY2ETH
             set { model.Parameters["COMMAND_AGENT_MASTER_MB_NR_485"].Write(value); this.raiseEvent("COMMAND_AGENT_MASTER_MB_NR_485");}
         }
       
-        [SELScopeParameter(description ="", uom="", defaultValue="20.0", minimum="0.0", maximum = "247.0")]
         public float COMMAND_FREE1_485
         {
             // The value is read through char and returned as float.
@@ -574,7 +505,6 @@ namespace it.dratefen.controls.ZKEY2ETH
             set { model.Parameters["COMMAND_FREE1_485"].Write(value); this.raiseEvent("COMMAND_FREE1_485");}
         }
       
-        [SELScopeParameter(description ="", uom="", defaultValue="500.0", minimum="0.0", maximum = "9999")]
         public int COMMAND_AGENT_MASTER_MAP_ADDR_485
         {
             // The map address is read through ToUInt16.
@@ -582,7 +512,6 @@ namespace it.dratefen.controls.ZKEY2ETH
             set { model.Parameters["COMMAND_AGENT_MASTER_MAP_ADDR_485"].Write(value); this.raiseEvent("COMMAND_AGENT_MASTER_MAP_ADDR_485"); }
         }
       
-        [SELScopeParameter(description ="", uom="", defaultValue="65535", minimum="0", maximum = "65535.0")]
         public int TAG_ID_ORIG_485
         {
             // The value is read through ToUInt16, which accepts 0 to 65535.
@@ -590,7 +519,6 @@ namespace it.dratefen.controls.ZKEY2ETH
             set { model.Parameters["TAG_ID_ORIG_485"].Write(value); this.raiseEvent("TAG_ID_ORIG_485"); }
         }
       
-        [SELScopeParameter(description ="", uom="", defaultValue="[NOT_UNUSED]", minimum="[NOT_UNUSED]", maximum = "[NOT_USED_OR_NULL]")]
         public string TAG_NOME_486
         {
             // An empty string is returned for a null stored value.
@@ -598,7 +526,6 @@ namespace it.dratefen.controls.ZKEY2ETH
             set { model.Parameters["TAG_NOME_486"].Write(value); this.raiseEvent("TAG_NOME_486");}
         }
       
-        [SELScopeParameter(description ="", uom="", defaultValue="5.0", minimum="0.0", maximum = "247.0")]
         public float TAG_RS485_DEVICE_ID_486
         {
             // The value is read through char and returned as float.
@@ -606,7 +533,6 @@ namespace it.dratefen.controls.ZKEY2ETH
             set { model.Parameters["TAG_RS485_DEVICE_ID_486"].Write(value); this.raiseEvent("TAG_RS485_DEVICE_ID_486");}
         }
       
-        [SELScopeParameter(description ="", uom="", defaultValue="20.0", minimum="0.0", maximum = "247.0")]
         public float TAG_RS485_RESOURCE_ID_486
         {
             // The value is read through char and returned as float.
@@ -614,7 +540,6 @@ namespace it.dratefen.controls.ZKEY2ETH
             set { model.Parameters["TAG_RS485_RESOURCE_ID_486"].Write(value); this.raiseEvent("TAG_RS485_RESOURCE_ID_486");}
         }
       
-        [SELScopeParameter(description ="", uom="", defaultValue="MB_RD_HOLDING_REGS", minimum="MB_RD_HOLDING_REGS", maximum = "MB_WR_FILE_RECORD")]
         public TARGET_MODBUS_REQUEST_TYPE TAG_TCP_MB_TYPE_486
         {
             // The request type is read through an exact byte unbox.
@@ -622,7 +547,6 @@ namespace it.dratefen.controls.ZKEY2ETH
             set { model.Parameters["TAG_TCP_MB_TYPE_486"].Write(value); this.raiseEvent("TAG_TCP_MB_TYPE_486"); }
         }
       
-        [SELScopeParameter(description ="", uom="", defaultValue="1000.0", minimum="1000.0", maximum = "9999.0")]
         public int TAG_TCP_REG_ADDR_486
         {
             // The value is read through ToUInt16. The attribute minimum is not enforced.
@@ -630,7 +554,6 @@ namespace it.dratefen.controls.ZKEY2ETH
             set { model.Parameters["TAG_TCP_REG_ADDR_486"].Write(value); this.raiseEvent("TAG_TCP_REG_ADDR_486"); }
         }
       
-        [SELScopeParameter(description ="", uom="", defaultValue="VERO_UNUSED", minimum="VERO_UNUSED", maximum = "VERO_NEXTUNUSED")]
         public TARGET_CONNECTED_TO TAG_RS485_486
         {
             // The connection target is read through the byte unbox path.
@@ -638,7 +561,6 @@ namespace it.dratefen.controls.ZKEY2ETH
             set { model.Parameters["TAG_RS485_486"].Write(value); this.raiseEvent("TAG_RS485_486");}
         }
       
-        [SELScopeParameter(description ="", uom="", defaultValue="TARGET_UNUSED", minimum="TARGET_UNUSED", maximum = "TARGET_UNUSED")]
         public TARGET_REGISTER_DATA_TYPE TAG_RS485_DATA_TYPE_486
         {
             // The data type is read through the byte unbox path.
@@ -646,7 +568,6 @@ namespace it.dratefen.controls.ZKEY2ETH
             set { model.Parameters["TAG_RS485_DATA_TYPE_486"].Write(value); this.raiseEvent("TAG_RS485_DATA_TYPE_486");}
         }
       
-        [SELScopeParameter(description ="", uom="", defaultValue="1000.0", minimum="0.0", maximum = "9999.0")]
         public int TAG_RS485_REG_ADDR_486
         {
             // The register address is read through ToUInt16.
@@ -654,7 +575,6 @@ namespace it.dratefen.controls.ZKEY2ETH
             set { model.Parameters["TAG_RS485_REG_ADDR_486"].Write(value); this.raiseEvent("TAG_RS485_REG_ADDR_486"); }
         }
       
-        [SELScopeParameter(description ="", uom="", defaultValue="5.0", minimum="0.0", maximum = "247.0")]
         public float TAG_RS485_ADDR_486
         {
             // The address is read through char and returned as float.
@@ -662,7 +582,6 @@ namespace it.dratefen.controls.ZKEY2ETH
             set { model.Parameters["TAG_RS485_ADDR_486"].Write(value); this.raiseEvent("TAG_RS485_ADDR_486");}
         }
       
-        [SELScopeParameter(description ="", uom="", defaultValue="READ_UNUSED", minimum="READ_UNUSED", maximum = "NEXTUNUSED")]
         public TARGET_WRITE_MODE COMMAND_WRITE_MODE_486
         {
             // The write mode is read through the byte unbox path.
@@ -670,7 +589,6 @@ namespace it.dratefen.controls.ZKEY2ETH
             set { model.Parameters["COMMAND_WRITE_MODE_486"].Write(value); this.raiseEvent("COMMAND_WRITE_MODE_486");}
         }
       
-        [SELScopeParameter(description ="", uom="", defaultValue="65393.0", minimum="0.0", maximum = "65535")]
         public uint COMMAND_SLOT_ID_486
         {
             // The slot id is read through ToUInt32.
@@ -678,7 +596,6 @@ namespace it.dratefen.controls.ZKEY2ETH
             set { model.Parameters["COMMAND_SLOT_ID_486"].Write(value); this.raiseEvent("COMMAND_SLOT_ID_486"); }
         }
       
-        [SELScopeParameter(description ="", uom="ms", defaultValue="1000.0", minimum="0.0", maximum = "65")]
         public int COMMAND_WRITE_TMO_486
         {
             // The timeout is read through ToUInt16.
@@ -686,7 +603,6 @@ namespace it.dratefen.controls.ZKEY2ETH
             set { model.Parameters["COMMAND_WRITE_TMO_486"].Write(value); this.raiseEvent("COMMAND_WRITE_TMO_486"); }
         }
       
-        [SELScopeParameter(description ="", uom="", defaultValue="ENDIAN_SWAP_DISABLE", minimum="ENDIAN_SWAP_DISABLE", maximum = "NEXTUNUSED")]
         public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_486
         {
             // The swap mode is read through the byte unbox path.
@@ -694,7 +610,6 @@ namespace it.dratefen.controls.ZKEY2ETH
             set { model.Parameters["COMMAND_ENDIAN_SWAP_486"].Write(value); this.raiseEvent("COMMAND_ENDIAN_SWAP_486");}
         }
 
-        [SELScopeParameter(description ="", uom="", defaultValue="AGENT_MASTER_CMD_UNUSED", minimum="AGENT_MASTER_CMD_UNUSED", maximum = "AGENT_MASTER_CMD_NEXTUNUSED")]
         public AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_486
         {
             // The agent-master command is read through the byte unbox path.
@@ -702,7 +617,6 @@ namespace it.dratefen.controls.ZKEY2ETH
             set { model.Parameters["COMMAND_AGENT_MASTER_COMMAND_486"].Write(value); this.raiseEvent("COMMAND_AGENT_MASTER_COMMAND_486");}
         }
       
-        [SELScopeParameter(description ="", uom="", defaultValue="5.0", minimum="0.0", maximum = "247.0")]
         public float COMMAND_AGENT_MASTER_MB_NR_486
         {
             // The value is read through char and returned as float. A stored 5 returns 5.0f.

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 
 using it.dratefen.modules;
-using it.dratefen.modules.instance_engine;
 using it.dratefen.controls;
 
 namespace it.dratefen.controls.ZKEY2ETH

@@ -9,7 +9,7 @@ namespace it.dratefen.controls.ZKEY2ETH
     /// and the property name are kept identical, so renaming one without the others breaks the
     /// lookup or the screen binding.
     /// </summary>
-    public class ZKEY2ETHModel : AModel
+    public partial class ZKEY2ETHModel : AModel
     {
         public TARGET_REGISTER_DATA_TYPE TAG_RS485_DATA_TYPE_500
         {

@@ -1,7 +1,5 @@
 using System;
 using it.dratefen.modules;
-using it.dratefen.modules.modbus.contracts;
-using it.dratefen.utility;
 
 namespace it.dratefen.controls.ZKEY2ETH
 {

@@ -1,15 +1,10 @@
 using System;
 using System.Runtime.CompilerServices;
-using TranslationApplication.ModbusLibrary;
-using TranslationApplication.RNetCmdData;
-using TranslationApplication.RNetCommon;
-using Dratefen.Library.PLCToolMaster.TranslationApplication.RNetCmdData;
 
 namespace it.dratefen.controls.ZKEY2ETH
 {
     public partial class ZKEY2ETHModel : it.dratefen.modules.AModel
     {
-        [CMDExchangeData(Object = "", PTR_A = 63, PTR_B = 1, ModbusRegisters = 2)]
         public float COMMAND_FREE1_63
         {
             get { return Convert.ToChar(model.Parameters["COMMAND_FREE1_63"].Read()); }
@@ -19,7 +14,6 @@ namespace it.dratefen.controls.ZKEY2ETH
                 raiseEvent("COMMAND_FREE1_63");
             }
         }
-        [CMDExchangeData(Object = "", PTR_A = 63, PTR_B = 2, ModbusRegisters = 2)]
         public int COMMAND_AGENT_MASTER_MAP_ADDR_63
         {
             get { return Convert.ToUInt16(model.Parameters["COMMAND_AGENT_MASTER_MAP_ADDR_63"].Read()); }
@@ -29,7 +23,6 @@ namespace it.dratefen.controls.ZKEY2ETH
                 raiseEvent("COMMAND_AGENT_MASTER_MAP_ADDR_63");
             }
         }
-        [CMDExchangeData(Object = "", PTR_A = 63, PTR_B = 3, ModbusRegisters = 2)]
         public int TAG_ID_ORIG_63
         {
             get { return Convert.ToUInt16(model.Parameters["TAG_ID_ORIG_63"].Read()); }
@@ -39,7 +32,6 @@ namespace it.dratefen.controls.ZKEY2ETH
                 raiseEvent("TAG_ID_ORIG_63");
             }
         }
-        [CMDExchangeData(Object = "TAG EC SETTINGS", PTR_A = 64, PTR_B = 1, ModbusRegisters = 12)]
         public string TAG_NOME_64
         {
             get { return Convert.ToString(model.Parameters["TAG_NOME_64"].Read()); }
@@ -49,7 +41,6 @@ namespace it.dratefen.controls.ZKEY2ETH
                 raiseEvent("TAG_NOME_64");
             }
         }
-        [CMDExchangeData(Object = "", PTR_A = 64, PTR_B = 2, ModbusRegisters = 2)]
         public float TAG_RS485_DEVICE_ID_64
         {
             get { return Convert.ToChar(model.Parameters["TAG_RS485_DEVICE_ID_64"].Read()); }
@@ -59,7 +50,6 @@ namespace it.dratefen.controls.ZKEY2ETH
                 raiseEvent("TAG_RS485_DEVICE_ID_64");
             }
         }
-        [CMDExchangeData(Object = "", PTR_A = 64, PTR_B = 3, ModbusRegisters = 2)]
         public float TAG_RS485_RESOURCE_ID_64
         {
             get { return Convert.ToChar(model.Parameters["TAG_RS485_RESOURCE_ID_64"].Read()); }
@@ -69,7 +59,6 @@ namespace it.dratefen.controls.ZKEY2ETH
                 raiseEvent("TAG_RS485_RESOURCE_ID_64");
             }
         }
-        [CMDExchangeData(Object = "", PTR_A = 64, PTR_B = 4, ActionLabel = "Get", ModbusRegisters = 2, Alias = "GET_SETTINGS")]
         public TARGET_MODBUS_REQUEST_TYPE TAG_TCP_MB_TYPE_64
         {
             get { return model.ConvertToEnum<TARGET_MODBUS_REQUEST_TYPE>((ushort)(byte)model.Parameters["TAG_TCP_MB_TYPE_64"].Read()); }
@@ -79,7 +68,6 @@ namespace it.dratefen.controls.ZKEY2ETH
                 raiseEvent("TAG_TCP_MB_TYPE_64");
             }
         }
-        [CMDExchangeData(Object = "", PTR_A = 64, PTR_B = 5, ModbusRegisters = 2)]
         public int TAG_TCP_REG_ADDR_64
         {
             get { return Convert.ToUInt16(model.Parameters["TAG_TCP_REG_ADDR_64"].Read()); }
@@ -89,7 +77,6 @@ namespace it.dratefen.controls.ZKEY2ETH
                 raiseEvent("TAG_TCP_REG_ADDR_64");
             }
         }
-        [CMDExchangeData(Object = "", PTR_A = 64, PTR_B = 6, ModbusRegisters = 2)]
         public TARGET_CONNECTED_TO TAG_RS485_64
         {
             get { return model.ConvertToEnum<TARGET_CONNECTED_TO>((ushort)(byte)model.Parameters["TAG_RS485_64"].Read()); }
@@ -99,7 +86,6 @@ namespace it.dratefen.controls.ZKEY2ETH
                 raiseEvent("TAG_RS485_64");
             }
         }
-        [CMDExchangeData(Object = "", PTR_A = 64, PTR_B = 7, ModbusRegisters = 2)]
         public TARGET_REGISTER_DATA_TYPE TAG_RS485_DATA_TYPE_64
         {
             get { return model.ConvertToEnum<TARGET_REGISTER_DATA_TYPE>((ushort)(byte)model.Parameters["TAG_RS485_DATA_TYPE_64"].Read()); }
@@ -109,7 +95,6 @@ namespace it.dratefen.controls.ZKEY2ETH
                 raiseEvent("TAG_RS485_DATA_TYPE_64");
             }
         }
-        [CMDExchangeData(Object = "", PTR_A = 64, PTR_B = 8, ModbusRegisters = 2)]
         public int TAG_RS485_REG_ADDR_64
         {
             get { return Convert.ToUInt16(model.Parameters["TAG_RS485_REG_ADDR_64"].Read()); }
@@ -119,7 +104,6 @@ namespace it.dratefen.controls.ZKEY2ETH
                 raiseEvent("TAG_RS485_REG_ADDR_64");
             }
         }
-        [CMDExchangeData(Object = "", PTR_A = 64, PTR_B = 9, ModbusRegisters = 2)]
         public float TAG_RS485_ADDR_64
         {
             get { return Convert.ToChar(model.Parameters["TAG_RS485_ADDR_64"].Read()); }
@@ -129,7 +113,6 @@ namespace it.dratefen.controls.ZKEY2ETH
                 raiseEvent("TAG_RS485_ADDR_64");
             }
         }
-        [CMDExchangeData(Object = "", PTR_A = 64, PTR_B = 10, ModbusRegisters = 2)]
         public TARGET_WRITE_MODE COMMAND_WRITE_MODE_64
         {
             get { return model.ConvertToEnum<TARGET_WRITE_MODE>((ushort)(byte)model.Parameters["COMMAND_WRITE_MODE_64"].Read()); }
@@ -139,7 +122,6 @@ namespace it.dratefen.controls.ZKEY2ETH
                 raiseEvent("COMMAND_WRITE_MODE_64");
             }
         }
-        [CMDExchangeData(Object = "", PTR_A = 64, PTR_B = 11, ModbusRegisters = 2)]
         public uint COMMAND_SLOT_ID_64
         {
             get { return Convert.ToUInt32(model.Parameters["COMMAND_SLOT_ID_64"].Read()); }
@@ -149,7 +131,6 @@ namespace it.dratefen.controls.ZKEY2ETH
                 raiseEvent("COMMAND_SLOT_ID_64");
             }
         }
-        [CMDExchangeData(Object = "", PTR_A = 64, PTR_B = 12, ModbusRegisters = 2)]
         public int COMMAND_WRITE_TMO_64
         {
             get { return Convert.ToUInt16(model.Parameters["COMMAND_WRITE_TMO_64"].Read()); }
@@ -159,7 +140,6 @@ namespace it.dratefen.controls.ZKEY2ETH
                 raiseEvent("COMMAND_WRITE_TMO_64");
             }
         }
-        [CMDExchangeData(Object = "", PTR_A = 64, PTR_B = 13, ModbusRegisters = 2)]
         public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_64
         {
             get { return model.ConvertToEnum<ENDIAN_SWAP>((ushort)(byte)model.Parameters["COMMAND_ENDIAN_SWAP_64"].Read()); }
@@ -169,7 +149,6 @@ namespace it.dratefen.controls.ZKEY2ETH
                 raiseEvent("COMMAND_ENDIAN_SWAP_64");
             }
         }
-        [CMDExchangeData(Object = "", PTR_A = 64, PTR_B = 14, ModbusRegisters = 2)]
         public AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_64
         {
             get { return model.ConvertToEnum<AGENT_MASTER_COMMAND>((ushort)(byte)model.Parameters["COMMAND_AGENT_MASTER_COMMAND_64"].Read()); }
@@ -179,7 +158,6 @@ namespace it.dratefen.controls.ZKEY2ETH
                 raiseEvent("COMMAND_AGENT_MASTER_COMMAND_64");
             }
         }
-        [CMDExchangeData(Object = "", PTR_A = 64, PTR_B = 15, ModbusRegisters = 2)]
         public float COMMAND_AGENT_MASTER_MB_NR_64
         {
             get { return Convert.ToChar(model.Parameters["COMMAND_AGENT_MASTER_MB_NR_64"].Read()); }
@@ -189,7 +167,6 @@ namespace it.dratefen.controls.ZKEY2ETH
                 raiseEvent("COMMAND_AGENT_MASTER_MB_NR_64");
             }
         }
-        [CMDExchangeData(Object = "", PTR_A = 64, PTR_B = 16, ModbusRegisters = 2)]
         public float COMMAND_FREE1_64
         {
             get { return Convert.ToChar(model.Parameters["COMMAND_FREE1_64"].Read()); }
@@ -199,7 +176,6 @@ namespace it.dratefen.controls.ZKEY2ETH
                 raiseEvent("COMMAND_FREE1_64");
             }
         }
-        [CMDExchangeData(Object = "", PTR_A = 64, PTR_B = 17, ModbusRegisters = 2)]
         public int COMMAND_AGENT_MASTER_MAP_ADDR_64
         {
             get { return Convert.ToUInt16(model.Parameters["COMMAND_AGENT_MASTER_MAP_ADDR_64"].Read()); }
@@ -209,7 +185,6 @@ namespace it.dratefen.controls.ZKEY2ETH
                 raiseEvent("COMMAND_AGENT_MASTER_MAP_ADDR_64");
             }
         }
-        [CMDExchangeData(Object = "", PTR_A = 64, PTR_B = 18, ModbusRegisters = 2)]
         public int TAG_ID_ORIG_64
         {
             get { return Convert.ToUInt16(model.Parameters["TAG_ID_ORIG_64"].Read()); }
@@ -219,7 +194,6 @@ namespace it.dratefen.controls.ZKEY2ETH
                 raiseEvent("TAG_ID_ORIG_64");
             }
         }
-        [CMDExchangeData(Object = "TAG EC SETTINGS", PTR_A = 65, PTR_B = 1, ModbusRegisters = 12)]
         public string TAG_NOME_65
         {
             get { return Convert.ToString(model.Parameters["TAG_NOME_65"].Read()); }
@@ -229,7 +203,6 @@ namespace it.dratefen.controls.ZKEY2ETH
                 raiseEvent("TAG_NOME_65");
             }
         }
-        [CMDExchangeData(Object = "", PTR_A = 65, PTR_B = 2, ModbusRegisters = 2)]
         public float TAG_RS485_DEVICE_ID_65
         {
             get { return Convert.ToChar(model.Parameters["TAG_RS485_DEVICE_ID_65"].Read()); }
@@ -239,7 +212,6 @@ namespace it.dratefen.controls.ZKEY2ETH
                 raiseEvent("TAG_RS485_DEVICE_ID_65");
             }
         }
-        [CMDExchangeData(Object = "", PTR_A = 65, PTR_B = 3, ModbusRegisters = 2)]
         public float TAG_RS485_RESOURCE_ID_65
         {
             get { return Convert.ToChar(model.Parameters["TAG_RS485_RESOURCE_ID_65"].Read()); }
@@ -249,7 +221,6 @@ namespace it.dratefen.controls.ZKEY2ETH
                 raiseEvent("TAG_RS485_RESOURCE_ID_65");
             }
         }
-        [CMDExchangeData(Object = "", PTR_A = 65, PTR_B = 4, ActionLabel = "Get", ModbusRegisters = 2, Alias = "GET_SETTINGS")]
         public TARGET_MODBUS_REQUEST_TYPE TAG_TCP_MB_TYPE_65
         {
             get { return model.ConvertToEnum<TARGET_MODBUS_REQUEST_TYPE>((ushort)(byte)model.Parameters["TAG_TCP_MB_TYPE_65"].Read()); }
@@ -259,7 +230,6 @@ namespace it.dratefen.controls.ZKEY2ETH
                 raiseEvent("TAG_TCP_MB_TYPE_65");
             }
         }
-        [CMDExchangeData(Object = "", PTR_A = 65, PTR_B = 5, ModbusRegisters = 2)]
         public int TAG_TCP_REG_ADDR_65
         {
             get { return Convert.ToUInt16(model.Parameters["TAG_TCP_REG_ADDR_65"].Read()); }
@@ -269,7 +239,6 @@ namespace it.dratefen.controls.ZKEY2ETH
                 raiseEvent("TAG_TCP_REG_ADDR_65");
             }
         }
-        [CMDExchangeData(Object = "", PTR_A = 65, PTR_B = 6, ModbusRegisters = 2)]
         public TARGET_CONNECTED_TO TAG_RS485_65
         {
             get { return model.ConvertToEnum<TARGET_CONNECTED_TO>((ushort)(byte)model.Parameters["TAG_RS485_65"].Read()); }
@@ -279,7 +248,6 @@ namespace it.dratefen.controls.ZKEY2ETH
                 raiseEvent("TAG_RS485_65");
             }
         }
-        [CMDExchangeData(Object = "", PTR_A = 65, PTR_B = 7, ModbusRegisters = 2)]
         public TARGET_REGISTER_DATA_TYPE TAG_RS485_DATA_TYPE_65
         {
             get { return model.ConvertToEnum<TARGET_REGISTER_DATA_TYPE>((ushort)(byte)model.Parameters["TAG_RS485_DATA_TYPE_65"].Read()); }
@@ -289,7 +257,6 @@ namespace it.dratefen.controls.ZKEY2ETH
                 raiseEvent("TAG_RS485_DATA_TYPE_65");
             }
         }
-        [CMDExchangeData(Object = "", PTR_A = 65, PTR_B = 8, ModbusRegisters = 2)]
         public int TAG_RS485_REG_ADDR_65
         {
             get { return Convert.ToUInt16(model.Parameters["TAG_RS485_REG_ADDR_65"].Read()); }
@@ -299,7 +266,6 @@ namespace it.dratefen.controls.ZKEY2ETH
                 raiseEvent("TAG_RS485_REG_ADDR_65");
             }
         }
-        [CMDExchangeData(Object = "", PTR_A = 65, PTR_B = 9, ModbusRegisters = 2)]
         public float TAG_RS485_ADDR_65
         {
             get { return Convert.ToChar(model.Parameters["TAG_RS485_ADDR_65"].Read()); }
@@ -309,7 +275,6 @@ namespace it.dratefen.controls.ZKEY2ETH
                 raiseEvent("TAG_RS485_ADDR_65");
             }
         }
-        [CMDExchangeData(Object = "", PTR_A = 65, PTR_B = 10, ModbusRegisters = 2)]
         public TARGET_WRITE_MODE COMMAND_WRITE_MODE_65
         {
             get { return model.ConvertToEnum<TARGET_WRITE_MODE>((ushort)(byte)model.Parameters["COMMAND_WRITE_MODE_65"].Read()); }
@@ -319,7 +284,6 @@ namespace it.dratefen.controls.ZKEY2ETH
                 raiseEvent("COMMAND_WRITE_MODE_65");
             }
         }
-        [CMDExchangeData(Object = "", PTR_A = 65, PTR_B = 11, ModbusRegisters = 2)]
         public uint COMMAND_SLOT_ID_65
         {
             get { return Convert.ToUInt32(model.Parameters["COMMAND_SLOT_ID_65"].Read()); }
@@ -329,7 +293,6 @@ namespace it.dratefen.controls.ZKEY2ETH
                 raiseEvent("COMMAND_SLOT_ID_65");
             }
         }
-        [CMDExchangeData(Object = "", PTR_A = 65, PTR_B = 12, ModbusRegisters = 2)]
         public int COMMAND_WRITE_TMO_65
         {
             get { return Convert.ToUInt16(model.Parameters["COMMAND_WRITE_TMO_65"].Read()); }
@@ -339,7 +302,6 @@ namespace it.dratefen.controls.ZKEY2ETH
                 raiseEvent("COMMAND_WRITE_TMO_65");
             }
         }
-        [CMDExchangeData(Object = "", PTR_A = 65, PTR_B = 13, ModbusRegisters = 2)]
         public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_65
         {
             get { return model.ConvertToEnum<ENDIAN_SWAP>((ushort)(byte)model.Parameters["COMMAND_ENDIAN_SWAP_65"].Read()); }
@@ -349,7 +311,6 @@ namespace it.dratefen.controls.ZKEY2ETH
                 raiseEvent("COMMAND_ENDIAN_SWAP_65");
             }
         }
-        [CMDExchangeData(Object = "", PTR_A = 65, PTR_B = 14, ModbusRegisters = 2)]
         public AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_65
         {
             get { return model.ConvertToEnum<AGENT_MASTER_COMMAND>((ushort)(byte)model.Parameters["COMMAND_AGENT_MASTER_COMMAND_65"].Read()); }
@@ -359,7 +320,6 @@ namespace it.dratefen.controls.ZKEY2ETH
                 raiseEvent("COMMAND_AGENT_MASTER_COMMAND_65");
             }
         }
-        [CMDExchangeData(Object = "", PTR_A = 65, PTR_B = 15, ModbusRegisters = 2)]
         public float COMMAND_AGENT_MASTER_MB_NR_65
         {
             get { return Convert.ToChar(model.Parameters["COMMAND_AGENT_MASTER_MB_NR_65"].Read()); }
@@ -369,7 +329,6 @@ namespace it.dratefen.controls.ZKEY2ETH
                 raiseEvent("COMMAND_AGENT_MASTER_MB_NR_65");
             }
         }
-        [CMDExchangeData(Object = "", PTR_A = 65, PTR_B = 16, ModbusRegisters = 2)]
         public float COMMAND_FREE1_65
         {
             get { return Convert.ToChar(model.Parameters["COMMAND_FREE1_65"].Read()); }
@@ -379,7 +338,6 @@ namespace it.dratefen.controls.ZKEY2ETH
                 raiseEvent("COMMAND_FREE1_65");
             }
         }
-        [CMDExchangeData(Object = "", PTR_A = 65, PTR_B = 17, ModbusRegisters = 2)]
         public int COMMAND_AGENT_MASTER_MAP_ADDR_65
         {
             get { return Convert.ToUInt16(model.Parameters["COMMAND_AGENT_MASTER_MAP_ADDR_65"].Read()); }
@@ -389,7 +347,6 @@ namespace it.dratefen.controls.ZKEY2ETH
                 raiseEvent("COMMAND_AGENT_MASTER_MAP_ADDR_65");
             }
         }
-        [CMDExchangeData(Object = "", PTR_A = 65, PTR_B = 18, ModbusRegisters = 2)]
         public int TAG_ID_ORIG_65
         {
             get { return Convert.ToUInt16(model.Parameters["TAG_ID_ORIG_65"].Read()); }
@@ -399,7 +356,6 @@ namespace it.dratefen.controls.ZKEY2ETH
                 raiseEvent("TAG_ID_ORIG_65");
             }
         }
-        [CMDExchangeData(Object = "TAG EC SETTINGS", PTR_A = 66, PTR_B = 1, ModbusRegisters = 12)]
         public string TAG_NOME_66
         {
             get { return Convert.ToString(model.Parameters["TAG_NOME_66"].Read()); }
@@ -409,7 +365,6 @@ namespace it.dratefen.controls.ZKEY2ETH
                 raiseEvent("TAG_NOME_66");
             }
         }
-        [CMDExchangeData(Object = "", PTR_A = 66, PTR_B = 2, ModbusRegisters = 2)]
         public float TAG_RS485_DEVICE_ID_66
         {
             get { return Convert.ToChar(model.Parameters["TAG_RS485_DEVICE_ID_66"].Read()); }
@@ -419,7 +374,6 @@ namespace it.dratefen.controls.ZKEY2ETH
                 raiseEvent("TAG_RS485_DEVICE_ID_66");
             }
         }
-        [CMDExchangeData(Object = "", PTR_A = 66, PTR_B = 3, ModbusRegisters = 2)]
         public float TAG_RS485_RESOURCE_ID_66
         {
             get { return Convert.ToChar(model.Parameters["TAG_RS485_RESOURCE_ID_66"].Read()); }
@@ -429,7 +383,6 @@ namespace it.dratefen.controls.ZKEY2ETH
                 raiseEvent("TAG_RS485_RESOURCE_ID_66");
             }
         }
-        [CMDExchangeData(Object = "", PTR_A = 66, PTR_B = 4, ActionLabel = "Get", ModbusRegisters = 2, Alias = "GET_SETTINGS")]
         public TARGET_MODBUS_REQUEST_TYPE TAG_TCP_MB_TYPE_66
         {
             get { return model.ConvertToEnum<TARGET_MODBUS_REQUEST_TYPE>((ushort)(byte)model.Parameters["TAG_TCP_MB_TYPE_66"].Read()); }
@@ -439,7 +392,6 @@ namespace it.dratefen.controls.ZKEY2ETH
                 raiseEvent("TAG_TCP_MB_TYPE_66");
             }
         }
-        [CMDExchangeData(Object = "", PTR_A = 66, PTR_B = 5, ModbusRegisters = 2)]
         public int TAG_TCP_REG_ADDR_66
         {
             get { return Convert.ToUInt16(model.Parameters["TAG_TCP_REG_ADDR_66"].Read()); }
@@ -449,7 +401,6 @@ namespace it.dratefen.controls.ZKEY2ETH
                 raiseEvent("TAG_TCP_REG_ADDR_66");
             }
         }
-        [CMDExchangeData(Object = "", PTR_A = 66, PTR_B = 6, ModbusRegisters = 2)]
         public TARGET_CONNECTED_TO TAG_RS485_66
         {
             get { return model.ConvertToEnum<TARGET_CONNECTED_TO>((ushort)(byte)model.Parameters["TAG_RS485_66"].Read()); }
@@ -459,7 +410,6 @@ namespace it.dratefen.controls.ZKEY2ETH
                 raiseEvent("TAG_RS485_66");
             }
         }
-        [CMDExchangeData(Object = "", PTR_A = 66, PTR_B = 7, ModbusRegisters = 2)]
         public TARGET_REGISTER_DATA_TYPE TAG_RS485_DATA_TYPE_66
         {
             get { return model.ConvertToEnum<TARGET_REGISTER_DATA_TYPE>((ushort)(byte)model.Parameters["TAG_RS485_DATA_TYPE_66"].Read()); }
@@ -469,7 +419,6 @@ namespace it.dratefen.controls.ZKEY2ETH
                 raiseEvent("TAG_RS485_DATA_TYPE_66");
             }
         }
-        [CMDExchangeData(Object = "", PTR_A = 66, PTR_B = 8, ModbusRegisters = 2)]
         public int TAG_RS485_REG_ADDR_66
         {
             get { return Convert.ToUInt16(model.Parameters["TAG_RS485_REG_ADDR_66"].Read()); }
@@ -479,7 +428,6 @@ namespace it.dratefen.controls.ZKEY2ETH
                 raiseEvent("TAG_RS485_REG_ADDR_66");
             }
         }
-        [CMDExchangeData(Object = "", PTR_A = 66, PTR_B = 9, ModbusRegisters = 2)]
         public float TAG_RS485_ADDR_66
         {
             get { return Convert.ToChar(model.Parameters["TAG_RS485_ADDR_66"].Read()); }
@@ -489,7 +437,6 @@ namespace it.dratefen.controls.ZKEY2ETH
                 raiseEvent("TAG_RS485_ADDR_66");
             }
         }
-        [CMDExchangeData(Object = "", PTR_A = 66, PTR_B = 10, ModbusRegisters = 2)]
         public TARGET_WRITE_MODE COMMAND_WRITE_MODE_66
         {
             get { return model.ConvertToEnum<TARGET_WRITE_MODE>((ushort)(byte)model.Parameters["COMMAND_WRITE_MODE_66"].Read()); }
@@ -499,7 +446,6 @@ namespace it.dratefen.controls.ZKEY2ETH
                 raiseEvent("COMMAND_WRITE_MODE_66");
             }
         }
-        [CMDExchangeData(Object = "", PTR_A = 66, PTR_B = 11, ModbusRegisters = 2)]
         public uint COMMAND_SLOT_ID_66
         {
             get { return Convert.ToUInt32(model.Parameters["COMMAND_SLOT_ID_66"].Read()); }
@@ -509,7 +455,6 @@ namespace it.dratefen.controls.ZKEY2ETH
                 raiseEvent("COMMAND_SLOT_ID_66");
             }
         }
-        [CMDExchangeData(Object = "", PTR_A = 66, PTR_B = 12, ModbusRegisters = 2)]
         public int COMMAND_WRITE_TMO_66
         {
             get { return Convert.ToUInt16(model.Parameters["COMMAND_WRITE_TMO_66"].Read()); }
@@ -519,7 +464,6 @@ namespace it.dratefen.controls.ZKEY2ETH
                 raiseEvent("COMMAND_WRITE_TMO_66");
             }
         }
-        [CMDExchangeData(Object = "", PTR_A = 66, PTR_B = 13, ModbusRegisters = 2)]
         public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_66
         {
             get { return model.ConvertToEnum<ENDIAN_SWAP>((ushort)(byte)model.Parameters["COMMAND_ENDIAN_SWAP_66"].Read()); }
@@ -529,7 +473,6 @@ namespace it.dratefen.controls.ZKEY2ETH
                 raiseEvent("COMMAND_ENDIAN_SWAP_66");
             }
         }
-        [CMDExchangeData(Object = "", PTR_A = 66, PTR_B = 14, ModbusRegisters = 2)]
         public AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_66
         {
             get { return model.ConvertToEnum<AGENT_MASTER_COMMAND>((ushort)(byte)model.Parameters["COMMAND_AGENT_MASTER_COMMAND_66"].Read()); }
@@ -539,7 +482,6 @@ namespace it.dratefen.controls.ZKEY2ETH
                 raiseEvent("COMMAND_AGENT_MASTER_COMMAND_66");
             }
         }
-        [CMDExchangeData(Object = "", PTR_A = 66, PTR_B = 15, ModbusRegisters = 2)]
         public float COMMAND_AGENT_MASTER_MB_NR_66
         {
             get { return Convert.ToChar(model.Parameters["COMMAND_AGENT_MASTER_MB_NR_66"].Read()); }
@@ -549,7 +491,6 @@ namespace it.dratefen.controls.ZKEY2ETH
                 raiseEvent("COMMAND_AGENT_MASTER_MB_NR_66");
             }
         }
-        [CMDExchangeData(Object = "", PTR_A = 66, PTR_B = 16, ModbusRegisters = 2)]
         public float COMMAND_FREE1_66
         {
             get { return Convert.ToChar(model.Parameters["COMMAND_FREE1_66"].Read()); }
@@ -559,7 +500,6 @@ namespace it.dratefen.controls.ZKEY2ETH
                 raiseEvent("COMMAND_FREE1_66");
             }
         }
-        [CMDExchangeData(Object = "", PTR_A = 66, PTR_B = 17, ModbusRegisters = 2)]
         public int COMMAND_AGENT_MASTER_MAP_ADDR_66
         {
             get { return Convert.ToUInt16(model.Parameters["COMMAND_AGENT_MASTER_MAP_ADDR_66"].Read()); }
@@ -569,7 +509,6 @@ namespace it.dratefen.controls.ZKEY2ETH
                 raiseEvent("COMMAND_AGENT_MASTER_MAP_ADDR_66");
             }
         }
-        [CMDExchangeData(Object = "", PTR_A = 66, PTR_B = 18, ModbusRegisters = 2)]
         public int TAG_ID_ORIG_66
         {
             get { return Convert.ToUInt16(model.Parameters["TAG_ID_ORIG_66"].Read()); }
@@ -580,7 +519,6 @@ namespace it.dratefen.controls.ZKEY2ETH
             }
         }
 
-        [CMDExchangeData(Object = "TAG EC SETTINGS", PTR_A = 67, PTR_B = 1, ModbusRegisters = 12)]
         public string TAG_NOME_67
         {
             get { return Convert.ToString(model.Parameters["TAG_NOME_67"].Read()); }
@@ -590,7 +528,6 @@ namespace it.dratefen.controls.ZKEY2ETH
                 raiseEvent("TAG_NOME_67");
             }
         }
-        [CMDExchangeData(Object = "", PTR_A = 67, PTR_B = 2, ModbusRegisters = 2)]
         public float TAG_RS485_DEVICE_ID_67
         {
             get { return Convert.ToChar(model.Parameters["TAG_RS485_DEVICE_ID_67"].Read()); }
@@ -600,7 +537,6 @@ namespace it.dratefen.controls.ZKEY2ETH
                 raiseEvent("TAG_RS485_DEVICE_ID_67");
             }
         }
-        [CMDExchangeData(Object = "", PTR_A = 67, PTR_B = 3, ModbusRegisters = 2)]
         public float TAG_RS485_RESOURCE_ID_67
         {
             get { return Convert.ToChar(model.Parameters["TAG_RS485_RESOURCE_ID_67"].Read()); }
@@ -610,7 +546,6 @@ namespace it.dratefen.controls.ZKEY2ETH
                 raiseEvent("TAG_RS485_RESOURCE_ID_67");
             }
         }
-        [CMDExchangeData(Object = "", PTR_A = 67, PTR_B = 4, ActionLabel = "Get", ModbusRegisters = 2, Alias = "GET_SETTINGS")]
         public TARGET_MODBUS_REQUEST_TYPE TAG_TCP_MB_TYPE_67
         {
             get { return model.ConvertToEnum<TARGET_MODBUS_REQUEST_TYPE>((ushort)(byte)model.Parameters["TAG_TCP_MB_TYPE_67"].Read()); }
@@ -620,7 +555,6 @@ namespace it.dratefen.controls.ZKEY2ETH
                 raiseEvent("TAG_TCP_MB_TYPE_67");
             }
         }
-        [CMDExchangeData(Object = "", PTR_A = 67, PTR_B = 5, ModbusRegisters = 2)]
         public int TAG_TCP_REG_ADDR_67
         {
             get { return Convert.ToUInt16(model.Parameters["TAG_TCP_REG_ADDR_67"].Read()); }
@@ -630,7 +564,6 @@ namespace it.dratefen.controls.ZKEY2ETH
                 raiseEvent("TAG_TCP_REG_ADDR_67");
             }
         }
-        [CMDExchangeData(Object = "", PTR_A = 67, PTR_B = 6, ModbusRegisters = 2)]
         public TARGET_CONNECTED_TO TAG_RS485_67
         {
             get { return model.ConvertToEnum<TARGET_CONNECTED_TO>((ushort)(byte)model.Parameters["TAG_RS485_67"].Read()); }
@@ -640,7 +573,6 @@ namespace it.dratefen.controls.ZKEY2ETH
                 raiseEvent("TAG_RS485_67");
             }
         }
-        [CMDExchangeData(Object = "", PTR_A = 67, PTR_B = 7, ModbusRegisters = 2)]
         public TARGET_REGISTER_DATA_TYPE TAG_RS485_DATA_TYPE_67
         {
             get { return model.ConvertToEnum<TARGET_REGISTER_DATA_TYPE>((ushort)(byte)model.Parameters["TAG_RS485_DATA_TYPE_67"].Read()); }
@@ -650,7 +582,6 @@ namespace it.dratefen.controls.ZKEY2ETH
                 raiseEvent("TAG_RS485_DATA_TYPE_67");
             }
         }
-        [CMDExchangeData(Object = "", PTR_A = 67, PTR_B = 8, ModbusRegisters = 2)]
         public int TAG_RS485_REG_ADDR_67
         {
             get { return Convert.ToUInt16(model.Parameters["TAG_RS485_REG_ADDR_67"].Read()); }
@@ -660,7 +591,6 @@ namespace it.dratefen.controls.ZKEY2ETH
                 raiseEvent("TAG_RS485_REG_ADDR_67");
             }
         }
-        [CMDExchangeData(Object = "", PTR_A = 67, PTR_B = 9, ModbusRegisters = 2)]
         public float TAG_RS485_ADDR_67
         {
             get { return Convert.ToChar(model.Parameters["TAG_RS485_ADDR_67"].Read()); }
@@ -670,7 +600,6 @@ namespace it.dratefen.controls.ZKEY2ETH
                 raiseEvent("TAG_RS485_ADDR_67");
             }
         }
-        [CMDExchangeData(Object = "", PTR_A = 67, PTR_B = 10, ModbusRegisters = 2)]
         public TARGET_WRITE_MODE COMMAND_WRITE_MODE_67
         {
             get { return model.ConvertToEnum<TARGET_WRITE_MODE>((ushort)(byte)model.Parameters["COMMAND_WRITE_MODE_67"].Read()); }
@@ -680,7 +609,6 @@ namespace it.dratefen.controls.ZKEY2ETH
                 raiseEvent("COMMAND_WRITE_MODE_67");
             }
         }
-        [CMDExchangeData(Object = "", PTR_A = 67, PTR_B = 11, ModbusRegisters = 2)]
         public uint COMMAND_SLOT_ID_67
         {
             get { return Convert.ToUInt32(model.Parameters["COMMAND_SLOT_ID_67"].Read()); }
@@ -690,7 +618,6 @@ namespace it.dratefen.controls.ZKEY2ETH
                 raiseEvent("COMMAND_SLOT_ID_67");
             }
         }
-        [CMDExchangeData(Object = "", PTR_A = 67, PTR_B = 12, ModbusRegisters = 2)]
         public int COMMAND_WRITE_TMO_67
         {
             get { return Convert.ToUInt16(model.Parameters["COMMAND_WRITE_TMO_67"].Read()); }
@@ -700,7 +627,6 @@ namespace it.dratefen.controls.ZKEY2ETH
                 raiseEvent("COMMAND_WRITE_TMO_67");
             }
         }
-        [CMDExchangeData(Object = "", PTR_A = 67, PTR_B = 13, ModbusRegisters = 2)]
         public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_67
         {
             get { return model.ConvertToEnum<ENDIAN_SWAP>((ushort)(byte)model.Parameters["COMMAND_ENDIAN_SWAP_67"].Read()); }
@@ -710,7 +636,6 @@ namespace it.dratefen.controls.ZKEY2ETH
                 raiseEvent("COMMAND_ENDIAN_SWAP_67");
             }
         }
-        [CMDExchangeData(Object = "", PTR_A = 67, PTR_B = 14, ModbusRegisters = 2)]
         public AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_67
         {
             get { return model.ConvertToEnum<AGENT_MASTER_COMMAND>((ushort)(byte)model.Parameters["COMMAND_AGENT_MASTER_COMMAND_67"].Read()); }
@@ -720,7 +645,6 @@ namespace it.dratefen.controls.ZKEY2ETH
                 raiseEvent("COMMAND_AGENT_MASTER_COMMAND_67");
             }
         }
-        [CMDExchangeData(Object = "", PTR_A = 67, PTR_B = 15, ModbusRegisters = 2)]
         public float COMMAND_AGENT_MASTER_MB_NR_67
         {
             get { return Convert.ToChar(model.Parameters["COMMAND_AGENT_MASTER_MB_NR_67"].Read()); }
@@ -730,7 +654,6 @@ namespace it.dratefen.controls.ZKEY2ETH
                 raiseEvent("COMMAND_AGENT_MASTER_MB_NR_67");
             }
         }
-        [CMDExchangeData(Object = "", PTR_A = 67, PTR_B = 16, ModbusRegisters = 2)]
         public float COMMAND_FREE1_67
         {
             get { return Convert.ToChar(model.Parameters["COMMAND_FREE1_67"].Read()); }
@@ -740,7 +663,6 @@ namespace it.dratefen.controls.ZKEY2ETH
                 raiseEvent("COMMAND_FREE1_67");
             }
         }
-        [CMDExchangeData(Object = "", PTR_A = 67, PTR_B = 17, ModbusRegisters = 2)]
         public int COMMAND_AGENT_MASTER_MAP_ADDR_67
         {
             get { return Convert.ToUInt16(model.Parameters["COMMAND_AGENT_MASTER_MAP_ADDR_67"].Read()); }
@@ -750,7 +672,6 @@ namespace it.dratefen.controls.ZKEY2ETH
                 raiseEvent("COMMAND_AGENT_MASTER_MAP_ADDR_67");
             }
         }
-        [CMDExchangeData(Object = "", PTR_A = 67, PTR_B = 18, ModbusRegisters = 2)]
         public int TAG_ID_ORIG_67
         {
             get { return Convert.ToUInt16(model.Parameters["TAG_ID_ORIG_67"].Read()); }
@@ -760,7 +681,6 @@ namespace it.dratefen.controls.ZKEY2ETH
                 raiseEvent("TAG_ID_ORIG_67");
             }
         }
-        [CMDExchangeData(Object = "TAG EC SETTINGS", PTR_A = 68, PTR_B = 1, ModbusRegisters = 12)]
         public string TAG_NOME_68
         {
             get { return Convert.ToString(model.Parameters["TAG_NOME_68"].Read()); }
@@ -770,7 +690,6 @@ namespace it.dratefen.controls.ZKEY2ETH
                 raiseEvent("TAG_NOME_68");
             }
         }
-        [CMDExchangeData(Object = "", PTR_A = 68, PTR_B = 2, ModbusRegisters = 2)]
         public float TAG_RS485_DEVICE_ID_68
         {
             get { return Convert.ToChar(model.Parameters["TAG_RS485_DEVICE_ID_68"].Read()); }
@@ -780,7 +699,6 @@ namespace it.dratefen.controls.ZKEY2ETH
                 raiseEvent("TAG_RS485_DEVICE_ID_68");
             }
         }
-        [CMDExchangeData(Object = "", PTR_A = 68, PTR_B = 3, ModbusRegisters = 2)]
         public float TAG_RS485_RESOURCE_ID_68
         {
             get { return Convert.ToChar(model.Parameters["TAG_RS485_RESOURCE_ID_68"].Read()); }
@@ -790,7 +708,6 @@ namespace it.dratefen.controls.ZKEY2ETH
                 raiseEvent("TAG_RS485_RESOURCE_ID_68");
             }
         }
-        [CMDExchangeData(Object = "", PTR_A = 68, PTR_B = 4, ActionLabel = "Get", ModbusRegisters = 2, Alias = "GET_SETTINGS")]
         public TARGET_MODBUS_REQUEST_TYPE TAG_TCP_MB_TYPE_68
         {
             get { return model.ConvertToEnum<TARGET_MODBUS_REQUEST_TYPE>((ushort)(byte)model.Parameters["TAG_TCP_MB_TYPE_68"].Read()); }
@@ -800,7 +717,6 @@ namespace it.dratefen.controls.ZKEY2ETH
                 raiseEvent("TAG_TCP_MB_TYPE_68");
             }
         }
-        [CMDExchangeData(Object = "", PTR_A = 68, PTR_B = 5, ModbusRegisters = 2)]
         public int TAG_TCP_REG_ADDR_68
         {
             get { return Convert.ToUInt16(model.Parameters["TAG_TCP_REG_ADDR_68"].Read()); }
@@ -810,7 +726,6 @@ namespace it.dratefen.controls.ZKEY2ETH
                 raiseEvent("TAG_TCP_REG_ADDR_68");
             }
         }
-        [CMDExchangeData(Object = "", PTR_A = 68, PTR_B = 6, ModbusRegisters = 2)]
         public TARGET_CONNECTED_TO TAG_RS485_68
         {
             get { return model.ConvertToEnum<TARGET_CONNECTED_TO>((ushort)(byte)model.Parameters["TAG_RS485_68"].Read()); }

@@ -1,14 +1,8 @@
 using System;
 using System.Runtime.CompilerServices;
-using it.dratefen.files;
-using it.dratefen.file.semplificati;
 using System.Runtime.Serialization.Formatters.Binary;
 using it.dratefen.log;
 using it.dratefen.modules;
-using it.dratefen.message.strumenti;
-using it.dratefen.message;
-using it.dratefen.modules.alg_strutture;
-using it.dratefen.dialogs;
 
 namespace it.dratefen.controls.ZKEY2ETH {
     public partial class ZKEY2ETHModel : AModel {

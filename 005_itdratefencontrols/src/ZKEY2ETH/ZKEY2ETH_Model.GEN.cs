@@ -13,8 +13,6 @@ namespace it.dratefen.controls.ZKEY2ETH
 		/// table by key. The setter writes it back and then announces the change. XmlIgnore keeps
 		/// these values out of XmlSerializer output, so the parameter table is their only store.
 		/// </summary>
-		[XmlIgnore]
-		[RawReadble("TAG_RS485_DATA_TYPE_257")]
 		public TARGET_REGISTER_DATA_TYPE TAG_RS485_DATA_TYPE_257
 		{
 			// The (byte) cast unboxes the object that Read returns. It succeeds only when that
@@ -35,8 +33,6 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
-		[XmlIgnore]
-		[RawReadble("TAG_RS485_REG_ADDR_257")]
 		public int TAG_RS485_REG_ADDR_257
 		{
 			// Convert.ToUInt16 accepts only 0 to 65535 and throws OverflowException outside that
@@ -53,8 +49,6 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
-		[XmlIgnore]
-		[RawReadble("TAG_RS485_ADDR_257")]
 		public float TAG_RS485_ADDR_257
 		{
 			// Convert.ToChar yields a UTF-16 code unit, and C# widens char to float implicitly. A
@@ -73,8 +67,6 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
-		[XmlIgnore]
-		[RawReadble("COMMAND_WRITE_MODE_257")]
 		public TARGET_WRITE_MODE COMMAND_WRITE_MODE_257
 		{
 			// Same byte unboxing as the other enum getters. The stored write mode must come back
@@ -88,8 +80,6 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
-		[XmlIgnore]
-		[RawReadble("COMMAND_SLOT_ID_257")]
 		public UInt32 COMMAND_SLOT_ID_257
 		{
 			// Slot ids are the one setting read as UInt32, so values up to 4294967295 pass.
@@ -104,8 +94,6 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
-		[XmlIgnore]
-		[RawReadble("COMMAND_WRITE_TMO_257")]
 		public int COMMAND_WRITE_TMO_257
 		{
 			// The timeout reads like the address fields: 0 to 65535, widened to int. Nothing here
@@ -119,8 +107,6 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
-		[XmlIgnore]
-		[RawReadble("COMMAND_ENDIAN_SWAP_257")]
 		public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_257
 		{
 			// The swap setting goes through the same byte unboxing. Changing its storage type to
@@ -134,8 +120,6 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
-		[XmlIgnore]
-		[RawReadble("COMMAND_AGENT_MASTER_COMMAND_257")]
 		public AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_257
 		{
 			// The master command is read through a byte as well. Any enum member above 255 could
@@ -149,8 +133,6 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
-		[XmlIgnore]
-		[RawReadble("COMMAND_AGENT_MASTER_MB_NR_257")]
 		public float COMMAND_AGENT_MASTER_MB_NR_257
 		{
 			// MB_NR reads through Convert.ToChar, like the RS485 address. A stored 3 surfaces as
@@ -164,8 +146,6 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
-		[XmlIgnore]
-		[RawReadble("COMMAND_FREE1_257")]
 		public float COMMAND_FREE1_257
 		{
 			// FREE1 has the same char-to-float read path as the other float fields, with the same
@@ -179,8 +159,6 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
-		[XmlIgnore]
-		[RawReadble("COMMAND_AGENT_MASTER_MAP_ADDR_257")]
 		public int COMMAND_AGENT_MASTER_MAP_ADDR_257
 		{
 			// The map address is limited to 0 to 65535 on read, even though the property type is
@@ -194,8 +172,6 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
-		[XmlIgnore]
-		[RawReadble("TAG_ID_ORIG_257")]
 		public int TAG_ID_ORIG_257
 		{
 			// TAG_ID_ORIG reads as a 16-bit unsigned value widened to int. A negative value
@@ -214,8 +190,6 @@ namespace it.dratefen.controls.ZKEY2ETH
 		/// must match its RawReadble name exactly, because both the indexer and the event use that
 		/// string.
 		/// </summary>
-		[XmlIgnore]
-		[RawReadble("TAG_NOME_258")]
 		public string TAG_NOME_258
 		{
 			// Convert.ToString formats non-string values with the current culture, so the text
@@ -231,8 +205,6 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
-		[XmlIgnore]
-		[RawReadble("TAG_RS485_DEVICE_ID_258")]
 		public float TAG_RS485_DEVICE_ID_258
 		{
 			// The device id uses the char-to-float path. For example, a stored byte 5 reads as
@@ -246,8 +218,6 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
-		[XmlIgnore]
-		[RawReadble("TAG_RS485_RESOURCE_ID_258")]
 		public float TAG_RS485_RESOURCE_ID_258
 		{
 			// The resource id also widens through char, with the same 0 to 65535 range and
@@ -261,8 +231,6 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
-		[XmlIgnore]
-		[RawReadble("TAG_TCP_MB_TYPE_258")]
 		public TARGET_MODBUS_REQUEST_TYPE TAG_TCP_MB_TYPE_258
 		{
 			// The Modbus request type must be stored as a byte for this unboxing to succeed.
@@ -275,8 +243,6 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
-		[XmlIgnore]
-		[RawReadble("TAG_TCP_REG_ADDR_258")]
 		public int TAG_TCP_REG_ADDR_258
 		{
 			// The TCP register address covers the full 16-bit range. Out-of-range stored values
@@ -290,8 +256,6 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
-		[XmlIgnore]
-		[RawReadble("TAG_RS485_258")]
 		public TARGET_CONNECTED_TO TAG_RS485_258
 		{
 			// TAG_RS485 holds a TARGET_CONNECTED_TO value, not an address. It follows the byte
@@ -307,8 +271,6 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
-		[XmlIgnore]
-		[RawReadble("TAG_RS485_DATA_TYPE_258")]
 		public TARGET_REGISTER_DATA_TYPE TAG_RS485_DATA_TYPE_258
 		{
 			get => model.ConvertToEnum<TARGET_REGISTER_DATA_TYPE>( (UInt16)(byte) model.Parameters["TAG_RS485_DATA_TYPE_258"].Read());
@@ -320,8 +282,6 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
-		[XmlIgnore]
-		[RawReadble("TAG_RS485_REG_ADDR_258")]
 		public int TAG_RS485_REG_ADDR_258
 		{
 			get => Convert.ToUInt16(model.Parameters["TAG_RS485_REG_ADDR_258"].Read());
@@ -333,8 +293,6 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
-		[XmlIgnore]
-		[RawReadble("TAG_RS485_ADDR_258")]
 		public float TAG_RS485_ADDR_258
 		{
 			get => Convert.ToChar(model.Parameters["TAG_RS485_ADDR_258"].Read());
@@ -346,8 +304,6 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
-		[XmlIgnore]
-		[RawReadble("COMMAND_WRITE_MODE_258")]
 		public TARGET_WRITE_MODE COMMAND_WRITE_MODE_258
 		{
 			get => model.ConvertToEnum<TARGET_WRITE_MODE>( (UInt16)(byte) model.Parameters["COMMAND_WRITE_MODE_258"].Read());
@@ -359,8 +315,6 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
-		[XmlIgnore]
-		[RawReadble("COMMAND_SLOT_ID_258")]
 		public UInt32 COMMAND_SLOT_ID_258
 		{
 			// UInt32 read, as for slot 257. The 32-bit range applies to every COMMAND_SLOT_ID key.
@@ -373,8 +327,6 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
-		[XmlIgnore]
-		[RawReadble("COMMAND_WRITE_TMO_258")]
 		public int COMMAND_WRITE_TMO_258
 		{
 			get => Convert.ToUInt16(model.Parameters["COMMAND_WRITE_TMO_258"].Read());
@@ -386,8 +338,6 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
-		[XmlIgnore]
-		[RawReadble("COMMAND_ENDIAN_SWAP_258")]
 		public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_258
 		{
 			get => model.ConvertToEnum<ENDIAN_SWAP>( (UInt16)(byte) model.Parameters["COMMAND_ENDIAN_SWAP_258"].Read());
@@ -399,8 +349,6 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
-		[XmlIgnore]
-		[RawReadble("COMMAND_AGENT_MASTER_COMMAND_258")]
 		public AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_258
 		{
 			get => model.ConvertToEnum<AGENT_MASTER_COMMAND>( (UInt16)(byte) model.Parameters["COMMAND_AGENT_MASTER_COMMAND_258"].Read());
@@ -412,8 +360,6 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
-		[XmlIgnore]
-		[RawReadble("COMMAND_AGENT_MASTER_MB_NR_258")]
 		public float COMMAND_AGENT_MASTER_MB_NR_258
 		{
 			get => Convert.ToChar(model.Parameters["COMMAND_AGENT_MASTER_MB_NR_258"].Read());
@@ -425,8 +371,6 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
-		[XmlIgnore]
-		[RawReadble("COMMAND_FREE1_258")]
 		public float COMMAND_FREE1_258
 		{
 			get => Convert.ToChar(model.Parameters["COMMAND_FREE1_258"].Read());
@@ -438,8 +382,6 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
-		[XmlIgnore]
-		[RawReadble("COMMAND_AGENT_MASTER_MAP_ADDR_258")]
 		public int COMMAND_AGENT_MASTER_MAP_ADDR_258
 		{
 			get => Convert.ToUInt16(model.Parameters["COMMAND_AGENT_MASTER_MAP_ADDR_258"].Read());
@@ -451,8 +393,6 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
-		[XmlIgnore]
-		[RawReadble("TAG_ID_ORIG_258")]
 		public int TAG_ID_ORIG_258
 		{
 			get => Convert.ToUInt16(model.Parameters["TAG_ID_ORIG_258"].Read());
@@ -468,8 +408,6 @@ namespace it.dratefen.controls.ZKEY2ETH
 		/// Index 259 repeats the block layout. When adding a setting, add it to every index so the
 		/// blocks stay aligned.
 		/// </summary>
-		[XmlIgnore]
-		[RawReadble("TAG_NOME_259")]
 		public string TAG_NOME_259
 		{
 			get => Convert.ToString(model.Parameters["TAG_NOME_259"].Read());
@@ -481,8 +419,6 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
-		[XmlIgnore]
-		[RawReadble("TAG_RS485_DEVICE_ID_259")]
 		public float TAG_RS485_DEVICE_ID_259
 		{
 			get => Convert.ToChar(model.Parameters["TAG_RS485_DEVICE_ID_259"].Read());
@@ -494,8 +430,6 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
-		[XmlIgnore]
-		[RawReadble("TAG_RS485_RESOURCE_ID_259")]
 		public float TAG_RS485_RESOURCE_ID_259
 		{
 			get => Convert.ToChar(model.Parameters["TAG_RS485_RESOURCE_ID_259"].Read());
@@ -507,8 +441,6 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
-		[XmlIgnore]
-		[RawReadble("TAG_TCP_MB_TYPE_259")]
 		public TARGET_MODBUS_REQUEST_TYPE TAG_TCP_MB_TYPE_259
 		{
 			get => model.ConvertToEnum<TARGET_MODBUS_REQUEST_TYPE>( (UInt16)(byte) model.Parameters["TAG_TCP_MB_TYPE_259"].Read());
@@ -520,8 +452,6 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
-		[XmlIgnore]
-		[RawReadble("TAG_TCP_REG_ADDR_259")]
 		public int TAG_TCP_REG_ADDR_259
 		{
 			get => Convert.ToUInt16(model.Parameters["TAG_TCP_REG_ADDR_259"].Read());
@@ -533,8 +463,6 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
-		[XmlIgnore]
-		[RawReadble("TAG_RS485_259")]
 		public TARGET_CONNECTED_TO TAG_RS485_259
 		{
 			get => model.ConvertToEnum<TARGET_CONNECTED_TO>( (UInt16)(byte) model.Parameters["TAG_RS485_259"].Read());
@@ -546,8 +474,6 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
-		[XmlIgnore]
-		[RawReadble("TAG_RS485_DATA_TYPE_259")]
 		public TARGET_REGISTER_DATA_TYPE TAG_RS485_DATA_TYPE_259
 		{
 			get => model.ConvertToEnum<TARGET_REGISTER_DATA_TYPE>( (UInt16)(byte) model.Parameters["TAG_RS485_DATA_TYPE_259"].Read());
@@ -559,8 +485,6 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
-		[XmlIgnore]
-		[RawReadble("TAG_RS485_REG_ADDR_259")]
 		public int TAG_RS485_REG_ADDR_259
 		{
 			get => Convert.ToUInt16(model.Parameters["TAG_RS485_REG_ADDR_259"].Read());
@@ -572,8 +496,6 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
-		[XmlIgnore]
-		[RawReadble("TAG_RS485_ADDR_259")]
 		public float TAG_RS485_ADDR_259
 		{
 			get => Convert.ToChar(model.Parameters["TAG_RS485_ADDR_259"].Read());
@@ -585,8 +507,6 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
-		[XmlIgnore]
-		[RawReadble("COMMAND_WRITE_MODE_259")]
 		public TARGET_WRITE_MODE COMMAND_WRITE_MODE_259
 		{
 			get => model.ConvertToEnum<TARGET_WRITE_MODE>( (UInt16)(byte) model.Parameters["COMMAND_WRITE_MODE_259"].Read());
@@ -598,8 +518,6 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
-		[XmlIgnore]
-		[RawReadble("COMMAND_SLOT_ID_259")]
 		public UInt32 COMMAND_SLOT_ID_259
 		{
 			get => Convert.ToUInt32(model.Parameters["COMMAND_SLOT_ID_259"].Read());
@@ -611,8 +529,6 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
-		[XmlIgnore]
-		[RawReadble("COMMAND_WRITE_TMO_259")]
 		public int COMMAND_WRITE_TMO_259
 		{
 			get => Convert.ToUInt16(model.Parameters["COMMAND_WRITE_TMO_259"].Read());
@@ -624,8 +540,6 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
-		[XmlIgnore]
-		[RawReadble("COMMAND_ENDIAN_SWAP_259")]
 		public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_259
 		{
 			get => model.ConvertToEnum<ENDIAN_SWAP>( (UInt16)(byte) model.Parameters["COMMAND_ENDIAN_SWAP_259"].Read());
@@ -637,8 +551,6 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
-		[XmlIgnore]
-		[RawReadble("COMMAND_AGENT_MASTER_COMMAND_259")]
 		public AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_259
 		{
 			get => model.ConvertToEnum<AGENT_MASTER_COMMAND>( (UInt16)(byte) model.Parameters["COMMAND_AGENT_MASTER_COMMAND_259"].Read());
@@ -650,8 +562,6 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
-		[XmlIgnore]
-		[RawReadble("COMMAND_AGENT_MASTER_MB_NR_259")]
 		public float COMMAND_AGENT_MASTER_MB_NR_259
 		{
 			get => Convert.ToChar(model.Parameters["COMMAND_AGENT_MASTER_MB_NR_259"].Read());
@@ -663,8 +573,6 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
-		[XmlIgnore]
-		[RawReadble("COMMAND_FREE1_259")]
 		public float COMMAND_FREE1_259
 		{
 			get => Convert.ToChar(model.Parameters["COMMAND_FREE1_259"].Read());
@@ -676,8 +584,6 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
-		[XmlIgnore]
-		[RawReadble("COMMAND_AGENT_MASTER_MAP_ADDR_259")]
 		public int COMMAND_AGENT_MASTER_MAP_ADDR_259
 		{
 			get => Convert.ToUInt16(model.Parameters["COMMAND_AGENT_MASTER_MAP_ADDR_259"].Read());
@@ -689,8 +595,6 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
-		[XmlIgnore]
-		[RawReadble("TAG_ID_ORIG_259")]
 		public int TAG_ID_ORIG_259
 		{
 			get => Convert.ToUInt16(model.Parameters["TAG_ID_ORIG_259"].Read());
@@ -706,8 +610,6 @@ namespace it.dratefen.controls.ZKEY2ETH
 		/// Index 260 uses the same conversions per field. Changing one field's type means changing
 		/// it in every block.
 		/// </summary>
-		[XmlIgnore]
-		[RawReadble("TAG_NOME_260")]
 		public string TAG_NOME_260
 		{
 			get => Convert.ToString(model.Parameters["TAG_NOME_260"].Read());
@@ -719,8 +621,6 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
-		[XmlIgnore]
-		[RawReadble("TAG_RS485_DEVICE_ID_260")]
 		public float TAG_RS485_DEVICE_ID_260
 		{
 			get => Convert.ToChar(model.Parameters["TAG_RS485_DEVICE_ID_260"].Read());
@@ -732,8 +632,6 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
-		[XmlIgnore]
-		[RawReadble("TAG_RS485_RESOURCE_ID_260")]
 		public float TAG_RS485_RESOURCE_ID_260
 		{
 			get => Convert.ToChar(model.Parameters["TAG_RS485_RESOURCE_ID_260"].Read());
@@ -745,8 +643,6 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
-		[XmlIgnore]
-		[RawReadble("TAG_TCP_MB_TYPE_260")]
 		public TARGET_MODBUS_REQUEST_TYPE TAG_TCP_MB_TYPE_260
 		{
 			get => model.ConvertToEnum<TARGET_MODBUS_REQUEST_TYPE>( (UInt16)(byte) model.Parameters["TAG_TCP_MB_TYPE_260"].Read());
@@ -758,8 +654,6 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
-		[XmlIgnore]
-		[RawReadble("TAG_TCP_REG_ADDR_260")]
 		public int TAG_TCP_REG_ADDR_260
 		{
 			get => Convert.ToUInt16(model.Parameters["TAG_TCP_REG_ADDR_260"].Read());
@@ -771,8 +665,6 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
-		[XmlIgnore]
-		[RawReadble("TAG_RS485_260")]
 		public TARGET_CONNECTED_TO TAG_RS485_260
 		{
 			get => model.ConvertToEnum<TARGET_CONNECTED_TO>( (UInt16)(byte) model.Parameters["TAG_RS485_260"].Read());
@@ -784,8 +676,6 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
-		[XmlIgnore]
-		[RawReadble("TAG_RS485_DATA_TYPE_260")]
 		public TARGET_REGISTER_DATA_TYPE TAG_RS485_DATA_TYPE_260
 		{
 			get => model.ConvertToEnum<TARGET_REGISTER_DATA_TYPE>( (UInt16)(byte) model.Parameters["TAG_RS485_DATA_TYPE_260"].Read());
@@ -797,8 +687,6 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
-		[XmlIgnore]
-		[RawReadble("TAG_RS485_REG_ADDR_260")]
 		public int TAG_RS485_REG_ADDR_260
 		{
 			get => Convert.ToUInt16(model.Parameters["TAG_RS485_REG_ADDR_260"].Read());
@@ -810,8 +698,6 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
-		[XmlIgnore]
-		[RawReadble("TAG_RS485_ADDR_260")]
 		public float TAG_RS485_ADDR_260
 		{
 			get => Convert.ToChar(model.Parameters["TAG_RS485_ADDR_260"].Read());
@@ -823,8 +709,6 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
-		[XmlIgnore]
-		[RawReadble("COMMAND_WRITE_MODE_260")]
 		public TARGET_WRITE_MODE COMMAND_WRITE_MODE_260
 		{
 			get => model.ConvertToEnum<TARGET_WRITE_MODE>( (UInt16)(byte) model.Parameters["COMMAND_WRITE_MODE_260"].Read());
@@ -836,8 +720,6 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
-		[XmlIgnore]
-		[RawReadble("COMMAND_SLOT_ID_260")]
 		public UInt32 COMMAND_SLOT_ID_260
 		{
 			get => Convert.ToUInt32(model.Parameters["COMMAND_SLOT_ID_260"].Read());
@@ -849,8 +731,6 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
-		[XmlIgnore]
-		[RawReadble("COMMAND_WRITE_TMO_260")]
 		public int COMMAND_WRITE_TMO_260
 		{
 			get => Convert.ToUInt16(model.Parameters["COMMAND_WRITE_TMO_260"].Read());
@@ -862,8 +742,6 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
-		[XmlIgnore]
-		[RawReadble("COMMAND_ENDIAN_SWAP_260")]
 		public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_260
 		{
 			get => model.ConvertToEnum<ENDIAN_SWAP>( (UInt16)(byte) model.Parameters["COMMAND_ENDIAN_SWAP_260"].Read());
@@ -875,8 +753,6 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
-		[XmlIgnore]
-		[RawReadble("COMMAND_AGENT_MASTER_COMMAND_260")]
 		public AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_260
 		{
 			get => model.ConvertToEnum<AGENT_MASTER_COMMAND>( (UInt16)(byte) model.Parameters["COMMAND_AGENT_MASTER_COMMAND_260"].Read());
@@ -888,8 +764,6 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
-		[XmlIgnore]
-		[RawReadble("COMMAND_AGENT_MASTER_MB_NR_260")]
 		public float COMMAND_AGENT_MASTER_MB_NR_260
 		{
 			get => Convert.ToChar(model.Parameters["COMMAND_AGENT_MASTER_MB_NR_260"].Read());
@@ -901,8 +775,6 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
-		[XmlIgnore]
-		[RawReadble("COMMAND_FREE1_260")]
 		public float COMMAND_FREE1_260
 		{
 			get => Convert.ToChar(model.Parameters["COMMAND_FREE1_260"].Read());
@@ -914,8 +786,6 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
-		[XmlIgnore]
-		[RawReadble("COMMAND_AGENT_MASTER_MAP_ADDR_260")]
 		public int COMMAND_AGENT_MASTER_MAP_ADDR_260
 		{
 			get => Convert.ToUInt16(model.Parameters["COMMAND_AGENT_MASTER_MAP_ADDR_260"].Read());
@@ -927,8 +797,6 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
-		[XmlIgnore]
-		[RawReadble("TAG_ID_ORIG_260")]
 		public int TAG_ID_ORIG_260
 		{
 			get => Convert.ToUInt16(model.Parameters["TAG_ID_ORIG_260"].Read());
@@ -943,8 +811,6 @@ namespace it.dratefen.controls.ZKEY2ETH
 		/// <summary>
 		/// Index 261 follows the same layout, but this file ends at COMMAND_AGENT_MASTER_MB_NR_261.
 		/// </summary>
-		[XmlIgnore]
-		[RawReadble("TAG_NOME_261")]
 		public string TAG_NOME_261
 		{
 			get => Convert.ToString(model.Parameters["TAG_NOME_261"].Read());
@@ -956,8 +822,6 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
-		[XmlIgnore]
-		[RawReadble("TAG_RS485_DEVICE_ID_261")]
 		public float TAG_RS485_DEVICE_ID_261
 		{
 			get => Convert.ToChar(model.Parameters["TAG_RS485_DEVICE_ID_261"].Read());
@@ -969,8 +833,6 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
-		[XmlIgnore]
-		[RawReadble("TAG_RS485_RESOURCE_ID_261")]
 		public float TAG_RS485_RESOURCE_ID_261
 		{
 			get => Convert.ToChar(model.Parameters["TAG_RS485_RESOURCE_ID_261"].Read());
@@ -982,8 +844,6 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
-		[XmlIgnore]
-		[RawReadble("TAG_TCP_MB_TYPE_261")]
 		public TARGET_MODBUS_REQUEST_TYPE TAG_TCP_MB_TYPE_261
 		{
 			get => model.ConvertToEnum<TARGET_MODBUS_REQUEST_TYPE>( (UInt16)(byte) model.Parameters["TAG_TCP_MB_TYPE_261"].Read());
@@ -995,8 +855,6 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
-		[XmlIgnore]
-		[RawReadble("TAG_TCP_REG_ADDR_261")]
 		public int TAG_TCP_REG_ADDR_261
 		{
 			get => Convert.ToUInt16(model.Parameters["TAG_TCP_REG_ADDR_261"].Read());
@@ -1008,8 +866,6 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
-		[XmlIgnore]
-		[RawReadble("TAG_RS485_261")]
 		public TARGET_CONNECTED_TO TAG_RS485_261
 		{
 			get => model.ConvertToEnum<TARGET_CONNECTED_TO>( (UInt16)(byte) model.Parameters["TAG_RS485_261"].Read());
@@ -1021,8 +877,6 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
-		[XmlIgnore]
-		[RawReadble("TAG_RS485_DATA_TYPE_261")]
 		public TARGET_REGISTER_DATA_TYPE TAG_RS485_DATA_TYPE_261
 		{
 			get => model.ConvertToEnum<TARGET_REGISTER_DATA_TYPE>( (UInt16)(byte) model.Parameters["TAG_RS485_DATA_TYPE_261"].Read());
@@ -1034,8 +888,6 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
-		[XmlIgnore]
-		[RawReadble("TAG_RS485_REG_ADDR_261")]
 		public int TAG_RS485_REG_ADDR_261
 		{
 			get => Convert.ToUInt16(model.Parameters["TAG_RS485_REG_ADDR_261"].Read());
@@ -1047,8 +899,6 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
-		[XmlIgnore]
-		[RawReadble("TAG_RS485_ADDR_261")]
 		public float TAG_RS485_ADDR_261
 		{
 			get => Convert.ToChar(model.Parameters["TAG_RS485_ADDR_261"].Read());
@@ -1060,8 +910,6 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
-		[XmlIgnore]
-		[RawReadble("COMMAND_WRITE_MODE_261")]
 		public TARGET_WRITE_MODE COMMAND_WRITE_MODE_261
 		{
 			get => model.ConvertToEnum<TARGET_WRITE_MODE>( (UInt16)(byte) model.Parameters["COMMAND_WRITE_MODE_261"].Read());
@@ -1073,8 +921,6 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
-		[XmlIgnore]
-		[RawReadble("COMMAND_SLOT_ID_261")]
 		public UInt32 COMMAND_SLOT_ID_261
 		{
 			get => Convert.ToUInt32(model.Parameters["COMMAND_SLOT_ID_261"].Read());
@@ -1086,8 +932,6 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
-		[XmlIgnore]
-		[RawReadble("COMMAND_WRITE_TMO_261")]
 		public int COMMAND_WRITE_TMO_261
 		{
 			get => Convert.ToUInt16(model.Parameters["COMMAND_WRITE_TMO_261"].Read());
@@ -1099,8 +943,6 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
-		[XmlIgnore]
-		[RawReadble("COMMAND_ENDIAN_SWAP_261")]
 		public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_261
 		{
 			get => model.ConvertToEnum<ENDIAN_SWAP>( (UInt16)(byte) model.Parameters["COMMAND_ENDIAN_SWAP_261"].Read());
@@ -1112,8 +954,6 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
-		[XmlIgnore]
-		[RawReadble("COMMAND_AGENT_MASTER_COMMAND_261")]
 		public AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_261
 		{
 			get => model.ConvertToEnum<AGENT_MASTER_COMMAND>( (UInt16)(byte) model.Parameters["COMMAND_AGENT_MASTER_COMMAND_261"].Read());
@@ -1125,8 +965,6 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
-		[XmlIgnore]
-		[RawReadble("COMMAND_AGENT_MASTER_MB_NR_261")]
 		public float COMMAND_AGENT_MASTER_MB_NR_261
 		{
 			// Last property of the file. It has the same char-to-float read and unchecked float

@@ -1,17 +1,11 @@
 namespace it.dratefen.controls.ZKEYE
 {
-    using it.dratefen.controls.AIDA64.Connectors;
     using it.dratefen.modules;
-    using it.dratefen.modules.announce;
-    using it.dratefen.modules.control;
-    using it.dratefen.modules.parameter;
     using it.dratefen.rnet;
     using it.dratefen.rnet.contracts;
-    using DratefenUtility;
     using System;
     using System.Security.AccessControl;
     using System.Security.Policy;
-    using static it.dratefen.controls.ZKEYE.ZKEYEModule;
 
     public partial class ZKEYEModel : AModel
     {

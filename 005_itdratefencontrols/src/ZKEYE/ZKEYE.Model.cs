@@ -10,7 +10,7 @@ namespace it.dratefen.controls.ZKEYE
 	/// writes straight through. The numeric suffix is the command slot the setting belongs to, and
 	/// all settings of one slot share it.
 	/// </summary>
-	public class ZKEYEModel : AModel
+	public partial class ZKEYEModel : AModel
 	{
 
 		/// <summary>

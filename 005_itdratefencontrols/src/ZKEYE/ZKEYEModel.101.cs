@@ -1,7 +1,5 @@
 using System;
-using DratefenUtility;
 using it.dratefen.modules;
-using it.dratefen.modules.sxp;
 using it.dratefen.selrializer;
 
 namespace it.dratefen.controls.ZKEYE
@@ -11,7 +9,7 @@ namespace it.dratefen.controls.ZKEYE
     /// property name exactly. Renaming a property without its key string breaks the lookup, and so
     /// does changing the key alone.
     /// </summary>
-    public class ZKEYEModel : AModel
+    public partial class ZKEYEModel : AModel
     {
         /// <summary>
         /// Slot 496 shows only its tail fields here. Slots 497 to 500 repeat the full set of fields

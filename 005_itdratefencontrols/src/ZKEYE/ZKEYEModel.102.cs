@@ -2,12 +2,8 @@ using System;
 using System.Windows.Forms;
 
 
-using it.dratefen.modules.DataRepository;
-using it.dratefen.modules.parameter;
 
-using DratefenUtility;
 using it.dratefen.modules;
-using it.dratefen.modules.components;
 
 
 namespace it.dratefen.controls.ZKEYE
@@ -17,65 +13,13 @@ namespace it.dratefen.controls.ZKEYE
     /// value first and only then raises a change event named after the property. If Write throws,
     /// no event is raised.
     /// </summary>
-    public class ZKEYEModel : AModel
+    public partial class ZKEYEModel : AModel
     {
-        /// <summary>
-        /// The members are device codes, not bit rates, and they start at 1. For example,
-        /// BAUD_9600_BPS is stored as 4, not 9600. A raw 0 matches no member.
-        /// </summary>
-        public enum CONFIG_BAUD_ENUM : int
-        {
-            BAUD_1200_BPS = 1,
-            BAUD_2400_BPS = 2,
-            BAUD_4800_BPS = 3,
-            BAUD_9600_BPS = 4,
-            BAUD_19200_BPS = 5,
-            BAUD_38400_BPS = 6,
-            BAUD_57600_BPS = 7,
-            BAUD_115200_BPS = 8
-        };
 
-        public enum CONFIG_PARITY_ENUM : int
-        {
-            PARITY_NONE = 0,
-            PARITY_ODD = 1,
-            PARITY_EVEN = 2
-        };
 
-        /// <summary>
-        /// These are codes as well. For example, 1.5 stop bits is stored as 2.
-        /// </summary>
-        public enum CONFIG_STOP_ENUM : int
-        {
-            STOP_BIT_1_0 = 1,
-            STOP_BIT_1_5 = 2,
-            STOP_BIT_2_0 = 3
-        };
 
-        public enum CONFIG_DATA_ENUM : int
-        {
-            /// <summary>
-            /// Unlike the other enums, these values equal the bit count itself: 7 or 8.
-            /// </summary>
-            DATABIT_7 = 7,
-            DATABIT_8 = 8
-        };
 
-        public enum CONFIG_ENABLE_ENUM : int
-        {
-            DISABLED = 0,
-            ENABLED = 1
-        };
 
-        /// <summary>
-        /// The codes are 0, 2 and 4, not contiguous. A raw 1 or 3 matches no named member.
-        /// </summary>
-        public enum CONFIG_MODBUS_PROTOCOL : int
-        {
-            MODBUS_ASCII = 0,
-            MODBUS_RTU = 2,
-            MODBUS_ETHERIP = 4
-        };
 
         public CONFIG_BAUD_ENUM ZE_PARAM_4851_BAUDRATE
         {

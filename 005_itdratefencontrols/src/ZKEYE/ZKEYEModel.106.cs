@@ -3,7 +3,6 @@ using it.dratefen.log;
 using it.dratefen.rnet.contracts;
 using it.dratefen.modules;
 using System.Windows.Forms;
-using it.dratefen.host.services;
 
 namespace it.dratefen.controls.ZKEYE {
         public partial class ZKEYEModel : AModel {

@@ -1,11 +1,9 @@
 using it.dratefen.modules;
 using it.dratefen.modules.modbus;
 using System;
-using it.dratefen.utility;
 using System.Drawing.Design;
 using it.dratefen.rnet.contracts;
 using it.dratefen.selrializer;
-using it.dratefen.selrializer.attributes;
 
 namespace it.dratefen.controls.ZKEYE
 {

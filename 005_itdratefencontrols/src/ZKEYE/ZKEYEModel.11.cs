@@ -1,9 +1,5 @@
-using it.dratefen.commlib.Contracts.Request;
-using it.dratefen.commlib.Contracts.Response;
 using it.dratefen.modules;
-using it.dratefen.rnet.contracts.Utility;
 using it.dratefen.selrializer;
-using DratefenUtility;
 using System;
 
 namespace it.dratefen.controls.ZKEYE

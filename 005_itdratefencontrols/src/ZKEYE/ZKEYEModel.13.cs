@@ -1,5 +1,4 @@
 using it.dratefen.modules;
-using DratefenUtility.Serializer;
 using System;
 
 namespace it.dratefen.controls.ZKEYE

@@ -1,9 +1,6 @@
 using System;
-using it.dratefen.selrializer.interfaces;
 using System.Xml.Serialization;
 using it.dratefen.modules;
-using it.dratefen.modules.exceptions;
-using it.dratefen.controls.ZKEYE.entities;
 namespace it.dratefen.controls.ZKEYE
 {
     public partial class ZKEYEModel : AModel

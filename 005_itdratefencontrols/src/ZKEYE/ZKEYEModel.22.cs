@@ -10,13 +10,13 @@ namespace it.dratefen.controls.ZKEYE {
         /// fails only when it is read back.
         /// </summary>
         public int COMMAND_WRITE_TMO_110 { get { return Convert.ToUInt16(model.Parameters["COMMAND_WRITE_TMO_110"].Read()); } set { model.Parameters["COMMAND_WRITE_TMO_110"].Write(value); raiseEvent("COMMAND_WRITE_TMO_110"); } }
-        public it.dratefen.modules.ENDIAN_SWAP COMMAND_ENDIAN_SWAP_110 {
+        public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_110 {
             get {
                 // The stored value is unboxed with (byte), so the parameter must hold a boxed
                 // byte. Any other boxed type, even a short or int with the same number, throws
                 // InvalidCastException before the widening to UInt16 happens. Every enum property
                 // in this class reads its value this way.
-                return model.ConvertToEnum<it.dratefen.modules.ENDIAN_SWAP>((UInt16)((byte)model.Parameters["COMMAND_ENDIAN_SWAP_110"].Read()));
+                return model.ConvertToEnum<ENDIAN_SWAP>((UInt16)((byte)model.Parameters["COMMAND_ENDIAN_SWAP_110"].Read()));
             }
             set {
                 // The enum is passed to Write as the enum value itself, while the getter expects a
@@ -28,11 +28,11 @@ namespace it.dratefen.controls.ZKEYE {
                 raiseEvent("COMMAND_ENDIAN_SWAP_110");
             }
         }
-        public it.dratefen.modules.AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_110 {
+        public AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_110 {
             get {
                 // This getter has the same rule as the other enum getters: the stored object must
                 // be a boxed byte, so the enum range read here is 0..255.
-                return model.ConvertToEnum<it.dratefen.modules.AGENT_MASTER_COMMAND>((UInt16)((byte)model.Parameters["COMMAND_AGENT_MASTER_COMMAND_110"].Read()));
+                return model.ConvertToEnum<AGENT_MASTER_COMMAND>((UInt16)((byte)model.Parameters["COMMAND_AGENT_MASTER_COMMAND_110"].Read()));
             }
             set {
                 model.Parameters["COMMAND_AGENT_MASTER_COMMAND_110"].Write(value);
@@ -73,9 +73,9 @@ namespace it.dratefen.controls.ZKEYE {
         /// suffix in the getter, the setter and the event name, or listeners are told about a
         /// different key than the one written.
         /// </summary>
-        public it.dratefen.modules.TARGET_MODBUS_REQUEST_TYPE COMMAND_TCP_MB_TYPE_111 {
+        public TARGET_MODBUS_REQUEST_TYPE COMMAND_TCP_MB_TYPE_111 {
             get {
-                return model.ConvertToEnum<it.dratefen.modules.TARGET_MODBUS_REQUEST_TYPE>((UInt16)((byte)model.Parameters["COMMAND_TCP_MB_TYPE_111"].Read()));
+                return model.ConvertToEnum<TARGET_MODBUS_REQUEST_TYPE>((UInt16)((byte)model.Parameters["COMMAND_TCP_MB_TYPE_111"].Read()));
             }
             set {
                 model.Parameters["COMMAND_TCP_MB_TYPE_111"].Write(value);
@@ -91,18 +91,18 @@ namespace it.dratefen.controls.ZKEYE {
         /// The getter casts the stored object straight to byte, so the same boxed-byte rule applies
         /// here.
         /// </summary>
-        public it.dratefen.modules.TARGET_CONNECTED_TO COMMAND_RS485_111 {
+        public TARGET_CONNECTED_TO COMMAND_RS485_111 {
             get {
-                return model.ConvertToEnum<it.dratefen.modules.TARGET_CONNECTED_TO>((UInt16)((byte)model.Parameters["COMMAND_RS485_111"].Read()));
+                return model.ConvertToEnum<TARGET_CONNECTED_TO>((UInt16)((byte)model.Parameters["COMMAND_RS485_111"].Read()));
             }
             set {
                 model.Parameters["COMMAND_RS485_111"].Write(value);
                 raiseEvent("COMMAND_RS485_111");
             }
         }
-        public it.dratefen.modules.TARGET_REGISTER_DATA_TYPE COMMAND_RS485_DATA_TYPE_111 {
+        public TARGET_REGISTER_DATA_TYPE COMMAND_RS485_DATA_TYPE_111 {
             get {
-                return model.ConvertToEnum<it.dratefen.modules.TARGET_REGISTER_DATA_TYPE>((UInt16)((byte)model.Parameters["COMMAND_RS485_DATA_TYPE_111"].Read()));
+                return model.ConvertToEnum<TARGET_REGISTER_DATA_TYPE>((UInt16)((byte)model.Parameters["COMMAND_RS485_DATA_TYPE_111"].Read()));
             }
             set {
                 model.Parameters["COMMAND_RS485_DATA_TYPE_111"].Write(value);
@@ -123,9 +123,9 @@ namespace it.dratefen.controls.ZKEYE {
         /// Only byte-sized stored values can be read as the write mode. A larger boxed type throws
         /// on the cast.
         /// </summary>
-        public it.dratefen.modules.TARGET_WRITE_MODE COMMAND_WRITE_MODE_111 {
+        public TARGET_WRITE_MODE COMMAND_WRITE_MODE_111 {
             get {
-                return model.ConvertToEnum<it.dratefen.modules.TARGET_WRITE_MODE>((UInt16)((byte)model.Parameters["COMMAND_WRITE_MODE_111"].Read()));
+                return model.ConvertToEnum<TARGET_WRITE_MODE>((UInt16)((byte)model.Parameters["COMMAND_WRITE_MODE_111"].Read()));
             }
             set {
                 model.Parameters["COMMAND_WRITE_MODE_111"].Write(value);
@@ -141,18 +141,18 @@ namespace it.dratefen.controls.ZKEYE {
         /// The timeout is read as UInt16, so a stored value of 65536 or more throws on read.
         /// </summary>
         public int COMMAND_WRITE_TMO_111 { get { return Convert.ToUInt16(model.Parameters["COMMAND_WRITE_TMO_111"].Read()); } set { model.Parameters["COMMAND_WRITE_TMO_111"].Write(value); raiseEvent("COMMAND_WRITE_TMO_111"); } }
-        public it.dratefen.modules.ENDIAN_SWAP COMMAND_ENDIAN_SWAP_111 {
+        public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_111 {
             get {
-                return model.ConvertToEnum<it.dratefen.modules.ENDIAN_SWAP>((UInt16)((byte)model.Parameters["COMMAND_ENDIAN_SWAP_111"].Read()));
+                return model.ConvertToEnum<ENDIAN_SWAP>((UInt16)((byte)model.Parameters["COMMAND_ENDIAN_SWAP_111"].Read()));
             }
             set {
                 model.Parameters["COMMAND_ENDIAN_SWAP_111"].Write(value);
                 raiseEvent("COMMAND_ENDIAN_SWAP_111");
             }
         }
-        public it.dratefen.modules.AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_111 {
+        public AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_111 {
             get {
-                return model.ConvertToEnum<it.dratefen.modules.AGENT_MASTER_COMMAND>((UInt16)((byte)model.Parameters["COMMAND_AGENT_MASTER_COMMAND_111"].Read()));
+                return model.ConvertToEnum<AGENT_MASTER_COMMAND>((UInt16)((byte)model.Parameters["COMMAND_AGENT_MASTER_COMMAND_111"].Read()));
             }
             set {
                 model.Parameters["COMMAND_AGENT_MASTER_COMMAND_111"].Write(value);
@@ -182,9 +182,9 @@ namespace it.dratefen.controls.ZKEYE {
         /// </summary>
         public float COMMAND_RS485_DEVICE_ID_112 { get { return Convert.ToChar(model.Parameters["COMMAND_RS485_DEVICE_ID_112"].Read()); } set { model.Parameters["COMMAND_RS485_DEVICE_ID_112"].Write(value); raiseEvent("COMMAND_RS485_DEVICE_ID_112"); } }
         public float COMMAND_RS485_RESOURCE_ID_112 { get { return Convert.ToChar(model.Parameters["COMMAND_RS485_RESOURCE_ID_112"].Read()); } set { model.Parameters["COMMAND_RS485_RESOURCE_ID_112"].Write(value); raiseEvent("COMMAND_RS485_RESOURCE_ID_112"); } }
-        public it.dratefen.modules.TARGET_MODBUS_REQUEST_TYPE COMMAND_TCP_MB_TYPE_112 {
+        public TARGET_MODBUS_REQUEST_TYPE COMMAND_TCP_MB_TYPE_112 {
             get {
-                return model.ConvertToEnum<it.dratefen.modules.TARGET_MODBUS_REQUEST_TYPE>((UInt16)((byte)model.Parameters["COMMAND_TCP_MB_TYPE_112"].Read()));
+                return model.ConvertToEnum<TARGET_MODBUS_REQUEST_TYPE>((UInt16)((byte)model.Parameters["COMMAND_TCP_MB_TYPE_112"].Read()));
             }
             set {
                 model.Parameters["COMMAND_TCP_MB_TYPE_112"].Write(value);
@@ -196,18 +196,18 @@ namespace it.dratefen.controls.ZKEYE {
         /// UInt16 conversion.
         /// </summary>
         public int COMMAND_TCP_REG_ADDR_112 { get { return Convert.ToUInt16(model.Parameters["COMMAND_TCP_REG_ADDR_112"].Read()); } set { model.Parameters["COMMAND_TCP_REG_ADDR_112"].Write(value); raiseEvent("COMMAND_TCP_REG_ADDR_112"); } }
-        public it.dratefen.modules.TARGET_CONNECTED_TO COMMAND_RS485_112 {
+        public TARGET_CONNECTED_TO COMMAND_RS485_112 {
             get {
-                return model.ConvertToEnum<it.dratefen.modules.TARGET_CONNECTED_TO>((UInt16)((byte)model.Parameters["COMMAND_RS485_112"].Read()));
+                return model.ConvertToEnum<TARGET_CONNECTED_TO>((UInt16)((byte)model.Parameters["COMMAND_RS485_112"].Read()));
             }
             set {
                 model.Parameters["COMMAND_RS485_112"].Write(value);
                 raiseEvent("COMMAND_RS485_112");
             }
         }
-        public it.dratefen.modules.TARGET_REGISTER_DATA_TYPE COMMAND_RS485_DATA_TYPE_112 {
+        public TARGET_REGISTER_DATA_TYPE COMMAND_RS485_DATA_TYPE_112 {
             get {
-                return model.ConvertToEnum<it.dratefen.modules.TARGET_REGISTER_DATA_TYPE>((UInt16)((byte)model.Parameters["COMMAND_RS485_DATA_TYPE_112"].Read()));
+                return model.ConvertToEnum<TARGET_REGISTER_DATA_TYPE>((UInt16)((byte)model.Parameters["COMMAND_RS485_DATA_TYPE_112"].Read()));
             }
             set {
                 model.Parameters["COMMAND_RS485_DATA_TYPE_112"].Write(value);
@@ -216,9 +216,9 @@ namespace it.dratefen.controls.ZKEYE {
         }
         public int COMMAND_RS485_REG_ADDR_112 { get { return Convert.ToUInt16(model.Parameters["COMMAND_RS485_REG_ADDR_112"].Read()); } set { model.Parameters["COMMAND_RS485_REG_ADDR_112"].Write(value); raiseEvent("COMMAND_RS485_REG_ADDR_112"); } }
         public float COMMAND_RS485_ADDR_112 { get { return Convert.ToChar(model.Parameters["COMMAND_RS485_ADDR_112"].Read()); } set { model.Parameters["COMMAND_RS485_ADDR_112"].Write(value); raiseEvent("COMMAND_RS485_ADDR_112"); } }
-        public it.dratefen.modules.TARGET_WRITE_MODE COMMAND_WRITE_MODE_112 {
+        public TARGET_WRITE_MODE COMMAND_WRITE_MODE_112 {
             get {
-                return model.ConvertToEnum<it.dratefen.modules.TARGET_WRITE_MODE>((UInt16)((byte)model.Parameters["COMMAND_WRITE_MODE_112"].Read()));
+                return model.ConvertToEnum<TARGET_WRITE_MODE>((UInt16)((byte)model.Parameters["COMMAND_WRITE_MODE_112"].Read()));
             }
             set {
                 model.Parameters["COMMAND_WRITE_MODE_112"].Write(value);
@@ -234,18 +234,18 @@ namespace it.dratefen.controls.ZKEYE {
         /// This timeout is limited to 0..65535 on read. The setter does not check the range.
         /// </summary>
         public int COMMAND_WRITE_TMO_112 { get { return Convert.ToUInt16(model.Parameters["COMMAND_WRITE_TMO_112"].Read()); } set { model.Parameters["COMMAND_WRITE_TMO_112"].Write(value); raiseEvent("COMMAND_WRITE_TMO_112"); } }
-        public it.dratefen.modules.ENDIAN_SWAP COMMAND_ENDIAN_SWAP_112 {
+        public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_112 {
             get {
-                return model.ConvertToEnum<it.dratefen.modules.ENDIAN_SWAP>((UInt16)((byte)model.Parameters["COMMAND_ENDIAN_SWAP_112"].Read()));
+                return model.ConvertToEnum<ENDIAN_SWAP>((UInt16)((byte)model.Parameters["COMMAND_ENDIAN_SWAP_112"].Read()));
             }
             set {
                 model.Parameters["COMMAND_ENDIAN_SWAP_112"].Write(value);
                 raiseEvent("COMMAND_ENDIAN_SWAP_112");
             }
         }
-        public it.dratefen.modules.AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_112 {
+        public AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_112 {
             get {
-                return model.ConvertToEnum<it.dratefen.modules.AGENT_MASTER_COMMAND>((UInt16)((byte)model.Parameters["COMMAND_AGENT_MASTER_COMMAND_112"].Read()));
+                return model.ConvertToEnum<AGENT_MASTER_COMMAND>((UInt16)((byte)model.Parameters["COMMAND_AGENT_MASTER_COMMAND_112"].Read()));
             }
             set {
                 model.Parameters["COMMAND_AGENT_MASTER_COMMAND_112"].Write(value);
@@ -267,9 +267,9 @@ namespace it.dratefen.controls.ZKEYE {
         public string COMMAND_NOME_113 { get { return Convert.ToString(model.Parameters["COMMAND_NOME_113"].Read()); } set { model.Parameters["COMMAND_NOME_113"].Write(value); raiseEvent("COMMAND_NOME_113"); } }
         public float COMMAND_RS485_DEVICE_ID_113 { get { return Convert.ToChar(model.Parameters["COMMAND_RS485_DEVICE_ID_113"].Read()); } set { model.Parameters["COMMAND_RS485_DEVICE_ID_113"].Write(value); raiseEvent("COMMAND_RS485_DEVICE_ID_113"); } }
         public float COMMAND_RS485_RESOURCE_ID_113 { get { return Convert.ToChar(model.Parameters["COMMAND_RS485_RESOURCE_ID_113"].Read()); } set { model.Parameters["COMMAND_RS485_RESOURCE_ID_113"].Write(value); raiseEvent("COMMAND_RS485_RESOURCE_ID_113"); } }
-        public it.dratefen.modules.TARGET_MODBUS_REQUEST_TYPE COMMAND_TCP_MB_TYPE_113 {
+        public TARGET_MODBUS_REQUEST_TYPE COMMAND_TCP_MB_TYPE_113 {
             get {
-                return model.ConvertToEnum<it.dratefen.modules.TARGET_MODBUS_REQUEST_TYPE>((UInt16)((byte)model.Parameters["COMMAND_TCP_MB_TYPE_113"].Read()));
+                return model.ConvertToEnum<TARGET_MODBUS_REQUEST_TYPE>((UInt16)((byte)model.Parameters["COMMAND_TCP_MB_TYPE_113"].Read()));
             }
             set {
                 model.Parameters["COMMAND_TCP_MB_TYPE_113"].Write(value);
@@ -281,18 +281,18 @@ namespace it.dratefen.controls.ZKEYE {
         /// The enum is read through a byte unbox. A stored value that is not a boxed byte throws
         /// InvalidCastException.
         /// </summary>
-        public it.dratefen.modules.TARGET_CONNECTED_TO COMMAND_RS485_113 {
+        public TARGET_CONNECTED_TO COMMAND_RS485_113 {
             get {
-                return model.ConvertToEnum<it.dratefen.modules.TARGET_CONNECTED_TO>((UInt16)((byte)model.Parameters["COMMAND_RS485_113"].Read()));
+                return model.ConvertToEnum<TARGET_CONNECTED_TO>((UInt16)((byte)model.Parameters["COMMAND_RS485_113"].Read()));
             }
             set {
                 model.Parameters["COMMAND_RS485_113"].Write(value);
                 raiseEvent("COMMAND_RS485_113");
             }
         }
-        public it.dratefen.modules.TARGET_REGISTER_DATA_TYPE COMMAND_RS485_DATA_TYPE_113 {
+        public TARGET_REGISTER_DATA_TYPE COMMAND_RS485_DATA_TYPE_113 {
             get {
-                return model.ConvertToEnum<it.dratefen.modules.TARGET_REGISTER_DATA_TYPE>((UInt16)((byte)model.Parameters["COMMAND_RS485_DATA_TYPE_113"].Read()));
+                return model.ConvertToEnum<TARGET_REGISTER_DATA_TYPE>((UInt16)((byte)model.Parameters["COMMAND_RS485_DATA_TYPE_113"].Read()));
             }
             set {
                 model.Parameters["COMMAND_RS485_DATA_TYPE_113"].Write(value);
@@ -301,9 +301,9 @@ namespace it.dratefen.controls.ZKEYE {
         }
         public int COMMAND_RS485_REG_ADDR_113 { get { return Convert.ToUInt16(model.Parameters["COMMAND_RS485_REG_ADDR_113"].Read()); } set { model.Parameters["COMMAND_RS485_REG_ADDR_113"].Write(value); raiseEvent("COMMAND_RS485_REG_ADDR_113"); } }
         public float COMMAND_RS485_ADDR_113 { get { return Convert.ToChar(model.Parameters["COMMAND_RS485_ADDR_113"].Read()); } set { model.Parameters["COMMAND_RS485_ADDR_113"].Write(value); raiseEvent("COMMAND_RS485_ADDR_113"); } }
-        public it.dratefen.modules.TARGET_WRITE_MODE COMMAND_WRITE_MODE_113 {
+        public TARGET_WRITE_MODE COMMAND_WRITE_MODE_113 {
             get {
-                return model.ConvertToEnum<it.dratefen.modules.TARGET_WRITE_MODE>((UInt16)((byte)model.Parameters["COMMAND_WRITE_MODE_113"].Read()));
+                return model.ConvertToEnum<TARGET_WRITE_MODE>((UInt16)((byte)model.Parameters["COMMAND_WRITE_MODE_113"].Read()));
             }
             set {
                 model.Parameters["COMMAND_WRITE_MODE_113"].Write(value);
@@ -315,18 +315,18 @@ namespace it.dratefen.controls.ZKEYE {
         /// </summary>
         public uint COMMAND_SLOT_ID_113 { get { return Convert.ToUInt32(model.Parameters["COMMAND_SLOT_ID_113"].Read()); } set { model.Parameters["COMMAND_SLOT_ID_113"].Write(value); raiseEvent("COMMAND_SLOT_ID_113"); } }
         public int COMMAND_WRITE_TMO_113 { get { return Convert.ToUInt16(model.Parameters["COMMAND_WRITE_TMO_113"].Read()); } set { model.Parameters["COMMAND_WRITE_TMO_113"].Write(value); raiseEvent("COMMAND_WRITE_TMO_113"); } }
-        public it.dratefen.modules.ENDIAN_SWAP COMMAND_ENDIAN_SWAP_113 {
+        public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_113 {
             get {
-                return model.ConvertToEnum<it.dratefen.modules.ENDIAN_SWAP>((UInt16)((byte)model.Parameters["COMMAND_ENDIAN_SWAP_113"].Read()));
+                return model.ConvertToEnum<ENDIAN_SWAP>((UInt16)((byte)model.Parameters["COMMAND_ENDIAN_SWAP_113"].Read()));
             }
             set {
                 model.Parameters["COMMAND_ENDIAN_SWAP_113"].Write(value);
                 raiseEvent("COMMAND_ENDIAN_SWAP_113");
             }
         }
-        public it.dratefen.modules.AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_113 {
+        public AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_113 {
             get {
-                return model.ConvertToEnum<it.dratefen.modules.AGENT_MASTER_COMMAND>((UInt16)((byte)model.Parameters["COMMAND_AGENT_MASTER_COMMAND_113"].Read()));
+                return model.ConvertToEnum<AGENT_MASTER_COMMAND>((UInt16)((byte)model.Parameters["COMMAND_AGENT_MASTER_COMMAND_113"].Read()));
             }
             set {
                 model.Parameters["COMMAND_AGENT_MASTER_COMMAND_113"].Write(value);
@@ -344,9 +344,9 @@ namespace it.dratefen.controls.ZKEYE {
         public string COMMAND_NOME_114 { get { return Convert.ToString(model.Parameters["COMMAND_NOME_114"].Read()); } set { model.Parameters["COMMAND_NOME_114"].Write(value); raiseEvent("COMMAND_NOME_114"); } }
         public float COMMAND_RS485_DEVICE_ID_114 { get { return Convert.ToChar(model.Parameters["COMMAND_RS485_DEVICE_ID_114"].Read()); } set { model.Parameters["COMMAND_RS485_DEVICE_ID_114"].Write(value); raiseEvent("COMMAND_RS485_DEVICE_ID_114"); } }
         public float COMMAND_RS485_RESOURCE_ID_114 { get { return Convert.ToChar(model.Parameters["COMMAND_RS485_RESOURCE_ID_114"].Read()); } set { model.Parameters["COMMAND_RS485_RESOURCE_ID_114"].Write(value); raiseEvent("COMMAND_RS485_RESOURCE_ID_114"); } }
-        public it.dratefen.modules.TARGET_MODBUS_REQUEST_TYPE COMMAND_TCP_MB_TYPE_114 {
+        public TARGET_MODBUS_REQUEST_TYPE COMMAND_TCP_MB_TYPE_114 {
             get {
-                return model.ConvertToEnum<it.dratefen.modules.TARGET_MODBUS_REQUEST_TYPE>((UInt16)((byte)model.Parameters["COMMAND_TCP_MB_TYPE_114"].Read()));
+                return model.ConvertToEnum<TARGET_MODBUS_REQUEST_TYPE>((UInt16)((byte)model.Parameters["COMMAND_TCP_MB_TYPE_114"].Read()));
             }
             set {
                 model.Parameters["COMMAND_TCP_MB_TYPE_114"].Write(value);
@@ -354,18 +354,18 @@ namespace it.dratefen.controls.ZKEYE {
             }
         }
         public int COMMAND_TCP_REG_ADDR_114 { get { return Convert.ToUInt16(model.Parameters["COMMAND_TCP_REG_ADDR_114"].Read()); } set { model.Parameters["COMMAND_TCP_REG_ADDR_114"].Write(value); raiseEvent("COMMAND_TCP_REG_ADDR_114"); } }
-        public it.dratefen.modules.TARGET_CONNECTED_TO COMMAND_RS485_114 {
+        public TARGET_CONNECTED_TO COMMAND_RS485_114 {
             get {
-                return model.ConvertToEnum<it.dratefen.modules.TARGET_CONNECTED_TO>((UInt16)((byte)model.Parameters["COMMAND_RS485_114"].Read()));
+                return model.ConvertToEnum<TARGET_CONNECTED_TO>((UInt16)((byte)model.Parameters["COMMAND_RS485_114"].Read()));
             }
             set {
                 model.Parameters["COMMAND_RS485_114"].Write(value);
                 raiseEvent("COMMAND_RS485_114");
             }
         }
-        public it.dratefen.modules.TARGET_REGISTER_DATA_TYPE COMMAND_RS485_DATA_TYPE_114 {
+        public TARGET_REGISTER_DATA_TYPE COMMAND_RS485_DATA_TYPE_114 {
             get {
-                return model.ConvertToEnum<it.dratefen.modules.TARGET_REGISTER_DATA_TYPE>((UInt16)((byte)model.Parameters["COMMAND_RS485_DATA_TYPE_114"].Read()));
+                return model.ConvertToEnum<TARGET_REGISTER_DATA_TYPE>((UInt16)((byte)model.Parameters["COMMAND_RS485_DATA_TYPE_114"].Read()));
             }
             set {
                 model.Parameters["COMMAND_RS485_DATA_TYPE_114"].Write(value);
@@ -378,9 +378,9 @@ namespace it.dratefen.controls.ZKEYE {
         /// range is therefore still 0..65535, but it is exposed as a float.
         /// </summary>
         public float COMMAND_RS485_ADDR_114 { get { return Convert.ToChar(model.Parameters["COMMAND_RS485_ADDR_114"].Read()); } set { model.Parameters["COMMAND_RS485_ADDR_114"].Write(value); raiseEvent("COMMAND_RS485_ADDR_114"); } }
-        public it.dratefen.modules.TARGET_WRITE_MODE COMMAND_WRITE_MODE_114 {
+        public TARGET_WRITE_MODE COMMAND_WRITE_MODE_114 {
             get {
-                return model.ConvertToEnum<it.dratefen.modules.TARGET_WRITE_MODE>((UInt16)((byte)model.Parameters["COMMAND_WRITE_MODE_114"].Read()));
+                return model.ConvertToEnum<TARGET_WRITE_MODE>((UInt16)((byte)model.Parameters["COMMAND_WRITE_MODE_114"].Read()));
             }
             set {
                 model.Parameters["COMMAND_WRITE_MODE_114"].Write(value);
@@ -389,18 +389,18 @@ namespace it.dratefen.controls.ZKEYE {
         }
         public uint COMMAND_SLOT_ID_114 { get { return Convert.ToUInt32(model.Parameters["COMMAND_SLOT_ID_114"].Read()); } set { model.Parameters["COMMAND_SLOT_ID_114"].Write(value); raiseEvent("COMMAND_SLOT_ID_114"); } }
         public int COMMAND_WRITE_TMO_114 { get { return Convert.ToUInt16(model.Parameters["COMMAND_WRITE_TMO_114"].Read()); } set { model.Parameters["COMMAND_WRITE_TMO_114"].Write(value); raiseEvent("COMMAND_WRITE_TMO_114"); } }
-        public it.dratefen.modules.ENDIAN_SWAP COMMAND_ENDIAN_SWAP_114 {
+        public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_114 {
             get {
-                return model.ConvertToEnum<it.dratefen.modules.ENDIAN_SWAP>((UInt16)((byte)model.Parameters["COMMAND_ENDIAN_SWAP_114"].Read()));
+                return model.ConvertToEnum<ENDIAN_SWAP>((UInt16)((byte)model.Parameters["COMMAND_ENDIAN_SWAP_114"].Read()));
             }
             set {
                 model.Parameters["COMMAND_ENDIAN_SWAP_114"].Write(value);
                 raiseEvent("COMMAND_ENDIAN_SWAP_114");
             }
         }
-        public it.dratefen.modules.AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_114 {
+        public AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_114 {
             get {
-                return model.ConvertToEnum<it.dratefen.modules.AGENT_MASTER_COMMAND>((UInt16)((byte)model.Parameters["COMMAND_AGENT_MASTER_COMMAND_114"].Read()));
+                return model.ConvertToEnum<AGENT_MASTER_COMMAND>((UInt16)((byte)model.Parameters["COMMAND_AGENT_MASTER_COMMAND_114"].Read()));
             }
             set {
                 model.Parameters["COMMAND_AGENT_MASTER_COMMAND_114"].Write(value);

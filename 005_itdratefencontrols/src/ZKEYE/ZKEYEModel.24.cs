@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using it.dratefen.modules;
 using System.Security.Cryptography;
 using System.IO.Compression;
-using it.dratefen.modules.interfaces;
 using it.dratefen.modules.modbus;
 
 

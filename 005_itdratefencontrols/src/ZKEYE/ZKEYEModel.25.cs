@@ -3,10 +3,8 @@ using System.CodeDom.Compiler;
 using System.IO.Ports;
 using System.Timers;
 using System.Windows.Forms;
-using it.dratefen.global;
 using it.dratefen.modules;
 using it.dratefen.rnet.contracts;
-using Parameter = it.dratefen.rnet.contracts.Parameter;
 
 namespace it.dratefen.controls.ZKEYE;
 

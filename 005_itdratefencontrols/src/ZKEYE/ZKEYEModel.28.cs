@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using it.dratefen.modules;
 using it.dratefen.controls;
 using it.dratefen.modules.modbus;
-using it.dratefen.controls.MODBUS;
 namespace it.dratefen.controls.ZKEYE
 {
 	public partial class ZKEYEModel: AModel

@@ -2,9 +2,6 @@ namespace it.dratefen.controls.ZKEYE
 {
     using System;
     using it.dratefen.modules;
-    using it.dratefen.modules.datasourceutility;
-    using it.dratefen.modules.selrialize;
-    using it.dratefen.modules.selrialize.formatter;
     using System.Windows.Forms;
 
     public partial class ZKEYEModel : AModel

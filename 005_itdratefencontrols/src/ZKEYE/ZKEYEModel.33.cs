@@ -1,7 +1,5 @@
 using System;
 using it.dratefen.modules;
-using it.dratefen.main;
-using it.dratefen.modules.base_types;
 using System.ComponentModel.Design.Serialization;
 
 namespace it.dratefen.controls.ZKEYE

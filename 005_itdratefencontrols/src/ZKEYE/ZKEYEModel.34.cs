@@ -1,5 +1,3 @@
-using it.dratefen.controls.IndustrialControlsDAL;
-using it.dratefen.controls.IndustrialControlsDAL.Models;
 using it.dratefen.modules;
 using System;
 using System.Net.Sockets;

@@ -1,10 +1,6 @@
 using System;
 using it.dratefen.selrializer;
 using it.dratefen.modules;
-using it.dratefen.modules.models;
-using it.dratefen.selrializer.Xml;
-using it.dratefen.selrializer.Binary;
-using it.dratefen.selrializer.MultiTypePacket;
 
 
 namespace it.dratefen.controls.ZKEYE

@@ -1,7 +1,5 @@
 using System;
 using it.dratefen.modules;
-using it.dratefen.modules.Modbus;
-using DratefenUtility;
 
 namespace it.dratefen.controls.ZKEYE  // NAMESPACE ----> non cambiare il percorso
 {

@@ -1,6 +1,4 @@
 using System;
-using it.dratefen.controls.ZKEYE.PLC.RecipeComm.V2;
-using it.dratefen.modules.Drivers;
 
 namespace it.dratefen.controls.ZKEYE
 {

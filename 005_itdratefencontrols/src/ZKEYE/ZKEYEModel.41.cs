@@ -2,8 +2,6 @@ using System;
 using System.IO.Ports;
 using System.Net.Sockets;
 
-using DratefenCore;
-using DratefenCore.Types;
 using it.dratefen.modules;
 using it.dratefen.modules.Types;
 using it.dratefen.selrializer;

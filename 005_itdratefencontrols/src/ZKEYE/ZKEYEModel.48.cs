@@ -1,6 +1,4 @@
 using it.dratefen.modules;
-using NDM.Utils;
-using NDM.Utils.Manager;
 using System;
 
 namespace it.dratefen.controls.ZKEYE

@@ -1,5 +1,4 @@
 using it.dratefen.modules;
-using it.dratefen.ressources.utility;
 using System;
 
 namespace it.dratefen.controls.ZKEYE

@@ -1,8 +1,5 @@
 using System;
 
-using it.dratefen.rnet.contracts.Attributes;
-using it.dratefen.rnet.contracts.Statics;
-using it.dratefen.selrializer.Json.V1;
 using it.dratefen.modules;
 
 namespace it.dratefen.controls.ZKEYE

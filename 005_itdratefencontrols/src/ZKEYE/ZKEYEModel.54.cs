@@ -4,11 +4,7 @@ namespace it.dratefen.controls.ZKEYE
     using System.Windows.Forms;
     using it.dratefen.modules;
     using System.Xml.Serialization;
-    using it.dratefen.rnet.contracts.utils;
-    using it.dratefen.rnet.contracts.enums;
-    using static DratefenUtility.Tools.UndoRedoTool;
     using System.Reflection.Emit;
-    using connessioneAModbusII;
 
     public partial class ZKEYEModel : AModel
     {

@@ -1,12 +1,6 @@
 using it.dratefen.modules; 
 using System;
 using System.Windows.Forms;
-using it.dratefen.rnet.contracts.events;
-using it.dratefen.rnet.contracts.options;
-using DratefenUtility;
-using it.dratefen.rnet.contracts.properties;
-using it.dratefen.rnet.contracts.register;
-using it.dratefen.modules.connection;
 
 namespace it.dratefen.controls.ZKEYE
 {

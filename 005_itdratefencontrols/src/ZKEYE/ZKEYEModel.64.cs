@@ -2,7 +2,6 @@ using it.dratefen.modules;
 using it.dratefen.selrializer;
 using System;
 using System.IO.Ports;
-using static it.dratefen.modules.ProtocolParameters;
 
 namespace it.dratefen.controls.ZKEYE
 {

@@ -1,8 +1,6 @@
 using System;
 
 using it.dratefen.modules;
-using it.dratefen.modules.selclient;
-using it.dratefen.modules.selrializer;
 
 namespace it.dratefen.controls.ZKEYE
 {

@@ -2,9 +2,6 @@ using System;
 using it.dratefen.modules;
 using it.dratefen.modules.modbus;
 using it.dratefen.rnet.contracts;
-using dratefen.libraries.it.SelSerializer;
-using DratefenUtility;
-using DratefenUtility.Utility;
 
 namespace it.dratefen.controls.ZKEYE
 {

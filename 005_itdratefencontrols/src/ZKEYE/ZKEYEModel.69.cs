@@ -1,13 +1,12 @@
 using System;
 using it.dratefen.modules;
-using DratefenUtility.Device;
 
 namespace it.dratefen.controls.ZKEYE
 {
     /// <summary>
     /// Class representing the ZKEYEModel
     /// </summary>
-    public class ZKEYEModel : AModel
+    public partial class ZKEYEModel : AModel
     {
         /// <summary>
         /// COMMAND WRITE TMO: Time Out 347

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Concurrent;
-using it.dratefen.dll.configuration;
 
 namespace it.dratefen.controls.ZKEYE
 {

@@ -1,6 +1,5 @@
 using System;
 using it.dratefen.modules;
-using static DratefenUtility.ZKEYE.ZkeyeCom;
 
 namespace it.dratefen.controls.ZKEYE {
 
@@ -8,7 +7,7 @@ namespace it.dratefen.controls.ZKEYE {
     /// <summary>
     /// Classe che implementa un modello dati per il dispositivo configurazione lettori ZKEYE
     /// </summary>
-    public class ZKEYEModel : AModel {
+    public partial class ZKEYEModel : AModel {
         /// <summary>
         /// Every property in this class follows one pattern: the getter reads the parameter with
         /// the same name as the property and converts it, and the setter writes it and announces

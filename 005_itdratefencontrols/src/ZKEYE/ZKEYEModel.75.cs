@@ -11,7 +11,7 @@ namespace it.dratefen.controls.ZKEYE
     /// the same name. The slot suffix (378 to 382) is part of the parameter key, so a property and
     /// its key string must always change together.
     /// </summary>
-    public class ZKEYEModel : AModel
+    public partial class ZKEYEModel : AModel
     {
         /// <summary>
         /// Enum-typed slot field. The getter unboxes the stored object as a byte, widens it to

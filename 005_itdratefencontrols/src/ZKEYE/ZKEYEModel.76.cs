@@ -1,11 +1,8 @@
-using IOCTR;
 using it.dratefen.modules;
 using it.dratefen.rnet.contracts;
 using it.dratefen.selrializer;
-using DratefenUtility;
 using System;
 using System.IO.Ports;
-using ZKEYE;
 
 namespace it.dratefen.controls.ZKEYE {
     /// <summary>
@@ -14,7 +11,7 @@ namespace it.dratefen.controls.ZKEYE {
     /// then raises a change notice under the same name. Slots 387 to 391 repeat the same set of
     /// fields, so a change to one slot's conversion should be made in all of them.
     /// </summary>
-    public class ZKEYEModel : AModel {
+    public partial class ZKEYEModel : AModel {
         public float COMMAND_RS485_RESOURCE_ID_387
         {
             // Convert.ToChar yields a UTF-16 code unit, which widens to float. The result is a

@@ -1,9 +1,5 @@
 using System;
-using it.dratefen.controls.Interface;
-using it.dratefen.modules.Enumerations;
-using it.dratefen.controls.RNET;
 using it.dratefen.modules;
-using it.dratefen.modules.Controls;
 
 namespace it.dratefen.controls.ZKEYE
 {

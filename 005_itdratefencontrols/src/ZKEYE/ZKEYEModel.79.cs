@@ -1,10 +1,6 @@
 using System;
 using System.Windows.Forms;
-using it.dratefen.rnet2;
 using it.dratefen.lang;
-using it.dratefen.rnet2.drivers;
-using it.dratefen.rnet2.model.factories;
-using it.dratefen.rnet2.drivers.trident;
 using it.dratefen.rnet.contracts;
 using it.dratefen.modules;
 

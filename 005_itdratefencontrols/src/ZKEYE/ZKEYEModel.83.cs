@@ -2,14 +2,8 @@ using it.dratefen.modules;
 using it.dratefen.modules.modbus;
 using it.dratefen.selrializer;
 using System;
-using it.dratefen.modules.models;
 using it.dratefen.selrializer;
 using it.dratefen.rnet.contracts;
-using it.dratefen.rnet.contracts.interfaces;
-using it.dratefen.rnet.contracts.ipc;
-using it.dratefen.rnet.contracts.ipc.inputs;
-using it.dratefen.rnet.contracts.model;
-using it.dratefen.rnet.contracts.messages;
 
 namespace it.dratefen.controls.ZKEYE
 {

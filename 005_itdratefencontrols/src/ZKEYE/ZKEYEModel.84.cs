@@ -1,11 +1,8 @@
 using System;
 using it.dratefen.modules;
 using System.Drawing.Design;
-using it.dratefen.modules.design;
 using it.dratefen.modules.modbus;
 using System.ComponentModel.Design;
-using it.dratefen.controls.simple;
-using it.dratefen.Design;
 namespace it.dratefen.controls.ZKEYE
 {
     public partial class ZKEYEModel : AModel

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using it.dratefen.dss.logic.Helpers;
 using it.dratefen.modules;
 
 namespace it.dratefen.controls.ZKEYE

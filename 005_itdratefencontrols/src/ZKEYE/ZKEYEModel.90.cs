@@ -1,9 +1,5 @@
 using System;
 using it.dratefen.modules;
-using it.dratefen.modules.datahandling;
-using it.dratefen.modules.devices.devicetypes;
-using it.dratefen.modules.devices.plcmodbus;
-using it.dratefen.modules.selrializer;
 
 #pragma warning disable 67
 

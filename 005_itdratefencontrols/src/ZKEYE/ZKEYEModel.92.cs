@@ -1,11 +1,8 @@
-using it.dratefen.rnet.contracts.Entities;
 using it.dratefen.rnet.contracts;
 using System;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using it.dratefen.modules.Annotations;
 using it.dratefen.modules;
-using it.dratefen.modules.PLC;
 
 namespace it.dratefen.controls.ZKEYE
 {

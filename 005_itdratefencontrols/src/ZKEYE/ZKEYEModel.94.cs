@@ -1,6 +1,5 @@
 using System;
 
-using it.dratefen.dal;
 using it.dratefen.modules;
 
 namespace it.dratefen.controls.ZKEYE

@@ -2,7 +2,6 @@ using it.dratefen.modules;
 using it.dratefen.modules.modbus;
 using System;
 using System.Windows.Forms;
-using static it.dratefen.modules.ModuleStructFactory;
 
 namespace it.dratefen.controls.ZKEYE
 {

@@ -8,7 +8,7 @@ namespace it.dratefen.controls.ZKEYE
     /// Each property maps to one device parameter. The property name is the key into
     /// model.Parameters, so renaming a property changes the key its getter reads.
     /// </summary>
-    public class ZKEYEModel : AModel
+    public partial class ZKEYEModel : AModel
     {
         /// <summary>
         /// Getter and setter must agree on the key. The getter builds it with nameof, while the

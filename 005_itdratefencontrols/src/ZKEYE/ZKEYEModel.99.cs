@@ -2,7 +2,6 @@ using it.dratefen.modules;
 using System;
 using System.Windows.Forms;
 using System.Drawing.Drawing2D;
-using Dratefen.Utility;
 using it.dratefen.modules.modbus;
 using System.Runtime;
 using it.dratefen.rnet.contracts;

@@ -1,30 +1,9 @@
-using it.dratefen.den;
-using it.dratefen.den.Common;
-using it.dratefen.den.Interfaces;
-using it.dratefen.layout.control;
-using it.dratefen.layout.control.buttons;
-using it.dratefen.layout.control.calendar;
-using it.dratefen.layout.control.chart;
-using it.dratefen.layout.control.charts;
-using it.dratefen.layout.control.display;
-using it.dratefen.layout.control.enumerators;
-using it.dratefen.layout.control.presence;
-using it.dratefen.layout.control.widget;
-using it.dratefen.layout.helpers;
-using it.dratefen.layout.helpers.wpfhelpers;
-using it.dratefen.layout.model;
 using it.dratefen.modules;
-using it.dratefen.rnet.contracts.responses;
-using Selrializer;
 using System;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using static it.dratefen.controls.STIRLING.STIRLINGModel;
 using it.dratefen.modules;
-using it.dratefen.modules.enumerators;
-using it.dratefen.rnet.contracts.bms;
-using DratefenUtility;
 
 namespace it.dratefen.controls.ZKEYHW3
 {

@@ -1,6 +1,4 @@
 using it.dratefen.modules;
-using it.dratefen.modules.resolvers;
-using it.dratefen.rnet.parsers;
 using System.Collections.Concurrent;
 using System.Timers;
 

@@ -2,10 +2,8 @@ using System;
 using System.Windows.Forms;
 
 using it.dratefen.modules;
-using DratefenUtility;
 using MODULES = it.dratefen.modules;
 using COLLECTIONS = System.Collections;
-using Utility = DratefenUtility.Utility;
 using it.dratefen.modules.modbus;
 using it.dratefen.rnet.contracts;
 

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.IO.Ports;
 using it.dratefen.modules;
-using DratefenUtility;
 using it.dratefen.selrializer;
 
 namespace it.dratefen.controls.ZKEYHW3

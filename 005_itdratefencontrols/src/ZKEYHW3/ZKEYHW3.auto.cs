@@ -1,11 +1,7 @@
 namespace it.dratefen.controls.ZKEYHW3 {
     using System;
-    using it.dratefen.controls.utility;
-    using it.dratefen.controls.utility.icon;
     using it.dratefen.modules;
-    using it.dratefen.modules.types;
     using System.Windows.Forms;
-    using utils = it.dratefen.modules.utils;
     
     
     /// <summary>

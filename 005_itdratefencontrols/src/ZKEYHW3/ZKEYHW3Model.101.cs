@@ -1,10 +1,6 @@
 using System;
 using it.dratefen.modules;
 using it.dratefen.rnet.contracts;
-using it.dratefen.selrializer.parameters;
-using it.dratefen.modules.modbus.parameters;
-using it.dratefen.controls.Utility;
-using static it.dratefen.controls.Utility.DataExtraction;
 
 
 namespace it.dratefen.controls.ZKEYHW3

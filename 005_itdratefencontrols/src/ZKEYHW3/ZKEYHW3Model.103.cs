@@ -1,9 +1,7 @@
 using System;
 using it.dratefen.modules;
 
-using static it.dratefen.modules.AParameter;
 using it.dratefen.modules.modbus;
-using static it.dratefen.controls.ZKEYHW3.ENUMZKEYHW3;
 
 namespace it.dratefen.controls.ZKEYHW3
 {
@@ -16,7 +14,6 @@ namespace it.dratefen.controls.ZKEYHW3
         /// layout: 19 registers and 38 properties. When adding a pair, give both halves the same
         /// address.
         /// </summary>
-        [ModbusPID(Address = 238, Type = typeof(UINT16))]
         public CONFIG_MODBUS_TCPIP_SERVER_TO_VIRTUALID VIRTUALREG_SERVER_238
         {
             // The (byte) cast keeps only the low 8 bits of the raw value before it becomes an
@@ -33,7 +30,6 @@ namespace it.dratefen.controls.ZKEYHW3
         /// The address half of the mapping for register 238. It is declared as UINT16 at the same
         /// address as the server half above.
         /// </summary>
-        [ModbusPID(Address = 238, Type = typeof(UINT16))]
         public float VIRTUALREG_ADDR_238
         {
             // Convert.ToChar gives a UTF-16 code unit, which C# widens to float with no loss. A
@@ -47,7 +43,6 @@ namespace it.dratefen.controls.ZKEYHW3
         /// <summary>
         /// Server half for register 239. It has the same layout and low-byte rule as 238.
         /// </summary>
-        [ModbusPID(Address = 239, Type = typeof(UINT16))]
         public CONFIG_MODBUS_TCPIP_SERVER_TO_VIRTUALID VIRTUALREG_SERVER_239
         {
             get { return model.ConvertToEnum<CONFIG_MODBUS_TCPIP_SERVER_TO_VIRTUALID>((ushort)(byte)model.Parameters[nameof(VIRTUALREG_SERVER_239)].Read()); }
@@ -56,7 +51,6 @@ namespace it.dratefen.controls.ZKEYHW3
         /// <summary>
         /// Address half for register 239. It shares Address 239 with the server half.
         /// </summary>
-        [ModbusPID(Address = 239, Type = typeof(UINT16))]
         public float VIRTUALREG_ADDR_239
         {
             get { return Convert.ToChar(model.Parameters[nameof(VIRTUALREG_ADDR_239)].Read()); }
@@ -65,7 +59,6 @@ namespace it.dratefen.controls.ZKEYHW3
         /// <summary>
         /// Server half for register 240. The enum value is taken from the low byte only.
         /// </summary>
-        [ModbusPID(Address = 240, Type = typeof(UINT16))]
         public CONFIG_MODBUS_TCPIP_SERVER_TO_VIRTUALID VIRTUALREG_SERVER_240
         {
             get { return model.ConvertToEnum<CONFIG_MODBUS_TCPIP_SERVER_TO_VIRTUALID>((ushort)(byte)model.Parameters[nameof(VIRTUALREG_SERVER_240)].Read()); }
@@ -74,7 +67,6 @@ namespace it.dratefen.controls.ZKEYHW3
         /// <summary>
         /// Address half for register 240. It is read as a whole number from 0 to 65535.
         /// </summary>
-        [ModbusPID(Address = 240, Type = typeof(UINT16))]
         public float VIRTUALREG_ADDR_240
         {
             get { return Convert.ToChar(model.Parameters[nameof(VIRTUALREG_ADDR_240)].Read()); }
@@ -83,7 +75,6 @@ namespace it.dratefen.controls.ZKEYHW3
         /// <summary>
         /// Server half for register 241.
         /// </summary>
-        [ModbusPID(Address = 241, Type = typeof(UINT16))]
         public CONFIG_MODBUS_TCPIP_SERVER_TO_VIRTUALID VIRTUALREG_SERVER_241
         {
             get { return model.ConvertToEnum<CONFIG_MODBUS_TCPIP_SERVER_TO_VIRTUALID>((ushort)(byte)model.Parameters[nameof(VIRTUALREG_SERVER_241)].Read()); }
@@ -92,7 +83,6 @@ namespace it.dratefen.controls.ZKEYHW3
         /// <summary>
         /// Address half for register 241.
         /// </summary>
-        [ModbusPID(Address = 241, Type = typeof(UINT16))]
         public float VIRTUALREG_ADDR_241
         {
             get { return Convert.ToChar(model.Parameters[nameof(VIRTUALREG_ADDR_241)].Read()); }
@@ -101,7 +91,6 @@ namespace it.dratefen.controls.ZKEYHW3
         /// <summary>
         /// Server half for register 242.
         /// </summary>
-        [ModbusPID(Address = 242, Type = typeof(UINT16))]
         public CONFIG_MODBUS_TCPIP_SERVER_TO_VIRTUALID VIRTUALREG_SERVER_242
         {
             get { return model.ConvertToEnum<CONFIG_MODBUS_TCPIP_SERVER_TO_VIRTUALID>((ushort)(byte)model.Parameters[nameof(VIRTUALREG_SERVER_242)].Read()); }
@@ -110,7 +99,6 @@ namespace it.dratefen.controls.ZKEYHW3
         /// <summary>
         /// Address half for register 242.
         /// </summary>
-        [ModbusPID(Address = 242, Type = typeof(UINT16))]
         public float VIRTUALREG_ADDR_242
         {
             get { return Convert.ToChar(model.Parameters[nameof(VIRTUALREG_ADDR_242)].Read()); }
@@ -119,7 +107,6 @@ namespace it.dratefen.controls.ZKEYHW3
         /// <summary>
         /// Server half for register 243.
         /// </summary>
-        [ModbusPID(Address = 243, Type = typeof(UINT16))]
         public CONFIG_MODBUS_TCPIP_SERVER_TO_VIRTUALID VIRTUALREG_SERVER_243
         {
             get { return model.ConvertToEnum<CONFIG_MODBUS_TCPIP_SERVER_TO_VIRTUALID>((ushort)(byte)model.Parameters[nameof(VIRTUALREG_SERVER_243)].Read()); }
@@ -128,7 +115,6 @@ namespace it.dratefen.controls.ZKEYHW3
         /// <summary>
         /// Address half for register 243.
         /// </summary>
-        [ModbusPID(Address = 243, Type = typeof(UINT16))]
         public float VIRTUALREG_ADDR_243
         {
             get { return Convert.ToChar(model.Parameters[nameof(VIRTUALREG_ADDR_243)].Read()); }
@@ -137,7 +123,6 @@ namespace it.dratefen.controls.ZKEYHW3
         /// <summary>
         /// Server half for register 244.
         /// </summary>
-        [ModbusPID(Address = 244, Type = typeof(UINT16))]
         public CONFIG_MODBUS_TCPIP_SERVER_TO_VIRTUALID VIRTUALREG_SERVER_244
         {
             get { return model.ConvertToEnum<CONFIG_MODBUS_TCPIP_SERVER_TO_VIRTUALID>((ushort)(byte)model.Parameters[nameof(VIRTUALREG_SERVER_244)].Read()); }
@@ -146,7 +131,6 @@ namespace it.dratefen.controls.ZKEYHW3
         /// <summary>
         /// Address half for register 244.
         /// </summary>
-        [ModbusPID(Address = 244, Type = typeof(UINT16))]
         public float VIRTUALREG_ADDR_244
         {
             get { return Convert.ToChar(model.Parameters[nameof(VIRTUALREG_ADDR_244)].Read()); }
@@ -155,7 +139,6 @@ namespace it.dratefen.controls.ZKEYHW3
         /// <summary>
         /// Server half for register 245.
         /// </summary>
-        [ModbusPID(Address = 245, Type = typeof(UINT16))]
         public CONFIG_MODBUS_TCPIP_SERVER_TO_VIRTUALID VIRTUALREG_SERVER_245
         {
             get { return model.ConvertToEnum<CONFIG_MODBUS_TCPIP_SERVER_TO_VIRTUALID>((ushort)(byte)model.Parameters[nameof(VIRTUALREG_SERVER_245)].Read()); }
@@ -164,7 +147,6 @@ namespace it.dratefen.controls.ZKEYHW3
         /// <summary>
         /// Address half for register 245.
         /// </summary>
-        [ModbusPID(Address = 245, Type = typeof(UINT16))]
         public float VIRTUALREG_ADDR_245
         {
             get { return Convert.ToChar(model.Parameters[nameof(VIRTUALREG_ADDR_245)].Read()); }
@@ -173,7 +155,6 @@ namespace it.dratefen.controls.ZKEYHW3
         /// <summary>
         /// Server half for register 246.
         /// </summary>
-        [ModbusPID(Address = 246, Type = typeof(UINT16))]
         public CONFIG_MODBUS_TCPIP_SERVER_TO_VIRTUALID VIRTUALREG_SERVER_246
         {
             get { return model.ConvertToEnum<CONFIG_MODBUS_TCPIP_SERVER_TO_VIRTUALID>((ushort)(byte)model.Parameters[nameof(VIRTUALREG_SERVER_246)].Read()); }
@@ -182,7 +163,6 @@ namespace it.dratefen.controls.ZKEYHW3
         /// <summary>
         /// Address half for register 246.
         /// </summary>
-        [ModbusPID(Address = 246, Type = typeof(UINT16))]
         public float VIRTUALREG_ADDR_246
         {
             get { return Convert.ToChar(model.Parameters[nameof(VIRTUALREG_ADDR_246)].Read()); }
@@ -191,7 +171,6 @@ namespace it.dratefen.controls.ZKEYHW3
         /// <summary>
         /// Server half for register 247.
         /// </summary>
-        [ModbusPID(Address = 247, Type = typeof(UINT16))]
         public CONFIG_MODBUS_TCPIP_SERVER_TO_VIRTUALID VIRTUALREG_SERVER_247
         {
             get { return model.ConvertToEnum<CONFIG_MODBUS_TCPIP_SERVER_TO_VIRTUALID>((ushort)(byte)model.Parameters[nameof(VIRTUALREG_SERVER_247)].Read()); }
@@ -200,7 +179,6 @@ namespace it.dratefen.controls.ZKEYHW3
         /// <summary>
         /// Address half for register 247.
         /// </summary>
-        [ModbusPID(Address = 247, Type = typeof(UINT16))]
         public float VIRTUALREG_ADDR_247
         {
             get { return Convert.ToChar(model.Parameters[nameof(VIRTUALREG_ADDR_247)].Read()); }
@@ -209,7 +187,6 @@ namespace it.dratefen.controls.ZKEYHW3
         /// <summary>
         /// Server half for register 248.
         /// </summary>
-        [ModbusPID(Address = 248, Type = typeof(UINT16))]
         public CONFIG_MODBUS_TCPIP_SERVER_TO_VIRTUALID VIRTUALREG_SERVER_248
         {
             get { return model.ConvertToEnum<CONFIG_MODBUS_TCPIP_SERVER_TO_VIRTUALID>((ushort)(byte)model.Parameters[nameof(VIRTUALREG_SERVER_248)].Read()); }
@@ -218,7 +195,6 @@ namespace it.dratefen.controls.ZKEYHW3
         /// <summary>
         /// Address half for register 248.
         /// </summary>
-        [ModbusPID(Address = 248, Type = typeof(UINT16))]
         public float VIRTUALREG_ADDR_248
         {
             get { return Convert.ToChar(model.Parameters[nameof(VIRTUALREG_ADDR_248)].Read()); }
@@ -227,7 +203,6 @@ namespace it.dratefen.controls.ZKEYHW3
         /// <summary>
         /// Server half for register 249.
         /// </summary>
-        [ModbusPID(Address = 249, Type = typeof(UINT16))]
         public CONFIG_MODBUS_TCPIP_SERVER_TO_VIRTUALID VIRTUALREG_SERVER_249
         {
             get { return model.ConvertToEnum<CONFIG_MODBUS_TCPIP_SERVER_TO_VIRTUALID>((ushort)(byte)model.Parameters[nameof(VIRTUALREG_SERVER_249)].Read()); }
@@ -236,7 +211,6 @@ namespace it.dratefen.controls.ZKEYHW3
         /// <summary>
         /// Address half for register 249.
         /// </summary>
-        [ModbusPID(Address = 249, Type = typeof(UINT16))]
         public float VIRTUALREG_ADDR_249
         {
             get { return Convert.ToChar(model.Parameters[nameof(VIRTUALREG_ADDR_249)].Read()); }
@@ -245,7 +219,6 @@ namespace it.dratefen.controls.ZKEYHW3
         /// <summary>
         /// Server half for register 250.
         /// </summary>
-        [ModbusPID(Address = 250, Type = typeof(UINT16))]
         public CONFIG_MODBUS_TCPIP_SERVER_TO_VIRTUALID VIRTUALREG_SERVER_250
         {
             get { return model.ConvertToEnum<CONFIG_MODBUS_TCPIP_SERVER_TO_VIRTUALID>((ushort)(byte)model.Parameters[nameof(VIRTUALREG_SERVER_250)].Read()); }
@@ -254,7 +227,6 @@ namespace it.dratefen.controls.ZKEYHW3
         /// <summary>
         /// Address half for register 250.
         /// </summary>
-        [ModbusPID(Address = 250, Type = typeof(UINT16))]
         public float VIRTUALREG_ADDR_250
         {
             get { return Convert.ToChar(model.Parameters[nameof(VIRTUALREG_ADDR_250)].Read()); }
@@ -263,7 +235,6 @@ namespace it.dratefen.controls.ZKEYHW3
         /// <summary>
         /// Server half for register 251.
         /// </summary>
-        [ModbusPID(Address = 251, Type = typeof(UINT16))]
         public CONFIG_MODBUS_TCPIP_SERVER_TO_VIRTUALID VIRTUALREG_SERVER_251
         {
             get { return model.ConvertToEnum<CONFIG_MODBUS_TCPIP_SERVER_TO_VIRTUALID>((ushort)(byte)model.Parameters[nameof(VIRTUALREG_SERVER_251)].Read()); }
@@ -272,7 +243,6 @@ namespace it.dratefen.controls.ZKEYHW3
         /// <summary>
         /// Address half for register 251.
         /// </summary>
-        [ModbusPID(Address = 251, Type = typeof(UINT16))]
         public float VIRTUALREG_ADDR_251
         {
             get { return Convert.ToChar(model.Parameters[nameof(VIRTUALREG_ADDR_251)].Read()); }
@@ -281,7 +251,6 @@ namespace it.dratefen.controls.ZKEYHW3
         /// <summary>
         /// Server half for register 252.
         /// </summary>
-        [ModbusPID(Address = 252, Type = typeof(UINT16))]
         public CONFIG_MODBUS_TCPIP_SERVER_TO_VIRTUALID VIRTUALREG_SERVER_252
         {
             get { return model.ConvertToEnum<CONFIG_MODBUS_TCPIP_SERVER_TO_VIRTUALID>((ushort)(byte)model.Parameters[nameof(VIRTUALREG_SERVER_252)].Read()); }
@@ -290,7 +259,6 @@ namespace it.dratefen.controls.ZKEYHW3
         /// <summary>
         /// Address half for register 252.
         /// </summary>
-        [ModbusPID(Address = 252, Type = typeof(UINT16))]
         public float VIRTUALREG_ADDR_252
         {
             get { return Convert.ToChar(model.Parameters[nameof(VIRTUALREG_ADDR_252)].Read()); }
@@ -299,7 +267,6 @@ namespace it.dratefen.controls.ZKEYHW3
         /// <summary>
         /// Server half for register 253.
         /// </summary>
-        [ModbusPID(Address = 253, Type = typeof(UINT16))]
         public CONFIG_MODBUS_TCPIP_SERVER_TO_VIRTUALID VIRTUALREG_SERVER_253
         {
             get { return model.ConvertToEnum<CONFIG_MODBUS_TCPIP_SERVER_TO_VIRTUALID>((ushort)(byte)model.Parameters[nameof(VIRTUALREG_SERVER_253)].Read()); }
@@ -308,7 +275,6 @@ namespace it.dratefen.controls.ZKEYHW3
         /// <summary>
         /// Address half for register 253.
         /// </summary>
-        [ModbusPID(Address = 253, Type = typeof(UINT16))]
         public float VIRTUALREG_ADDR_253
         {
             get { return Convert.ToChar(model.Parameters[nameof(VIRTUALREG_ADDR_253)].Read()); }
@@ -317,7 +283,6 @@ namespace it.dratefen.controls.ZKEYHW3
         /// <summary>
         /// Server half for register 254.
         /// </summary>
-        [ModbusPID(Address = 254, Type = typeof(UINT16))]
         public CONFIG_MODBUS_TCPIP_SERVER_TO_VIRTUALID VIRTUALREG_SERVER_254
         {
             get { return model.ConvertToEnum<CONFIG_MODBUS_TCPIP_SERVER_TO_VIRTUALID>((ushort)(byte)model.Parameters[nameof(VIRTUALREG_SERVER_254)].Read()); }
@@ -326,7 +291,6 @@ namespace it.dratefen.controls.ZKEYHW3
         /// <summary>
         /// Address half for register 254.
         /// </summary>
-        [ModbusPID(Address = 254, Type = typeof(UINT16))]
         public float VIRTUALREG_ADDR_254
         {
             get { return Convert.ToChar(model.Parameters[nameof(VIRTUALREG_ADDR_254)].Read()); }
@@ -335,7 +299,6 @@ namespace it.dratefen.controls.ZKEYHW3
         /// <summary>
         /// Server half for register 255.
         /// </summary>
-        [ModbusPID(Address = 255, Type = typeof(UINT16))]
         public CONFIG_MODBUS_TCPIP_SERVER_TO_VIRTUALID VIRTUALREG_SERVER_255
         {
             get { return model.ConvertToEnum<CONFIG_MODBUS_TCPIP_SERVER_TO_VIRTUALID>((ushort)(byte)model.Parameters[nameof(VIRTUALREG_SERVER_255)].Read()); }
@@ -344,7 +307,6 @@ namespace it.dratefen.controls.ZKEYHW3
         /// <summary>
         /// Address half for register 255.
         /// </summary>
-        [ModbusPID(Address = 255, Type = typeof(UINT16))]
         public float VIRTUALREG_ADDR_255
         {
             get { return Convert.ToChar(model.Parameters[nameof(VIRTUALREG_ADDR_255)].Read()); }
@@ -354,7 +316,6 @@ namespace it.dratefen.controls.ZKEYHW3
         /// Server half for register 256, the last of the mapped virtual registers. Registers 238 to
         /// 256 inclusive give 19 slots.
         /// </summary>
-        [ModbusPID(Address = 256, Type = typeof(UINT16))]
         public CONFIG_MODBUS_TCPIP_SERVER_TO_VIRTUALID VIRTUALREG_SERVER_256
         {
             get { return model.ConvertToEnum<CONFIG_MODBUS_TCPIP_SERVER_TO_VIRTUALID>((ushort)(byte)model.Parameters[nameof(VIRTUALREG_SERVER_256)].Read()); }
@@ -364,7 +325,6 @@ namespace it.dratefen.controls.ZKEYHW3
         /// Address half for register 256. It shares Address 256 with the server half, like every
         /// other pair.
         /// </summary>
-        [ModbusPID(Address = 256, Type = typeof(UINT16))]
         public float VIRTUALREG_ADDR_256
         {
             get { return Convert.ToChar(model.Parameters[nameof(VIRTUALREG_ADDR_256)].Read()); }
@@ -376,14 +336,12 @@ namespace it.dratefen.controls.ZKEYHW3
         /// for a null read and throws OverflowException for a numeric value outside -32768 to
         /// 32767.
         /// </summary>
-        [ModbusCommand(Address = 77, Type = typeof(BIT))]
         public int COMMAND { get { return Convert.ToInt16(model.Command[nameof(COMMAND)].Read()); } set { model.Command[nameof(COMMAND)].Write(value); raiseEvent(nameof(COMMAND)); } }
         /// <summary>
         /// The password goes through model.Password at address 32742. It sits two addresses below
         /// the first DIP switch at 32744. The getter hands the read value to Convert.ToString, so
         /// whatever text form the password store returns is passed through unchanged.
         /// </summary>
-        [ModbusPassword(Address = 32742, Type = typeof(UINT16))]
         public string PASSWORD { get { return Convert.ToString(model.Password[nameof(PASSWORD)].Read()); } set { model.Password[nameof(PASSWORD)].Write(value); raiseEvent(nameof(PASSWORD)); } }
 
         /// <summary>
@@ -391,42 +349,34 @@ namespace it.dratefen.controls.ZKEYHW3
         /// writes them back. The eight switches take consecutive BIT addresses: switch k is at
         /// 32743 + k, from 32744 to 32751. Convert.ToBoolean returns false for a null read.
         /// </summary>
-        [ModbusTestProperty(Address = 32744, Type = typeof(BIT))]
         public bool DIPSW1 { get { return Convert.ToBoolean(model.Test[nameof(DIPSW1)].Read()); } }
         /// <summary>
         /// Switch 2 is at 32745.
         /// </summary>
-        [ModbusTestProperty(Address = 32745, Type = typeof(BIT))]
         public bool DIPSW2 { get { return Convert.ToBoolean(model.Test[nameof(DIPSW2)].Read()); } }
         /// <summary>
         /// Switch 3 is at 32746.
         /// </summary>
-        [ModbusTestProperty(Address = 32746, Type = typeof(BIT))]
         public bool DIPSW3 { get { return Convert.ToBoolean(model.Test[nameof(DIPSW3)].Read()); } }
         /// <summary>
         /// Switch 4 is at 32747.
         /// </summary>
-        [ModbusTestProperty(Address = 32747, Type = typeof(BIT))]
         public bool DIPSW4 { get { return Convert.ToBoolean(model.Test[nameof(DIPSW4)].Read()); } }
         /// <summary>
         /// Switch 5 is at 32748.
         /// </summary>
-        [ModbusTestProperty(Address = 32748, Type = typeof(BIT))]
         public bool DIPSW5 { get { return Convert.ToBoolean(model.Test[nameof(DIPSW5)].Read()); } }
         /// <summary>
         /// Switch 6 is at 32749.
         /// </summary>
-        [ModbusTestProperty(Address = 32749, Type = typeof(BIT))]
         public bool DIPSW6 { get { return Convert.ToBoolean(model.Test[nameof(DIPSW6)].Read()); } }
         /// <summary>
         /// Switch 7 is at 32750.
         /// </summary>
-        [ModbusTestProperty(Address = 32750, Type = typeof(BIT))]
         public bool DIPSW7 { get { return Convert.ToBoolean(model.Test[nameof(DIPSW7)].Read()); } }
         /// <summary>
         /// Switch 8 is at 32751, the last switch. The IP block starts right after it, at 32752.
         /// </summary>
-        [ModbusTestProperty(Address = 32751, Type = typeof(BIT))]
         public bool DIPSW8 { get { return Convert.ToBoolean(model.Test[nameof(DIPSW8)].Read()); } }
 
         /// <summary>
@@ -436,23 +386,19 @@ namespace it.dratefen.controls.ZKEYHW3
         /// addresses below must move with it. Each field is exposed as the text the test store
         /// returns.
         /// </summary>
-        [ModbusTestProperty(Address = 32752, Type = typeof(UINT16), Length = 8)]
         public string IP_ADDRESS { get { return Convert.ToString(model.Test[nameof(IP_ADDRESS)].Read()); } }
         /// <summary>
         /// The mask starts where the IP block ends: 32752 + 8 = 32760.
         /// </summary>
-        [ModbusTestProperty(Address = 32760, Type = typeof(UINT16), Length = 8)]
         public string MASK_ADDRESS { get { return Convert.ToString(model.Test[nameof(MASK_ADDRESS)].Read()); } }
         /// <summary>
         /// The gateway starts at 32760 + 8 = 32768.
         /// </summary>
-        [ModbusTestProperty(Address = 32768, Type = typeof(UINT16), Length = 8)]
         public string GW_ADDRESS { get { return Convert.ToString(model.Test[nameof(GW_ADDRESS)].Read()); } }
         /// <summary>
         /// The MAC starts at 32768 + 8 = 32776, and its block ends at 32783. The polled registers
         /// begin at the next address.
         /// </summary>
-        [ModbusTestProperty(Address = 32776, Type = typeof(UINT16), Length = 8)]
         public string MAC_ADDRESS { get { return Convert.ToString(model.Test[nameof(MAC_ADDRESS)].Read()); } }
 
         /// <summary>
@@ -462,7 +408,6 @@ namespace it.dratefen.controls.ZKEYHW3
         /// the other test properties, these have setters that write into model.Test and raise the
         /// change event.
         /// </summary>
-        [ModbusTestProperty(Address = 32784, Type = typeof(UINT16))]
         public float MBREAD_1
         {
             get { return Convert.ToChar(model.Test[nameof(MBREAD_1)].Read()); }
@@ -471,7 +416,6 @@ namespace it.dratefen.controls.ZKEYHW3
         /// <summary>
         /// MBREAD_2 is at 32785 = 32783 + 2.
         /// </summary>
-        [ModbusTestProperty(Address = 32785, Type = typeof(UINT16))]
         public float MBREAD_2
         {
             get { return Convert.ToChar(model.Test[nameof(MBREAD_2)].Read()); }
@@ -480,7 +424,6 @@ namespace it.dratefen.controls.ZKEYHW3
         /// <summary>
         /// MBREAD_3 is at 32786.
         /// </summary>
-        [ModbusTestProperty(Address = 32786, Type = typeof(UINT16))]
         public float MBREAD_3
         {
             get { return Convert.ToChar(model.Test[nameof(MBREAD_3)].Read()); }
@@ -489,7 +432,6 @@ namespace it.dratefen.controls.ZKEYHW3
         /// <summary>
         /// MBREAD_4 is at 32787.
         /// </summary>
-        [ModbusTestProperty(Address = 32787, Type = typeof(UINT16))]
         public float MBREAD_4
         {
             get { return Convert.ToChar(model.Test[nameof(MBREAD_4)].Read()); }
@@ -498,7 +440,6 @@ namespace it.dratefen.controls.ZKEYHW3
         /// <summary>
         /// MBREAD_5 is at 32788.
         /// </summary>
-        [ModbusTestProperty(Address = 32788, Type = typeof(UINT16))]
         public float MBREAD_5
         {
             get { return Convert.ToChar(model.Test[nameof(MBREAD_5)].Read()); }
@@ -507,7 +448,6 @@ namespace it.dratefen.controls.ZKEYHW3
         /// <summary>
         /// MBREAD_6 is at 32789.
         /// </summary>
-        [ModbusTestProperty(Address = 32789, Type = typeof(UINT16))]
         public float MBREAD_6
         {
             get { return Convert.ToChar(model.Test[nameof(MBREAD_6)].Read()); }
@@ -516,7 +456,6 @@ namespace it.dratefen.controls.ZKEYHW3
         /// <summary>
         /// MBREAD_7 is at 32790.
         /// </summary>
-        [ModbusTestProperty(Address = 32790, Type = typeof(UINT16))]
         public float MBREAD_7
         {
             get { return Convert.ToChar(model.Test[nameof(MBREAD_7)].Read()); }
@@ -525,7 +464,6 @@ namespace it.dratefen.controls.ZKEYHW3
         /// <summary>
         /// MBREAD_8 is at 32791.
         /// </summary>
-        [ModbusTestProperty(Address = 32791, Type = typeof(UINT16))]
         public float MBREAD_8
         {
             get { return Convert.ToChar(model.Test[nameof(MBREAD_8)].Read()); }
@@ -534,7 +472,6 @@ namespace it.dratefen.controls.ZKEYHW3
         /// <summary>
         /// MBREAD_9 is at 32792.
         /// </summary>
-        [ModbusTestProperty(Address = 32792, Type = typeof(UINT16))]
         public float MBREAD_9
         {
             get { return Convert.ToChar(model.Test[nameof(MBREAD_9)].Read()); }
@@ -543,7 +480,6 @@ namespace it.dratefen.controls.ZKEYHW3
         /// <summary>
         /// MBREAD_10 is at 32793.
         /// </summary>
-        [ModbusTestProperty(Address = 32793, Type = typeof(UINT16))]
         public float MBREAD_10
         {
             get { return Convert.ToChar(model.Test[nameof(MBREAD_10)].Read()); }
@@ -552,7 +488,6 @@ namespace it.dratefen.controls.ZKEYHW3
         /// <summary>
         /// MBREAD_11 is at 32794.
         /// </summary>
-        [ModbusTestProperty(Address = 32794, Type = typeof(UINT16))]
         public float MBREAD_11
         {
             get { return Convert.ToChar(model.Test[nameof(MBREAD_11)].Read()); }
@@ -561,7 +496,6 @@ namespace it.dratefen.controls.ZKEYHW3
         /// <summary>
         /// MBREAD_12 is at 32795.
         /// </summary>
-        [ModbusTestProperty(Address = 32795, Type = typeof(UINT16))]
         public float MBREAD_12
         {
             get { return Convert.ToChar(model.Test[nameof(MBREAD_12)].Read()); }
@@ -570,7 +504,6 @@ namespace it.dratefen.controls.ZKEYHW3
         /// <summary>
         /// MBREAD_13 is at 32796.
         /// </summary>
-        [ModbusTestProperty(Address = 32796, Type = typeof(UINT16))]
         public float MBREAD_13
         {
             get { return Convert.ToChar(model.Test[nameof(MBREAD_13)].Read()); }
@@ -579,7 +512,6 @@ namespace it.dratefen.controls.ZKEYHW3
         /// <summary>
         /// MBREAD_14 is at 32797.
         /// </summary>
-        [ModbusTestProperty(Address = 32797, Type = typeof(UINT16))]
         public float MBREAD_14
         {
             get { return Convert.ToChar(model.Test[nameof(MBREAD_14)].Read()); }
@@ -588,7 +520,6 @@ namespace it.dratefen.controls.ZKEYHW3
         /// <summary>
         /// MBREAD_15 is at 32798.
         /// </summary>
-        [ModbusTestProperty(Address = 32798, Type = typeof(UINT16))]
         public float MBREAD_15
         {
             get { return Convert.ToChar(model.Test[nameof(MBREAD_15)].Read()); }
@@ -597,7 +528,6 @@ namespace it.dratefen.controls.ZKEYHW3
         /// <summary>
         /// MBREAD_16 is at 32799.
         /// </summary>
-        [ModbusTestProperty(Address = 32799, Type = typeof(UINT16))]
         public float MBREAD_16
         {
             get { return Convert.ToChar(model.Test[nameof(MBREAD_16)].Read()); }
@@ -606,7 +536,6 @@ namespace it.dratefen.controls.ZKEYHW3
         /// <summary>
         /// MBREAD_17 is at 32800.
         /// </summary>
-        [ModbusTestProperty(Address = 32800, Type = typeof(UINT16))]
         public float MBREAD_17
         {
             get { return Convert.ToChar(model.Test[nameof(MBREAD_17)].Read()); }
@@ -615,7 +544,6 @@ namespace it.dratefen.controls.ZKEYHW3
         /// <summary>
         /// MBREAD_18 is at 32801.
         /// </summary>
-        [ModbusTestProperty(Address = 32801, Type = typeof(UINT16))]
         public float MBREAD_18
         {
             get { return Convert.ToChar(model.Test[nameof(MBREAD_18)].Read()); }
@@ -624,7 +552,6 @@ namespace it.dratefen.controls.ZKEYHW3
         /// <summary>
         /// MBREAD_19 is at 32802.
         /// </summary>
-        [ModbusTestProperty(Address = 32802, Type = typeof(UINT16))]
         public float MBREAD_19
         {
             get { return Convert.ToChar(model.Test[nameof(MBREAD_19)].Read()); }
@@ -633,7 +560,6 @@ namespace it.dratefen.controls.ZKEYHW3
         /// <summary>
         /// MBREAD_20 is at 32803.
         /// </summary>
-        [ModbusTestProperty(Address = 32803, Type = typeof(UINT16))]
         public float MBREAD_20
         {
             get { return Convert.ToChar(model.Test[nameof(MBREAD_20)].Read()); }
@@ -642,7 +568,6 @@ namespace it.dratefen.controls.ZKEYHW3
         /// <summary>
         /// MBREAD_21 is at 32804.
         /// </summary>
-        [ModbusTestProperty(Address = 32804, Type = typeof(UINT16))]
         public float MBREAD_21
         {
             get { return Convert.ToChar(model.Test[nameof(MBREAD_21)].Read()); }
@@ -651,7 +576,6 @@ namespace it.dratefen.controls.ZKEYHW3
         /// <summary>
         /// MBREAD_22 is at 32805.
         /// </summary>
-        [ModbusTestProperty(Address = 32805, Type = typeof(UINT16))]
         public float MBREAD_22
         {
             get { return Convert.ToChar(model.Test[nameof(MBREAD_22)].Read()); }
@@ -660,7 +584,6 @@ namespace it.dratefen.controls.ZKEYHW3
         /// <summary>
         /// MBREAD_23 is at 32806.
         /// </summary>
-        [ModbusTestProperty(Address = 32806, Type = typeof(UINT16))]
         public float MBREAD_23
         {
             get { return Convert.ToChar(model.Test[nameof(MBREAD_23)].Read()); }
@@ -669,7 +592,6 @@ namespace it.dratefen.controls.ZKEYHW3
         /// <summary>
         /// MBREAD_24 is at 32807.
         /// </summary>
-        [ModbusTestProperty(Address = 32807, Type = typeof(UINT16))]
         public float MBREAD_24
         {
             get { return Convert.ToChar(model.Test[nameof(MBREAD_24)].Read()); }
@@ -678,7 +600,6 @@ namespace it.dratefen.controls.ZKEYHW3
         /// <summary>
         /// MBREAD_25 is at 32808.
         /// </summary>
-        [ModbusTestProperty(Address = 32808, Type = typeof(UINT16))]
         public float MBREAD_25
         {
             get { return Convert.ToChar(model.Test[nameof(MBREAD_25)].Read()); }
@@ -687,7 +608,6 @@ namespace it.dratefen.controls.ZKEYHW3
         /// <summary>
         /// MBREAD_26 is at 32809.
         /// </summary>
-        [ModbusTestProperty(Address = 32809, Type = typeof(UINT16))]
         public float MBREAD_26
         {
             get { return Convert.ToChar(model.Test[nameof(MBREAD_26)].Read()); }
@@ -696,7 +616,6 @@ namespace it.dratefen.controls.ZKEYHW3
         /// <summary>
         /// MBREAD_27 is at 32810.
         /// </summary>
-        [ModbusTestProperty(Address = 32810, Type = typeof(UINT16))]
         public float MBREAD_27
         {
             get { return Convert.ToChar(model.Test[nameof(MBREAD_27)].Read()); }
@@ -705,7 +624,6 @@ namespace it.dratefen.controls.ZKEYHW3
         /// <summary>
         /// MBREAD_28 is at 32811.
         /// </summary>
-        [ModbusTestProperty(Address = 32811, Type = typeof(UINT16))]
         public float MBREAD_28
         {
             get { return Convert.ToChar(model.Test[nameof(MBREAD_28)].Read()); }
@@ -714,7 +632,6 @@ namespace it.dratefen.controls.ZKEYHW3
         /// <summary>
         /// MBREAD_29 is at 32812.
         /// </summary>
-        [ModbusTestProperty(Address = 32812, Type = typeof(UINT16))]
         public float MBREAD_29
         {
             get { return Convert.ToChar(model.Test[nameof(MBREAD_29)].Read()); }
@@ -723,7 +640,6 @@ namespace it.dratefen.controls.ZKEYHW3
         /// <summary>
         /// MBREAD_30 is at 32813.
         /// </summary>
-        [ModbusTestProperty(Address = 32813, Type = typeof(UINT16))]
         public float MBREAD_30
         {
             get { return Convert.ToChar(model.Test[nameof(MBREAD_30)].Read()); }
@@ -732,7 +648,6 @@ namespace it.dratefen.controls.ZKEYHW3
         /// <summary>
         /// MBREAD_31 is at 32814.
         /// </summary>
-        [ModbusTestProperty(Address = 32814, Type = typeof(UINT16))]
         public float MBREAD_31
         {
             get { return Convert.ToChar(model.Test[nameof(MBREAD_31)].Read()); }
@@ -741,7 +656,6 @@ namespace it.dratefen.controls.ZKEYHW3
         /// <summary>
         /// MBREAD_32 is at 32815.
         /// </summary>
-        [ModbusTestProperty(Address = 32815, Type = typeof(UINT16))]
         public float MBREAD_32
         {
             get { return Convert.ToChar(model.Test[nameof(MBREAD_32)].Read()); }
@@ -750,7 +664,6 @@ namespace it.dratefen.controls.ZKEYHW3
         /// <summary>
         /// MBREAD_33 is at 32816.
         /// </summary>
-        [ModbusTestProperty(Address = 32816, Type = typeof(UINT16))]
         public float MBREAD_33
         {
             get { return Convert.ToChar(model.Test[nameof(MBREAD_33)].Read()); }
@@ -759,7 +672,6 @@ namespace it.dratefen.controls.ZKEYHW3
         /// <summary>
         /// MBREAD_34 is at 32817.
         /// </summary>
-        [ModbusTestProperty(Address = 32817, Type = typeof(UINT16))]
         public float MBREAD_34
         {
             get { return Convert.ToChar(model.Test[nameof(MBREAD_34)].Read()); }
@@ -768,7 +680,6 @@ namespace it.dratefen.controls.ZKEYHW3
         /// <summary>
         /// MBREAD_35 is at 32818.
         /// </summary>
-        [ModbusTestProperty(Address = 32818, Type = typeof(UINT16))]
         public float MBREAD_35
         {
             get { return Convert.ToChar(model.Test[nameof(MBREAD_35)].Read()); }
@@ -777,7 +688,6 @@ namespace it.dratefen.controls.ZKEYHW3
         /// <summary>
         /// MBREAD_36 is at 32819.
         /// </summary>
-        [ModbusTestProperty(Address = 32819, Type = typeof(UINT16))]
         public float MBREAD_36
         {
             get { return Convert.ToChar(model.Test[nameof(MBREAD_36)].Read()); }
@@ -786,7 +696,6 @@ namespace it.dratefen.controls.ZKEYHW3
         /// <summary>
         /// MBREAD_37 is at 32820.
         /// </summary>
-        [ModbusTestProperty(Address = 32820, Type = typeof(UINT16))]
         public float MBREAD_37
         {
             get { return Convert.ToChar(model.Test[nameof(MBREAD_37)].Read()); }
@@ -795,7 +704,6 @@ namespace it.dratefen.controls.ZKEYHW3
         /// <summary>
         /// MBREAD_38 is at 32821.
         /// </summary>
-        [ModbusTestProperty(Address = 32821, Type = typeof(UINT16))]
         public float MBREAD_38
         {
             get { return Convert.ToChar(model.Test[nameof(MBREAD_38)].Read()); }
@@ -804,7 +712,6 @@ namespace it.dratefen.controls.ZKEYHW3
         /// <summary>
         /// MBREAD_39 is at 32822.
         /// </summary>
-        [ModbusTestProperty(Address = 32822, Type = typeof(UINT16))]
         public float MBREAD_39
         {
             get { return Convert.ToChar(model.Test[nameof(MBREAD_39)].Read()); }
@@ -813,7 +720,6 @@ namespace it.dratefen.controls.ZKEYHW3
         /// <summary>
         /// MBREAD_40 is at 32823.
         /// </summary>
-        [ModbusTestProperty(Address = 32823, Type = typeof(UINT16))]
         public float MBREAD_40
         {
             get { return Convert.ToChar(model.Test[nameof(MBREAD_40)].Read()); }
@@ -822,7 +728,6 @@ namespace it.dratefen.controls.ZKEYHW3
         /// <summary>
         /// MBREAD_41 is at 32824.
         /// </summary>
-        [ModbusTestProperty(Address = 32824, Type = typeof(UINT16))]
         public float MBREAD_41
         {
             get { return Convert.ToChar(model.Test[nameof(MBREAD_41)].Read()); }
@@ -831,7 +736,6 @@ namespace it.dratefen.controls.ZKEYHW3
         /// <summary>
         /// MBREAD_42 is at 32825.
         /// </summary>
-        [ModbusTestProperty(Address = 32825, Type = typeof(UINT16))]
         public float MBREAD_42
         {
             get { return Convert.ToChar(model.Test[nameof(MBREAD_42)].Read()); }
@@ -840,7 +744,6 @@ namespace it.dratefen.controls.ZKEYHW3
         /// <summary>
         /// MBREAD_43 is at 32826.
         /// </summary>
-        [ModbusTestProperty(Address = 32826, Type = typeof(UINT16))]
         public float MBREAD_43
         {
             get { return Convert.ToChar(model.Test[nameof(MBREAD_43)].Read()); }
@@ -849,7 +752,6 @@ namespace it.dratefen.controls.ZKEYHW3
         /// <summary>
         /// MBREAD_44 is at 32827.
         /// </summary>
-        [ModbusTestProperty(Address = 32827, Type = typeof(UINT16))]
         public float MBREAD_44
         {
             get { return Convert.ToChar(model.Test[nameof(MBREAD_44)].Read()); }
@@ -858,7 +760,6 @@ namespace it.dratefen.controls.ZKEYHW3
         /// <summary>
         /// MBREAD_45 is at 32828.
         /// </summary>
-        [ModbusTestProperty(Address = 32828, Type = typeof(UINT16))]
         public float MBREAD_45
         {
             get { return Convert.ToChar(model.Test[nameof(MBREAD_45)].Read()); }
@@ -867,7 +768,6 @@ namespace it.dratefen.controls.ZKEYHW3
         /// <summary>
         /// MBREAD_46 is at 32829.
         /// </summary>
-        [ModbusTestProperty(Address = 32829, Type = typeof(UINT16))]
         public float MBREAD_46
         {
             get { return Convert.ToChar(model.Test[nameof(MBREAD_46)].Read()); }
@@ -876,7 +776,6 @@ namespace it.dratefen.controls.ZKEYHW3
         /// <summary>
         /// MBREAD_47 is at 32830.
         /// </summary>
-        [ModbusTestProperty(Address = 32830, Type = typeof(UINT16))]
         public float MBREAD_47
         {
             get { return Convert.ToChar(model.Test[nameof(MBREAD_47)].Read()); }
@@ -885,7 +784,6 @@ namespace it.dratefen.controls.ZKEYHW3
         /// <summary>
         /// MBREAD_48 is at 32831.
         /// </summary>
-        [ModbusTestProperty(Address = 32831, Type = typeof(UINT16))]
         public float MBREAD_48
         {
             get { return Convert.ToChar(model.Test[nameof(MBREAD_48)].Read()); }
@@ -894,7 +792,6 @@ namespace it.dratefen.controls.ZKEYHW3
         /// <summary>
         /// MBREAD_49 is at 32832.
         /// </summary>
-        [ModbusTestProperty(Address = 32832, Type = typeof(UINT16))]
         public float MBREAD_49
         {
             get { return Convert.ToChar(model.Test[nameof(MBREAD_49)].Read()); }
@@ -903,7 +800,6 @@ namespace it.dratefen.controls.ZKEYHW3
         /// <summary>
         /// MBREAD_50 is at 32833.
         /// </summary>
-        [ModbusTestProperty(Address = 32833, Type = typeof(UINT16))]
         public float MBREAD_50
         {
             get { return Convert.ToChar(model.Test[nameof(MBREAD_50)].Read()); }
@@ -912,7 +808,6 @@ namespace it.dratefen.controls.ZKEYHW3
         /// <summary>
         /// MBREAD_51 is at 32834.
         /// </summary>
-        [ModbusTestProperty(Address = 32834, Type = typeof(UINT16))]
         public float MBREAD_51
         {
             get { return Convert.ToChar(model.Test[nameof(MBREAD_51)].Read()); }
@@ -922,7 +817,6 @@ namespace it.dratefen.controls.ZKEYHW3
         /// MBREAD_52 is at 32835, the last polled reading. A new reading would go at 32836 and be
         /// named MBREAD_53 to keep the 32783 + n rule.
         /// </summary>
-        [ModbusTestProperty(Address = 32835, Type = typeof(UINT16))]
         public float MBREAD_52
         {
             get { return Convert.ToChar(model.Test[nameof(MBREAD_52)].Read()); }

@@ -3,11 +3,6 @@ using System.Windows.Forms;
 using System.Xml.XPath;
 using it.dratefen.controls.ZKEYHW3;
 using it.dratefen.modules;
-using it.dratefen.modules.bindings;
-using it.dratefen.modules.enums;
-using it.dratefen.modules.Factories;
-using it.dratefen.modules.managers;
-using it.dratefen.modules.Variables;
 
 namespace it.dratefen.controls.ZKEYHW3
 {

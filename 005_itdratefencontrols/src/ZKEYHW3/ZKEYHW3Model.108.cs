@@ -1,7 +1,5 @@
 using System;
 using it.dratefen.modules;
-using DratefenUtility;
-using it.dratefen.modules.modbus.datapoints;
 
 namespace it.dratefen.controls.ZKEYHW3 {
     /// <summary>
@@ -10,7 +8,7 @@ namespace it.dratefen.controls.ZKEYHW3 {
     /// property name are always the same text. A copied block must change all three together, or it
     /// will read one register, write another, or announce a change under a name nobody listens for.
     /// </summary>
-    public class ZKEYHW3Model : AModel {
+    public partial class ZKEYHW3Model : AModel {
         /// <summary>
         /// Every property in this class follows this one pattern, so the rules given here hold for
         /// all of them. Apart from the key, each reads and writes only its own entry and shares no

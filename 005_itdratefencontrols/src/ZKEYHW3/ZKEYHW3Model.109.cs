@@ -1,6 +1,5 @@
 using System;
 using it.dratefen.modules;
-using it.dratefen.modules.adapter;
 using System.Windows.Forms;
 
 
@@ -12,7 +11,7 @@ namespace it.dratefen.controls.ZKEYHW3
     /// <summary>
     /// Model of the control
     /// </summary>
-    public class ZKEYHW3Model : AModel
+    public partial class ZKEYHW3Model : AModel
     {
         /// <summary>
         /// Each property in this model covers one register, from MBREAD_809 to MBREAD_934 with no

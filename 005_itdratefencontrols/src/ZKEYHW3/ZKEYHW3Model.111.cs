@@ -2,8 +2,6 @@ namespace it.dratefen.controls.ZKEYHW3
 {
     using it.dratefen.modules;
     using it.dratefen.modules.modbus;
-    using it.dratefen.modules.models;
-    using it.dratefen.rnet.contracts.client;
     using System;
 
     public partial class ZKEYHW3Model : AModel

@@ -1,5 +1,4 @@
 using it.dratefen.controls.ZKEYHW3;
-using DratefenUtility;
 using System;
 using it.dratefen.modules;
 using it.dratefen.modules.modbus;

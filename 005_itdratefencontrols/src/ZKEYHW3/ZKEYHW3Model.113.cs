@@ -1,9 +1,5 @@
 using System;
 using System.Windows.Forms;
-using it.dratefen.device;
-using it.dratefen.JsonManipulationLibrary;
-using DratefenUtility;
-using it.dratefen.utilities;
 using async = System.Threading.Tasks;
 namespace it.dratefen.controls.ZKEYHW3
 {

@@ -7,7 +7,7 @@ namespace it.dratefen.controls.ZKEYHW3
     /// Each property reads or writes the device on every access, so repeated gets are separate
     /// device reads and their values can differ.
     /// </summary>
-    public class ZKEYHW3Model : AModel
+    public partial class ZKEYHW3Model : AModel
     {
         #region SAdvantECU Symbol
         /// <summary>

@@ -1,8 +1,6 @@
 using System;
 using it.dratefen.modules;
 using it.dratefen.selrializer;
-using it.dratefen.global;
-using Utility;
 
 namespace it.dratefen.controls.ZKEYHW3
 {

@@ -1,6 +1,5 @@
 using System;
 using it.dratefen.rnet.contracts;
-using DratefenUtility.DratefenUtility;
 using it.dratefen.modules;
 using System.Windows.Forms;
 

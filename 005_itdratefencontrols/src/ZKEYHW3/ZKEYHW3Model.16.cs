@@ -2,8 +2,6 @@ using System;
 using System.Collections.Concurrent;
 using System.Windows.Forms;
 using it.dratefen.controls;
-using DratefenUtility;
-using static it.dratefen.modules.modbus.ModuleRS458B;
 
 namespace it.dratefen.controls.ZKEYHW3
 {

@@ -1,6 +1,5 @@
 using System;
 using it.dratefen.modules;
-using it.dratefen.rnet.models;
 using it.dratefen.rnet;
 
 namespace it.dratefen.controls.ZKEYHW3

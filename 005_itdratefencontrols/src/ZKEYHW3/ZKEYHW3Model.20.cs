@@ -1,10 +1,6 @@
 using it.dratefen.modules;
 using System;
 using System.Windows.Forms;
-using it.dratefen.modules.exceptions;
-using it.dratefen.modules.contracts;
-using it.dratefen.modules.htmlconverter;
-using it.dratefen.modules.serializer;
 
 namespace it.dratefen.controls.ZKEYHW3
 {

@@ -3,9 +3,7 @@ using System;
 using System.Windows.Forms;
 using it.dratefen.modules;
 using it.dratefen.modules.modbus;
-using it.dratefen.model;
 using System.Linq.Expressions;
-using it.dratefen.rnet.common;
 
 
 

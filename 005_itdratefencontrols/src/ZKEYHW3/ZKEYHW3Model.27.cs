@@ -1,6 +1,4 @@
-using it.dratefen.modules.classes;
 using it.dratefen.modules;
-using it.dratefen.modules.modbus.classes;
 using System;
 namespace it.dratefen.controls.ZKEYHW3
 {

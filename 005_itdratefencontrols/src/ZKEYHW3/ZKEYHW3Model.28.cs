@@ -1,7 +1,5 @@
 using System;
 using it.dratefen.modules;
-using it.dratefen.modules.connection;
-using it.dratefen.modules.Controls;
 using it.dratefen.modules.modbus;
 
 namespace it.dratefen.controls.ZKEYHW3

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Xml.Serialization;
 using it.dratefen.modules;
 using it.dratefen.rnet.contracts;
-using DratefenUtility;
 
 namespace it.dratefen.controls.ZKEYHW3
 {

@@ -1,9 +1,7 @@
 using System;
 using it.dratefen.controls;
-using it.dratefen.logger;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using DratefenUtility;
 using static it.dratefen.controls.ZKEYHW3.ZKEYHW3Model;
 
 namespace it.dratefen.controls.ZKEYHW3

@@ -9,7 +9,7 @@ namespace it.dratefen.controls.ZKEYHW3
   /// and only then raises the change event under that name, so a bound screen that reads back on
   /// the event sees the new value.
   /// </summary>
-  public class ZKEYHW3Model : AModel
+  public partial class ZKEYHW3Model : AModel
   {
 
     #region Properties TARGET_194

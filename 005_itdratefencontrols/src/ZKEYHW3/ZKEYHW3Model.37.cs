@@ -1,8 +1,5 @@
 using System;
 using it.dratefen.modules;
-using it.dratefen.modules.device;
-using it.dratefen.modules.model;
-using it.dratefen.modules.tcp;
 
 namespace it.dratefen.controls.ZKEYHW3
 {

@@ -1,6 +1,5 @@
 namespace it.dratefen.controls.ZKEYHW3
 {
-    using it.dratefen.controls.ZKEYHW3.Configurators.SubDevices;
     using System;
     using it.dratefen.modules;
 

@@ -1,5 +1,4 @@
 using it.dratefen.modules;
-using it.dratefen.selrializer.types.dbg;
 using it.dratefen.modules.modbus;
 using System;
 using it.dratefen.rnet.contracts;

@@ -2,7 +2,6 @@ using System;
 using it.dratefen.modules;
 using it.dratefen.selrializer;
 using it.dratefen.rnet;
-using it.dratefen.rnet.contracts.control;
 
 namespace it.dratefen.controls.ZKEYHW3
 {

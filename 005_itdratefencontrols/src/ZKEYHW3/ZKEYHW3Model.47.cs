@@ -4,7 +4,6 @@ using it.dratefen.modules;
 using System.Windows.Forms.Design;
 using System.Runtime.CompilerServices;
 using System.Xml.Serialization;
-using DratefenUtility;
 using it.dratefen.modules.modbus;
 
 namespace it.dratefen.controls.ZKEYHW3

@@ -2,11 +2,7 @@ namespace it.dratefen.controls.ZKEYHW3
 {
 
     using System;
-    using it.dratefen.modbus;
     using it.dratefen.modules;
-    using it.dratefen.modules.interfaces;
-    using static COREHW_Model;
-    using it.dratefen.modules.enums;
 
     public partial class ZKEYHW3Model : AModel
     {

@@ -1,9 +1,7 @@
-using it.dratefen.rnet.contracts.external.hmi.model.tag;
 using System;
 using System.Drawing.Design;
 
 using it.dratefen.modules;
-using it.dratefen.modules.manager;
 
 
 namespace it.dratefen.controls.ZKEYHW3

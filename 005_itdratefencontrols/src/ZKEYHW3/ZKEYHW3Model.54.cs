@@ -1,5 +1,4 @@
 using System;
-using it.dratefen;
 using it.dratefen.modules;
 
 

@@ -8,7 +8,7 @@ namespace it.dratefen.controls.ZKEYHW3 {
     /// <summary>
     /// Classe che rappresenta il Model ZKEYHW3 dello SmartUIControl
     /// </summary>
-    public class ZKEYHW3Model : AModel {
+    public partial class ZKEYHW3Model : AModel {
         /// <summary>
         /// Proprietà Wrapper del Parametro TAG_RS485_REG_ADDR_293 (Index Parametro: 0).
         /// </summary>

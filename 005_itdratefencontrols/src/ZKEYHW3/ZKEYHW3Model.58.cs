@@ -5,7 +5,6 @@ using it.dratefen.modules.modbus;
 
 namespace it.dratefen.controls.ZKEYHW3
 {
-    using it.dratefen.controls.ZKEYHW3.Command;
 
     public partial class ZKEYHW3Model : AModel
     {

@@ -10,7 +10,7 @@ namespace it.dratefen.controls.ZKEYHW3 {
   /// Slot numbers are the suffix: 315 holds only the last two command fields, 316 to 319 are full,
   /// and 320 holds only the tag fields up to the data type.
   /// </summary>
-  public class ZKEYHW3Model : AModel {
+  public partial class ZKEYHW3Model : AModel {
     
     /// <summary>
     /// The getter narrows through Convert.ToUInt16, so the result is always 0 to 65535 even though

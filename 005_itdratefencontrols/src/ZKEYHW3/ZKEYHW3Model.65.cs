@@ -1,10 +1,6 @@
 using System;
-using it.dratefen.controls.ZMOD02;
-using it.dratefen.controls.ZMOD02.Helper;
-using it.dratefen.controls.ZMOD02.UI;
 using it.dratefen.modules;
 using it.dratefen.modules.modbus;
-using it.dratefen.modules.WidgetsViewModels;
 
 namespace it.dratefen.controls.ZKEYHW3 
 {

@@ -1,5 +1,4 @@
 using it.dratefen.modules;
-using it.dratefen.modules.rnet;
 using System;
 
 namespace it.dratefen.controls.ZKEYHW3

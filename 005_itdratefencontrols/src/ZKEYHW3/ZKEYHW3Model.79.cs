@@ -1,7 +1,5 @@
 using System;
-using it.dratefen.modules.calib;
 using it.dratefen.modules;
-using it.dratefen.enums;
 using System.Windows.Forms;
 using System.Timers;
 

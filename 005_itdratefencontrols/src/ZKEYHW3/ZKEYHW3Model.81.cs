@@ -1,7 +1,5 @@
 using System;
 using it.dratefen.modules;
-using it.dratefen.modules.Extensions;
-using it.dratefen.rnet.datetime;
 using it.dratefen.selrializer;
 
 #region Auto Generated Code

@@ -9,7 +9,7 @@ namespace it.dratefen.controls.ZKEYHW3
     /// change notification with the same key. The property name and the key are always identical,
     /// so a rename must change both strings and the name together.
     /// </summary>
-    public class ZKEYHW3Model : AModel
+    public partial class ZKEYHW3Model : AModel
     {
         #region 24VDC
 

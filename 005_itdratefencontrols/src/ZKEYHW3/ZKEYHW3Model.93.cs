@@ -1,9 +1,7 @@
 #pragma warning disable IDE1006
 
-using it.dratefen.selrializer.models;
 using System;
 using it.dratefen.modules;
-using it.dratefen.modules.com.ethernet;
 using System.Collections.Concurrent;
 
 namespace it.dratefen.controls.ZKEYHW3

@@ -1,12 +1,8 @@
 using System;
 using it.dratefen.modules;
-using DratefenUtility;
 using it.dratefen.selrializer;
 using it.dratefen.rnet.contracts;
-using it.dratefen.rnet.contracts.LogProvider;
 using it.dratefen.modules.modbus;
-using it.dratefen.controls.EMU_5T_530.Controls;
-using it.dratefen.controls.EMU_5T_530;
 
 namespace it.dratefen.controls.ZKEYHW3
 {

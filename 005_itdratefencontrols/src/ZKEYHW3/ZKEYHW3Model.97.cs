@@ -1,7 +1,5 @@
 using System;
 using it.dratefen.modules;
-using it.dratefen.modules.drawing;
-using it.dratefen.rnet.contracts.attributes;
 
 namespace it.dratefen.controls.ZKEYHW3
 {

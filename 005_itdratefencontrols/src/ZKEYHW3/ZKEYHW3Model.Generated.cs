@@ -1,6 +1,5 @@
 using System;
 using it.dratefen.modules;
-using it.dratefen.modules.interfaces;
 
 namespace it.dratefen.controls.ZKEYHW3
 {

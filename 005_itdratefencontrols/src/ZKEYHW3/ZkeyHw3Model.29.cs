@@ -2,7 +2,6 @@ namespace it.dratefen.controls.ZKEYHW3 {
   using System;
   using it.dratefen.modules;
   using it.dratefen.modules.modbus;
-  using it.dratefen.rnet.contracts.eModbusServer;
 
   public partial class ZKEYHW3Model : it.dratefen.modules.AModel {
 

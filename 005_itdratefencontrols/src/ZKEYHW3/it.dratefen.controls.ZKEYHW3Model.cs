@@ -10,7 +10,7 @@ namespace it.dratefen.controls.ZKEYHW3
     /// maps one-to-one to a parameter key of the same name. The tag properties repeat in groups
     /// numbered by a trailing slot index, 1 through 5.
     /// </summary>
-    public class ZKEYHW3Model : AModel
+    public partial class ZKEYHW3Model : AModel
     {
         /// <summary>
         /// Fixed values returned as-is. They are not read from the parameter model or the device.

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using DratefenUtility;
 using it.dratefen.modules;
 
 namespace it.dratefen.controls.ZKEYMBUS {

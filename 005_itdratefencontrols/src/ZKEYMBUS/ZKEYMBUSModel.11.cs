@@ -1,10 +1,5 @@
 using System;
-using it.Engineering.Selrializer.Factories;
 using it.dratefen.modules;
-using it.dratefen.rnet.contracts.GPRS;
-using it.dratefen.rnet.contracts.GPRS.Messages;
-using it.dratefen.TCPIP;
-using it.dratefen.rnet.contracts.Bimbus;
 using it.dratefen.rnet.contracts;
 using it.dratefen.selrializer;
 

@@ -1,6 +1,4 @@
 using it.dratefen.modules;
-using it.dratefen.modules.helpers;
-using it.dratefen.modules.interfaces;
 using it.dratefen.rnet.contracts;
 using System;
 

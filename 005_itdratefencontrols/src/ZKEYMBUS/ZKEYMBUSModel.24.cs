@@ -1,6 +1,5 @@
 using System;
 using it.dratefen.modules;
-using it.dratefen.modules.misc;
 
 namespace it.dratefen.controls.ZKEYMBUS
 {
@@ -12,7 +11,7 @@ namespace it.dratefen.controls.ZKEYMBUS
     /// event names come from nameof, so renaming a property changes the event name but not the key
     /// it reads and writes.
     /// </summary>
-    public class ZKEYMBUSModel : AModel
+    public partial class ZKEYMBUSModel : AModel
     {
         /// <summary>
         /// The stored value is cast straight to byte before ConvertToEnum. Unboxing only succeeds

@@ -1,5 +1,4 @@
 using it.dratefen.modules;
-using it.dratefen.modules.contracts;
 using System;
 
 namespace it.dratefen.controls.ZKEYMBUS

@@ -2,8 +2,6 @@ using System;
 using System.Windows.Forms;
 using it.dratefen.modules;
 using it.dratefen.modules.modbus;
-using Dratefen.Utility;
-using static it.dratefen.modules.RRProtocol;
 
 namespace it.dratefen.controls.ZKEYMBUS
 {

@@ -1,7 +1,5 @@
 using it.dratefen.controls.Properties;
 using it.dratefen.modules;
-using it.dratefen.rnet.contracts.modbus.enums;
-using it.dratefen.rnet.contracts.zk2.enums;
 using System;
 using System.Windows.Forms;
 

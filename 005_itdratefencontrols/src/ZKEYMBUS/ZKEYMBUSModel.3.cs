@@ -1,9 +1,6 @@
 using System;
 using it.dratefen.modules;
 using it.dratefen.controls;
-using it.dratefen.controls.ZKEYMBUS.Properties;
-using it.dratefen.modules.intellimod;
-using static DratefenUtility.DataManipulate;
 using it.dratefen.controls.ZKEYMBUS;
 
 namespace it.dratefen.controls.ZKEYMBUS

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Drawing.Design;
-using DratefenUtility;
 using it.dratefen.modules.modbus;
 using it.dratefen.rnet.contracts;
 using it.dratefen.modules;
@@ -20,7 +19,6 @@ namespace it.dratefen.controls.ZKEYMBUS
         /// be read back. A larger or negative value throws OverflowException instead of being
         /// clipped. A null stored value reads as 0.
         /// </summary>
-        [DratefenPropertyAttribute("Sensor address")]
 		public Int32 TAG_TCP_REG_ADDR_227
 		{
 			get{return System.Convert.ToUInt16(model.Parameters["TAG_TCP_REG_ADDR_227"].Read());}
@@ -31,7 +29,6 @@ namespace it.dratefen.controls.ZKEYMBUS
 				this.raiseEvent("TAG_TCP_REG_ADDR_227");
 			}
 		}
-		[DratefenPropertyAttribute("Sensor Model")]
 		public TARGET_CONNECTED_TO TAG_RS485_227
 		{
 			// The (byte) cast unboxes, so the stored object must be a boxed byte. A boxed int or
@@ -45,7 +42,6 @@ namespace it.dratefen.controls.ZKEYMBUS
 				this.raiseEvent("TAG_RS485_227");
 			}
 		}
-		[DratefenPropertyAttribute("Data Type")]
 		public TARGET_REGISTER_DATA_TYPE TAG_RS485_DATA_TYPE_227
 		{
 			// As for the sensor model, the stored data type must unbox as a byte. The enum
@@ -56,7 +52,6 @@ namespace it.dratefen.controls.ZKEYMBUS
 				this.raiseEvent("TAG_RS485_DATA_TYPE_227");
 			}
 		}
-		[DratefenPropertyAttribute("MBUS DRIVER")]
 		public Int32 TAG_MBUS_DEV_227
 		{
 			// The driver number is read as UInt16, so it reads back only in 0..65535 even though
@@ -72,7 +67,6 @@ namespace it.dratefen.controls.ZKEYMBUS
 		/// -32768..32767, so a negative exponent such as -3 reads back as -3. Values outside that
 		/// range throw OverflowException.
 		/// </summary>
-		[DratefenPropertyAttribute("MBUS Exponent")]
 		public Int32 TAG_MBUS_RECORD_EXPONENT_227
 		{
 			// Int16 is widened to Int32 here with no loss. Setting 40000 is accepted by the setter
@@ -83,7 +77,6 @@ namespace it.dratefen.controls.ZKEYMBUS
 				this.raiseEvent("TAG_MBUS_RECORD_EXPONENT_227");
 			}
 		}
-		[DratefenPropertyAttribute("MBUS Record Jump")]
 		public float TAG_MBUS_RECORD_POS_227
 		{
 			// The stored value goes through Convert.ToChar, and the resulting char is widened to
@@ -97,7 +90,6 @@ namespace it.dratefen.controls.ZKEYMBUS
 				this.raiseEvent("TAG_MBUS_RECORD_POS_227");
 			}
 		}
-		[DratefenPropertyAttribute("Register address")]
 		public Int32 TAG_RS485_REG_ADDR_227
 		{
 			// Same UInt16 rule as the TCP register address: 0..65535 reads back, and anything else
@@ -108,7 +100,6 @@ namespace it.dratefen.controls.ZKEYMBUS
 				this.raiseEvent("TAG_RS485_REG_ADDR_227");
 			}
 		}
-		[DratefenPropertyAttribute("Sensor address")]
 		public float TAG_RS485_ADDR_227
 		{
 			// The RS485 sensor address follows the same char-to-float path as the record position.
@@ -119,7 +110,6 @@ namespace it.dratefen.controls.ZKEYMBUS
 				this.raiseEvent("TAG_RS485_ADDR_227");
 			}
 		}
-		[DratefenPropertyAttribute("ADDR slave")]
 		public byte[] TAG_VCONST_227
 		{
 			// The stored object must be a byte array or null. Any other type throws
@@ -133,7 +123,6 @@ namespace it.dratefen.controls.ZKEYMBUS
 				this.raiseEvent("TAG_VCONST_227");
 			}
 		}
-		[DratefenPropertyAttribute("Custom name")]
 		public string TAG_NOME_228
 		{
 			// Convert.ToString turns a null stored value into an empty string. A caller therefore
@@ -146,7 +135,6 @@ namespace it.dratefen.controls.ZKEYMBUS
 				this.raiseEvent("TAG_NOME_228");
 			}
 		}
-		[DratefenPropertyAttribute("Request type")]
 		public TARGET_MODBUS_REQUEST_TYPE TAG_TCP_MB_TYPE_228
 		{
 			// Request type is stored as a single byte. The unboxing cast fails unless the stored
@@ -157,7 +145,6 @@ namespace it.dratefen.controls.ZKEYMBUS
 				this.raiseEvent("TAG_TCP_MB_TYPE_228");
 			}
 		}
-		[DratefenPropertyAttribute("Sensor address")]
 		public Int32 TAG_TCP_REG_ADDR_228
 		{
 			// Each numbered tag repeats the same block of fields, and only the numeric suffix in
@@ -170,7 +157,6 @@ namespace it.dratefen.controls.ZKEYMBUS
 				this.raiseEvent("TAG_TCP_REG_ADDR_228");
 			}
 		}
-		[DratefenPropertyAttribute("Sensor Model")]
 		public TARGET_CONNECTED_TO TAG_RS485_228
 		{
 			get{return  model.ConvertToEnum<TARGET_CONNECTED_TO>(((byte)model.Parameters["TAG_RS485_228"].Read()));}
@@ -179,7 +165,6 @@ namespace it.dratefen.controls.ZKEYMBUS
 				this.raiseEvent("TAG_RS485_228");
 			}
 		}
-		[DratefenPropertyAttribute("Data Type")]
 		public TARGET_REGISTER_DATA_TYPE TAG_RS485_DATA_TYPE_228
 		{
 			get{return  model.ConvertToEnum<TARGET_REGISTER_DATA_TYPE>(((byte)model.Parameters["TAG_RS485_DATA_TYPE_228"].Read()));}
@@ -188,7 +173,6 @@ namespace it.dratefen.controls.ZKEYMBUS
 				this.raiseEvent("TAG_RS485_DATA_TYPE_228");
 			}
 		}
-		[DratefenPropertyAttribute("MBUS DRIVER")]
 		public Int32 TAG_MBUS_DEV_228
 		{
 			get{return System.Convert.ToUInt16(model.Parameters["TAG_MBUS_DEV_228"].Read());}
@@ -197,7 +181,6 @@ namespace it.dratefen.controls.ZKEYMBUS
 				this.raiseEvent("TAG_MBUS_DEV_228");
 			}
 		}
-		[DratefenPropertyAttribute("MBUS Exponent")]
 		public Int32 TAG_MBUS_RECORD_EXPONENT_228
 		{
 			// Signed read, as for every exponent field: -32768..32767.
@@ -207,7 +190,6 @@ namespace it.dratefen.controls.ZKEYMBUS
 				this.raiseEvent("TAG_MBUS_RECORD_EXPONENT_228");
 			}
 		}
-		[DratefenPropertyAttribute("MBUS Record Jump")]
 		public float TAG_MBUS_RECORD_POS_228
 		{
 			// Whole-number float in 0..65535, read through Convert.ToChar.
@@ -217,7 +199,6 @@ namespace it.dratefen.controls.ZKEYMBUS
 				this.raiseEvent("TAG_MBUS_RECORD_POS_228");
 			}
 		}
-		[DratefenPropertyAttribute("Register address")]
 		public Int32 TAG_RS485_REG_ADDR_228
 		{
 			get{return System.Convert.ToUInt16(model.Parameters["TAG_RS485_REG_ADDR_228"].Read());}
@@ -226,7 +207,6 @@ namespace it.dratefen.controls.ZKEYMBUS
 				this.raiseEvent("TAG_RS485_REG_ADDR_228");
 			}
 		}
-		[DratefenPropertyAttribute("Sensor address")]
 		public float TAG_RS485_ADDR_228
 		{
 			get{return System.Convert.ToChar(model.Parameters["TAG_RS485_ADDR_228"].Read());}
@@ -235,7 +215,6 @@ namespace it.dratefen.controls.ZKEYMBUS
 				this.raiseEvent("TAG_RS485_ADDR_228");
 			}
 		}
-		[DratefenPropertyAttribute("ADDR slave")]
 		public byte[] TAG_VCONST_228
 		{
 			// The byte array is returned by reference from the parameter store without copying.
@@ -245,7 +224,6 @@ namespace it.dratefen.controls.ZKEYMBUS
 				this.raiseEvent("TAG_VCONST_228");
 			}
 		}
-		[DratefenPropertyAttribute("Custom name")]
 		public string TAG_NOME_229
 		{
 			// A null name reads back as an empty string.
@@ -255,7 +233,6 @@ namespace it.dratefen.controls.ZKEYMBUS
 				this.raiseEvent("TAG_NOME_229");
 			}
 		}
-		[DratefenPropertyAttribute("Request type")]
 		public TARGET_MODBUS_REQUEST_TYPE TAG_TCP_MB_TYPE_229
 		{
 			// The stored object must unbox as a byte.
@@ -265,7 +242,6 @@ namespace it.dratefen.controls.ZKEYMBUS
 				this.raiseEvent("TAG_TCP_MB_TYPE_229");
 			}
 		}
-		[DratefenPropertyAttribute("Sensor address")]
 		public Int32 TAG_TCP_REG_ADDR_229
 		{
 			get{return System.Convert.ToUInt16(model.Parameters["TAG_TCP_REG_ADDR_229"].Read());}
@@ -274,7 +250,6 @@ namespace it.dratefen.controls.ZKEYMBUS
 				this.raiseEvent("TAG_TCP_REG_ADDR_229");
 			}
 		}
-		[DratefenPropertyAttribute("Sensor Model")]
 		public TARGET_CONNECTED_TO TAG_RS485_229
 		{
 			get{return  model.ConvertToEnum<TARGET_CONNECTED_TO>(((byte)model.Parameters["TAG_RS485_229"].Read()));}
@@ -283,7 +258,6 @@ namespace it.dratefen.controls.ZKEYMBUS
 				this.raiseEvent("TAG_RS485_229");
 			}
 		}
-		[DratefenPropertyAttribute("Data Type")]
 		public TARGET_REGISTER_DATA_TYPE TAG_RS485_DATA_TYPE_229
 		{
 			get{return  model.ConvertToEnum<TARGET_REGISTER_DATA_TYPE>(((byte)model.Parameters["TAG_RS485_DATA_TYPE_229"].Read()));}
@@ -292,7 +266,6 @@ namespace it.dratefen.controls.ZKEYMBUS
 				this.raiseEvent("TAG_RS485_DATA_TYPE_229");
 			}
 		}
-		[DratefenPropertyAttribute("MBUS DRIVER")]
 		public Int32 TAG_MBUS_DEV_229
 		{
 			// Driver number range on read is 0..65535.
@@ -302,7 +275,6 @@ namespace it.dratefen.controls.ZKEYMBUS
 				this.raiseEvent("TAG_MBUS_DEV_229");
 			}
 		}
-		[DratefenPropertyAttribute("MBUS Exponent")]
 		public Int32 TAG_MBUS_RECORD_EXPONENT_229
 		{
 			get{return System.Convert.ToInt16(model.Parameters["TAG_MBUS_RECORD_EXPONENT_229"].Read());}
@@ -311,7 +283,6 @@ namespace it.dratefen.controls.ZKEYMBUS
 				this.raiseEvent("TAG_MBUS_RECORD_EXPONENT_229");
 			}
 		}
-		[DratefenPropertyAttribute("MBUS Record Jump")]
 		public float TAG_MBUS_RECORD_POS_229
 		{
 			// Record position reads as a whole number in 0..65535.
@@ -321,7 +292,6 @@ namespace it.dratefen.controls.ZKEYMBUS
 				this.raiseEvent("TAG_MBUS_RECORD_POS_229");
 			}
 		}
-		[DratefenPropertyAttribute("Register address")]
 		public Int32 TAG_RS485_REG_ADDR_229
 		{
 			get{return System.Convert.ToUInt16(model.Parameters["TAG_RS485_REG_ADDR_229"].Read());}
@@ -330,7 +300,6 @@ namespace it.dratefen.controls.ZKEYMBUS
 				this.raiseEvent("TAG_RS485_REG_ADDR_229");
 			}
 		}
-		[DratefenPropertyAttribute("Sensor address")]
 		public float TAG_RS485_ADDR_229
 		{
 			// Sensor address reads as a whole number in 0..65535 via char.
@@ -340,7 +309,6 @@ namespace it.dratefen.controls.ZKEYMBUS
 				this.raiseEvent("TAG_RS485_ADDR_229");
 			}
 		}
-		[DratefenPropertyAttribute("ADDR slave")]
 		public byte[] TAG_VCONST_229
 		{
 			get{return (byte[])model.Parameters["TAG_VCONST_229"].Read();}
@@ -349,7 +317,6 @@ namespace it.dratefen.controls.ZKEYMBUS
 				this.raiseEvent("TAG_VCONST_229");
 			}
 		}
-		[DratefenPropertyAttribute("Custom name")]
 		public string TAG_NOME_230
 		{
 			get{return System.Convert.ToString(model.Parameters["TAG_NOME_230"].Read());}
@@ -358,7 +325,6 @@ namespace it.dratefen.controls.ZKEYMBUS
 				this.raiseEvent("TAG_NOME_230");
 			}
 		}
-		[DratefenPropertyAttribute("Request type")]
 		public TARGET_MODBUS_REQUEST_TYPE TAG_TCP_MB_TYPE_230
 		{
 			// The stored object must unbox as a byte.
@@ -368,7 +334,6 @@ namespace it.dratefen.controls.ZKEYMBUS
 				this.raiseEvent("TAG_TCP_MB_TYPE_230");
 			}
 		}
-		[DratefenPropertyAttribute("Sensor address")]
 		public Int32 TAG_TCP_REG_ADDR_230
 		{
 			get{return System.Convert.ToUInt16(model.Parameters["TAG_TCP_REG_ADDR_230"].Read());}
@@ -377,7 +342,6 @@ namespace it.dratefen.controls.ZKEYMBUS
 				this.raiseEvent("TAG_TCP_REG_ADDR_230");
 			}
 		}
-		[DratefenPropertyAttribute("Sensor Model")]
 		public TARGET_CONNECTED_TO TAG_RS485_230
 		{
 			get{return  model.ConvertToEnum<TARGET_CONNECTED_TO>(((byte)model.Parameters["TAG_RS485_230"].Read()));}
@@ -386,7 +350,6 @@ namespace it.dratefen.controls.ZKEYMBUS
 				this.raiseEvent("TAG_RS485_230");
 			}
 		}
-		[DratefenPropertyAttribute("Data Type")]
 		public TARGET_REGISTER_DATA_TYPE TAG_RS485_DATA_TYPE_230
 		{
 			get{return  model.ConvertToEnum<TARGET_REGISTER_DATA_TYPE>(((byte)model.Parameters["TAG_RS485_DATA_TYPE_230"].Read()));}
@@ -395,7 +358,6 @@ namespace it.dratefen.controls.ZKEYMBUS
 				this.raiseEvent("TAG_RS485_DATA_TYPE_230");
 			}
 		}
-		[DratefenPropertyAttribute("MBUS DRIVER")]
 		public Int32 TAG_MBUS_DEV_230
 		{
 			get{return System.Convert.ToUInt16(model.Parameters["TAG_MBUS_DEV_230"].Read());}
@@ -404,7 +366,6 @@ namespace it.dratefen.controls.ZKEYMBUS
 				this.raiseEvent("TAG_MBUS_DEV_230");
 			}
 		}
-		[DratefenPropertyAttribute("MBUS Exponent")]
 		public Int32 TAG_MBUS_RECORD_EXPONENT_230
 		{
 			// Signed read: -32768..32767.
@@ -414,7 +375,6 @@ namespace it.dratefen.controls.ZKEYMBUS
 				this.raiseEvent("TAG_MBUS_RECORD_EXPONENT_230");
 			}
 		}
-		[DratefenPropertyAttribute("MBUS Record Jump")]
 		public float TAG_MBUS_RECORD_POS_230
 		{
 			get{return System.Convert.ToChar(model.Parameters["TAG_MBUS_RECORD_POS_230"].Read());}
@@ -423,7 +383,6 @@ namespace it.dratefen.controls.ZKEYMBUS
 				this.raiseEvent("TAG_MBUS_RECORD_POS_230");
 			}
 		}
-		[DratefenPropertyAttribute("Register address")]
 		public Int32 TAG_RS485_REG_ADDR_230
 		{
 			get{return System.Convert.ToUInt16(model.Parameters["TAG_RS485_REG_ADDR_230"].Read());}
@@ -432,7 +391,6 @@ namespace it.dratefen.controls.ZKEYMBUS
 				this.raiseEvent("TAG_RS485_REG_ADDR_230");
 			}
 		}
-		[DratefenPropertyAttribute("Sensor address")]
 		public float TAG_RS485_ADDR_230
 		{
 			get{return System.Convert.ToChar(model.Parameters["TAG_RS485_ADDR_230"].Read());}
@@ -441,7 +399,6 @@ namespace it.dratefen.controls.ZKEYMBUS
 				this.raiseEvent("TAG_RS485_ADDR_230");
 			}
 		}
-		[DratefenPropertyAttribute("ADDR slave")]
 		public byte[] TAG_VCONST_230
 		{
 			get{return (byte[])model.Parameters["TAG_VCONST_230"].Read();}
@@ -450,7 +407,6 @@ namespace it.dratefen.controls.ZKEYMBUS
 				this.raiseEvent("TAG_VCONST_230");
 			}
 		}
-		[DratefenPropertyAttribute("Custom name")]
 		public string TAG_NOME_231
 		{
 			get{return System.Convert.ToString(model.Parameters["TAG_NOME_231"].Read());}
@@ -459,7 +415,6 @@ namespace it.dratefen.controls.ZKEYMBUS
 				this.raiseEvent("TAG_NOME_231");
 			}
 		}
-		[DratefenPropertyAttribute("Request type")]
 		public TARGET_MODBUS_REQUEST_TYPE TAG_TCP_MB_TYPE_231
 		{
 			// The stored object must unbox as a byte.
@@ -469,7 +424,6 @@ namespace it.dratefen.controls.ZKEYMBUS
 				this.raiseEvent("TAG_TCP_MB_TYPE_231");
 			}
 		}
-		[DratefenPropertyAttribute("Sensor address")]
 		public Int32 TAG_TCP_REG_ADDR_231
 		{
 			get{return System.Convert.ToUInt16(model.Parameters["TAG_TCP_REG_ADDR_231"].Read());}
@@ -478,7 +432,6 @@ namespace it.dratefen.controls.ZKEYMBUS
 				this.raiseEvent("TAG_TCP_REG_ADDR_231");
 			}
 		}
-		[DratefenPropertyAttribute("Sensor Model")]
 		public TARGET_CONNECTED_TO TAG_RS485_231
 		{
 			get{return  model.ConvertToEnum<TARGET_CONNECTED_TO>(((byte)model.Parameters["TAG_RS485_231"].Read()));}
@@ -487,7 +440,6 @@ namespace it.dratefen.controls.ZKEYMBUS
 				this.raiseEvent("TAG_RS485_231");
 			}
 		}
-		[DratefenPropertyAttribute("Data Type")]
 		public TARGET_REGISTER_DATA_TYPE TAG_RS485_DATA_TYPE_231
 		{
 			get{return  model.ConvertToEnum<TARGET_REGISTER_DATA_TYPE>(((byte)model.Parameters["TAG_RS485_DATA_TYPE_231"].Read()));}
@@ -496,7 +448,6 @@ namespace it.dratefen.controls.ZKEYMBUS
 				this.raiseEvent("TAG_RS485_DATA_TYPE_231");
 			}
 		}
-		[DratefenPropertyAttribute("MBUS DRIVER")]
 		public Int32 TAG_MBUS_DEV_231
 		{
 			get{return System.Convert.ToUInt16(model.Parameters["TAG_MBUS_DEV_231"].Read());}
@@ -505,7 +456,6 @@ namespace it.dratefen.controls.ZKEYMBUS
 				this.raiseEvent("TAG_MBUS_DEV_231");
 			}
 		}
-		[DratefenPropertyAttribute("MBUS Exponent")]
 		public Int32 TAG_MBUS_RECORD_EXPONENT_231
 		{
 			// Signed read: -32768..32767.
@@ -515,7 +465,6 @@ namespace it.dratefen.controls.ZKEYMBUS
 				this.raiseEvent("TAG_MBUS_RECORD_EXPONENT_231");
 			}
 		}
-		[DratefenPropertyAttribute("MBUS Record Jump")]
 		public float TAG_MBUS_RECORD_POS_231
 		{
 			get{return System.Convert.ToChar(model.Parameters["TAG_MBUS_RECORD_POS_231"].Read());}
@@ -524,7 +473,6 @@ namespace it.dratefen.controls.ZKEYMBUS
 				this.raiseEvent("TAG_MBUS_RECORD_POS_231");
 			}
 		}
-		[DratefenPropertyAttribute("Register address")]
 		public Int32 TAG_RS485_REG_ADDR_231
 		{
 			get{return System.Convert.ToUInt16(model.Parameters["TAG_RS485_REG_ADDR_231"].Read());}
@@ -533,7 +481,6 @@ namespace it.dratefen.controls.ZKEYMBUS
 				this.raiseEvent("TAG_RS485_REG_ADDR_231");
 			}
 		}
-		[DratefenPropertyAttribute("Sensor address")]
 		public float TAG_RS485_ADDR_231
 		{
 			get{return System.Convert.ToChar(model.Parameters["TAG_RS485_ADDR_231"].Read());}
@@ -542,7 +489,6 @@ namespace it.dratefen.controls.ZKEYMBUS
 				this.raiseEvent("TAG_RS485_ADDR_231");
 			}
 		}
-		[DratefenPropertyAttribute("ADDR slave")]
 		public byte[] TAG_VCONST_231
 		{
 			get{return (byte[])model.Parameters["TAG_VCONST_231"].Read();}
@@ -551,7 +497,6 @@ namespace it.dratefen.controls.ZKEYMBUS
 				this.raiseEvent("TAG_VCONST_231");
 			}
 		}
-		[DratefenPropertyAttribute("Custom name")]
 		public string TAG_NOME_232
 		{
 			get{return System.Convert.ToString(model.Parameters["TAG_NOME_232"].Read());}
@@ -560,7 +505,6 @@ namespace it.dratefen.controls.ZKEYMBUS
 				this.raiseEvent("TAG_NOME_232");
 			}
 		}
-		[DratefenPropertyAttribute("Request type")]
 		public TARGET_MODBUS_REQUEST_TYPE TAG_TCP_MB_TYPE_232
 		{
 			// The stored object must unbox as a byte.
@@ -570,7 +514,6 @@ namespace it.dratefen.controls.ZKEYMBUS
 				this.raiseEvent("TAG_TCP_MB_TYPE_232");
 			}
 		}
-		[DratefenPropertyAttribute("Sensor address")]
 		public Int32 TAG_TCP_REG_ADDR_232
 		{
 			get{return System.Convert.ToUInt16(model.Parameters["TAG_TCP_REG_ADDR_232"].Read());}
@@ -579,7 +522,6 @@ namespace it.dratefen.controls.ZKEYMBUS
 				this.raiseEvent("TAG_TCP_REG_ADDR_232");
 			}
 		}
-		[DratefenPropertyAttribute("Sensor Model")]
 		public TARGET_CONNECTED_TO TAG_RS485_232
 		{
 			get{return  model.ConvertToEnum<TARGET_CONNECTED_TO>(((byte)model.Parameters["TAG_RS485_232"].Read()));}
@@ -588,7 +530,6 @@ namespace it.dratefen.controls.ZKEYMBUS
 				this.raiseEvent("TAG_RS485_232");
 			}
 		}
-		[DratefenPropertyAttribute("Data Type")]
 		public TARGET_REGISTER_DATA_TYPE TAG_RS485_DATA_TYPE_232
 		{
 			get{return  model.ConvertToEnum<TARGET_REGISTER_DATA_TYPE>(((byte)model.Parameters["TAG_RS485_DATA_TYPE_232"].Read()));}
@@ -597,7 +538,6 @@ namespace it.dratefen.controls.ZKEYMBUS
 				this.raiseEvent("TAG_RS485_DATA_TYPE_232");
 			}
 		}
-		[DratefenPropertyAttribute("MBUS DRIVER")]
 		public Int32 TAG_MBUS_DEV_232
 		{
 			get{return System.Convert.ToUInt16(model.Parameters["TAG_MBUS_DEV_232"].Read());}
@@ -606,7 +546,6 @@ namespace it.dratefen.controls.ZKEYMBUS
 				this.raiseEvent("TAG_MBUS_DEV_232");
 			}
 		}
-		[DratefenPropertyAttribute("MBUS Exponent")]
 		public Int32 TAG_MBUS_RECORD_EXPONENT_232
 		{
 			// Signed read: -32768..32767.
@@ -616,7 +555,6 @@ namespace it.dratefen.controls.ZKEYMBUS
 				this.raiseEvent("TAG_MBUS_RECORD_EXPONENT_232");
 			}
 		}
-		[DratefenPropertyAttribute("MBUS Record Jump")]
 		public float TAG_MBUS_RECORD_POS_232
 		{
 			get{return System.Convert.ToChar(model.Parameters["TAG_MBUS_RECORD_POS_232"].Read());}
@@ -625,7 +563,6 @@ namespace it.dratefen.controls.ZKEYMBUS
 				this.raiseEvent("TAG_MBUS_RECORD_POS_232");
 			}
 		}
-		[DratefenPropertyAttribute("Register address")]
 		public Int32 TAG_RS485_REG_ADDR_232
 		{
 			get{return System.Convert.ToUInt16(model.Parameters["TAG_RS485_REG_ADDR_232"].Read());}
@@ -634,7 +571,6 @@ namespace it.dratefen.controls.ZKEYMBUS
 				this.raiseEvent("TAG_RS485_REG_ADDR_232");
 			}
 		}
-		[DratefenPropertyAttribute("Sensor address")]
 		public float TAG_RS485_ADDR_232
 		{
 			get{return System.Convert.ToChar(model.Parameters["TAG_RS485_ADDR_232"].Read());}
@@ -643,7 +579,6 @@ namespace it.dratefen.controls.ZKEYMBUS
 				this.raiseEvent("TAG_RS485_ADDR_232");
 			}
 		}
-		[DratefenPropertyAttribute("ADDR slave")]
 		public byte[] TAG_VCONST_232
 		{
 			get{return (byte[])model.Parameters["TAG_VCONST_232"].Read();}
@@ -652,7 +587,6 @@ namespace it.dratefen.controls.ZKEYMBUS
 				this.raiseEvent("TAG_VCONST_232");
 			}
 		}
-		[DratefenPropertyAttribute("Custom name")]
 		public string TAG_NOME_233
 		{
 			get{return System.Convert.ToString(model.Parameters["TAG_NOME_233"].Read());}
@@ -661,7 +595,6 @@ namespace it.dratefen.controls.ZKEYMBUS
 				this.raiseEvent("TAG_NOME_233");
 			}
 		}
-		[DratefenPropertyAttribute("Request type")]
 		public TARGET_MODBUS_REQUEST_TYPE TAG_TCP_MB_TYPE_233
 		{
 			// The stored object must unbox as a byte.
@@ -671,7 +604,6 @@ namespace it.dratefen.controls.ZKEYMBUS
 				this.raiseEvent("TAG_TCP_MB_TYPE_233");
 			}
 		}
-		[DratefenPropertyAttribute("Sensor address")]
 		public Int32 TAG_TCP_REG_ADDR_233
 		{
 			get{return System.Convert.ToUInt16(model.Parameters["TAG_TCP_REG_ADDR_233"].Read());}
@@ -680,7 +612,6 @@ namespace it.dratefen.controls.ZKEYMBUS
 				this.raiseEvent("TAG_TCP_REG_ADDR_233");
 			}
 		}
-		[DratefenPropertyAttribute("Sensor Model")]
 		public TARGET_CONNECTED_TO TAG_RS485_233
 		{
 			get{return  model.ConvertToEnum<TARGET_CONNECTED_TO>(((byte)model.Parameters["TAG_RS485_233"].Read()));}
@@ -689,7 +620,6 @@ namespace it.dratefen.controls.ZKEYMBUS
 				this.raiseEvent("TAG_RS485_233");
 			}
 		}
-		[DratefenPropertyAttribute("Data Type")]
 		public TARGET_REGISTER_DATA_TYPE TAG_RS485_DATA_TYPE_233
 		{
 			get{return  model.ConvertToEnum<TARGET_REGISTER_DATA_TYPE>(((byte)model.Parameters["TAG_RS485_DATA_TYPE_233"].Read()));}
@@ -698,7 +628,6 @@ namespace it.dratefen.controls.ZKEYMBUS
 				this.raiseEvent("TAG_RS485_DATA_TYPE_233");
 			}
 		}
-		[DratefenPropertyAttribute("MBUS DRIVER")]
 		public Int32 TAG_MBUS_DEV_233
 		{
 			get{return System.Convert.ToUInt16(model.Parameters["TAG_MBUS_DEV_233"].Read());}
@@ -707,7 +636,6 @@ namespace it.dratefen.controls.ZKEYMBUS
 				this.raiseEvent("TAG_MBUS_DEV_233");
 			}
 		}
-		[DratefenPropertyAttribute("MBUS Exponent")]
 		public Int32 TAG_MBUS_RECORD_EXPONENT_233
 		{
 			// Signed read: -32768..32767.
@@ -717,7 +645,6 @@ namespace it.dratefen.controls.ZKEYMBUS
 				this.raiseEvent("TAG_MBUS_RECORD_EXPONENT_233");
 			}
 		}
-		[DratefenPropertyAttribute("MBUS Record Jump")]
 		public float TAG_MBUS_RECORD_POS_233
 		{
 			get{return System.Convert.ToChar(model.Parameters["TAG_MBUS_RECORD_POS_233"].Read());}
@@ -726,7 +653,6 @@ namespace it.dratefen.controls.ZKEYMBUS
 				this.raiseEvent("TAG_MBUS_RECORD_POS_233");
 			}
 		}
-		[DratefenPropertyAttribute("Register address")]
 		public Int32 TAG_RS485_REG_ADDR_233
 		{
 			get{return System.Convert.ToUInt16(model.Parameters["TAG_RS485_REG_ADDR_233"].Read());}
@@ -735,7 +661,6 @@ namespace it.dratefen.controls.ZKEYMBUS
 				this.raiseEvent("TAG_RS485_REG_ADDR_233");
 			}
 		}
-		[DratefenPropertyAttribute("Sensor address")]
 		public float TAG_RS485_ADDR_233
 		{
 			get{return System.Convert.ToChar(model.Parameters["TAG_RS485_ADDR_233"].Read());}
@@ -744,7 +669,6 @@ namespace it.dratefen.controls.ZKEYMBUS
 				this.raiseEvent("TAG_RS485_ADDR_233");
 			}
 		}
-		[DratefenPropertyAttribute("ADDR slave")]
 		public byte[] TAG_VCONST_233
 		{
 			get{return (byte[])model.Parameters["TAG_VCONST_233"].Read();}
@@ -753,7 +677,6 @@ namespace it.dratefen.controls.ZKEYMBUS
 				this.raiseEvent("TAG_VCONST_233");
 			}
 		}
-		[DratefenPropertyAttribute("Custom name")]
 		public string TAG_NOME_234
 		{
 			get{return System.Convert.ToString(model.Parameters["TAG_NOME_234"].Read());}
@@ -762,7 +685,6 @@ namespace it.dratefen.controls.ZKEYMBUS
 				this.raiseEvent("TAG_NOME_234");
 			}
 		}
-		[DratefenPropertyAttribute("Request type")]
 		public TARGET_MODBUS_REQUEST_TYPE TAG_TCP_MB_TYPE_234
 		{
 			// The stored object must unbox as a byte.
@@ -772,7 +694,6 @@ namespace it.dratefen.controls.ZKEYMBUS
 				this.raiseEvent("TAG_TCP_MB_TYPE_234");
 			}
 		}
-		[DratefenPropertyAttribute("Sensor address")]
 		public Int32 TAG_TCP_REG_ADDR_234
 		{
 			get{return System.Convert.ToUInt16(model.Parameters["TAG_TCP_REG_ADDR_234"].Read());}
@@ -781,7 +702,6 @@ namespace it.dratefen.controls.ZKEYMBUS
 				this.raiseEvent("TAG_TCP_REG_ADDR_234");
 			}
 		}
-		[DratefenPropertyAttribute("Sensor Model")]
 		public TARGET_CONNECTED_TO TAG_RS485_234
 		{
 			get{return  model.ConvertToEnum<TARGET_CONNECTED_TO>(((byte)model.Parameters["TAG_RS485_234"].Read()));}
@@ -790,7 +710,6 @@ namespace it.dratefen.controls.ZKEYMBUS
 				this.raiseEvent("TAG_RS485_234");
 			}
 		}
-		[DratefenPropertyAttribute("Data Type")]
 		public TARGET_REGISTER_DATA_TYPE TAG_RS485_DATA_TYPE_234
 		{
 			get{return  model.ConvertToEnum<TARGET_REGISTER_DATA_TYPE>(((byte)model.Parameters["TAG_RS485_DATA_TYPE_234"].Read()));}
@@ -799,7 +718,6 @@ namespace it.dratefen.controls.ZKEYMBUS
 				this.raiseEvent("TAG_RS485_DATA_TYPE_234");
 			}
 		}
-		[DratefenPropertyAttribute("MBUS DRIVER")]
 		public Int32 TAG_MBUS_DEV_234
 		{
 			get{return System.Convert.ToUInt16(model.Parameters["TAG_MBUS_DEV_234"].Read());}
@@ -808,7 +726,6 @@ namespace it.dratefen.controls.ZKEYMBUS
 				this.raiseEvent("TAG_MBUS_DEV_234");
 			}
 		}
-		[DratefenPropertyAttribute("MBUS Exponent")]
 		public Int32 TAG_MBUS_RECORD_EXPONENT_234
 		{
 			// Signed read: -32768..32767.
@@ -818,7 +735,6 @@ namespace it.dratefen.controls.ZKEYMBUS
 				this.raiseEvent("TAG_MBUS_RECORD_EXPONENT_234");
 			}
 		}
-		[DratefenPropertyAttribute("MBUS Record Jump")]
 		public float TAG_MBUS_RECORD_POS_234
 		{
 			get{return System.Convert.ToChar(model.Parameters["TAG_MBUS_RECORD_POS_234"].Read());}
@@ -827,7 +743,6 @@ namespace it.dratefen.controls.ZKEYMBUS
 				this.raiseEvent("TAG_MBUS_RECORD_POS_234");
 			}
 		}
-		[DratefenPropertyAttribute("Register address")]
 		public Int32 TAG_RS485_REG_ADDR_234
 		{
 			get{return System.Convert.ToUInt16(model.Parameters["TAG_RS485_REG_ADDR_234"].Read());}
@@ -836,7 +751,6 @@ namespace it.dratefen.controls.ZKEYMBUS
 				this.raiseEvent("TAG_RS485_REG_ADDR_234");
 			}
 		}
-		[DratefenPropertyAttribute("Sensor address")]
 		public float TAG_RS485_ADDR_234
 		{
 			get{return System.Convert.ToChar(model.Parameters["TAG_RS485_ADDR_234"].Read());}
@@ -845,7 +759,6 @@ namespace it.dratefen.controls.ZKEYMBUS
 				this.raiseEvent("TAG_RS485_ADDR_234");
 			}
 		}
-		[DratefenPropertyAttribute("ADDR slave")]
 		public byte[] TAG_VCONST_234
 		{
 			// The byte array is returned by reference, and null stays null.

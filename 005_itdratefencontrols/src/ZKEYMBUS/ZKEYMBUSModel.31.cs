@@ -1,6 +1,5 @@
 using it.dratefen.modules;
 using it.dratefen.modules.modbus;
-using DratefenUtility;
 using System;
 
 namespace it.dratefen.controls.ZKEYMBUS

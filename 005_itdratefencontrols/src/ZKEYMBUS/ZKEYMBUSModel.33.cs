@@ -1,4 +1,3 @@
-using it.dratefen.rnet.contracts.ModbusUtility;
 using System;
 
 namespace it.dratefen.controls.ZKEYMBUS

@@ -1,7 +1,5 @@
 using it.dratefen.modules;
-using it.dratefen.modules.initializers;
 using it.dratefen.modules.modbus;
-using it.dratefen.modules.utils;
 using System;
 
 namespace it.dratefen.controls.ZKEYMBUS

@@ -1,4 +1,3 @@
-using it.dratefen.modules.DratefenEnum;
 
 namespace it.dratefen.controls.ZKEYMBUS
 {

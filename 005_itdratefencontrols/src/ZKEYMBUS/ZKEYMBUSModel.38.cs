@@ -1,7 +1,5 @@
 using System;
 using it.dratefen.rnet.contracts;
-using it.dratefen.library.storage.memory;
-using it.dratefen.controls.DIGITALMOD;
 using it.dratefen.modules;
 
 namespace it.dratefen.controls.ZKEYMBUS

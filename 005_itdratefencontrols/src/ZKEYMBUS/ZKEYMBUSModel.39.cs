@@ -1,14 +1,8 @@
 using it.dratefen.modules;
 using static it.dratefen.modules.AModel;
 using System;
-using it.dratefen.controls.Margherita;
 using System.Windows.Forms;
 using it.dratefen.modules.modbus;
-using it.dratefen.modules.modbus.Exceptions;
-using it.dratefen.modules.Localization;
-using DratefenUtility;
-using it.dratefen.modules.Standard;
-using it.dratefen.parameters;
 
 namespace it.dratefen.controls.ZKEYMBUS
 {

@@ -1,10 +1,7 @@
 using it.dratefen.controls;
-using it.dratefen.controls.MBUS;
 using it.dratefen.controls.ZKEYMBUS;
-using it.dratefen.controls.ZKEYMBUS.Editors;
 using it.dratefen.lang;
 using it.dratefen.modules;
-using it.dratefen.rnet.Export.Contracts;
 using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Windows.Forms;

@@ -1,17 +1,14 @@
 using System;
 using it.dratefen.modules;
 using it.dratefen.modules.modbus;
-using it.dratefen.selrializer.Serialize.Attributes;
 using it.dratefen.rnet.contracts;
 using System.Xml.Serialization;
-using DratefenUtility.Json;
 
 namespace it.dratefen.controls.ZKEYMBUS
 {
     using System;
     using System.Windows.Forms;
     using it.dratefen.modules;
-    using it.dratefen.selrializer.Serialize.Attributes;
 
     public partial class ZKEYMBUSModel : AModel
     {

@@ -2,7 +2,6 @@ using System;
 using System.Runtime;
 using it.dratefen.rnet.contracts;
 using it.dratefen.modules.modbus;
-using it.dratefen.utility;
 
 namespace it.dratefen.controls.ZKEYMBUS {
 	public partial class ZKEYMBUSModel: it.dratefen.modules.AModel {

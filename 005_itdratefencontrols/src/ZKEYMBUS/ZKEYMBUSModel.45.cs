@@ -1,7 +1,6 @@
 using System;
 using it.dratefen.modules;
 using it.dratefen.rnet.contracts;
-using DratefenUtility;
 using System.Xml.Serialization;
 using it.dratefen.selrializer;
 

@@ -1,8 +1,6 @@
 using System;
 
 using it.dratefen.modules;
-using it.dratefen.modules.param;
-using it.dratefen.modules.ObjectWrapper;
 
 
 namespace it.dratefen.controls.ZKEYMBUS

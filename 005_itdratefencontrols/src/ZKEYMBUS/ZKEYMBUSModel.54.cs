@@ -1,6 +1,4 @@
 using System;
-using VdifLibrary.BasicTypes;
-using VdifLibrary;
 using it.dratefen.modules;
 
 namespace it.dratefen.controls.ZKEYMBUS

@@ -1,5 +1,4 @@
 using it.dratefen.modules;
-using it.dratefen.modules.sys.core;
 using it.dratefen.modules.modbus;
 using System;
 
@@ -17,8 +16,6 @@ namespace it.dratefen.controls.ZKEYMBUS
         /// lookup misses the entry the attribute declares, or the change is announced under a name
         /// that no binding watches.
         /// </summary>
-        [ModbusParam("TAG_NOME_469", ModbusParam.STRINGTYPE, "TAG_NOME_469", false, 0, 0, "")]
-        [LanguageString("ADDRESS_TAG_NOME_469", "")]
         public string TAG_NOME_469
         {
             // When Read yields null, Convert.ToString returns an empty string, so an unnamed tag
@@ -33,8 +30,6 @@ namespace it.dratefen.controls.ZKEYMBUS
         /// The description text lists codes 0, 1, 3 and 4 for the request type, and the getter
         /// below maps the stored number onto TARGET_MODBUS_REQUEST_TYPE.
         /// </summary>
-        [ModbusParam("TAG_TCP_MB_TYPE_469", ModbusParam.U16TYPE, "TAG_TCP_MB_TYPE_469", false, 4, 0, "0")]
-        [LanguageString("ADDRESS_TAG_TCP_MB_TYPE_469", "0:COIL STATUS\n1:INPUT STATUS\n3:INPUT REGISTERS\n4:HOLDING REGISTERS")]
         public TARGET_MODBUS_REQUEST_TYPE TAG_TCP_MB_TYPE_469
         {
             // The (byte) cast is an unboxing cast, so Read must return a boxed byte for this key.
@@ -45,8 +40,6 @@ namespace it.dratefen.controls.ZKEYMBUS
             // Write receives the enum value itself, not its number.
             set { model.Parameters["TAG_TCP_MB_TYPE_469"].Write(value); raiseEvent("TAG_TCP_MB_TYPE_469"); }
         }
-        [ModbusParam("TAG_TCP_REG_ADDR_469", ModbusParam.U16TYPE, "TAG_TCP_REG_ADDR_469", false, 6, 0, "0")]
-        [LanguageString("ADDRESS_TAG_TCP_REG_ADDR_469", "")]
         public int TAG_TCP_REG_ADDR_469
         {
             // Convert.ToUInt16 throws OverflowException for a stored value below 0 or above 65535.
@@ -61,8 +54,6 @@ namespace it.dratefen.controls.ZKEYMBUS
         /// description text. The fields below marked "ONLY Mbus" or "ONLY for MODBUS" apply only to
         /// the matching choice.
         /// </summary>
-        [ModbusParam("TAG_RS485_469", ModbusParam.U16TYPE, "TAG_RS485_469", false, 4, 0, "0")]
-        [LanguageString("ADDRESS_TAG_RS485_469", "0:ONLY TCP, 1:MBUS, 2:MODBUS")]
         public TARGET_CONNECTED_TO TAG_RS485_469
         {
             // The same unboxing rule applies as for the request type: the table must hold a boxed
@@ -70,8 +61,6 @@ namespace it.dratefen.controls.ZKEYMBUS
             get { return model.ConvertToEnum<TARGET_CONNECTED_TO>((ushort)(byte)model.Parameters["TAG_RS485_469"].Read()); }
             set { model.Parameters["TAG_RS485_469"].Write(value); raiseEvent("TAG_RS485_469"); }
         }
-        [ModbusParam("TAG_RS485_DATA_TYPE_469", ModbusParam.U16TYPE, "TAG_RS485_DATA_TYPE_469", false, 4, 0, "0")]
-        [LanguageString("ADDRESS_TAG_RS485_DATA_TYPE_469", "0:NONE, 1:BOOL, 2:UINT8, 3:INT8, 4:UINT16, 5:INT16, 6:UINT32, 7:INT32, 8:REAL32, 9:UINT64, 10:INT64, 11:REAL64")]
         public TARGET_REGISTER_DATA_TYPE TAG_RS485_DATA_TYPE_469
         {
             // The same boxed-byte rule applies. The range 0..255 covers the twelve codes 0..11
@@ -79,8 +68,6 @@ namespace it.dratefen.controls.ZKEYMBUS
             get { return model.ConvertToEnum<TARGET_REGISTER_DATA_TYPE>((ushort)(byte)model.Parameters["TAG_RS485_DATA_TYPE_469"].Read()); }
             set { model.Parameters["TAG_RS485_DATA_TYPE_469"].Write(value); raiseEvent("TAG_RS485_DATA_TYPE_469"); }
         }
-        [ModbusParam("TAG_MBUS_DEV_469", ModbusParam.U16TYPE, "TAG_MBUS_DEV_469", false, 6, 0, "0")]
-        [LanguageString("ADDRESS_TAG_MBUS_DEV_469", "Mbus Device Address")]
         public int TAG_MBUS_DEV_469
         {
             // The meter address is read as an unsigned 16-bit number, 0..65535. A stored value
@@ -92,8 +79,6 @@ namespace it.dratefen.controls.ZKEYMBUS
         /// The description gives -3..7 for this exponent, so it is the one numeric field here whose
         /// getter reads with a signed conversion.
         /// </summary>
-        [ModbusParam("TAG_MBUS_RECORD_EXPONENT_469", ModbusParam.U16TYPE, "TAG_MBUS_RECORD_EXPONENT_469", false, 3, 0, "0")]
-        [LanguageString("ADDRESS_TAG_MBUS_RECORD_EXPONENT_469", "ONLY Mbus: Value can be fromt -3 to 7")]
         public int TAG_MBUS_RECORD_EXPONENT_469
         {
             // Convert.ToInt16 keeps the sign, so a stored -3 comes back as -3. A stored value
@@ -102,8 +87,6 @@ namespace it.dratefen.controls.ZKEYMBUS
             get { return Convert.ToInt16(model.Parameters["TAG_MBUS_RECORD_EXPONENT_469"].Read()); }
             set { model.Parameters["TAG_MBUS_RECORD_EXPONENT_469"].Write(value); raiseEvent("TAG_MBUS_RECORD_EXPONENT_469"); }
         }
-        [ModbusParam("TAG_MBUS_RECORD_POS_469", ModbusParam.CHARTYPE, "TAG_MBUS_RECORD_POS_469", false, 4, 0, "0")]
-        [LanguageString("ADDRESS_TAG_MBUS_RECORD_POS_469", "ONLY Mbus: Reading position in record")]
         public float TAG_MBUS_RECORD_POS_469
         {
             // Convert.ToChar returns a char, and C# widens a char to float implicitly, so a stored
@@ -118,8 +101,6 @@ namespace it.dratefen.controls.ZKEYMBUS
         /// This is the register address inside the serial slave. It is separate from
         /// TAG_TCP_REG_ADDR, which is read the same way and also falls in 0..65535.
         /// </summary>
-        [ModbusParam("TAG_RS485_REG_ADDR_469", ModbusParam.U16TYPE, "TAG_RS485_REG_ADDR_469", false, 6, 0, "0")]
-        [LanguageString("ADDRESS_TAG_RS485_REG_ADDR_469", "ONLY for MODBUS, register address in slave device")]
         public int TAG_RS485_REG_ADDR_469
         {
             // The same unsigned 16-bit read applies, so a stored value outside 0..65535 throws
@@ -131,8 +112,6 @@ namespace it.dratefen.controls.ZKEYMBUS
         /// The description limits the slave address to 1..247. Neither accessor below checks that
         /// range, so the limit holds only if the editing side respects it.
         /// </summary>
-        [ModbusParam("TAG_RS485_ADDR_469", ModbusParam.CHARTYPE, "TAG_RS485_ADDR_469", false, 4, 0, "0")]
-        [LanguageString("ADDRESS_TAG_RS485_ADDR_469", "ONLY for MODBUS: Address of slave device, from 1 to 247")]
         public float TAG_RS485_ADDR_469
         {
             // As with the record position, the char from Convert.ToChar widens to float, so slave
@@ -140,8 +119,6 @@ namespace it.dratefen.controls.ZKEYMBUS
             get { return Convert.ToChar(model.Parameters["TAG_RS485_ADDR_469"].Read()); }
             set { model.Parameters["TAG_RS485_ADDR_469"].Write(value); raiseEvent("TAG_RS485_ADDR_469"); }
         }
-        [ModbusParam("TAG_VCONST_469", ModbusParam.ARRAYTYPE, "TAG_VCONST_469", false, 4, 0, "{ 0 }")]
-        [LanguageString("ADDRESS_TAG_VCONST_469", "")]
         public byte[] TAG_VCONST_469
         {
             // This is a direct cast. A null from Read passes through as null, and anything that is
@@ -157,78 +134,56 @@ namespace it.dratefen.controls.ZKEYMBUS
         /// rule for the three enum fields, the same 0..65535 reads for addresses, and the signed
         /// read for the exponent.
         /// </summary>
-        [ModbusParam("TAG_NOME_470", ModbusParam.STRINGTYPE, "TAG_NOME_470", false, 0, 0, "")]
-        [LanguageString("ADDRESS_TAG_NOME_470", "")]
         public string TAG_NOME_470
         {
             get { return Convert.ToString(model.Parameters["TAG_NOME_470"].Read()); }
             set { model.Parameters["TAG_NOME_470"].Write(value); raiseEvent("TAG_NOME_470"); }
         }
-        [ModbusParam("TAG_TCP_MB_TYPE_470", ModbusParam.U16TYPE, "TAG_TCP_MB_TYPE_470", false, 4, 0, "0")]
-        [LanguageString("ADDRESS_TAG_TCP_MB_TYPE_470", "0:COIL STATUS\n1:INPUT STATUS\n3:INPUT REGISTERS\n4:HOLDING REGISTERS")]
         public TARGET_MODBUS_REQUEST_TYPE TAG_TCP_MB_TYPE_470
         {
             get { return model.ConvertToEnum<TARGET_MODBUS_REQUEST_TYPE>((ushort)(byte)model.Parameters["TAG_TCP_MB_TYPE_470"].Read()); }
             set { model.Parameters["TAG_TCP_MB_TYPE_470"].Write(value); raiseEvent("TAG_TCP_MB_TYPE_470"); }
         }
-        [ModbusParam("TAG_TCP_REG_ADDR_470", ModbusParam.U16TYPE, "TAG_TCP_REG_ADDR_470", false, 6, 0, "0")]
-        [LanguageString("ADDRESS_TAG_TCP_REG_ADDR_470", "")]
         public int TAG_TCP_REG_ADDR_470
         {
             get { return Convert.ToUInt16(model.Parameters["TAG_TCP_REG_ADDR_470"].Read()); }
             set { model.Parameters["TAG_TCP_REG_ADDR_470"].Write(value); raiseEvent("TAG_TCP_REG_ADDR_470"); }
         }
-        [ModbusParam("TAG_RS485_470", ModbusParam.U16TYPE, "TAG_RS485_470", false, 4, 0, "0")]
-        [LanguageString("ADDRESS_TAG_RS485_470", "0:ONLY TCP, 1:MBUS, 2:MODBUS")]
         public TARGET_CONNECTED_TO TAG_RS485_470
         {
             get { return model.ConvertToEnum<TARGET_CONNECTED_TO>((ushort)(byte)model.Parameters["TAG_RS485_470"].Read()); }
             set { model.Parameters["TAG_RS485_470"].Write(value); raiseEvent("TAG_RS485_470"); }
         }
-        [ModbusParam("TAG_RS485_DATA_TYPE_470", ModbusParam.U16TYPE, "TAG_RS485_DATA_TYPE_470", false, 4, 0, "0")]
-        [LanguageString("ADDRESS_TAG_RS485_DATA_TYPE_470", "0:NONE, 1:BOOL, 2:UINT8, 3:INT8, 4:UINT16, 5:INT16, 6:UINT32, 7:INT32, 8:REAL32, 9:UINT64, 10:INT64, 11:REAL64")]
         public TARGET_REGISTER_DATA_TYPE TAG_RS485_DATA_TYPE_470
         {
             get { return model.ConvertToEnum<TARGET_REGISTER_DATA_TYPE>((ushort)(byte)model.Parameters["TAG_RS485_DATA_TYPE_470"].Read()); }
             set { model.Parameters["TAG_RS485_DATA_TYPE_470"].Write(value); raiseEvent("TAG_RS485_DATA_TYPE_470"); }
         }
-        [ModbusParam("TAG_MBUS_DEV_470", ModbusParam.U16TYPE, "TAG_MBUS_DEV_470", false, 6, 0, "0")]
-        [LanguageString("ADDRESS_TAG_MBUS_DEV_470", "Mbus Device Address")]
         public int TAG_MBUS_DEV_470
         {
             get { return Convert.ToUInt16(model.Parameters["TAG_MBUS_DEV_470"].Read()); }
             set { model.Parameters["TAG_MBUS_DEV_470"].Write(value); raiseEvent("TAG_MBUS_DEV_470"); }
         }
-        [ModbusParam("TAG_MBUS_RECORD_EXPONENT_470", ModbusParam.U16TYPE, "TAG_MBUS_RECORD_EXPONENT_470", false, 3, 0, "0")]
-        [LanguageString("ADDRESS_TAG_MBUS_RECORD_EXPONENT_470", "ONLY Mbus: Value can be fromt -3 to 7")]
         public int TAG_MBUS_RECORD_EXPONENT_470
         {
             get { return Convert.ToInt16(model.Parameters["TAG_MBUS_RECORD_EXPONENT_470"].Read()); }
             set { model.Parameters["TAG_MBUS_RECORD_EXPONENT_470"].Write(value); raiseEvent("TAG_MBUS_RECORD_EXPONENT_470"); }
         }
-        [ModbusParam("TAG_MBUS_RECORD_POS_470", ModbusParam.CHARTYPE, "TAG_MBUS_RECORD_POS_470", false, 4, 0, "0")]
-        [LanguageString("ADDRESS_TAG_MBUS_RECORD_POS_470", "ONLY Mbus: Reading position in record")]
         public float TAG_MBUS_RECORD_POS_470
         {
             get { return Convert.ToChar(model.Parameters["TAG_MBUS_RECORD_POS_470"].Read()); }
             set { model.Parameters["TAG_MBUS_RECORD_POS_470"].Write(value); raiseEvent("TAG_MBUS_RECORD_POS_470"); }
         }
-        [ModbusParam("TAG_RS485_REG_ADDR_470", ModbusParam.U16TYPE, "TAG_RS485_REG_ADDR_470", false, 6, 0, "0")]
-        [LanguageString("ADDRESS_TAG_RS485_REG_ADDR_470", "ONLY for MODBUS, register address in slave device")]
         public int TAG_RS485_REG_ADDR_470
         {
             get { return Convert.ToUInt16(model.Parameters["TAG_RS485_REG_ADDR_470"].Read()); }
             set { model.Parameters["TAG_RS485_REG_ADDR_470"].Write(value); raiseEvent("TAG_RS485_REG_ADDR_470"); }
         }
-        [ModbusParam("TAG_RS485_ADDR_470", ModbusParam.CHARTYPE, "TAG_RS485_ADDR_470", false, 4, 0, "0")]
-        [LanguageString("ADDRESS_TAG_RS485_ADDR_470", "ONLY for MODBUS: Address of slave device, from 1 to 247")]
         public float TAG_RS485_ADDR_470
         {
             get { return Convert.ToChar(model.Parameters["TAG_RS485_ADDR_470"].Read()); }
             set { model.Parameters["TAG_RS485_ADDR_470"].Write(value); raiseEvent("TAG_RS485_ADDR_470"); }
         }
-        [ModbusParam("TAG_VCONST_470", ModbusParam.ARRAYTYPE, "TAG_VCONST_470", false, 4, 0, "{ 0 }")]
-        [LanguageString("ADDRESS_TAG_VCONST_470", "")]
         public byte[] TAG_VCONST_470
         {
             get { return (byte[])model.Parameters["TAG_VCONST_470"].Read(); }
@@ -238,78 +193,56 @@ namespace it.dratefen.controls.ZKEYMBUS
         /// Tag 471 follows the same pattern as tag 469. When changing a conversion, apply it to
         /// every tag group so that the tags keep reading the table alike.
         /// </summary>
-        [ModbusParam("TAG_NOME_471", ModbusParam.STRINGTYPE, "TAG_NOME_471", false, 0, 0, "")]
-        [LanguageString("ADDRESS_TAG_NOME_471", "")]
         public string TAG_NOME_471
         {
             get { return Convert.ToString(model.Parameters["TAG_NOME_471"].Read()); }
             set { model.Parameters["TAG_NOME_471"].Write(value); raiseEvent("TAG_NOME_471"); }
         }
-        [ModbusParam("TAG_TCP_MB_TYPE_471", ModbusParam.U16TYPE, "TAG_TCP_MB_TYPE_471", false, 4, 0, "0")]
-        [LanguageString("ADDRESS_TAG_TCP_MB_TYPE_471", "0:COIL STATUS\n1:INPUT STATUS\n3:INPUT REGISTERS\n4:HOLDING REGISTERS")]
         public TARGET_MODBUS_REQUEST_TYPE TAG_TCP_MB_TYPE_471
         {
             get { return model.ConvertToEnum<TARGET_MODBUS_REQUEST_TYPE>((ushort)(byte)model.Parameters["TAG_TCP_MB_TYPE_471"].Read()); }
             set { model.Parameters["TAG_TCP_MB_TYPE_471"].Write(value); raiseEvent("TAG_TCP_MB_TYPE_471"); }
         }
-        [ModbusParam("TAG_TCP_REG_ADDR_471", ModbusParam.U16TYPE, "TAG_TCP_REG_ADDR_471", false, 6, 0, "0")]
-        [LanguageString("ADDRESS_TAG_TCP_REG_ADDR_471", "")]
         public int TAG_TCP_REG_ADDR_471
         {
             get { return Convert.ToUInt16(model.Parameters["TAG_TCP_REG_ADDR_471"].Read()); }
             set { model.Parameters["TAG_TCP_REG_ADDR_471"].Write(value); raiseEvent("TAG_TCP_REG_ADDR_471"); }
         }
-        [ModbusParam("TAG_RS485_471", ModbusParam.U16TYPE, "TAG_RS485_471", false, 4, 0, "0")]
-        [LanguageString("ADDRESS_TAG_RS485_471", "0:ONLY TCP, 1:MBUS, 2:MODBUS")]
         public TARGET_CONNECTED_TO TAG_RS485_471
         {
             get { return model.ConvertToEnum<TARGET_CONNECTED_TO>((ushort)(byte)model.Parameters["TAG_RS485_471"].Read()); }
             set { model.Parameters["TAG_RS485_471"].Write(value); raiseEvent("TAG_RS485_471"); }
         }
-        [ModbusParam("TAG_RS485_DATA_TYPE_471", ModbusParam.U16TYPE, "TAG_RS485_DATA_TYPE_471", false, 4, 0, "0")]
-        [LanguageString("ADDRESS_TAG_RS485_DATA_TYPE_471", "0:NONE, 1:BOOL, 2:UINT8, 3:INT8, 4:UINT16, 5:INT16, 6:UINT32, 7:INT32, 8:REAL32, 9:UINT64, 10:INT64, 11:REAL64")]
         public TARGET_REGISTER_DATA_TYPE TAG_RS485_DATA_TYPE_471
         {
             get { return model.ConvertToEnum<TARGET_REGISTER_DATA_TYPE>((ushort)(byte)model.Parameters["TAG_RS485_DATA_TYPE_471"].Read()); }
             set { model.Parameters["TAG_RS485_DATA_TYPE_471"].Write(value); raiseEvent("TAG_RS485_DATA_TYPE_471"); }
         }
-        [ModbusParam("TAG_MBUS_DEV_471", ModbusParam.U16TYPE, "TAG_MBUS_DEV_471", false, 6, 0, "0")]
-        [LanguageString("ADDRESS_TAG_MBUS_DEV_471", "Mbus Device Address")]
         public int TAG_MBUS_DEV_471
         {
             get { return Convert.ToUInt16(model.Parameters["TAG_MBUS_DEV_471"].Read()); }
             set { model.Parameters["TAG_MBUS_DEV_471"].Write(value); raiseEvent("TAG_MBUS_DEV_471"); }
         }
-        [ModbusParam("TAG_MBUS_RECORD_EXPONENT_471", ModbusParam.U16TYPE, "TAG_MBUS_RECORD_EXPONENT_471", false, 3, 0, "0")]
-        [LanguageString("ADDRESS_TAG_MBUS_RECORD_EXPONENT_471", "ONLY Mbus: Value can be fromt -3 to 7")]
         public int TAG_MBUS_RECORD_EXPONENT_471
         {
             get { return Convert.ToInt16(model.Parameters["TAG_MBUS_RECORD_EXPONENT_471"].Read()); }
             set { model.Parameters["TAG_MBUS_RECORD_EXPONENT_471"].Write(value); raiseEvent("TAG_MBUS_RECORD_EXPONENT_471"); }
         }
-        [ModbusParam("TAG_MBUS_RECORD_POS_471", ModbusParam.CHARTYPE, "TAG_MBUS_RECORD_POS_471", false, 4, 0, "0")]
-        [LanguageString("ADDRESS_TAG_MBUS_RECORD_POS_471", "ONLY Mbus: Reading position in record")]
         public float TAG_MBUS_RECORD_POS_471
         {
             get { return Convert.ToChar(model.Parameters["TAG_MBUS_RECORD_POS_471"].Read()); }
             set { model.Parameters["TAG_MBUS_RECORD_POS_471"].Write(value); raiseEvent("TAG_MBUS_RECORD_POS_471"); }
         }
-        [ModbusParam("TAG_RS485_REG_ADDR_471", ModbusParam.U16TYPE, "TAG_RS485_REG_ADDR_471", false, 6, 0, "0")]
-        [LanguageString("ADDRESS_TAG_RS485_REG_ADDR_471", "ONLY for MODBUS, register address in slave device")]
         public int TAG_RS485_REG_ADDR_471
         {
             get { return Convert.ToUInt16(model.Parameters["TAG_RS485_REG_ADDR_471"].Read()); }
             set { model.Parameters["TAG_RS485_REG_ADDR_471"].Write(value); raiseEvent("TAG_RS485_REG_ADDR_471"); }
         }
-        [ModbusParam("TAG_RS485_ADDR_471", ModbusParam.CHARTYPE, "TAG_RS485_ADDR_471", false, 4, 0, "0")]
-        [LanguageString("ADDRESS_TAG_RS485_ADDR_471", "ONLY for MODBUS: Address of slave device, from 1 to 247")]
         public float TAG_RS485_ADDR_471
         {
             get { return Convert.ToChar(model.Parameters["TAG_RS485_ADDR_471"].Read()); }
             set { model.Parameters["TAG_RS485_ADDR_471"].Write(value); raiseEvent("TAG_RS485_ADDR_471"); }
         }
-        [ModbusParam("TAG_VCONST_471", ModbusParam.ARRAYTYPE, "TAG_VCONST_471", false, 4, 0, "{ 0 }")]
-        [LanguageString("ADDRESS_TAG_VCONST_471", "")]
         public byte[] TAG_VCONST_471
         {
             get { return (byte[])model.Parameters["TAG_VCONST_471"].Read(); }
@@ -319,78 +252,56 @@ namespace it.dratefen.controls.ZKEYMBUS
         /// Tag 472 follows the same pattern as tag 469. Its keys differ only in the numeric suffix,
         /// which must match in the attribute, the lookup and raiseEvent.
         /// </summary>
-        [ModbusParam("TAG_NOME_472", ModbusParam.STRINGTYPE, "TAG_NOME_472", false, 0, 0, "")]
-        [LanguageString("ADDRESS_TAG_NOME_472", "")]
         public string TAG_NOME_472
         {
             get { return Convert.ToString(model.Parameters["TAG_NOME_472"].Read()); }
             set { model.Parameters["TAG_NOME_472"].Write(value); raiseEvent("TAG_NOME_472"); }
         }
-        [ModbusParam("TAG_TCP_MB_TYPE_472", ModbusParam.U16TYPE, "TAG_TCP_MB_TYPE_472", false, 4, 0, "0")]
-        [LanguageString("ADDRESS_TAG_TCP_MB_TYPE_472", "0:COIL STATUS\n1:INPUT STATUS\n3:INPUT REGISTERS\n4:HOLDING REGISTERS")]
         public TARGET_MODBUS_REQUEST_TYPE TAG_TCP_MB_TYPE_472
         {
             get { return model.ConvertToEnum<TARGET_MODBUS_REQUEST_TYPE>((ushort)(byte)model.Parameters["TAG_TCP_MB_TYPE_472"].Read()); }
             set { model.Parameters["TAG_TCP_MB_TYPE_472"].Write(value); raiseEvent("TAG_TCP_MB_TYPE_472"); }
         }
-        [ModbusParam("TAG_TCP_REG_ADDR_472", ModbusParam.U16TYPE, "TAG_TCP_REG_ADDR_472", false, 6, 0, "0")]
-        [LanguageString("ADDRESS_TAG_TCP_REG_ADDR_472", "")]
         public int TAG_TCP_REG_ADDR_472
         {
             get { return Convert.ToUInt16(model.Parameters["TAG_TCP_REG_ADDR_472"].Read()); }
             set { model.Parameters["TAG_TCP_REG_ADDR_472"].Write(value); raiseEvent("TAG_TCP_REG_ADDR_472"); }
         }
-        [ModbusParam("TAG_RS485_472", ModbusParam.U16TYPE, "TAG_RS485_472", false, 4, 0, "0")]
-        [LanguageString("ADDRESS_TAG_RS485_472", "0:ONLY TCP, 1:MBUS, 2:MODBUS")]
         public TARGET_CONNECTED_TO TAG_RS485_472
         {
             get { return model.ConvertToEnum<TARGET_CONNECTED_TO>((ushort)(byte)model.Parameters["TAG_RS485_472"].Read()); }
             set { model.Parameters["TAG_RS485_472"].Write(value); raiseEvent("TAG_RS485_472"); }
         }
-        [ModbusParam("TAG_RS485_DATA_TYPE_472", ModbusParam.U16TYPE, "TAG_RS485_DATA_TYPE_472", false, 4, 0, "0")]
-        [LanguageString("ADDRESS_TAG_RS485_DATA_TYPE_472", "0:NONE, 1:BOOL, 2:UINT8, 3:INT8, 4:UINT16, 5:INT16, 6:UINT32, 7:INT32, 8:REAL32, 9:UINT64, 10:INT64, 11:REAL64")]
         public TARGET_REGISTER_DATA_TYPE TAG_RS485_DATA_TYPE_472
         {
             get { return model.ConvertToEnum<TARGET_REGISTER_DATA_TYPE>((ushort)(byte)model.Parameters["TAG_RS485_DATA_TYPE_472"].Read()); }
             set { model.Parameters["TAG_RS485_DATA_TYPE_472"].Write(value); raiseEvent("TAG_RS485_DATA_TYPE_472"); }
         }
-        [ModbusParam("TAG_MBUS_DEV_472", ModbusParam.U16TYPE, "TAG_MBUS_DEV_472", false, 6, 0, "0")]
-        [LanguageString("ADDRESS_TAG_MBUS_DEV_472", "Mbus Device Address")]
         public int TAG_MBUS_DEV_472
         {
             get { return Convert.ToUInt16(model.Parameters["TAG_MBUS_DEV_472"].Read()); }
             set { model.Parameters["TAG_MBUS_DEV_472"].Write(value); raiseEvent("TAG_MBUS_DEV_472"); }
         }
-        [ModbusParam("TAG_MBUS_RECORD_EXPONENT_472", ModbusParam.U16TYPE, "TAG_MBUS_RECORD_EXPONENT_472", false, 3, 0, "0")]
-        [LanguageString("ADDRESS_TAG_MBUS_RECORD_EXPONENT_472", "ONLY Mbus: Value can be fromt -3 to 7")]
         public int TAG_MBUS_RECORD_EXPONENT_472
         {
             get { return Convert.ToInt16(model.Parameters["TAG_MBUS_RECORD_EXPONENT_472"].Read()); }
             set { model.Parameters["TAG_MBUS_RECORD_EXPONENT_472"].Write(value); raiseEvent("TAG_MBUS_RECORD_EXPONENT_472"); }
         }
-        [ModbusParam("TAG_MBUS_RECORD_POS_472", ModbusParam.CHARTYPE, "TAG_MBUS_RECORD_POS_472", false, 4, 0, "0")]
-        [LanguageString("ADDRESS_TAG_MBUS_RECORD_POS_472", "ONLY Mbus: Reading position in record")]
         public float TAG_MBUS_RECORD_POS_472
         {
             get { return Convert.ToChar(model.Parameters["TAG_MBUS_RECORD_POS_472"].Read()); }
             set { model.Parameters["TAG_MBUS_RECORD_POS_472"].Write(value); raiseEvent("TAG_MBUS_RECORD_POS_472"); }
         }
-        [ModbusParam("TAG_RS485_REG_ADDR_472", ModbusParam.U16TYPE, "TAG_RS485_REG_ADDR_472", false, 6, 0, "0")]
-        [LanguageString("ADDRESS_TAG_RS485_REG_ADDR_472", "ONLY for MODBUS, register address in slave device")]
         public int TAG_RS485_REG_ADDR_472
         {
             get { return Convert.ToUInt16(model.Parameters["TAG_RS485_REG_ADDR_472"].Read()); }
             set { model.Parameters["TAG_RS485_REG_ADDR_472"].Write(value); raiseEvent("TAG_RS485_REG_ADDR_472"); }
         }
-        [ModbusParam("TAG_RS485_ADDR_472", ModbusParam.CHARTYPE, "TAG_RS485_ADDR_472", false, 4, 0, "0")]
-        [LanguageString("ADDRESS_TAG_RS485_ADDR_472", "ONLY for MODBUS: Address of slave device, from 1 to 247")]
         public float TAG_RS485_ADDR_472
         {
             get { return Convert.ToChar(model.Parameters["TAG_RS485_ADDR_472"].Read()); }
             set { model.Parameters["TAG_RS485_ADDR_472"].Write(value); raiseEvent("TAG_RS485_ADDR_472"); }
         }
-        [ModbusParam("TAG_VCONST_472", ModbusParam.ARRAYTYPE, "TAG_VCONST_472", false, 4, 0, "{ 0 }")]
-        [LanguageString("ADDRESS_TAG_VCONST_472", "")]
         public byte[] TAG_VCONST_472
         {
             get { return (byte[])model.Parameters["TAG_VCONST_472"].Read(); }
@@ -400,78 +311,56 @@ namespace it.dratefen.controls.ZKEYMBUS
         /// Tag 473 follows the same pattern as tag 469, with the same ranges and the same
         /// exceptions on out-of-range stored values.
         /// </summary>
-        [ModbusParam("TAG_NOME_473", ModbusParam.STRINGTYPE, "TAG_NOME_473", false, 0, 0, "")]
-        [LanguageString("ADDRESS_TAG_NOME_473", "")]
         public string TAG_NOME_473
         {
             get { return Convert.ToString(model.Parameters["TAG_NOME_473"].Read()); }
             set { model.Parameters["TAG_NOME_473"].Write(value); raiseEvent("TAG_NOME_473"); }
         }
-        [ModbusParam("TAG_TCP_MB_TYPE_473", ModbusParam.U16TYPE, "TAG_TCP_MB_TYPE_473", false, 4, 0, "0")]
-        [LanguageString("ADDRESS_TAG_TCP_MB_TYPE_473", "0:COIL STATUS\n1:INPUT STATUS\n3:INPUT REGISTERS\n4:HOLDING REGISTERS")]
         public TARGET_MODBUS_REQUEST_TYPE TAG_TCP_MB_TYPE_473
         {
             get { return model.ConvertToEnum<TARGET_MODBUS_REQUEST_TYPE>((ushort)(byte)model.Parameters["TAG_TCP_MB_TYPE_473"].Read()); }
             set { model.Parameters["TAG_TCP_MB_TYPE_473"].Write(value); raiseEvent("TAG_TCP_MB_TYPE_473"); }
         }
-        [ModbusParam("TAG_TCP_REG_ADDR_473", ModbusParam.U16TYPE, "TAG_TCP_REG_ADDR_473", false, 6, 0, "0")]
-        [LanguageString("ADDRESS_TAG_TCP_REG_ADDR_473", "")]
         public int TAG_TCP_REG_ADDR_473
         {
             get { return Convert.ToUInt16(model.Parameters["TAG_TCP_REG_ADDR_473"].Read()); }
             set { model.Parameters["TAG_TCP_REG_ADDR_473"].Write(value); raiseEvent("TAG_TCP_REG_ADDR_473"); }
         }
-        [ModbusParam("TAG_RS485_473", ModbusParam.U16TYPE, "TAG_RS485_473", false, 4, 0, "0")]
-        [LanguageString("ADDRESS_TAG_RS485_473", "0:ONLY TCP, 1:MBUS, 2:MODBUS")]
         public TARGET_CONNECTED_TO TAG_RS485_473
         {
             get { return model.ConvertToEnum<TARGET_CONNECTED_TO>((ushort)(byte)model.Parameters["TAG_RS485_473"].Read()); }
             set { model.Parameters["TAG_RS485_473"].Write(value); raiseEvent("TAG_RS485_473"); }
         }
-        [ModbusParam("TAG_RS485_DATA_TYPE_473", ModbusParam.U16TYPE, "TAG_RS485_DATA_TYPE_473", false, 4, 0, "0")]
-        [LanguageString("ADDRESS_TAG_RS485_DATA_TYPE_473", "0:NONE, 1:BOOL, 2:UINT8, 3:INT8, 4:UINT16, 5:INT16, 6:UINT32, 7:INT32, 8:REAL32, 9:UINT64, 10:INT64, 11:REAL64")]
         public TARGET_REGISTER_DATA_TYPE TAG_RS485_DATA_TYPE_473
         {
             get { return model.ConvertToEnum<TARGET_REGISTER_DATA_TYPE>((ushort)(byte)model.Parameters["TAG_RS485_DATA_TYPE_473"].Read()); }
             set { model.Parameters["TAG_RS485_DATA_TYPE_473"].Write(value); raiseEvent("TAG_RS485_DATA_TYPE_473"); }
         }
-        [ModbusParam("TAG_MBUS_DEV_473", ModbusParam.U16TYPE, "TAG_MBUS_DEV_473", false, 6, 0, "0")]
-        [LanguageString("ADDRESS_TAG_MBUS_DEV_473", "Mbus Device Address")]
         public int TAG_MBUS_DEV_473
         {
             get { return Convert.ToUInt16(model.Parameters["TAG_MBUS_DEV_473"].Read()); }
             set { model.Parameters["TAG_MBUS_DEV_473"].Write(value); raiseEvent("TAG_MBUS_DEV_473"); }
         }
-        [ModbusParam("TAG_MBUS_RECORD_EXPONENT_473", ModbusParam.U16TYPE, "TAG_MBUS_RECORD_EXPONENT_473", false, 3, 0, "0")]
-        [LanguageString("ADDRESS_TAG_MBUS_RECORD_EXPONENT_473", "ONLY Mbus: Value can be fromt -3 to 7")]
         public int TAG_MBUS_RECORD_EXPONENT_473
         {
             get { return Convert.ToInt16(model.Parameters["TAG_MBUS_RECORD_EXPONENT_473"].Read()); }
             set { model.Parameters["TAG_MBUS_RECORD_EXPONENT_473"].Write(value); raiseEvent("TAG_MBUS_RECORD_EXPONENT_473"); }
         }
-        [ModbusParam("TAG_MBUS_RECORD_POS_473", ModbusParam.CHARTYPE, "TAG_MBUS_RECORD_POS_473", false, 4, 0, "0")]
-        [LanguageString("ADDRESS_TAG_MBUS_RECORD_POS_473", "ONLY Mbus: Reading position in record")]
         public float TAG_MBUS_RECORD_POS_473
         {
             get { return Convert.ToChar(model.Parameters["TAG_MBUS_RECORD_POS_473"].Read()); }
             set { model.Parameters["TAG_MBUS_RECORD_POS_473"].Write(value); raiseEvent("TAG_MBUS_RECORD_POS_473"); }
         }
-        [ModbusParam("TAG_RS485_REG_ADDR_473", ModbusParam.U16TYPE, "TAG_RS485_REG_ADDR_473", false, 6, 0, "0")]
-        [LanguageString("ADDRESS_TAG_RS485_REG_ADDR_473", "ONLY for MODBUS, register address in slave device")]
         public int TAG_RS485_REG_ADDR_473
         {
             get { return Convert.ToUInt16(model.Parameters["TAG_RS485_REG_ADDR_473"].Read()); }
             set { model.Parameters["TAG_RS485_REG_ADDR_473"].Write(value); raiseEvent("TAG_RS485_REG_ADDR_473"); }
         }
-        [ModbusParam("TAG_RS485_ADDR_473", ModbusParam.CHARTYPE, "TAG_RS485_ADDR_473", false, 4, 0, "0")]
-        [LanguageString("ADDRESS_TAG_RS485_ADDR_473", "ONLY for MODBUS: Address of slave device, from 1 to 247")]
         public float TAG_RS485_ADDR_473
         {
             get { return Convert.ToChar(model.Parameters["TAG_RS485_ADDR_473"].Read()); }
             set { model.Parameters["TAG_RS485_ADDR_473"].Write(value); raiseEvent("TAG_RS485_ADDR_473"); }
         }
-        [ModbusParam("TAG_VCONST_473", ModbusParam.ARRAYTYPE, "TAG_VCONST_473", false, 4, 0, "{ 0 }")]
-        [LanguageString("ADDRESS_TAG_VCONST_473", "")]
         public byte[] TAG_VCONST_473
         {
             get { return (byte[])model.Parameters["TAG_VCONST_473"].Read(); }
@@ -481,78 +370,56 @@ namespace it.dratefen.controls.ZKEYMBUS
         /// Tag 474 follows the same pattern as tag 469. The properties marked Mbus-only and
         /// Modbus-only still read and write whatever source TAG_RS485_474 selects.
         /// </summary>
-        [ModbusParam("TAG_NOME_474", ModbusParam.STRINGTYPE, "TAG_NOME_474", false, 0, 0, "")]
-        [LanguageString("ADDRESS_TAG_NOME_474", "")]
         public string TAG_NOME_474
         {
             get { return Convert.ToString(model.Parameters["TAG_NOME_474"].Read()); }
             set { model.Parameters["TAG_NOME_474"].Write(value); raiseEvent("TAG_NOME_474"); }
         }
-        [ModbusParam("TAG_TCP_MB_TYPE_474", ModbusParam.U16TYPE, "TAG_TCP_MB_TYPE_474", false, 4, 0, "0")]
-        [LanguageString("ADDRESS_TAG_TCP_MB_TYPE_474", "0:COIL STATUS\n1:INPUT STATUS\n3:INPUT REGISTERS\n4:HOLDING REGISTERS")]
         public TARGET_MODBUS_REQUEST_TYPE TAG_TCP_MB_TYPE_474
         {
             get { return model.ConvertToEnum<TARGET_MODBUS_REQUEST_TYPE>((ushort)(byte)model.Parameters["TAG_TCP_MB_TYPE_474"].Read()); }
             set { model.Parameters["TAG_TCP_MB_TYPE_474"].Write(value); raiseEvent("TAG_TCP_MB_TYPE_474"); }
         }
-        [ModbusParam("TAG_TCP_REG_ADDR_474", ModbusParam.U16TYPE, "TAG_TCP_REG_ADDR_474", false, 6, 0, "0")]
-        [LanguageString("ADDRESS_TAG_TCP_REG_ADDR_474", "")]
         public int TAG_TCP_REG_ADDR_474
         {
             get { return Convert.ToUInt16(model.Parameters["TAG_TCP_REG_ADDR_474"].Read()); }
             set { model.Parameters["TAG_TCP_REG_ADDR_474"].Write(value); raiseEvent("TAG_TCP_REG_ADDR_474"); }
         }
-        [ModbusParam("TAG_RS485_474", ModbusParam.U16TYPE, "TAG_RS485_474", false, 4, 0, "0")]
-        [LanguageString("ADDRESS_TAG_RS485_474", "0:ONLY TCP, 1:MBUS, 2:MODBUS")]
         public TARGET_CONNECTED_TO TAG_RS485_474
         {
             get { return model.ConvertToEnum<TARGET_CONNECTED_TO>((ushort)(byte)model.Parameters["TAG_RS485_474"].Read()); }
             set { model.Parameters["TAG_RS485_474"].Write(value); raiseEvent("TAG_RS485_474"); }
         }
-        [ModbusParam("TAG_RS485_DATA_TYPE_474", ModbusParam.U16TYPE, "TAG_RS485_DATA_TYPE_474", false, 4, 0, "0")]
-        [LanguageString("ADDRESS_TAG_RS485_DATA_TYPE_474", "0:NONE, 1:BOOL, 2:UINT8, 3:INT8, 4:UINT16, 5:INT16, 6:UINT32, 7:INT32, 8:REAL32, 9:UINT64, 10:INT64, 11:REAL64")]
         public TARGET_REGISTER_DATA_TYPE TAG_RS485_DATA_TYPE_474
         {
             get { return model.ConvertToEnum<TARGET_REGISTER_DATA_TYPE>((ushort)(byte)model.Parameters["TAG_RS485_DATA_TYPE_474"].Read()); }
             set { model.Parameters["TAG_RS485_DATA_TYPE_474"].Write(value); raiseEvent("TAG_RS485_DATA_TYPE_474"); }
         }
-        [ModbusParam("TAG_MBUS_DEV_474", ModbusParam.U16TYPE, "TAG_MBUS_DEV_474", false, 6, 0, "0")]
-        [LanguageString("ADDRESS_TAG_MBUS_DEV_474", "Mbus Device Address")]
         public int TAG_MBUS_DEV_474
         {
             get { return Convert.ToUInt16(model.Parameters["TAG_MBUS_DEV_474"].Read()); }
             set { model.Parameters["TAG_MBUS_DEV_474"].Write(value); raiseEvent("TAG_MBUS_DEV_474"); }
         }
-        [ModbusParam("TAG_MBUS_RECORD_EXPONENT_474", ModbusParam.U16TYPE, "TAG_MBUS_RECORD_EXPONENT_474", false, 3, 0, "0")]
-        [LanguageString("ADDRESS_TAG_MBUS_RECORD_EXPONENT_474", "ONLY Mbus: Value can be fromt -3 to 7")]
         public int TAG_MBUS_RECORD_EXPONENT_474
         {
             get { return Convert.ToInt16(model.Parameters["TAG_MBUS_RECORD_EXPONENT_474"].Read()); }
             set { model.Parameters["TAG_MBUS_RECORD_EXPONENT_474"].Write(value); raiseEvent("TAG_MBUS_RECORD_EXPONENT_474"); }
         }
-        [ModbusParam("TAG_MBUS_RECORD_POS_474", ModbusParam.CHARTYPE, "TAG_MBUS_RECORD_POS_474", false, 4, 0, "0")]
-        [LanguageString("ADDRESS_TAG_MBUS_RECORD_POS_474", "ONLY Mbus: Reading position in record")]
         public float TAG_MBUS_RECORD_POS_474
         {
             get { return Convert.ToChar(model.Parameters["TAG_MBUS_RECORD_POS_474"].Read()); }
             set { model.Parameters["TAG_MBUS_RECORD_POS_474"].Write(value); raiseEvent("TAG_MBUS_RECORD_POS_474"); }
         }
-        [ModbusParam("TAG_RS485_REG_ADDR_474", ModbusParam.U16TYPE, "TAG_RS485_REG_ADDR_474", false, 6, 0, "0")]
-        [LanguageString("ADDRESS_TAG_RS485_REG_ADDR_474", "ONLY for MODBUS, register address in slave device")]
         public int TAG_RS485_REG_ADDR_474
         {
             get { return Convert.ToUInt16(model.Parameters["TAG_RS485_REG_ADDR_474"].Read()); }
             set { model.Parameters["TAG_RS485_REG_ADDR_474"].Write(value); raiseEvent("TAG_RS485_REG_ADDR_474"); }
         }
-        [ModbusParam("TAG_RS485_ADDR_474", ModbusParam.CHARTYPE, "TAG_RS485_ADDR_474", false, 4, 0, "0")]
-        [LanguageString("ADDRESS_TAG_RS485_ADDR_474", "ONLY for MODBUS: Address of slave device, from 1 to 247")]
         public float TAG_RS485_ADDR_474
         {
             get { return Convert.ToChar(model.Parameters["TAG_RS485_ADDR_474"].Read()); }
             set { model.Parameters["TAG_RS485_ADDR_474"].Write(value); raiseEvent("TAG_RS485_ADDR_474"); }
         }
-        [ModbusParam("TAG_VCONST_474", ModbusParam.ARRAYTYPE, "TAG_VCONST_474", false, 4, 0, "{ 0 }")]
-        [LanguageString("ADDRESS_TAG_VCONST_474", "")]
         public byte[] TAG_VCONST_474
         {
             get { return (byte[])model.Parameters["TAG_VCONST_474"].Read(); }
@@ -562,78 +429,56 @@ namespace it.dratefen.controls.ZKEYMBUS
         /// Tag 475 follows the same pattern as tag 469, and its array constant likewise raises a
         /// change only when a new array is assigned.
         /// </summary>
-        [ModbusParam("TAG_NOME_475", ModbusParam.STRINGTYPE, "TAG_NOME_475", false, 0, 0, "")]
-        [LanguageString("ADDRESS_TAG_NOME_475", "")]
         public string TAG_NOME_475
         {
             get { return Convert.ToString(model.Parameters["TAG_NOME_475"].Read()); }
             set { model.Parameters["TAG_NOME_475"].Write(value); raiseEvent("TAG_NOME_475"); }
         }
-        [ModbusParam("TAG_TCP_MB_TYPE_475", ModbusParam.U16TYPE, "TAG_TCP_MB_TYPE_475", false, 4, 0, "0")]
-        [LanguageString("ADDRESS_TAG_TCP_MB_TYPE_475", "0:COIL STATUS\n1:INPUT STATUS\n3:INPUT REGISTERS\n4:HOLDING REGISTERS")]
         public TARGET_MODBUS_REQUEST_TYPE TAG_TCP_MB_TYPE_475
         {
             get { return model.ConvertToEnum<TARGET_MODBUS_REQUEST_TYPE>((ushort)(byte)model.Parameters["TAG_TCP_MB_TYPE_475"].Read()); }
             set { model.Parameters["TAG_TCP_MB_TYPE_475"].Write(value); raiseEvent("TAG_TCP_MB_TYPE_475"); }
         }
-        [ModbusParam("TAG_TCP_REG_ADDR_475", ModbusParam.U16TYPE, "TAG_TCP_REG_ADDR_475", false, 6, 0, "0")]
-        [LanguageString("ADDRESS_TAG_TCP_REG_ADDR_475", "")]
         public int TAG_TCP_REG_ADDR_475
         {
             get { return Convert.ToUInt16(model.Parameters["TAG_TCP_REG_ADDR_475"].Read()); }
             set { model.Parameters["TAG_TCP_REG_ADDR_475"].Write(value); raiseEvent("TAG_TCP_REG_ADDR_475"); }
         }
-        [ModbusParam("TAG_RS485_475", ModbusParam.U16TYPE, "TAG_RS485_475", false, 4, 0, "0")]
-        [LanguageString("ADDRESS_TAG_RS485_475", "0:ONLY TCP, 1:MBUS, 2:MODBUS")]
         public TARGET_CONNECTED_TO TAG_RS485_475
         {
             get { return model.ConvertToEnum<TARGET_CONNECTED_TO>((ushort)(byte)model.Parameters["TAG_RS485_475"].Read()); }
             set { model.Parameters["TAG_RS485_475"].Write(value); raiseEvent("TAG_RS485_475"); }
         }
-        [ModbusParam("TAG_RS485_DATA_TYPE_475", ModbusParam.U16TYPE, "TAG_RS485_DATA_TYPE_475", false, 4, 0, "0")]
-        [LanguageString("ADDRESS_TAG_RS485_DATA_TYPE_475", "0:NONE, 1:BOOL, 2:UINT8, 3:INT8, 4:UINT16, 5:INT16, 6:UINT32, 7:INT32, 8:REAL32, 9:UINT64, 10:INT64, 11:REAL64")]
         public TARGET_REGISTER_DATA_TYPE TAG_RS485_DATA_TYPE_475
         {
             get { return model.ConvertToEnum<TARGET_REGISTER_DATA_TYPE>((ushort)(byte)model.Parameters["TAG_RS485_DATA_TYPE_475"].Read()); }
             set { model.Parameters["TAG_RS485_DATA_TYPE_475"].Write(value); raiseEvent("TAG_RS485_DATA_TYPE_475"); }
         }
-        [ModbusParam("TAG_MBUS_DEV_475", ModbusParam.U16TYPE, "TAG_MBUS_DEV_475", false, 6, 0, "0")]
-        [LanguageString("ADDRESS_TAG_MBUS_DEV_475", "Mbus Device Address")]
         public int TAG_MBUS_DEV_475
         {
             get { return Convert.ToUInt16(model.Parameters["TAG_MBUS_DEV_475"].Read()); }
             set { model.Parameters["TAG_MBUS_DEV_475"].Write(value); raiseEvent("TAG_MBUS_DEV_475"); }
         }
-        [ModbusParam("TAG_MBUS_RECORD_EXPONENT_475", ModbusParam.U16TYPE, "TAG_MBUS_RECORD_EXPONENT_475", false, 3, 0, "0")]
-        [LanguageString("ADDRESS_TAG_MBUS_RECORD_EXPONENT_475", "ONLY Mbus: Value can be fromt -3 to 7")]
         public int TAG_MBUS_RECORD_EXPONENT_475
         {
             get { return Convert.ToInt16(model.Parameters["TAG_MBUS_RECORD_EXPONENT_475"].Read()); }
             set { model.Parameters["TAG_MBUS_RECORD_EXPONENT_475"].Write(value); raiseEvent("TAG_MBUS_RECORD_EXPONENT_475"); }
         }
-        [ModbusParam("TAG_MBUS_RECORD_POS_475", ModbusParam.CHARTYPE, "TAG_MBUS_RECORD_POS_475", false, 4, 0, "0")]
-        [LanguageString("ADDRESS_TAG_MBUS_RECORD_POS_475", "ONLY Mbus: Reading position in record")]
         public float TAG_MBUS_RECORD_POS_475
         {
             get { return Convert.ToChar(model.Parameters["TAG_MBUS_RECORD_POS_475"].Read()); }
             set { model.Parameters["TAG_MBUS_RECORD_POS_475"].Write(value); raiseEvent("TAG_MBUS_RECORD_POS_475"); }
         }
-        [ModbusParam("TAG_RS485_REG_ADDR_475", ModbusParam.U16TYPE, "TAG_RS485_REG_ADDR_475", false, 6, 0, "0")]
-        [LanguageString("ADDRESS_TAG_RS485_REG_ADDR_475", "ONLY for MODBUS, register address in slave device")]
         public int TAG_RS485_REG_ADDR_475
         {
             get { return Convert.ToUInt16(model.Parameters["TAG_RS485_REG_ADDR_475"].Read()); }
             set { model.Parameters["TAG_RS485_REG_ADDR_475"].Write(value); raiseEvent("TAG_RS485_REG_ADDR_475"); }
         }
-        [ModbusParam("TAG_RS485_ADDR_475", ModbusParam.CHARTYPE, "TAG_RS485_ADDR_475", false, 4, 0, "0")]
-        [LanguageString("ADDRESS_TAG_RS485_ADDR_475", "ONLY for MODBUS: Address of slave device, from 1 to 247")]
         public float TAG_RS485_ADDR_475
         {
             get { return Convert.ToChar(model.Parameters["TAG_RS485_ADDR_475"].Read()); }
             set { model.Parameters["TAG_RS485_ADDR_475"].Write(value); raiseEvent("TAG_RS485_ADDR_475"); }
         }
-        [ModbusParam("TAG_VCONST_475", ModbusParam.ARRAYTYPE, "TAG_VCONST_475", false, 4, 0, "{ 0 }")]
-        [LanguageString("ADDRESS_TAG_VCONST_475", "")]
         public byte[] TAG_VCONST_475
         {
             get { return (byte[])model.Parameters["TAG_VCONST_475"].Read(); }
@@ -642,57 +487,41 @@ namespace it.dratefen.controls.ZKEYMBUS
         /// <summary>
         /// Tag 476 uses the layout of tag 469 for each property that follows.
         /// </summary>
-        [ModbusParam("TAG_NOME_476", ModbusParam.STRINGTYPE, "TAG_NOME_476", false, 0, 0, "")]
-        [LanguageString("ADDRESS_TAG_NOME_476", "")]
         public string TAG_NOME_476
         {
             get { return Convert.ToString(model.Parameters["TAG_NOME_476"].Read()); }
             set { model.Parameters["TAG_NOME_476"].Write(value); raiseEvent("TAG_NOME_476"); }
         }
-        [ModbusParam("TAG_TCP_MB_TYPE_476", ModbusParam.U16TYPE, "TAG_TCP_MB_TYPE_476", false, 4, 0, "0")]
-        [LanguageString("ADDRESS_TAG_TCP_MB_TYPE_476", "0:COIL STATUS\n1:INPUT STATUS\n3:INPUT REGISTERS\n4:HOLDING REGISTERS")]
         public TARGET_MODBUS_REQUEST_TYPE TAG_TCP_MB_TYPE_476
         {
             get { return model.ConvertToEnum<TARGET_MODBUS_REQUEST_TYPE>((ushort)(byte)model.Parameters["TAG_TCP_MB_TYPE_476"].Read()); }
             set { model.Parameters["TAG_TCP_MB_TYPE_476"].Write(value); raiseEvent("TAG_TCP_MB_TYPE_476"); }
         }
-        [ModbusParam("TAG_TCP_REG_ADDR_476", ModbusParam.U16TYPE, "TAG_TCP_REG_ADDR_476", false, 6, 0, "0")]
-        [LanguageString("ADDRESS_TAG_TCP_REG_ADDR_476", "")]
         public int TAG_TCP_REG_ADDR_476
         {
             get { return Convert.ToUInt16(model.Parameters["TAG_TCP_REG_ADDR_476"].Read()); }
             set { model.Parameters["TAG_TCP_REG_ADDR_476"].Write(value); raiseEvent("TAG_TCP_REG_ADDR_476"); }
         }
-        [ModbusParam("TAG_RS485_476", ModbusParam.U16TYPE, "TAG_RS485_476", false, 4, 0, "0")]
-        [LanguageString("ADDRESS_TAG_RS485_476", "0:ONLY TCP, 1:MBUS, 2:MODBUS")]
         public TARGET_CONNECTED_TO TAG_RS485_476
         {
             get { return model.ConvertToEnum<TARGET_CONNECTED_TO>((ushort)(byte)model.Parameters["TAG_RS485_476"].Read()); }
             set { model.Parameters["TAG_RS485_476"].Write(value); raiseEvent("TAG_RS485_476"); }
         }
-        [ModbusParam("TAG_RS485_DATA_TYPE_476", ModbusParam.U16TYPE, "TAG_RS485_DATA_TYPE_476", false, 4, 0, "0")]
-        [LanguageString("ADDRESS_TAG_RS485_DATA_TYPE_476", "0:NONE, 1:BOOL, 2:UINT8, 3:INT8, 4:UINT16, 5:INT16, 6:UINT32, 7:INT32, 8:REAL32, 9:UINT64, 10:INT64, 11:REAL64")]
         public TARGET_REGISTER_DATA_TYPE TAG_RS485_DATA_TYPE_476
         {
             get { return model.ConvertToEnum<TARGET_REGISTER_DATA_TYPE>((ushort)(byte)model.Parameters["TAG_RS485_DATA_TYPE_476"].Read()); }
             set { model.Parameters["TAG_RS485_DATA_TYPE_476"].Write(value); raiseEvent("TAG_RS485_DATA_TYPE_476"); }
         }
-        [ModbusParam("TAG_MBUS_DEV_476", ModbusParam.U16TYPE, "TAG_MBUS_DEV_476", false, 6, 0, "0")]
-        [LanguageString("ADDRESS_TAG_MBUS_DEV_476", "Mbus Device Address")]
         public int TAG_MBUS_DEV_476
         {
             get { return Convert.ToUInt16(model.Parameters["TAG_MBUS_DEV_476"].Read()); }
             set { model.Parameters["TAG_MBUS_DEV_476"].Write(value); raiseEvent("TAG_MBUS_DEV_476"); }
         }
-        [ModbusParam("TAG_MBUS_RECORD_EXPONENT_476", ModbusParam.U16TYPE, "TAG_MBUS_RECORD_EXPONENT_476", false, 3, 0, "0")]
-        [LanguageString("ADDRESS_TAG_MBUS_RECORD_EXPONENT_476", "ONLY Mbus: Value can be fromt -3 to 7")]
         public int TAG_MBUS_RECORD_EXPONENT_476
         {
             get { return Convert.ToInt16(model.Parameters["TAG_MBUS_RECORD_EXPONENT_476"].Read()); }
             set { model.Parameters["TAG_MBUS_RECORD_EXPONENT_476"].Write(value); raiseEvent("TAG_MBUS_RECORD_EXPONENT_476"); }
         }
-        [ModbusParam("TAG_MBUS_RECORD_POS_476", ModbusParam.CHARTYPE, "TAG_MBUS_RECORD_POS_476", false, 4, 0, "0")]
-        [LanguageString("ADDRESS_TAG_MBUS_RECORD_POS_476", "ONLY Mbus: Reading position in record")]
         public float TAG_MBUS_RECORD_POS_476
         {
             get { return Convert.ToChar(model.Parameters["TAG_MBUS_RECORD_POS_476"].Read()); }

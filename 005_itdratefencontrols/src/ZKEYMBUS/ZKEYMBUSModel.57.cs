@@ -2,7 +2,6 @@ using it.dratefen.modules;
 using System;
 using System.Net.Sockets;
 using it.dratefen.selrializer;
-using DratefenUtility;
 using it.dratefen.modules.modbus;
 
 

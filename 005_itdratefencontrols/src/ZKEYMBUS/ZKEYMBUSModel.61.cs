@@ -1,4 +1,3 @@
-using DratefenUtility;
 using System;
 
 namespace it.dratefen.controls.ZKEYMBUS

@@ -1,9 +1,17 @@
 using it.dratefen.modules;
+using System.IO;
+using System.Reflection;
 
 namespace it.dratefen.controls.ZKEYMBUS
 {
-    public class ZKEYMBUSModel : AModel
+    public partial class ZKEYMBUSModel : AModel
     {
+        public ZKEYMBUSModel(IModbusAdapter adapter) : base(adapter)
+        {
+            var modelJson = new StreamReader(Assembly.GetExecutingAssembly().GetManifestResourceStream("it.dratefen.controls.ZKEYMBUS.ZKEYMBUSModel.json")).ReadToEnd();
+            model = Model.Load(modelJson);
+        }
+
         #region Machine ID
         /// <summary>
         /// Always 0; the getter returns a constant and never reads the device.

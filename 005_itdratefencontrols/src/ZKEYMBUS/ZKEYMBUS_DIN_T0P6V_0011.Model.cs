@@ -1,12 +1,6 @@
 using System;
 using System.Windows.Forms;
-using DratefenUtility;
-using DratefenUtility.Controls.Winform;
 using it.dratefen.modules;
-using it.dratefen.modules.log;
-using it.dratefen.modules.sdk;
-using DratefenUtility.IO;
-using it.dratefen.modules.register_interface;
 namespace it.dratefen.controls.ZKEYMBUS {
 	public partial class ZKEYMBUSModel : AModel {
 		#region model

@@ -1,7 +1,6 @@
 using System;
 
 using it.dratefen.modules;
-using it.dratefen.Utility;
 using it.dratefen.rnet.contracts;
 
 namespace it.dratefen.controls.ZKEYPHW3

@@ -1,10 +1,6 @@
 #pragma warning disable CS0067
-using it.dratefen.lib;
-using it.dratefen.lib.models;
-using it.dratefen.lib.utility;
 using it.dratefen.modules;
 using System;
-using DratefenUtil.PLC_RelatedEnums;
 
 namespace it.dratefen.controls.ZKEYPHW3
 {

@@ -10,7 +10,7 @@ namespace it.dratefen.controls.ZKEYPHW3
     /// notification under the same name. The property name, the register key and the notification
     /// name are the same text, and screens bound to a property rely on all three matching.
     /// </summary>
-    public class ZKEYPHW3Model : AModel
+    public partial class ZKEYPHW3Model : AModel
     {
         /// <summary>
         /// The register key and the notification name are plain string literals. Renaming this

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 
 using it.dratefen.selrializer;
-using it.dratefen.excep;
 using it.dratefen.modules;
 using it.dratefen.modules.modbus;
 using System.Runtime.Remoting.Contexts;
@@ -11,7 +10,6 @@ namespace it.dratefen.controls.ZKEYPHW3 {
     /// <summary>
     ///    <para category="1-Generale|Interna">Parametri interni di gestione del modulo</para>
     /// </summary>
-    [Category(CATEGORY.INTERNAL)]
     public partial class ZKEYPHW3Model : AModel {
 
 
@@ -21,10 +19,6 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="31 | 3.1-CfgPort-482">TCP master communication type selection</para>
         /// </summary>
-        [Category(CATEGORY.CONFIGURATION)]
-        [TypeConverter(typeof(EnumToIntDescriptionConverter))]
-        [DisplayName("Select type of request")]
-        [DefaultValue(TARGET_MODBUS_REQUEST_TYPE.WRITE_HOLDING_REGS)]
         public TARGET_MODBUS_REQUEST_TYPE COMMAND_TCP_MB_TYPE_482 {
             // The unboxing cast (byte) requires the table to hold a boxed byte exactly; any other
             // boxed type throws InvalidCastException before ConvertToEnum runs. The value is then
@@ -49,10 +43,6 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="31 | 3.1-CfgPort-482">Register/Bit address when TCP is selected</para>
         /// </summary>
-        [Category(CATEGORY.CONFIGURATION)]
-        [DisplayName("Specify register address")]
-        [DefaultValue(40002)]
-        [NumericValues(1, 99999)]
         public int COMMAND_TCP_REG_ADDR_482 {
             // Convert.ToUInt16 accepts stored values from 0 to 65535 and throws OverflowException
             // above that. For example, 40002 reads back as 40002, while 70000 would throw. The
@@ -72,10 +62,6 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="31 | 3.1-CfgPort-482">RS485 communication interface type</para>
         /// </summary>
-        [Category(CATEGORY.CONFIGURATION)]
-        [TypeConverter(typeof(EnumToIntDescriptionConverter))]
-        [DisplayName("Outgoing command interface")]
-        [DefaultValue(TARGET_CONNECTED_TO.NOTHING)]
         public TARGET_CONNECTED_TO COMMAND_RS485_482 {
             // This uses the same byte unbox as the request type. The default NOTHING is applied by
             // the property grid only through DefaultValue, not by this getter.
@@ -94,10 +80,6 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="31 | 3.1-CfgPort-482">Register data type when RS485 is selected</para>
         /// </summary>
-        [Category(CATEGORY.CONFIGURATION)]
-        [TypeConverter(typeof(EnumToIntDescriptionConverter))]
-        [DisplayName("Select register data type")]
-        [DefaultValue(TARGET_REGISTER_DATA_TYPE.FLOAT)]
         public TARGET_REGISTER_DATA_TYPE COMMAND_RS485_DATA_TYPE_482 {
             // The stored data type must be a boxed byte; widening to UInt16 only feeds
             // ConvertToEnum.
@@ -116,10 +98,6 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="31 | 3.1-CfgPort-482">Register/Bit address when RS485 is selected</para>
         /// </summary>
-        [Category(CATEGORY.CONFIGURATION)]
-        [DisplayName("Specify register address")]
-        [DefaultValue(40002)]
-        [NumericValues(1, 99999)]
         public int COMMAND_RS485_REG_ADDR_482 {
             // This has the same 0..65535 limit as the TCP register address, even though the editor
             // range goes to 99999.
@@ -137,10 +115,6 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="31 | 3.1-CfgPort-482">Slave address when RS485 is selected</para>
         /// </summary>
-        [Category(CATEGORY.CONFIGURATION)]
-        [DisplayName("Specify slave address")]
-        [DefaultValue(1)]
-        [FloatValues(0.0F, 247.0F)]
         public float COMMAND_RS485_ADDR_482 {
             // The stored number goes through Convert.ToChar and is then implicitly widened to
             // float, so only whole values come back. For example, a stored 247 reads as 247.0f,
@@ -159,10 +133,6 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="31 | 3.1-CfgPort-482">Profinet write mode selection</para>
         /// </summary>
-        [Category(CATEGORY.CONFIGURATION)]
-        [TypeConverter(typeof(EnumToIntDescriptionConverter))]
-        [DisplayName("Select profinet write mode")]
-        [DefaultValue(TARGET_PROFINET_WRITE_MODE.AUTO)]
         public TARGET_PROFINET_WRITE_MODE COMMAND_WRITE_MODE_482 {
             // The write mode is read as a boxed byte. The default AUTO comes from the attribute,
             // not from the table.
@@ -181,10 +151,6 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="31 | 3.1-CfgPort-482">SlotID</para>
         /// </summary>
-        [Category(CATEGORY.CONFIGURATION)]
-        [DisplayName("Specify SlotID")]
-        [DefaultValue(0)]
-        [MinimumValue(0)]
         public uint COMMAND_SLOT_ID_482 {
             // Convert.ToUInt32 throws OverflowException for a stored negative number and returns
             // the value for anything from 0 to 4294967295. The default 0 is valid.
@@ -203,10 +169,6 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="31 | 3.1-CfgPort-482">Write timeout</para>
         /// </summary>
-        [Category(CATEGORY.CONFIGURATION)]
-        [DisplayName("Specify Write TMO [sec]")]
-        [DefaultValue(2)]
-        [MinimumValue(0)]
         public int COMMAND_WRITE_TMO_482 {
             // The timeout is in seconds, as the display name says. Reading goes through UInt16, so
             // a stored value above 65535 throws instead of wrapping.
@@ -224,10 +186,6 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="31 | 3.1-CfgPort-482">Byte swap selection</para>
         /// </summary>
-        [Category(CATEGORY.CONFIGURATION)]
-        [TypeConverter(typeof(EnumToIntDescriptionConverter))]
-        [DisplayName("Select byte swap")]
-        [DefaultValue(ENDIAN_SWAP.ENDIAN_SWAP_NONE)]
         public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_482 {
             // The byte-swap selection must be stored as a boxed byte. ENDIAN_SWAP_NONE is only the
             // grid default.
@@ -257,10 +215,6 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="31 | 3.1-CfgPort-482">If the Modbus gateway mode is set via TCP</para>
         /// </summary>
-        [Category(CATEGORY.CONFIGURATION)]
-        [TypeConverter(typeof(EnumToIntDescriptionConverter))]
-        [DisplayName("Select Master command")]
-        [DefaultValue(AGENT_MASTER_COMMAND.AGENT_MASTER_CMD_STD)]
         public AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_482 {
             // The MGate master command is read through the same byte unbox and enum conversion as
             // the other selectors.
@@ -279,10 +233,6 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="31 | 3.1-CfgPort-482">Modbus slave number when MGate mode is enabled</para>
         /// </summary>
-        [Category(CATEGORY.CONFIGURATION)]
-        [DisplayName("Specify Master number")]
-        [DefaultValue(1)]
-        [FloatValues(0F, 247F)]
         public float COMMAND_AGENT_MASTER_MB_NR_482 {
             // This is the char-then-float read path. The displayed "Master number" comes back as a
             // whole number, with a default of 1.
@@ -299,10 +249,6 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="31 | 3.1-CfgPort-482">Free</para>
         /// </summary>
-        [Category(CATEGORY.CONFIGURATION)]
-        [DisplayName("Free")]
-        [DefaultValue(15)]
-        [FloatValues(0F, 247F)]
         public float COMMAND_FREE1_482 {
             // This uses the char-to-float read path. The default shown in the grid is 15.
             get { return Convert.ToChar(model.Parameters["COMMAND_FREE1_482"].Read()); }
@@ -319,10 +265,6 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="31 | 3.1-CfgPort-482">Reference command mapping address when Modbus gateway TCP is enabled</para>
         /// </summary>
-        [Category(CATEGORY.CONFIGURATION)]
-        [DisplayName("Specify register address")]
-        [DefaultValue(40002)]
-        [NumericValues(1, 99999)]
         public int COMMAND_AGENT_MASTER_MAP_ADDR_482 {
             // The mapping address is limited on read to 0..65535 by Convert.ToUInt16, while the
             // editor allows 1..99999.
@@ -345,10 +287,6 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="31 | 3.1-CfgPort-482">TAG to measure once the command has been sent from the SYSTEM</para>
         /// </summary>
-        [Category(CATEGORY.CONFIGURATION)]
-        [DisplayName("Specify Orig-SUB { ID address } ")]
-        [DefaultValue(1)]
-        [NumericValues(1, 10000)]
         public int COMMAND_ID_ORIG_482 {
             // The tag ID reads through UInt16. The editor range of 1..10000 fits inside that.
             get { return Convert.ToUInt16(model.Parameters["COMMAND_ID_ORIG_482"].Read()); }
@@ -366,9 +304,6 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="31 | 3.1-CfgPort-482">Measurement name</para>
         /// </summary>
-        [Category(CATEGORY.CONFIGURATION)]
-        [DisplayName("Specity Measure name")]
-        [FileNameEditor("Dat or Csv files (*.dat,.csv)|*.dat;*.csv|All files (*.*)|*.*", "ID_TYO_MODBUS_SONDAS_")]
         public string COMMAND_NOME_483 {
             // Convert.ToString on the stored object gives the text form used by the file-name
             // editor.
@@ -390,10 +325,6 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="31 | 3.1-CfgPort-482">Command Device ID when RS485 is selected</para>
         /// </summary>
-        [Category(CATEGORY.CONFIGURATION)]
-        [DisplayName("Specify Device ID")]
-        [DefaultValue(100)]
-        [FloatValues(0.0F, 247F)]
         public float COMMAND_RS485_DEVICE_ID_483 {
             // The device ID uses the char-to-float read path, with a default of 100. Its key
             // suffix 483 belongs to this block, not to the next port's common block.
@@ -410,10 +341,6 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="31 | 3.1-CfgPort-482">Command RESOURCE ID when RS485 is selected</para>
         /// </summary>
-        [Category(CATEGORY.CONFIGURATION)]
-        [DisplayName("Specify Resource ID")]
-        [DefaultValue(15)]
-        [FloatValues(0.0F, 247F)]
         public float COMMAND_RS485_RESOURCE_ID_483 {
             // The resource ID uses the same read path as the device ID, with a default of 15.
             get { return Convert.ToChar(model.Parameters["COMMAND_RS485_RESOURCE_ID_483"].Read()); }
@@ -434,10 +361,6 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="32 | 3.1-CfgPort-483">TCP master communication type selection</para>
         /// </summary>
-        [Category(CATEGORY.CONFIGURATION)]
-        [TypeConverter(typeof(EnumToIntDescriptionConverter))]
-        [DisplayName("Select type of request")]
-        [DefaultValue(TARGET_MODBUS_REQUEST_TYPE.WRITE_HOLDING_REGS)]
         public TARGET_MODBUS_REQUEST_TYPE COMMAND_TCP_MB_TYPE_483 {
             // The port 483 block repeats the 482 block with keys ending in 483. The byte unbox
             // rule holds here too.
@@ -455,10 +378,6 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="32 | 3.1-CfgPort-483">Register/Bit address when TCP is selected</para>
         /// </summary>
-        [Category(CATEGORY.CONFIGURATION)]
-        [DisplayName("Specify register address")]
-        [DefaultValue(40002)]
-        [NumericValues(1, 99999)]
         public int COMMAND_TCP_REG_ADDR_483 {
             // The 0..65535 read limit applies.
             get { return Convert.ToUInt16(model.Parameters["COMMAND_TCP_REG_ADDR_483"].Read()); }
@@ -474,10 +393,6 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="32 | 3.1-CfgPort-483">RS485 communication interface type</para>
         /// </summary>
-        [Category(CATEGORY.CONFIGURATION)]
-        [TypeConverter(typeof(EnumToIntDescriptionConverter))]
-        [DisplayName("Outgoing command interface")]
-        [DefaultValue(TARGET_CONNECTED_TO.NOTHING)]
         public TARGET_CONNECTED_TO COMMAND_RS485_483 {
             // This is a byte unbox into TARGET_CONNECTED_TO.
             get { return model.ConvertToEnum<TARGET_CONNECTED_TO>(
@@ -493,10 +408,6 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="32 | 3.1-CfgPort-483">Register data type when RS485 is selected</para>
         /// </summary>
-        [Category(CATEGORY.CONFIGURATION)]
-        [TypeConverter(typeof(EnumToIntDescriptionConverter))]
-        [DisplayName("Select register data type")]
-        [DefaultValue(TARGET_REGISTER_DATA_TYPE.FLOAT)]
         public TARGET_REGISTER_DATA_TYPE COMMAND_RS485_DATA_TYPE_483 {
             // This is a byte unbox into TARGET_REGISTER_DATA_TYPE.
             get { return model.ConvertToEnum<TARGET_REGISTER_DATA_TYPE>(
@@ -512,10 +423,6 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="32 | 3.1-CfgPort-483">Register/Bit address when RS485 is selected</para>
         /// </summary>
-        [Category(CATEGORY.CONFIGURATION)]
-        [DisplayName("Specify register address")]
-        [DefaultValue(40002)]
-        [NumericValues(1, 99999)]
         public int COMMAND_RS485_REG_ADDR_483 {
             // The 0..65535 read limit applies.
             get { return Convert.ToUInt16(model.Parameters["COMMAND_RS485_REG_ADDR_483"].Read()); }
@@ -530,10 +437,6 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="32 | 3.1-CfgPort-483">Slave address when RS485 is selected</para>
         /// </summary>
-        [Category(CATEGORY.CONFIGURATION)]
-        [DisplayName("Specify slave address")]
-        [DefaultValue(1)]
-        [FloatValues(0.0F, 247.0F)]
         public float COMMAND_RS485_ADDR_483 {
             // The value is read via char and widened to float, so whole numbers come back.
             get { return Convert.ToChar(model.Parameters["COMMAND_RS485_ADDR_483"].Read()); }
@@ -548,10 +451,6 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="32 | 3.1-CfgPort-483">Profinet write mode selection</para>
         /// </summary>
-        [Category(CATEGORY.CONFIGURATION)]
-        [TypeConverter(typeof(EnumToIntDescriptionConverter))]
-        [DisplayName("Select profinet write mode")]
-        [DefaultValue(TARGET_PROFINET_WRITE_MODE.AUTO)]
         public TARGET_PROFINET_WRITE_MODE COMMAND_WRITE_MODE_483 {
             // This is a byte unbox into TARGET_PROFINET_WRITE_MODE.
             get { return model.ConvertToEnum<TARGET_PROFINET_WRITE_MODE>(
@@ -567,10 +466,6 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="32 | 3.1-CfgPort-483">SlotID</para>
         /// </summary>
-        [Category(CATEGORY.CONFIGURATION)]
-        [DisplayName("Specify SlotID")]
-        [DefaultValue(0)]
-        [MinimumValue(0)]
         public uint COMMAND_SLOT_ID_483 {
             // A negative stored value throws OverflowException in Convert.ToUInt32.
             get { return Convert.ToUInt32(model.Parameters["COMMAND_SLOT_ID_483"].Read()); }
@@ -586,10 +481,6 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="32 | 3.1-CfgPort-483">Write timeout</para>
         /// </summary>
-        [Category(CATEGORY.CONFIGURATION)]
-        [DisplayName("Specify Write TMO [sec]")]
-        [DefaultValue(2)]
-        [MinimumValue(0)]
         public int COMMAND_WRITE_TMO_483 {
             // The timeout is in seconds and read through UInt16.
             get { return Convert.ToUInt16(model.Parameters["COMMAND_WRITE_TMO_483"].Read()); }
@@ -604,10 +495,6 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="32 | 3.1-CfgPort-483">Byte swap selection</para>
         /// </summary>
-        [Category(CATEGORY.CONFIGURATION)]
-        [TypeConverter(typeof(EnumToIntDescriptionConverter))]
-        [DisplayName("Select byte swap")]
-        [DefaultValue(ENDIAN_SWAP.ENDIAN_SWAP_NONE)]
         public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_483 {
             // This is a byte unbox into ENDIAN_SWAP.
             get { return model.ConvertToEnum<ENDIAN_SWAP>(
@@ -631,10 +518,6 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="32 | 3.1-CfgPort-483">If the Modbus gateway mode is set via TCP</para>
         /// </summary>
-        [Category(CATEGORY.CONFIGURATION)]
-        [TypeConverter(typeof(EnumToIntDescriptionConverter))]
-        [DisplayName("Select Master command")]
-        [DefaultValue(AGENT_MASTER_COMMAND.AGENT_MASTER_CMD_STD)]
         public AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_483 {
             // This is a byte unbox into AGENT_MASTER_COMMAND.
             get { return model.ConvertToEnum<AGENT_MASTER_COMMAND>(
@@ -650,10 +533,6 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="32 | 3.1-CfgPort-483">Modbus slave number when MGate mode is enabled</para>
         /// </summary>
-        [Category(CATEGORY.CONFIGURATION)]
-        [DisplayName("Specify Master number")]
-        [DefaultValue(1)]
-        [FloatValues(0F, 247F)]
         public float COMMAND_AGENT_MASTER_MB_NR_483 {
             // This uses the char-to-float read path.
             get { return Convert.ToChar(model.Parameters["COMMAND_AGENT_MASTER_MB_NR_483"].Read()); }
@@ -668,10 +547,6 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="32 | 3.1-CfgPort-483">Free</para>
         /// </summary>
-        [Category(CATEGORY.CONFIGURATION)]
-        [DisplayName("Free")]
-        [DefaultValue(15)]
-        [FloatValues(0F, 247F)]
         public float COMMAND_FREE1_483 {
             // This uses the char-to-float read path.
             get { return Convert.ToChar(model.Parameters["COMMAND_FREE1_483"].Read()); }
@@ -686,10 +561,6 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="32 | 3.1-CfgPort-483">Reference command mapping address when Modbus gateway TCP is enabled</para>
         /// </summary>
-        [Category(CATEGORY.CONFIGURATION)]
-        [DisplayName("Specify register address")]
-        [DefaultValue(40002)]
-        [NumericValues(1, 99999)]
         public int COMMAND_AGENT_MASTER_MAP_ADDR_483 {
             // The 0..65535 read limit applies.
             get { return Convert.ToUInt16(model.Parameters["COMMAND_AGENT_MASTER_MAP_ADDR_483"].Read()); }
@@ -711,10 +582,6 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="32 | 3.1-CfgPort-483">TAG to measure once the command has been sent from the SYSTEM</para>
         /// </summary>
-        [Category(CATEGORY.CONFIGURATION)]
-        [DisplayName("Specify Orig-SUB { ID address } ")]
-        [DefaultValue(1)]
-        [NumericValues(1, 10000)]
         public int COMMAND_ID_ORIG_483 {
             // UInt16 read, with an editor range of 1..10000.
             get { return Convert.ToUInt16(model.Parameters["COMMAND_ID_ORIG_483"].Read()); }
@@ -730,9 +597,6 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="32 | 3.1-CfgPort-483">Measurement name</para>
         /// </summary>
-        [Category(CATEGORY.CONFIGURATION)]
-        [DisplayName("Specity Measure name")]
-        [FileNameEditor("Dat or Csv files (*.dat,.csv)|*.dat;*.csv|All files (*.*)|*.*", "ID_TYO_MODBUS_SONDAS_")]
         public string COMMAND_NOME_484 {
             // The key suffix 484 is one above this block's port number. Keep the key as it is when
             // moving code between regions.
@@ -750,10 +614,6 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="32 | 3.1-CfgPort-483">Command Device ID when RS485 is selected</para>
         /// </summary>
-        [Category(CATEGORY.CONFIGURATION)]
-        [DisplayName("Specify Device ID")]
-        [DefaultValue(100)]
-        [FloatValues(0.0F, 247F)]
         public float COMMAND_RS485_DEVICE_ID_484 {
             // This uses the char-to-float read path, and the key ends in 484.
             get { return Convert.ToChar(model.Parameters["COMMAND_RS485_DEVICE_ID_484"].Read()); }
@@ -768,10 +628,6 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="32 | 3.1-CfgPort-483">Command RESOURCE ID when RS485 is selected</para>
         /// </summary>
-        [Category(CATEGORY.CONFIGURATION)]
-        [DisplayName("Specify Resource ID")]
-        [DefaultValue(15)]
-        [FloatValues(0.0F, 247F)]
         public float COMMAND_RS485_RESOURCE_ID_484 {
             // This uses the char-to-float read path, and the key ends in 484.
             get { return Convert.ToChar(model.Parameters["COMMAND_RS485_RESOURCE_ID_484"].Read()); }
@@ -791,10 +647,6 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="33 | 3.1-CfgPort-484">TCP master communication type selection</para>
         /// </summary>
-        [Category(CATEGORY.CONFIGURATION)]
-        [TypeConverter(typeof(EnumToIntDescriptionConverter))]
-        [DisplayName("Select type of request")]
-        [DefaultValue(TARGET_MODBUS_REQUEST_TYPE.WRITE_HOLDING_REGS)]
         public TARGET_MODBUS_REQUEST_TYPE COMMAND_TCP_MB_TYPE_484 {
             // The port 484 block repeats the same pattern with keys ending in 484.
             get { return model.ConvertToEnum<TARGET_MODBUS_REQUEST_TYPE>(
@@ -810,10 +662,6 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="33 | 3.1-CfgPort-484">Register/Bit address when TCP is selected</para>
         /// </summary>
-        [Category(CATEGORY.CONFIGURATION)]
-        [DisplayName("Specify register address")]
-        [DefaultValue(40002)]
-        [NumericValues(1, 99999)]
         public int COMMAND_TCP_REG_ADDR_484 {
             // The 0..65535 read limit applies.
             get { return Convert.ToUInt16(model.Parameters["COMMAND_TCP_REG_ADDR_484"].Read()); }
@@ -829,10 +677,6 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="33 | 3.1-CfgPort-484">RS485 communication interface type</para>
         /// </summary>
-        [Category(CATEGORY.CONFIGURATION)]
-        [TypeConverter(typeof(EnumToIntDescriptionConverter))]
-        [DisplayName("Outgoing command interface")]
-        [DefaultValue(TARGET_CONNECTED_TO.NOTHING)]
         public TARGET_CONNECTED_TO COMMAND_RS485_484 {
             // This is a byte unbox into TARGET_CONNECTED_TO.
             get { return model.ConvertToEnum<TARGET_CONNECTED_TO>(
@@ -848,10 +692,6 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="33 | 3.1-CfgPort-484">Register data type when RS485 is selected</para>
         /// </summary>
-        [Category(CATEGORY.CONFIGURATION)]
-        [TypeConverter(typeof(EnumToIntDescriptionConverter))]
-        [DisplayName("Select register data type")]
-        [DefaultValue(TARGET_REGISTER_DATA_TYPE.FLOAT)]
         public TARGET_REGISTER_DATA_TYPE COMMAND_RS485_DATA_TYPE_484 {
             // This is a byte unbox into TARGET_REGISTER_DATA_TYPE.
             get { return model.ConvertToEnum<TARGET_REGISTER_DATA_TYPE>(
@@ -867,10 +707,6 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="33 | 3.1-CfgPort-484">Register/Bit address when RS485 is selected</para>
         /// </summary>
-        [Category(CATEGORY.CONFIGURATION)]
-        [DisplayName("Specify register address")]
-        [DefaultValue(40002)]
-        [NumericValues(1, 99999)]
         public int COMMAND_RS485_REG_ADDR_484 {
             // The 0..65535 read limit applies.
             get { return Convert.ToUInt16(model.Parameters["COMMAND_RS485_REG_ADDR_484"].Read()); }
@@ -885,10 +721,6 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="33 | 3.1-CfgPort-484">Slave address when RS485 is selected</para>
         /// </summary>
-        [Category(CATEGORY.CONFIGURATION)]
-        [DisplayName("Specify slave address")]
-        [DefaultValue(1)]
-        [FloatValues(0.0F, 247.0F)]
         public float COMMAND_RS485_ADDR_484 {
             // This uses the char-to-float read path.
             get { return Convert.ToChar(model.Parameters["COMMAND_RS485_ADDR_484"].Read()); }
@@ -903,10 +735,6 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="33 | 3.1-CfgPort-484">Profinet write mode selection</para>
         /// </summary>
-        [Category(CATEGORY.CONFIGURATION)]
-        [TypeConverter(typeof(EnumToIntDescriptionConverter))]
-        [DisplayName("Select profinet write mode")]
-        [DefaultValue(TARGET_PROFINET_WRITE_MODE.AUTO)]
         public TARGET_PROFINET_WRITE_MODE COMMAND_WRITE_MODE_484 {
             // This is a byte unbox into TARGET_PROFINET_WRITE_MODE.
             get { return model.ConvertToEnum<TARGET_PROFINET_WRITE_MODE>(
@@ -922,10 +750,6 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="33 | 3.1-CfgPort-484">SlotID</para>
         /// </summary>
-        [Category(CATEGORY.CONFIGURATION)]
-        [DisplayName("Specify SlotID")]
-        [DefaultValue(0)]
-        [MinimumValue(0)]
         public uint COMMAND_SLOT_ID_484 {
             // A negative stored value throws in Convert.ToUInt32.
             get { return Convert.ToUInt32(model.Parameters["COMMAND_SLOT_ID_484"].Read()); }
@@ -941,10 +765,6 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="33 | 3.1-CfgPort-484">Write timeout</para>
         /// </summary>
-        [Category(CATEGORY.CONFIGURATION)]
-        [DisplayName("Specify Write TMO [sec]")]
-        [DefaultValue(2)]
-        [MinimumValue(0)]
         public int COMMAND_WRITE_TMO_484 {
             // The timeout is in seconds and read through UInt16.
             get { return Convert.ToUInt16(model.Parameters["COMMAND_WRITE_TMO_484"].Read()); }
@@ -959,10 +779,6 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="33 | 3.1-CfgPort-484">Byte swap selection</para>
         /// </summary>
-        [Category(CATEGORY.CONFIGURATION)]
-        [TypeConverter(typeof(EnumToIntDescriptionConverter))]
-        [DisplayName("Select byte swap")]
-        [DefaultValue(ENDIAN_SWAP.ENDIAN_SWAP_NONE)]
         public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_484 {
             // This is a byte unbox into ENDIAN_SWAP.
             get { return model.ConvertToEnum<ENDIAN_SWAP>(
@@ -986,10 +802,6 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="33 | 3.1-CfgPort-484">If the Modbus gateway mode is set via TCP</para>
         /// </summary>
-        [Category(CATEGORY.CONFIGURATION)]
-        [TypeConverter(typeof(EnumToIntDescriptionConverter))]
-        [DisplayName("Select Master command")]
-        [DefaultValue(AGENT_MASTER_COMMAND.AGENT_MASTER_CMD_STD)]
         public AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_484 {
             // This is a byte unbox into AGENT_MASTER_COMMAND.
             get { return model.ConvertToEnum<AGENT_MASTER_COMMAND>(
@@ -1005,10 +817,6 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="33 | 3.1-CfgPort-484">Modbus slave number when MGate mode is enabled</para>
         /// </summary>
-        [Category(CATEGORY.CONFIGURATION)]
-        [DisplayName("Specify Master number")]
-        [DefaultValue(1)]
-        [FloatValues(0F, 247F)]
         public float COMMAND_AGENT_MASTER_MB_NR_484 {
             // This uses the char-to-float read path.
             get { return Convert.ToChar(model.Parameters["COMMAND_AGENT_MASTER_MB_NR_484"].Read()); }
@@ -1023,10 +831,6 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="33 | 3.1-CfgPort-484">Free</para>
         /// </summary>
-        [Category(CATEGORY.CONFIGURATION)]
-        [DisplayName("Free")]
-        [DefaultValue(15)]
-        [FloatValues(0F, 247F)]
         public float COMMAND_FREE1_484 {
             // This uses the char-to-float read path.
             get { return Convert.ToChar(model.Parameters["COMMAND_FREE1_484"].Read()); }
@@ -1041,10 +845,6 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="33 | 3.1-CfgPort-484">Reference command mapping address when Modbus gateway TCP is enabled</para>
         /// </summary>
-        [Category(CATEGORY.CONFIGURATION)]
-        [DisplayName("Specify register address")]
-        [DefaultValue(40002)]
-        [NumericValues(1, 99999)]
         public int COMMAND_AGENT_MASTER_MAP_ADDR_484 {
             // The 0..65535 read limit applies.
             get { return Convert.ToUInt16(model.Parameters["COMMAND_AGENT_MASTER_MAP_ADDR_484"].Read()); }
@@ -1065,10 +865,6 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="33 | 3.1-CfgPort-484">TAG to measure once the command has been sent from the SYSTEM</para>
         /// </summary>
-        [Category(CATEGORY.CONFIGURATION)]
-        [DisplayName("Specify Orig-SUB { ID address } ")]
-        [DefaultValue(1)]
-        [NumericValues(1, 10000)]
         public int COMMAND_ID_ORIG_484 {
             // UInt16 read, with an editor range of 1..10000.
             get { return Convert.ToUInt16(model.Parameters["COMMAND_ID_ORIG_484"].Read()); }
@@ -1084,9 +880,6 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="33 | 3.1-CfgPort-484">Measurement name</para>
         /// </summary>
-        [Category(CATEGORY.CONFIGURATION)]
-        [DisplayName("Specity Measure name")]
-        [FileNameEditor("Dat or Csv files (*.dat,.csv)|*.dat;*.csv|All files (*.*)|*.*", "ID_TYO_MODBUS_SONDAS_")]
         public string COMMAND_NOME_485 {
             // The key ends in 485 inside the port 484 category.
             get { return Convert.ToString(model.Parameters["COMMAND_NOME_485"].Read()); }
@@ -1103,10 +896,6 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="33 | 3.1-CfgPort-484">Command Device ID when RS485 is selected</para>
         /// </summary>
-        [Category(CATEGORY.CONFIGURATION)]
-        [DisplayName("Specify Device ID")]
-        [DefaultValue(100)]
-        [FloatValues(0.0F, 247F)]
         public float COMMAND_RS485_DEVICE_ID_485 {
             // This uses the char-to-float read path, and the key ends in 485.
             get { return Convert.ToChar(model.Parameters["COMMAND_RS485_DEVICE_ID_485"].Read()); }
@@ -1121,10 +910,6 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="33 | 3.1-CfgPort-484">Command RESOURCE ID when RS485 is selected</para>
         /// </summary>
-        [Category(CATEGORY.CONFIGURATION)]
-        [DisplayName("Specify Resource ID")]
-        [DefaultValue(15)]
-        [FloatValues(0.0F, 247F)]
         public float COMMAND_RS485_RESOURCE_ID_485 {
             // This uses the char-to-float read path, and the key ends in 485.
             get { return Convert.ToChar(model.Parameters["COMMAND_RS485_RESOURCE_ID_485"].Read()); }
@@ -1144,10 +929,6 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="34 | 3.1-CfgPort-485">TCP master communication type selection</para>
         /// </summary>
-        [Category(CATEGORY.CONFIGURATION)]
-        [TypeConverter(typeof(EnumToIntDescriptionConverter))]
-        [DisplayName("Select type of request")]
-        [DefaultValue(TARGET_MODBUS_REQUEST_TYPE.WRITE_HOLDING_REGS)]
         public TARGET_MODBUS_REQUEST_TYPE COMMAND_TCP_MB_TYPE_485 {
             // The port 485 block repeats the same pattern with keys ending in 485.
             get { return model.ConvertToEnum<TARGET_MODBUS_REQUEST_TYPE>(
@@ -1163,10 +944,6 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="34 | 3.1-CfgPort-485">Register/Bit address when TCP is selected</para>
         /// </summary>
-        [Category(CATEGORY.CONFIGURATION)]
-        [DisplayName("Specify register address")]
-        [DefaultValue(40002)]
-        [NumericValues(1, 99999)]
         public int COMMAND_TCP_REG_ADDR_485 {
             // The 0..65535 read limit applies.
             get { return Convert.ToUInt16(model.Parameters["COMMAND_TCP_REG_ADDR_485"].Read()); }
@@ -1182,10 +959,6 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="34 | 3.1-CfgPort-485">RS485 communication interface type</para>
         /// </summary>
-        [Category(CATEGORY.CONFIGURATION)]
-        [TypeConverter(typeof(EnumToIntDescriptionConverter))]
-        [DisplayName("Outgoing command interface")]
-        [DefaultValue(TARGET_CONNECTED_TO.NOTHING)]
         public TARGET_CONNECTED_TO COMMAND_RS485_485 {
             // This is a byte unbox into TARGET_CONNECTED_TO.
             get { return model.ConvertToEnum<TARGET_CONNECTED_TO>(
@@ -1201,10 +974,6 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="34 | 3.1-CfgPort-485">Register data type when RS485 is selected</para>
         /// </summary>
-        [Category(CATEGORY.CONFIGURATION)]
-        [TypeConverter(typeof(EnumToIntDescriptionConverter))]
-        [DisplayName("Select register data type")]
-        [DefaultValue(TARGET_REGISTER_DATA_TYPE.FLOAT)]
         public TARGET_REGISTER_DATA_TYPE COMMAND_RS485_DATA_TYPE_485 {
             // This is a byte unbox into TARGET_REGISTER_DATA_TYPE.
             get { return model.ConvertToEnum<TARGET_REGISTER_DATA_TYPE>(
@@ -1220,10 +989,6 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="34 | 3.1-CfgPort-485">Register/Bit address when RS485 is selected</para>
         /// </summary>
-        [Category(CATEGORY.CONFIGURATION)]
-        [DisplayName("Specify register address")]
-        [DefaultValue(40002)]
-        [NumericValues(1, 99999)]
         public int COMMAND_RS485_REG_ADDR_485 {
             // The 0..65535 read limit applies.
             get { return Convert.ToUInt16(model.Parameters["COMMAND_RS485_REG_ADDR_485"].Read()); }
@@ -1238,10 +1003,6 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="34 | 3.1-CfgPort-485">Slave address when RS485 is selected</para>
         /// </summary>
-        [Category(CATEGORY.CONFIGURATION)]
-        [DisplayName("Specify slave address")]
-        [DefaultValue(1)]
-        [FloatValues(0.0F, 247.0F)]
         public float COMMAND_RS485_ADDR_485 {
             // This uses the char-to-float read path.
             get { return Convert.ToChar(model.Parameters["COMMAND_RS485_ADDR_485"].Read()); }
@@ -1256,10 +1017,6 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="34 | 3.1-CfgPort-485">Profinet write mode selection</para>
         /// </summary>
-        [Category(CATEGORY.CONFIGURATION)]
-        [TypeConverter(typeof(EnumToIntDescriptionConverter))]
-        [DisplayName("Select profinet write mode")]
-        [DefaultValue(TARGET_PROFINET_WRITE_MODE.AUTO)]
         public TARGET_PROFINET_WRITE_MODE COMMAND_WRITE_MODE_485 {
             // This is a byte unbox into TARGET_PROFINET_WRITE_MODE.
             get { return model.ConvertToEnum<TARGET_PROFINET_WRITE_MODE>(
@@ -1275,10 +1032,6 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="34 | 3.1-CfgPort-485">SlotID</para>
         /// </summary>
-        [Category(CATEGORY.CONFIGURATION)]
-        [DisplayName("Specify SlotID")]
-        [DefaultValue(0)]
-        [MinimumValue(0)]
         public uint COMMAND_SLOT_ID_485 {
             // A negative stored value throws in Convert.ToUInt32.
             get { return Convert.ToUInt32(model.Parameters["COMMAND_SLOT_ID_485"].Read()); }
@@ -1294,10 +1047,6 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="34 | 3.1-CfgPort-485">Write timeout</para>
         /// </summary>
-        [Category(CATEGORY.CONFIGURATION)]
-        [DisplayName("Specify Write TMO [sec]")]
-        [DefaultValue(2)]
-        [MinimumValue(0)]
         public int COMMAND_WRITE_TMO_485 {
             // The timeout is in seconds and read through UInt16.
             get { return Convert.ToUInt16(model.Parameters["COMMAND_WRITE_TMO_485"].Read()); }
@@ -1312,10 +1061,6 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="34 | 3.1-CfgPort-485">Byte swap selection</para>
         /// </summary>
-        [Category(CATEGORY.CONFIGURATION)]
-        [TypeConverter(typeof(EnumToIntDescriptionConverter))]
-        [DisplayName("Select byte swap")]
-        [DefaultValue(ENDIAN_SWAP.ENDIAN_SWAP_NONE)]
         public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_485 {
             // This is a byte unbox into ENDIAN_SWAP.
             get { return model.ConvertToEnum<ENDIAN_SWAP>(
@@ -1339,10 +1084,6 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="34 | 3.1-CfgPort-485">If the Modbus gateway mode is set via TCP</para>
         /// </summary>
-        [Category(CATEGORY.CONFIGURATION)]
-        [TypeConverter(typeof(EnumToIntDescriptionConverter))]
-        [DisplayName("Select Master command")]
-        [DefaultValue(AGENT_MASTER_COMMAND.AGENT_MASTER_CMD_STD)]
         public AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_485 {
             // This is a byte unbox into AGENT_MASTER_COMMAND.
             get { return model.ConvertToEnum<AGENT_MASTER_COMMAND>(
@@ -1358,10 +1099,6 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="34 | 3.1-CfgPort-485">Modbus slave number when MGate mode is enabled</para>
         /// </summary>
-        [Category(CATEGORY.CONFIGURATION)]
-        [DisplayName("Specify Master number")]
-        [DefaultValue(1)]
-        [FloatValues(0F, 247F)]
         public float COMMAND_AGENT_MASTER_MB_NR_485 {
             // This uses the char-to-float read path.
             get { return Convert.ToChar(model.Parameters["COMMAND_AGENT_MASTER_MB_NR_485"].Read()); }
@@ -1376,10 +1113,6 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="34 | 3.1-CfgPort-485">Free</para>
         /// </summary>
-        [Category(CATEGORY.CONFIGURATION)]
-        [DisplayName("Free")]
-        [DefaultValue(15)]
-        [FloatValues(0F, 247F)]
         public float COMMAND_FREE1_485 {
             // This uses the char-to-float read path.
             get { return Convert.ToChar(model.Parameters["COMMAND_FREE1_485"].Read()); }
@@ -1394,10 +1127,6 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="34 | 3.1-CfgPort-485">Reference command mapping address when Modbus gateway TCP is enabled</para>
         /// </summary>
-        [Category(CATEGORY.CONFIGURATION)]
-        [DisplayName("Specify register address")]
-        [DefaultValue(40002)]
-        [NumericValues(1, 99999)]
         public int COMMAND_AGENT_MASTER_MAP_ADDR_485 {
             // The 0..65535 read limit applies.
             get { return Convert.ToUInt16(model.Parameters["COMMAND_AGENT_MASTER_MAP_ADDR_485"].Read()); }
@@ -1419,10 +1148,6 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="34 | 3.1-CfgPort-485">TAG to measure once the command has been sent from the SYSTEM</para>
         /// </summary>
-        [Category(CATEGORY.CONFIGURATION)]
-        [DisplayName("Specify Orig-SUB { ID address } ")]
-        [DefaultValue(1)]
-        [NumericValues(1, 10000)]
         public int COMMAND_ID_ORIG_485 {
             // UInt16 read, with an editor range of 1..10000.
             get { return Convert.ToUInt16(model.Parameters["COMMAND_ID_ORIG_485"].Read()); }
@@ -1438,9 +1163,6 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="34 | 3.1-CfgPort-485">Measurement name</para>
         /// </summary>
-        [Category(CATEGORY.CONFIGURATION)]
-        [DisplayName("Specity Measure name")]
-        [FileNameEditor("Dat or Csv files (*.dat,.csv)|*.dat;*.csv|All files (*.*)|*.*", "ID_TYO_MODBUS_SONDAS_")]
         public string COMMAND_NOME_486 {
             // The key ends in 486 inside the port 485 category.
             get { return Convert.ToString(model.Parameters["COMMAND_NOME_486"].Read()); }
@@ -1457,10 +1179,6 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="34 | 3.1-CfgPort-485">Command Device ID when RS485 is selected</para>
         /// </summary>
-        [Category(CATEGORY.CONFIGURATION)]
-        [DisplayName("Specify Device ID")]
-        [DefaultValue(100)]
-        [FloatValues(0.0F, 247F)]
         public float COMMAND_RS485_DEVICE_ID_486 {
             // This uses the char-to-float read path, and the key ends in 486.
             get { return Convert.ToChar(model.Parameters["COMMAND_RS485_DEVICE_ID_486"].Read()); }
@@ -1475,10 +1193,6 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="34 | 3.1-CfgPort-485">Command RESOURCE ID when RS485 is selected</para>
         /// </summary>
-        [Category(CATEGORY.CONFIGURATION)]
-        [DisplayName("Specify Resource ID")]
-        [DefaultValue(15)]
-        [FloatValues(0.0F, 247F)]
         public float COMMAND_RS485_RESOURCE_ID_486 {
             // This uses the char-to-float read path, and the key ends in 486.
             get { return Convert.ToChar(model.Parameters["COMMAND_RS485_RESOURCE_ID_486"].Read()); }
@@ -1498,10 +1212,6 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="34 | 3.1-CfgPort-486">TCP master communication type selection</para>
         /// </summary>
-        [Category(CATEGORY.CONFIGURATION)]
-        [TypeConverter(typeof(EnumToIntDescriptionConverter))]
-        [DisplayName("Select type of request")]
-        [DefaultValue(TARGET_MODBUS_REQUEST_TYPE.WRITE_HOLDING_REGS)]
         public TARGET_MODBUS_REQUEST_TYPE COMMAND_TCP_MB_TYPE_486 {
             // The keys ending in 486 start another block of the same shape. Its category text
             // reuses the number 34.
@@ -1518,10 +1228,6 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="34 | 3.1-CfgPort-486">Register/Bit address when TCP is selected</para>
         /// </summary>
-        [Category(CATEGORY.CONFIGURATION)]
-        [DisplayName("Specify register address")]
-        [DefaultValue(40002)]
-        [NumericValues(1, 99999)]
         public int COMMAND_TCP_REG_ADDR_486 {
             // The 0..65535 read limit applies.
             get { return Convert.ToUInt16(model.Parameters["COMMAND_TCP_REG_ADDR_486"].Read()); }
@@ -1537,10 +1243,6 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="34 | 3.1-CfgPort-486">RS485 communication interface type</para>
         /// </summary>
-        [Category(CATEGORY.CONFIGURATION)]
-        [TypeConverter(typeof(EnumToIntDescriptionConverter))]
-        [DisplayName("Outgoing command interface")]
-        [DefaultValue(TARGET_CONNECTED_TO.NOTHING)]
         public TARGET_CONNECTED_TO COMMAND_RS485_486 {
             // This is a byte unbox into TARGET_CONNECTED_TO.
             get { return model.ConvertToEnum<TARGET_CONNECTED_TO>(
@@ -1556,10 +1258,6 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="34 | 3.1-CfgPort-486">Register data type when RS485 is selected</para>
         /// </summary>
-        [Category(CATEGORY.CONFIGURATION)]
-        [TypeConverter(typeof(EnumToIntDescriptionConverter))]
-        [DisplayName("Select register data type")]
-        [DefaultValue(TARGET_REGISTER_DATA_TYPE.FLOAT)]
         public TARGET_REGISTER_DATA_TYPE COMMAND_RS485_DATA_TYPE_486 {
             // This is a byte unbox into TARGET_REGISTER_DATA_TYPE.
             get { return model.ConvertToEnum<TARGET_REGISTER_DATA_TYPE>(
@@ -1575,10 +1273,6 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="34 | 3.1-CfgPort-486">Register/Bit address when RS485 is selected</para>
         /// </summary>
-        [Category(CATEGORY.CONFIGURATION)]
-        [DisplayName("Specify register address")]
-        [DefaultValue(40002)]
-        [NumericValues(1, 99999)]
         public int COMMAND_RS485_REG_ADDR_486 {
             // The 0..65535 read limit applies.
             get { return Convert.ToUInt16(model.Parameters["COMMAND_RS485_REG_ADDR_486"].Read()); }
@@ -1593,10 +1287,6 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="34 | 3.1-CfgPort-486">Slave address when RS485 is selected</para>
         /// </summary>
-        [Category(CATEGORY.CONFIGURATION)]
-        [DisplayName("Specify slave address")]
-        [DefaultValue(1)]
-        [FloatValues(0.0F, 247.0F)]
         public float COMMAND_RS485_ADDR_486 {
             // This uses the char-to-float read path, so only whole numbers come back.
             get { return Convert.ToChar(model.Parameters["COMMAND_RS485_ADDR_486"].Read()); }

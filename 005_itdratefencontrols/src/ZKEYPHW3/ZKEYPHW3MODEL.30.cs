@@ -1,8 +1,5 @@
 using System;
 using it.dratefen.modules;
-using it.dratefen.modules.dataType;
-using it.dratefen.modules.signalModules;
-using DratefenUtility;
 
 namespace it.dratefen.controls.ZKEYPHW3 {
     public partial class ZKEYPHW3Model : AModel {

@@ -12,7 +12,6 @@ using it.dratefen.rnet.contracts;
 using System.Xml.Serialization;
 
 using System.Media;
-using DratefenUtility;
 
 using System.Runtime;
 

@@ -1,6 +1,5 @@
 using it.dratefen.controls;
 using it.dratefen.modules;
-using DratefenUtility;
 using System;
 using System.Windows.Forms;
 

@@ -655,6 +655,32 @@ namespace it.dratefen.controls.ZKEYPHW3
             }
         }
 
+        public int ZE_PARAM_TMO_DELAY_PORT1
+        {
+            get
+            {
+                return Convert.ToUInt16(this.model.Parameters["ZE_PARAM_TMO_DELAY_PORT1"].Read());
+            }
+            set
+            {
+                this.model.Parameters["ZE_PARAM_TMO_DELAY_PORT1"].Write(value);
+                this.raiseEvent("ZE_PARAM_TMO_DELAY_PORT1");
+            }
+        }
+
+        public int ZE_PARAM_TMO_DELAY_PORT2
+        {
+            get
+            {
+                return Convert.ToUInt16(this.model.Parameters["ZE_PARAM_TMO_DELAY_PORT2"].Read());
+            }
+            set
+            {
+                this.model.Parameters["ZE_PARAM_TMO_DELAY_PORT2"].Write(value);
+                this.raiseEvent("ZE_PARAM_TMO_DELAY_PORT2");
+            }
+        }
+
         public float ZE_PARAM_4851_SADDR
         {
             get

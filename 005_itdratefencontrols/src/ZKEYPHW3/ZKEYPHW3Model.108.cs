@@ -9,7 +9,7 @@ namespace it.dratefen.controls.ZKEYPHW3
     /// name passed to raiseEvent are the same text. When adding a register, keep that pattern and
     /// copy a whole block instead of editing parts of one.
     /// </summary>
-    public class ZKEYPHW3Model : AModel
+    public partial class ZKEYPHW3Model : AModel
     {
         /// <summary>
         /// The string key below is a plain literal, so renaming this property does not change it.

@@ -7,7 +7,7 @@ namespace it.dratefen.controls.ZKEYPHW3
 /// PFREAD_887 to PFREAD_1011, 125 in all. No value is cached here, and every getter reads the
 /// register map again on each access.
 /// </summary>
-public class ZKEYPHW3Model : modules.AModel {
+public partial class ZKEYPHW3Model : modules.AModel {
 /// <summary>
 /// The property name, the key passed to model.Test and the string passed to raiseEvent are the same
 /// text. Renaming only one of them breaks the link between this property, its register entry and

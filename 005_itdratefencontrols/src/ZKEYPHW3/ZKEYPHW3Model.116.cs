@@ -1,7 +1,4 @@
-using it.dratefen.controls.Drivers;
-using it.dratefen.controls.Utility;
 using it.dratefen.modules;
-using it.dratefen.modules.utils;
 using System;
 
 namespace it.dratefen.controls.ZKEYPHW3

@@ -1,6 +1,5 @@
 using System;
 using it.dratefen.modules;
-using DratefenUtility;
 using System.Windows.Forms;
 using it.dratefen.modules.modbus;
 

@@ -10,7 +10,7 @@ namespace it.dratefen.controls.ZKEYPHW3
     /// lookup key and the event name are the same string, so a rename has to change all three
     /// together.
     /// </summary>
-    public class ZKEYPHW3Model : AModel
+    public partial class ZKEYPHW3Model : AModel
     {
         // TEST
         public float PFWRITE_1138

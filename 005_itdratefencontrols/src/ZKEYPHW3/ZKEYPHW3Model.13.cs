@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 
-using it.dratefen.modules.attributes;
 
 namespace it.dratefen.controls.ZKEYPHW3
 {

@@ -1,12 +1,10 @@
 using it.dratefen.modules;
 using it.dratefen.modules.modbus;
 using it.dratefen.selrializer;
-using DratefenUtility;
 using System;
 using System.CodeDom;
 using System.Security.Cryptography;
 using System.Windows.Forms;
-using static it.dratefen.rnetcontracts.BooleanLogic;
 
 
 namespace it.dratefen.controls.ZKEYPHW3

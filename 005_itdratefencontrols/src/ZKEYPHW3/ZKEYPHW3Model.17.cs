@@ -1,6 +1,5 @@
 using it.dratefen.modules;
 using it.dratefen.rnet.contracts;
-using modbus_controls;
 using System;
 
 namespace it.dratefen.controls.ZKEYPHW3

@@ -1,6 +1,4 @@
 using System;
-using it.dratefen.modules.interfaces;
-using it.dratefen.driver;
 using it.dratefen.modules;
 
 namespace it.dratefen.controls.ZKEYPHW3

@@ -1,10 +1,6 @@
 using System;
 using it.dratefen.modules;
-using it.dratefen.modules.hmi;
-using it.dratefen.modules.controls;
-using it.dratefen.modules.Commands;
 using it.dratefen.selrializer;
-using Dratefen.Utility;
 using it.dratefen.modules.modbus;
 namespace it.dratefen.controls.ZKEYPHW3{
 public partial class ZKEYPHW3Model:AModel{

@@ -1,6 +1,5 @@
 using System;
 using it.dratefen.modules;
-using it.dratefen.modules.datatype;
 using System.Windows.Forms;
 
 

@@ -1,6 +1,5 @@
 #region using
 using System;
-using it.dratefen.configurator.model.plugins;
 using it.dratefen.controls.ZKEYPHW3;
 using it.dratefen.modules;
 #endregion

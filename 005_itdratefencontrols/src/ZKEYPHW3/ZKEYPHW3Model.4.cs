@@ -3,7 +3,6 @@ using it.dratefen.modules;
 using System.Xml.Serialization;
 using System.Windows.Forms;
 using System.Runtime;
-using it.dratefen.modules.parameter;
 using it.dratefen.modules.modbus;
 
 

@@ -1,18 +1,11 @@
 #region
 
 using System;
-using it.dratefen.controls.Controls;
-using it.dratefen.controls.Model;
 using it.dratefen.modules;
 using it.dratefen.rnet.contracts;
-using DratefenUtility;
-using it.dratefen.controls.ZKEYPHW3Schema;
 
 #endregion
 
-using ENDIAN_SWAP = it.dratefen.controls.Model.ENDIAN_SWAP;
-using TARGET_CONNECTED_TO = it.dratefen.controls.Model.TARGET_CONNECTED_TO;
-using TARGET_MODBUS_REQUEST_TYPE = it.dratefen.controls.Model.TARGET_MODBUS_REQUEST_TYPE;
 
 namespace it.dratefen.controls.ZKEYPHW3 {
     public partial class ZKEYPHW3Model : AModel {

@@ -3,8 +3,6 @@ using System.Xml.Serialization;
 
 using it.dratefen.controls.ZKEYPHW3;
 using it.dratefen.modules;
-using DratefenUtility;
-using it.dratefen.modbus.client.data;
 
 namespace it.dratefen.controls.ZKEYPHW3
 {

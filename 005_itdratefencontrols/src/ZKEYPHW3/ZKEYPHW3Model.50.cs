@@ -1,7 +1,6 @@
 namespace it.dratefen.controls.ZKEYPHW3
 {
     using System;
-    using it.dratefen.modules.utilities;
     using it.dratefen.modules;
 
     /// <summary>

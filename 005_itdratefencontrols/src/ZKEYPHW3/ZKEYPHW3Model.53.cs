@@ -1,5 +1,4 @@
 using it.dratefen.modules;
-using ModbusLib;
 using System;
 
 namespace it.dratefen.controls.ZKEYPHW3

@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using it.dratefen.modules;
 using it.dratefen.modules.modbus;
 using it.dratefen.selrializer;
-using it.dratefen.rnet.contracts.Selrializer;
-using DratefenUtility;
 
 namespace it.dratefen.controls.ZKEYPHW3
 {

@@ -1,7 +1,6 @@
 using System;
 
 using it.dratefen.modules;
-using it.dratefen.modules.ea;
 
 namespace it.dratefen.controls.ZKEYPHW3
 {

@@ -1,8 +1,5 @@
-using it.dratefen.constants;
-using it.dratefen.controls.Commons;
 using it.dratefen.modules;
 using it.dratefen.modules.modbus;
-using it.dratefen.modules.Modbus;
 using System;
 
 namespace it.dratefen.controls.ZKEYPHW3

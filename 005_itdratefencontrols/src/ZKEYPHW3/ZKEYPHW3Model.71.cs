@@ -1,8 +1,6 @@
 using System;
 using it.dratefen.modules;
 using System.Xml.Serialization;
-using DratefenUtility.Enums;
-using DratefenUtility.Utility;
 
 namespace it.dratefen.controls.ZKEYPHW3
 {
@@ -16,7 +14,6 @@ namespace it.dratefen.controls.ZKEYPHW3
         /// the string used in the getter, the setter and raiseEvent, or the group sync and the
         /// table lookup part ways.
         /// </summary>
-        [SyncDratefenEnumAttribs("COMMAND_AGENT_PROCESS_346", "COMMAND_WRITE_MODE_346")]
         public TARGET_PROFINET_WRITE_MODE COMMAND_WRITE_MODE_346
         {
             // The stored object is unboxed with a (byte) cast, so it must be a boxed byte exactly;
@@ -37,7 +34,6 @@ namespace it.dratefen.controls.ZKEYPHW3
         /// Slot id is the only uint property in each group. Its getter reads through ToUInt32, so
         /// it keeps a wider range than the ushort-bounded ints.
         /// </summary>
-        [SyncDratefenEnumAttribs("COMMAND_AGENT_PROCESS_346", "COMMAND_SLOT_ID_346")]
         public uint COMMAND_SLOT_ID_346
         {
             // Convert.ToUInt32 reads 0..4294967295. A negative stored value throws
@@ -49,7 +45,6 @@ namespace it.dratefen.controls.ZKEYPHW3
                 raiseEvent("COMMAND_SLOT_ID_346");
             }
         }
-        [SyncDratefenEnumAttribs("COMMAND_AGENT_PROCESS_346", "COMMAND_WRITE_TMO_346")]
         public int COMMAND_WRITE_TMO_346
         {
             // Convert.ToUInt16 limits the readable range to 0..65535 before widening to int. A
@@ -64,7 +59,6 @@ namespace it.dratefen.controls.ZKEYPHW3
                 raiseEvent("COMMAND_WRITE_TMO_346");
             }
         }
-        [SyncDratefenEnumAttribs("COMMAND_AGENT_PROCESS_346", "COMMAND_ENDIAN_SWAP_346")]
         public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_346
         {
             // As with write mode, the stored object must be a boxed byte. Any other boxed type
@@ -76,7 +70,6 @@ namespace it.dratefen.controls.ZKEYPHW3
                 raiseEvent("COMMAND_ENDIAN_SWAP_346");
             }
         }
-        [SyncDratefenEnumAttribs("COMMAND_AGENT_PROCESS_346", "COMMAND_AGENT_MASTER_COMMAND_346")]
         public AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_346
         {
             // The master command is read through the same byte-to-ushort path, so only byte-sized
@@ -88,7 +81,6 @@ namespace it.dratefen.controls.ZKEYPHW3
                 raiseEvent("COMMAND_AGENT_MASTER_COMMAND_346");
             }
         }
-        [SyncDratefenEnumAttribs("COMMAND_AGENT_PROCESS_346", "COMMAND_AGENT_MASTER_MB_NR_346")]
         public float COMMAND_AGENT_MASTER_MB_NR_346
         {
             // Convert.ToChar accepts integral values from 0 to 65535 or a one-character string,
@@ -103,7 +95,6 @@ namespace it.dratefen.controls.ZKEYPHW3
                 raiseEvent("COMMAND_AGENT_MASTER_MB_NR_346");
             }
         }
-        [SyncDratefenEnumAttribs("COMMAND_AGENT_PROCESS_346", "COMMAND_FREE1_346")]
         public float COMMAND_FREE1_346
         {
             // This reads through the same char conversion as the master mailbox number, with the
@@ -115,7 +106,6 @@ namespace it.dratefen.controls.ZKEYPHW3
                 raiseEvent("COMMAND_FREE1_346");
             }
         }
-        [SyncDratefenEnumAttribs("COMMAND_AGENT_PROCESS_346", "COMMAND_AGENT_MASTER_MAP_ADDR_346")]
         public int COMMAND_AGENT_MASTER_MAP_ADDR_346
         {
             // The map address is bounded to 0..65535 by the ushort conversion. For example, a
@@ -127,7 +117,6 @@ namespace it.dratefen.controls.ZKEYPHW3
                 raiseEvent("COMMAND_AGENT_MASTER_MAP_ADDR_346");
             }
         }
-        [SyncDratefenEnumAttribs("COMMAND_AGENT_PROCESS_346", "COMMAND_ID_ORIG_346")]
         public int COMMAND_ID_ORIG_346
         {
             // The id is bounded to 0..65535 by the ushort conversion, and the result is widened to
@@ -146,7 +135,6 @@ namespace it.dratefen.controls.ZKEYPHW3
         /// <summary>
         /// Group 347 opens with a name string. Group 346 has no name shown in this file.
         /// </summary>
-        [SyncDratefenEnumAttribs("COMMAND_AGENT_PROCESS_347", "COMMAND_NOME_347")]
         public string COMMAND_NOME_347
         {
             // Convert.ToString turns a stored null into an empty string, so the getter never
@@ -160,7 +148,6 @@ namespace it.dratefen.controls.ZKEYPHW3
                 raiseEvent("COMMAND_NOME_347");
             }
         }
-        [SyncDratefenEnumAttribs("COMMAND_AGENT_PROCESS_347", "COMMAND_RS485_DEVICE_ID_347")]
         public float COMMAND_RS485_DEVICE_ID_347
         {
             // The serial device id goes through the char conversion, so it accepts integral
@@ -172,7 +159,6 @@ namespace it.dratefen.controls.ZKEYPHW3
                 raiseEvent("COMMAND_RS485_DEVICE_ID_347");
             }
         }
-        [SyncDratefenEnumAttribs("COMMAND_AGENT_PROCESS_347", "COMMAND_RS485_RESOURCE_ID_347")]
         public float COMMAND_RS485_RESOURCE_ID_347
         {
             // The resource id uses the same char-to-float path as the device id, with the same
@@ -184,7 +170,6 @@ namespace it.dratefen.controls.ZKEYPHW3
                 raiseEvent("COMMAND_RS485_RESOURCE_ID_347");
             }
         }
-        [SyncDratefenEnumAttribs("COMMAND_AGENT_PROCESS_347", "COMMAND_TCP_MB_TYPE_347")]
         public TARGET_MODBUS_REQUEST_TYPE COMMAND_TCP_MB_TYPE_347
         {
             // The network request type is unboxed as a byte first, so the table must hold it as a
@@ -196,7 +181,6 @@ namespace it.dratefen.controls.ZKEYPHW3
                 raiseEvent("COMMAND_TCP_MB_TYPE_347");
             }
         }
-        [SyncDratefenEnumAttribs("COMMAND_AGENT_PROCESS_347", "COMMAND_TCP_REG_ADDR_347")]
         public int COMMAND_TCP_REG_ADDR_347
         {
             // The network register address is limited to 0..65535, e.g. 40010 reads 40010, and
@@ -212,7 +196,6 @@ namespace it.dratefen.controls.ZKEYPHW3
         /// This property is named for the serial link but typed TARGET_CONNECTED_TO. It selects the
         /// link the request is routed over.
         /// </summary>
-        [SyncDratefenEnumAttribs("COMMAND_AGENT_PROCESS_347", "COMMAND_RS485_347")]
         public TARGET_CONNECTED_TO COMMAND_RS485_347
         {
             // The routing target is read through the byte unbox, so only byte-stored values 0..255
@@ -224,7 +207,6 @@ namespace it.dratefen.controls.ZKEYPHW3
                 raiseEvent("COMMAND_RS485_347");
             }
         }
-        [SyncDratefenEnumAttribs("COMMAND_AGENT_PROCESS_347", "COMMAND_RS485_DATA_TYPE_347")]
         public TARGET_REGISTER_DATA_TYPE COMMAND_RS485_DATA_TYPE_347
         {
             // The register data type is read through the byte unbox, then widened to ushort for
@@ -236,7 +218,6 @@ namespace it.dratefen.controls.ZKEYPHW3
                 raiseEvent("COMMAND_RS485_DATA_TYPE_347");
             }
         }
-        [SyncDratefenEnumAttribs("COMMAND_AGENT_PROCESS_347", "COMMAND_RS485_REG_ADDR_347")]
         public int COMMAND_RS485_REG_ADDR_347
         {
             // The serial register address has the same 0..65535 bound as the network address.
@@ -247,7 +228,6 @@ namespace it.dratefen.controls.ZKEYPHW3
                 raiseEvent("COMMAND_RS485_REG_ADDR_347");
             }
         }
-        [SyncDratefenEnumAttribs("COMMAND_AGENT_PROCESS_347", "COMMAND_RS485_ADDR_347")]
         public float COMMAND_RS485_ADDR_347
         {
             // The serial address is read through the char conversion and widened to float, e.g.
@@ -259,7 +239,6 @@ namespace it.dratefen.controls.ZKEYPHW3
                 raiseEvent("COMMAND_RS485_ADDR_347");
             }
         }
-        [SyncDratefenEnumAttribs("COMMAND_AGENT_PROCESS_347", "COMMAND_WRITE_MODE_347")]
         public TARGET_PROFINET_WRITE_MODE COMMAND_WRITE_MODE_347
         {
             // This getter needs the same boxed-byte storage as write mode in group 346.
@@ -270,7 +249,6 @@ namespace it.dratefen.controls.ZKEYPHW3
                 raiseEvent("COMMAND_WRITE_MODE_347");
             }
         }
-        [SyncDratefenEnumAttribs("COMMAND_AGENT_PROCESS_347", "COMMAND_SLOT_ID_347")]
         public uint COMMAND_SLOT_ID_347
         {
             // The slot id is read as uint, so negative stored values throw OverflowException.
@@ -281,7 +259,6 @@ namespace it.dratefen.controls.ZKEYPHW3
                 raiseEvent("COMMAND_SLOT_ID_347");
             }
         }
-        [SyncDratefenEnumAttribs("COMMAND_AGENT_PROCESS_347", "COMMAND_WRITE_TMO_347")]
         public int COMMAND_WRITE_TMO_347
         {
             // The timeout is bounded to 0..65535 by the ushort conversion, and null reads 0.
@@ -292,7 +269,6 @@ namespace it.dratefen.controls.ZKEYPHW3
                 raiseEvent("COMMAND_WRITE_TMO_347");
             }
         }
-        [SyncDratefenEnumAttribs("COMMAND_AGENT_PROCESS_347", "COMMAND_ENDIAN_SWAP_347")]
         public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_347
         {
             // The endian swap value must be stored as a byte for the unbox to succeed.
@@ -303,7 +279,6 @@ namespace it.dratefen.controls.ZKEYPHW3
                 raiseEvent("COMMAND_ENDIAN_SWAP_347");
             }
         }
-        [SyncDratefenEnumAttribs("COMMAND_AGENT_PROCESS_347", "COMMAND_AGENT_MASTER_COMMAND_347")]
         public AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_347
         {
             // The master command is read through the byte unbox, so codes above 255 cannot be
@@ -315,7 +290,6 @@ namespace it.dratefen.controls.ZKEYPHW3
                 raiseEvent("COMMAND_AGENT_MASTER_COMMAND_347");
             }
         }
-        [SyncDratefenEnumAttribs("COMMAND_AGENT_PROCESS_347", "COMMAND_AGENT_MASTER_MB_NR_347")]
         public float COMMAND_AGENT_MASTER_MB_NR_347
         {
             // The master mailbox number goes through the char conversion and is returned as a
@@ -327,7 +301,6 @@ namespace it.dratefen.controls.ZKEYPHW3
                 raiseEvent("COMMAND_AGENT_MASTER_MB_NR_347");
             }
         }
-        [SyncDratefenEnumAttribs("COMMAND_AGENT_PROCESS_347", "COMMAND_FREE1_347")]
         public float COMMAND_FREE1_347
         {
             // This uses the char-to-float read, so a stored null reads 0.0f.
@@ -338,7 +311,6 @@ namespace it.dratefen.controls.ZKEYPHW3
                 raiseEvent("COMMAND_FREE1_347");
             }
         }
-        [SyncDratefenEnumAttribs("COMMAND_AGENT_PROCESS_347", "COMMAND_AGENT_MASTER_MAP_ADDR_347")]
         public int COMMAND_AGENT_MASTER_MAP_ADDR_347
         {
             // The map address is bounded to 0..65535.
@@ -349,7 +321,6 @@ namespace it.dratefen.controls.ZKEYPHW3
                 raiseEvent("COMMAND_AGENT_MASTER_MAP_ADDR_347");
             }
         }
-        [SyncDratefenEnumAttribs("COMMAND_AGENT_PROCESS_347", "COMMAND_ID_ORIG_347")]
         public int COMMAND_ID_ORIG_347
         {
             // The id is bounded to 0..65535 and widened to int.
@@ -364,7 +335,6 @@ namespace it.dratefen.controls.ZKEYPHW3
 
         #region COMMAND_AGENT_PROCESS_348
 
-        [SyncDratefenEnumAttribs("COMMAND_AGENT_PROCESS_348", "COMMAND_NOME_348")]
         public string COMMAND_NOME_348
         {
             // Null reads back as an empty string through Convert.ToString.
@@ -375,7 +345,6 @@ namespace it.dratefen.controls.ZKEYPHW3
                 raiseEvent("COMMAND_NOME_348");
             }
         }
-        [SyncDratefenEnumAttribs("COMMAND_AGENT_PROCESS_348", "COMMAND_RS485_DEVICE_ID_348")]
         public float COMMAND_RS485_DEVICE_ID_348
         {
             // The device id is read through the char conversion, with range 0..65535.
@@ -386,7 +355,6 @@ namespace it.dratefen.controls.ZKEYPHW3
                 raiseEvent("COMMAND_RS485_DEVICE_ID_348");
             }
         }
-        [SyncDratefenEnumAttribs("COMMAND_AGENT_PROCESS_348", "COMMAND_RS485_RESOURCE_ID_348")]
         public float COMMAND_RS485_RESOURCE_ID_348
         {
             get { return Convert.ToChar(model.Parameters["COMMAND_RS485_RESOURCE_ID_348"].Read()); }
@@ -396,7 +364,6 @@ namespace it.dratefen.controls.ZKEYPHW3
                 raiseEvent("COMMAND_RS485_RESOURCE_ID_348");
             }
         }
-        [SyncDratefenEnumAttribs("COMMAND_AGENT_PROCESS_348", "COMMAND_TCP_MB_TYPE_348")]
         public TARGET_MODBUS_REQUEST_TYPE COMMAND_TCP_MB_TYPE_348
         {
             // The request type must be stored as a byte for the unbox to succeed.
@@ -407,7 +374,6 @@ namespace it.dratefen.controls.ZKEYPHW3
                 raiseEvent("COMMAND_TCP_MB_TYPE_348");
             }
         }
-        [SyncDratefenEnumAttribs("COMMAND_AGENT_PROCESS_348", "COMMAND_TCP_REG_ADDR_348")]
         public int COMMAND_TCP_REG_ADDR_348
         {
             get { return Convert.ToUInt16(model.Parameters["COMMAND_TCP_REG_ADDR_348"].Read()); }
@@ -417,7 +383,6 @@ namespace it.dratefen.controls.ZKEYPHW3
                 raiseEvent("COMMAND_TCP_REG_ADDR_348");
             }
         }
-        [SyncDratefenEnumAttribs("COMMAND_AGENT_PROCESS_348", "COMMAND_RS485_348")]
         public TARGET_CONNECTED_TO COMMAND_RS485_348
         {
             // The routing target is read through the byte unbox and selects the network or serial
@@ -429,7 +394,6 @@ namespace it.dratefen.controls.ZKEYPHW3
                 raiseEvent("COMMAND_RS485_348");
             }
         }
-        [SyncDratefenEnumAttribs("COMMAND_AGENT_PROCESS_348", "COMMAND_RS485_DATA_TYPE_348")]
         public TARGET_REGISTER_DATA_TYPE COMMAND_RS485_DATA_TYPE_348
         {
             // The data type must be stored as a byte.
@@ -440,7 +404,6 @@ namespace it.dratefen.controls.ZKEYPHW3
                 raiseEvent("COMMAND_RS485_DATA_TYPE_348");
             }
         }
-        [SyncDratefenEnumAttribs("COMMAND_AGENT_PROCESS_348", "COMMAND_RS485_REG_ADDR_348")]
         public int COMMAND_RS485_REG_ADDR_348
         {
             // The serial register address is bounded to 0..65535.
@@ -451,7 +414,6 @@ namespace it.dratefen.controls.ZKEYPHW3
                 raiseEvent("COMMAND_RS485_REG_ADDR_348");
             }
         }
-        [SyncDratefenEnumAttribs("COMMAND_AGENT_PROCESS_348", "COMMAND_RS485_ADDR_348")]
         public float COMMAND_RS485_ADDR_348
         {
             // The serial address is read as a char code and widened to float.
@@ -462,7 +424,6 @@ namespace it.dratefen.controls.ZKEYPHW3
                 raiseEvent("COMMAND_RS485_ADDR_348");
             }
         }
-        [SyncDratefenEnumAttribs("COMMAND_AGENT_PROCESS_348", "COMMAND_WRITE_MODE_348")]
         public TARGET_PROFINET_WRITE_MODE COMMAND_WRITE_MODE_348
         {
             // The write mode must be stored as a byte.
@@ -473,7 +434,6 @@ namespace it.dratefen.controls.ZKEYPHW3
                 raiseEvent("COMMAND_WRITE_MODE_348");
             }
         }
-        [SyncDratefenEnumAttribs("COMMAND_AGENT_PROCESS_348", "COMMAND_SLOT_ID_348")]
         public uint COMMAND_SLOT_ID_348
         {
             // The slot id range is 0..4294967295.
@@ -484,7 +444,6 @@ namespace it.dratefen.controls.ZKEYPHW3
                 raiseEvent("COMMAND_SLOT_ID_348");
             }
         }
-        [SyncDratefenEnumAttribs("COMMAND_AGENT_PROCESS_348", "COMMAND_WRITE_TMO_348")]
         public int COMMAND_WRITE_TMO_348
         {
             // The timeout range is 0..65535.
@@ -495,7 +454,6 @@ namespace it.dratefen.controls.ZKEYPHW3
                 raiseEvent("COMMAND_WRITE_TMO_348");
             }
         }
-        [SyncDratefenEnumAttribs("COMMAND_AGENT_PROCESS_348", "COMMAND_ENDIAN_SWAP_348")]
         public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_348
         {
             // The endian swap value must be stored as a byte.
@@ -506,7 +464,6 @@ namespace it.dratefen.controls.ZKEYPHW3
                 raiseEvent("COMMAND_ENDIAN_SWAP_348");
             }
         }
-        [SyncDratefenEnumAttribs("COMMAND_AGENT_PROCESS_348", "COMMAND_AGENT_MASTER_COMMAND_348")]
         public AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_348
         {
             // The master command must be stored as a byte.
@@ -517,7 +474,6 @@ namespace it.dratefen.controls.ZKEYPHW3
                 raiseEvent("COMMAND_AGENT_MASTER_COMMAND_348");
             }
         }
-        [SyncDratefenEnumAttribs("COMMAND_AGENT_PROCESS_348", "COMMAND_AGENT_MASTER_MB_NR_348")]
         public float COMMAND_AGENT_MASTER_MB_NR_348
         {
             get { return Convert.ToChar(model.Parameters["COMMAND_AGENT_MASTER_MB_NR_348"].Read()); }
@@ -527,7 +483,6 @@ namespace it.dratefen.controls.ZKEYPHW3
                 raiseEvent("COMMAND_AGENT_MASTER_MB_NR_348");
             }
         }
-        [SyncDratefenEnumAttribs("COMMAND_AGENT_PROCESS_348", "COMMAND_FREE1_348")]
         public float COMMAND_FREE1_348
         {
             get { return Convert.ToChar(model.Parameters["COMMAND_FREE1_348"].Read()); }
@@ -537,7 +492,6 @@ namespace it.dratefen.controls.ZKEYPHW3
                 raiseEvent("COMMAND_FREE1_348");
             }
         }
-        [SyncDratefenEnumAttribs("COMMAND_AGENT_PROCESS_348", "COMMAND_AGENT_MASTER_MAP_ADDR_348")]
         public int COMMAND_AGENT_MASTER_MAP_ADDR_348
         {
             get { return Convert.ToUInt16(model.Parameters["COMMAND_AGENT_MASTER_MAP_ADDR_348"].Read()); }
@@ -547,7 +501,6 @@ namespace it.dratefen.controls.ZKEYPHW3
                 raiseEvent("COMMAND_AGENT_MASTER_MAP_ADDR_348");
             }
         }
-        [SyncDratefenEnumAttribs("COMMAND_AGENT_PROCESS_348", "COMMAND_ID_ORIG_348")]
         public int COMMAND_ID_ORIG_348
         {
             get { return Convert.ToUInt16(model.Parameters["COMMAND_ID_ORIG_348"].Read()); }
@@ -561,7 +514,6 @@ namespace it.dratefen.controls.ZKEYPHW3
 
         #region COMMAND_AGENT_PROCESS_349
 
-        [SyncDratefenEnumAttribs("COMMAND_AGENT_PROCESS_349", "COMMAND_NOME_349")]
         public string COMMAND_NOME_349
         {
             // Null reads back as an empty string.
@@ -572,7 +524,6 @@ namespace it.dratefen.controls.ZKEYPHW3
                 raiseEvent("COMMAND_NOME_349");
             }
         }
-        [SyncDratefenEnumAttribs("COMMAND_AGENT_PROCESS_349", "COMMAND_RS485_DEVICE_ID_349")]
         public float COMMAND_RS485_DEVICE_ID_349
         {
             get { return Convert.ToChar(model.Parameters["COMMAND_RS485_DEVICE_ID_349"].Read()); }
@@ -582,7 +533,6 @@ namespace it.dratefen.controls.ZKEYPHW3
                 raiseEvent("COMMAND_RS485_DEVICE_ID_349");
             }
         }
-        [SyncDratefenEnumAttribs("COMMAND_AGENT_PROCESS_349", "COMMAND_RS485_RESOURCE_ID_349")]
         public float COMMAND_RS485_RESOURCE_ID_349
         {
             get { return Convert.ToChar(model.Parameters["COMMAND_RS485_RESOURCE_ID_349"].Read()); }
@@ -592,7 +542,6 @@ namespace it.dratefen.controls.ZKEYPHW3
                 raiseEvent("COMMAND_RS485_RESOURCE_ID_349");
             }
         }
-        [SyncDratefenEnumAttribs("COMMAND_AGENT_PROCESS_349", "COMMAND_TCP_MB_TYPE_349")]
         public TARGET_MODBUS_REQUEST_TYPE COMMAND_TCP_MB_TYPE_349
         {
             get { return model.ConvertToEnum<TARGET_MODBUS_REQUEST_TYPE>(Convert.ToUInt16((byte)model.Parameters["COMMAND_TCP_MB_TYPE_349"].Read())); }
@@ -602,7 +551,6 @@ namespace it.dratefen.controls.ZKEYPHW3
                 raiseEvent("COMMAND_TCP_MB_TYPE_349");
             }
         }
-        [SyncDratefenEnumAttribs("COMMAND_AGENT_PROCESS_349", "COMMAND_TCP_REG_ADDR_349")]
         public int COMMAND_TCP_REG_ADDR_349
         {
             get { return Convert.ToUInt16(model.Parameters["COMMAND_TCP_REG_ADDR_349"].Read()); }
@@ -612,7 +560,6 @@ namespace it.dratefen.controls.ZKEYPHW3
                 raiseEvent("COMMAND_TCP_REG_ADDR_349");
             }
         }
-        [SyncDratefenEnumAttribs("COMMAND_AGENT_PROCESS_349", "COMMAND_RS485_349")]
         public TARGET_CONNECTED_TO COMMAND_RS485_349
         {
             // The routing target is read through the byte unbox.
@@ -623,7 +570,6 @@ namespace it.dratefen.controls.ZKEYPHW3
                 raiseEvent("COMMAND_RS485_349");
             }
         }
-        [SyncDratefenEnumAttribs("COMMAND_AGENT_PROCESS_349", "COMMAND_RS485_DATA_TYPE_349")]
         public TARGET_REGISTER_DATA_TYPE COMMAND_RS485_DATA_TYPE_349
         {
             get { return model.ConvertToEnum<TARGET_REGISTER_DATA_TYPE>(Convert.ToUInt16((byte)model.Parameters["COMMAND_RS485_DATA_TYPE_349"].Read())); }
@@ -633,7 +579,6 @@ namespace it.dratefen.controls.ZKEYPHW3
                 raiseEvent("COMMAND_RS485_DATA_TYPE_349");
             }
         }
-        [SyncDratefenEnumAttribs("COMMAND_AGENT_PROCESS_349", "COMMAND_RS485_REG_ADDR_349")]
         public int COMMAND_RS485_REG_ADDR_349
         {
             // The serial register address is bounded to 0..65535.
@@ -644,7 +589,6 @@ namespace it.dratefen.controls.ZKEYPHW3
                 raiseEvent("COMMAND_RS485_REG_ADDR_349");
             }
         }
-        [SyncDratefenEnumAttribs("COMMAND_AGENT_PROCESS_349", "COMMAND_RS485_ADDR_349")]
         public float COMMAND_RS485_ADDR_349
         {
             get { return Convert.ToChar(model.Parameters["COMMAND_RS485_ADDR_349"].Read()); }
@@ -654,7 +598,6 @@ namespace it.dratefen.controls.ZKEYPHW3
                 raiseEvent("COMMAND_RS485_ADDR_349");
             }
         }
-        [SyncDratefenEnumAttribs("COMMAND_AGENT_PROCESS_349", "COMMAND_WRITE_MODE_349")]
         public TARGET_PROFINET_WRITE_MODE COMMAND_WRITE_MODE_349
         {
             get { return model.ConvertToEnum<TARGET_PROFINET_WRITE_MODE>(Convert.ToUInt16((byte)model.Parameters["COMMAND_WRITE_MODE_349"].Read())); }
@@ -664,7 +607,6 @@ namespace it.dratefen.controls.ZKEYPHW3
                 raiseEvent("COMMAND_WRITE_MODE_349");
             }
         }
-        [SyncDratefenEnumAttribs("COMMAND_AGENT_PROCESS_349", "COMMAND_SLOT_ID_349")]
         public uint COMMAND_SLOT_ID_349
         {
             get { return Convert.ToUInt32(model.Parameters["COMMAND_SLOT_ID_349"].Read()); }
@@ -674,7 +616,6 @@ namespace it.dratefen.controls.ZKEYPHW3
                 raiseEvent("COMMAND_SLOT_ID_349");
             }
         }
-        [SyncDratefenEnumAttribs("COMMAND_AGENT_PROCESS_349", "COMMAND_WRITE_TMO_349")]
         public int COMMAND_WRITE_TMO_349
         {
             // The timeout range is 0..65535.
@@ -685,7 +626,6 @@ namespace it.dratefen.controls.ZKEYPHW3
                 raiseEvent("COMMAND_WRITE_TMO_349");
             }
         }
-        [SyncDratefenEnumAttribs("COMMAND_AGENT_PROCESS_349", "COMMAND_ENDIAN_SWAP_349")]
         public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_349
         {
             get { return model.ConvertToEnum<ENDIAN_SWAP>(Convert.ToUInt16((byte)model.Parameters["COMMAND_ENDIAN_SWAP_349"].Read())); }
@@ -695,7 +635,6 @@ namespace it.dratefen.controls.ZKEYPHW3
                 raiseEvent("COMMAND_ENDIAN_SWAP_349");
             }
         }
-        [SyncDratefenEnumAttribs("COMMAND_AGENT_PROCESS_349", "COMMAND_AGENT_MASTER_COMMAND_349")]
         public AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_349
         {
             get { return model.ConvertToEnum<AGENT_MASTER_COMMAND>(Convert.ToUInt16((byte)model.Parameters["COMMAND_AGENT_MASTER_COMMAND_349"].Read())); }
@@ -705,7 +644,6 @@ namespace it.dratefen.controls.ZKEYPHW3
                 raiseEvent("COMMAND_AGENT_MASTER_COMMAND_349");
             }
         }
-        [SyncDratefenEnumAttribs("COMMAND_AGENT_PROCESS_349", "COMMAND_AGENT_MASTER_MB_NR_349")]
         public float COMMAND_AGENT_MASTER_MB_NR_349
         {
             get { return Convert.ToChar(model.Parameters["COMMAND_AGENT_MASTER_MB_NR_349"].Read()); }
@@ -715,7 +653,6 @@ namespace it.dratefen.controls.ZKEYPHW3
                 raiseEvent("COMMAND_AGENT_MASTER_MB_NR_349");
             }
         }
-        [SyncDratefenEnumAttribs("COMMAND_AGENT_PROCESS_349", "COMMAND_FREE1_349")]
         public float COMMAND_FREE1_349
         {
             get { return Convert.ToChar(model.Parameters["COMMAND_FREE1_349"].Read()); }
@@ -725,7 +662,6 @@ namespace it.dratefen.controls.ZKEYPHW3
                 raiseEvent("COMMAND_FREE1_349");
             }
         }
-        [SyncDratefenEnumAttribs("COMMAND_AGENT_PROCESS_349", "COMMAND_AGENT_MASTER_MAP_ADDR_349")]
         public int COMMAND_AGENT_MASTER_MAP_ADDR_349
         {
             get { return Convert.ToUInt16(model.Parameters["COMMAND_AGENT_MASTER_MAP_ADDR_349"].Read()); }
@@ -735,7 +671,6 @@ namespace it.dratefen.controls.ZKEYPHW3
                 raiseEvent("COMMAND_AGENT_MASTER_MAP_ADDR_349");
             }
         }
-        [SyncDratefenEnumAttribs("COMMAND_AGENT_PROCESS_349", "COMMAND_ID_ORIG_349")]
         public int COMMAND_ID_ORIG_349
         {
             get { return Convert.ToUInt16(model.Parameters["COMMAND_ID_ORIG_349"].Read()); }
@@ -753,7 +688,6 @@ namespace it.dratefen.controls.ZKEYPHW3
         /// Group 350 ends at the FREE1 setting and has no map address or id properties in this
         /// file.
         /// </summary>
-        [SyncDratefenEnumAttribs("COMMAND_AGENT_PROCESS_350", "COMMAND_NOME_350")]
         public string COMMAND_NOME_350
         {
             // Null reads back as an empty string.
@@ -764,7 +698,6 @@ namespace it.dratefen.controls.ZKEYPHW3
                 raiseEvent("COMMAND_NOME_350");
             }
         }
-        [SyncDratefenEnumAttribs("COMMAND_AGENT_PROCESS_350", "COMMAND_RS485_DEVICE_ID_350")]
         public float COMMAND_RS485_DEVICE_ID_350
         {
             get { return Convert.ToChar(model.Parameters["COMMAND_RS485_DEVICE_ID_350"].Read()); }
@@ -774,7 +707,6 @@ namespace it.dratefen.controls.ZKEYPHW3
                 raiseEvent("COMMAND_RS485_DEVICE_ID_350");
             }
         }
-        [SyncDratefenEnumAttribs("COMMAND_AGENT_PROCESS_350", "COMMAND_RS485_RESOURCE_ID_350")]
         public float COMMAND_RS485_RESOURCE_ID_350
         {
             get { return Convert.ToChar(model.Parameters["COMMAND_RS485_RESOURCE_ID_350"].Read()); }
@@ -784,7 +716,6 @@ namespace it.dratefen.controls.ZKEYPHW3
                 raiseEvent("COMMAND_RS485_RESOURCE_ID_350");
             }
         }
-        [SyncDratefenEnumAttribs("COMMAND_AGENT_PROCESS_350", "COMMAND_TCP_MB_TYPE_350")]
         public TARGET_MODBUS_REQUEST_TYPE COMMAND_TCP_MB_TYPE_350
         {
             get { return model.ConvertToEnum<TARGET_MODBUS_REQUEST_TYPE>(Convert.ToUInt16((byte)model.Parameters["COMMAND_TCP_MB_TYPE_350"].Read())); }
@@ -794,7 +725,6 @@ namespace it.dratefen.controls.ZKEYPHW3
                 raiseEvent("COMMAND_TCP_MB_TYPE_350");
             }
         }
-        [SyncDratefenEnumAttribs("COMMAND_AGENT_PROCESS_350", "COMMAND_TCP_REG_ADDR_350")]
         public int COMMAND_TCP_REG_ADDR_350
         {
             get { return Convert.ToUInt16(model.Parameters["COMMAND_TCP_REG_ADDR_350"].Read()); }
@@ -804,7 +734,6 @@ namespace it.dratefen.controls.ZKEYPHW3
                 raiseEvent("COMMAND_TCP_REG_ADDR_350");
             }
         }
-        [SyncDratefenEnumAttribs("COMMAND_AGENT_PROCESS_350", "COMMAND_RS485_350")]
         public TARGET_CONNECTED_TO COMMAND_RS485_350
         {
             // The routing target is read through the byte unbox.
@@ -815,7 +744,6 @@ namespace it.dratefen.controls.ZKEYPHW3
                 raiseEvent("COMMAND_RS485_350");
             }
         }
-        [SyncDratefenEnumAttribs("COMMAND_AGENT_PROCESS_350", "COMMAND_RS485_DATA_TYPE_350")]
         public TARGET_REGISTER_DATA_TYPE COMMAND_RS485_DATA_TYPE_350
         {
             get { return model.ConvertToEnum<TARGET_REGISTER_DATA_TYPE>(Convert.ToUInt16((byte)model.Parameters["COMMAND_RS485_DATA_TYPE_350"].Read())); }
@@ -825,7 +753,6 @@ namespace it.dratefen.controls.ZKEYPHW3
                 raiseEvent("COMMAND_RS485_DATA_TYPE_350");
             }
         }
-        [SyncDratefenEnumAttribs("COMMAND_AGENT_PROCESS_350", "COMMAND_RS485_REG_ADDR_350")]
         public int COMMAND_RS485_REG_ADDR_350
         {
             get { return Convert.ToUInt16(model.Parameters["COMMAND_RS485_REG_ADDR_350"].Read()); }
@@ -835,7 +762,6 @@ namespace it.dratefen.controls.ZKEYPHW3
                 raiseEvent("COMMAND_RS485_REG_ADDR_350");
             }
         }
-        [SyncDratefenEnumAttribs("COMMAND_AGENT_PROCESS_350", "COMMAND_RS485_ADDR_350")]
         public float COMMAND_RS485_ADDR_350
         {
             get { return Convert.ToChar(model.Parameters["COMMAND_RS485_ADDR_350"].Read()); }
@@ -845,7 +771,6 @@ namespace it.dratefen.controls.ZKEYPHW3
                 raiseEvent("COMMAND_RS485_ADDR_350");
             }
         }
-        [SyncDratefenEnumAttribs("COMMAND_AGENT_PROCESS_350", "COMMAND_WRITE_MODE_350")]
         public TARGET_PROFINET_WRITE_MODE COMMAND_WRITE_MODE_350
         {
             get { return model.ConvertToEnum<TARGET_PROFINET_WRITE_MODE>(Convert.ToUInt16((byte)model.Parameters["COMMAND_WRITE_MODE_350"].Read())); }
@@ -855,7 +780,6 @@ namespace it.dratefen.controls.ZKEYPHW3
                 raiseEvent("COMMAND_WRITE_MODE_350");
             }
         }
-        [SyncDratefenEnumAttribs("COMMAND_AGENT_PROCESS_350", "COMMAND_SLOT_ID_350")]
         public uint COMMAND_SLOT_ID_350
         {
             get { return Convert.ToUInt32(model.Parameters["COMMAND_SLOT_ID_350"].Read()); }
@@ -865,7 +789,6 @@ namespace it.dratefen.controls.ZKEYPHW3
                 raiseEvent("COMMAND_SLOT_ID_350");
             }
         }
-        [SyncDratefenEnumAttribs("COMMAND_AGENT_PROCESS_350", "COMMAND_WRITE_TMO_350")]
         public int COMMAND_WRITE_TMO_350
         {
             // The timeout range is 0..65535.
@@ -876,7 +799,6 @@ namespace it.dratefen.controls.ZKEYPHW3
                 raiseEvent("COMMAND_WRITE_TMO_350");
             }
         }
-        [SyncDratefenEnumAttribs("COMMAND_AGENT_PROCESS_350", "COMMAND_ENDIAN_SWAP_350")]
         public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_350
         {
             get { return model.ConvertToEnum<ENDIAN_SWAP>(Convert.ToUInt16((byte)model.Parameters["COMMAND_ENDIAN_SWAP_350"].Read())); }
@@ -886,7 +808,6 @@ namespace it.dratefen.controls.ZKEYPHW3
                 raiseEvent("COMMAND_ENDIAN_SWAP_350");
             }
         }
-        [SyncDratefenEnumAttribs("COMMAND_AGENT_PROCESS_350", "COMMAND_AGENT_MASTER_COMMAND_350")]
         public AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_350
         {
             get { return model.ConvertToEnum<AGENT_MASTER_COMMAND>(Convert.ToUInt16((byte)model.Parameters["COMMAND_AGENT_MASTER_COMMAND_350"].Read())); }
@@ -896,7 +817,6 @@ namespace it.dratefen.controls.ZKEYPHW3
                 raiseEvent("COMMAND_AGENT_MASTER_COMMAND_350");
             }
         }
-        [SyncDratefenEnumAttribs("COMMAND_AGENT_PROCESS_350", "COMMAND_AGENT_MASTER_MB_NR_350")]
         public float COMMAND_AGENT_MASTER_MB_NR_350
         {
             get { return Convert.ToChar(model.Parameters["COMMAND_AGENT_MASTER_MB_NR_350"].Read()); }
@@ -906,7 +826,6 @@ namespace it.dratefen.controls.ZKEYPHW3
                 raiseEvent("COMMAND_AGENT_MASTER_MB_NR_350");
             }
         }
-        [SyncDratefenEnumAttribs("COMMAND_AGENT_PROCESS_350", "COMMAND_FREE1_350")]
         public float COMMAND_FREE1_350
         {
             // This uses the char-to-float read, so a stored null reads 0.0f.

@@ -2,9 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using it.dratefen.modules;
-using it.dratefen.modules.types;
 using it.dratefen.modules.modbus;
-using it.dratefen.modules.mqtt;
 namespace it.dratefen.controls.ZKEYPHW3
 {
     public partial class ZKEYPHW3Model: AModel

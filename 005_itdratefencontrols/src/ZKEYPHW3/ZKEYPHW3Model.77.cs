@@ -1,7 +1,6 @@
 namespace it.dratefen.controls.ZKEYPHW3
 {
 
-    using it.dratefen.controls.Common;
     using it.dratefen.modules;
     using System;
 

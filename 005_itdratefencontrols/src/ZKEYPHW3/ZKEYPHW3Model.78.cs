@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 
-using Dratefen.Utility;
 
 using it.dratefen.rnet.contracts;
 

@@ -3,7 +3,6 @@ namespace it.dratefen.controls.ZKEYPHW3
     #region "riferimenti"
 
 using System;
-using DratefenUtility;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using it.dratefen.modules;

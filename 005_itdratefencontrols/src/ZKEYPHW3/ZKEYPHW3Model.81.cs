@@ -2,8 +2,6 @@ using System;
 using System.Windows.Forms;
 using it.dratefen.modules;
 using it.dratefen.selrializer;
-using DratefenUtility;
-using it.dratefen.modules.io;
 
 
 namespace it.dratefen.controls.ZKEYPHW3

@@ -4,7 +4,6 @@ using it.dratefen.modules;
 using it.dratefen.modules.modbus;
 using it.dratefen.selrializer;
 using System.IO.Ports;
-using it.dratefen.controls.ZKEYPHW3Type463;
 
 namespace it.dratefen.controls.ZKEYPHW3
 {

@@ -1,7 +1,5 @@
 using System;
 using it.dratefen.modules;
-using DratefenUtility;
-using static DratefenUtility.Modbus;
 using System.Windows.Forms;
 
 namespace it.dratefen.controls.ZKEYPHW3

@@ -1,6 +1,4 @@
 using it.dratefen.modules;
-using it.dratefen.modules.messages;
-using DratefenUtility.messages;
 using System;
 
 namespace it.dratefen.controls.ZKEYPHW3

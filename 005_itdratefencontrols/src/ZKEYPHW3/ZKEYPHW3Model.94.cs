@@ -1,11 +1,7 @@
 using System;
-using DratefenUtility;
 using System.Windows.Forms;
 using it.dratefen.modules;
-using it.dratefen.modules.alarms;
-using it.dratefen.modules.communication.parameters;
 using it.dratefen.modules.modbus;
-using it.dratefen.modbus;
 using it.dratefen.rnet.contracts;
 using it.dratefen.selrializer;
 

@@ -1,80 +1,13 @@
 using it.dratefen.modules;
-using it.dratefen.modules.ManagedData;
 using System;
 
 namespace it.dratefen.controls.ZKEYPHW3
 {
-    /// <summary>
-    /// Underlying type is ushort, but the getters below read these values through a byte, so only
-    /// values up to 255 can come back from storage.
-    /// </summary>
-    public enum TARGET_PROFINET_WRITE_MODE : ushort
-    {
-        WRITE_NONE = 0x0,
-        WRITE_SINGLE = 0x1,
-    }
 
-    /// <summary>
-    /// Members after the first take implicit values 1 and 2, so inserting or reordering a member
-    /// changes the stored code of the ones after it.
-    /// </summary>
-    public enum ENDIAN_SWAP : byte
-    {
-        ENDIAN_SWAP_DISABLED = 0,
-        ENDIAN_SWAP_16BIT,
-        ENDIAN_SWAP_32BIT,
-    }
 
-    /// <summary>
-    /// Values run 0 to 5 in declaration order. A new member must go at the end, or the codes of
-    /// existing commands shift.
-    /// </summary>
-    public enum AGENT_MASTER_COMMAND : byte
-    {
-        AGENT_MASTER_COMMAND_IDLE = 0x00,
-        AGENT_MASTER_COMMAND_READ,
-        AGENT_MASTER_COMMAND_WRITE,
-        AGENT_MASTER_COMMAND_WRITEREAD,
-        AGENT_MASTER_COMMAND_ACTIVATE_ENABLE,
-        AGENT_MASTER_COMMAND_ACTIVATE_DISABLE
-    }
 
-    /// <summary>
-    /// The gaps are intentional: 0x01 and 0x02 are unassigned, and 0x04 has no counterpart in
-    /// TARGET_REGISTER_DATA_TYPE.
-    /// </summary>
-    public enum TARGET_MODBUS_REQUEST_TYPE : ushort
-    {
-        NOT_IN_USE = 0x0,
-        HOLDING_REGISTER_CHECK_BIT = 0x03,
-        HOLDING_REGISTER_MAP_TO_BIT = 0x04,
-        HOLDING_REGISTER_MAP_TO_32BIT_INT = 0x05,
-        HOLDING_REGISTER_MAP_TO_32BIT_FLOAT = 0x06,
-        HOLDING_REGISTER_MAP_TO_16BIT_INT = 0x07
-    }
 
-    public enum TARGET_CONNECTED_TO : ushort
-    {
-        RS485_TCP_NOT_USED = 0x0,
-        RS485_TARGET = 0x1,
-        TCP_TARGET = 0x2,
-    }
 
-    /// <summary>
-    /// Each member takes its number from TARGET_MODBUS_REQUEST_TYPE, so renumbering a request type
-    /// changes the stored data type codes too. NOT_IN_USE (0) and MAP_TO_BIT (0x04) have no member
-    /// here.
-    /// </summary>
-    public enum TARGET_REGISTER_DATA_TYPE : ushort
-    {
-        /// <summary>
-        /// For example, CHECK_BIT is 0x03, the same as HOLDING_REGISTER_CHECK_BIT.
-        /// </summary>
-        CHECK_BIT = (ushort)TARGET_MODBUS_REQUEST_TYPE.HOLDING_REGISTER_CHECK_BIT,
-        MAP_TO_16BIT_INT = (ushort)TARGET_MODBUS_REQUEST_TYPE.HOLDING_REGISTER_MAP_TO_16BIT_INT,
-        MAP_TO_32BIT_INT = (ushort)TARGET_MODBUS_REQUEST_TYPE.HOLDING_REGISTER_MAP_TO_32BIT_INT,
-        MAP_TO_32BIT_FLOAT = (ushort)TARGET_MODBUS_REQUEST_TYPE.HOLDING_REGISTER_MAP_TO_32BIT_FLOAT
-    }
 
     public partial class ZKEYPHW3Model : AModel
     {

@@ -1,9 +1,5 @@
 using it.dratefen.modules;
-using it.dratefen.modules.properties;
-using it.dratefen.modules.utility;
-using it.dratefen.rnet.constants;
 using it.dratefen.rnet.contracts;
-using it.dratefen.rnet.utility;
 using System;
 
 namespace it.dratefen.controls.ZKEYPHW3

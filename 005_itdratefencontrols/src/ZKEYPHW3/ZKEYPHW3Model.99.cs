@@ -1,18 +1,11 @@
 using System;
 using System.Windows.Forms;
 
-using it.dratefen.tx2;
 using it.dratefen.rnet.contracts;
 using it.dratefen.modules;
-using it.dratefen.tx2.log;
-using it.dratefen.tx2.project;
-using it.dratefen.tx2.formbuilder;
 using System.Xml.Serialization;
 
-using it.dratefen.tx2.controls.MGPBM;
-using it.dratefen.doctor;
 
-using it.dratefen.tx2.controls.PMC3M_BLorrodor;
 
 using it.dratefen.modules.modbus;
 

@@ -1,4 +1,3 @@
-using DratefenUtility.Options;
 using System;
 
 using System;
@@ -7,7 +6,6 @@ using System.Windows.Forms;
 using System.Xml.Serialization;
 
 using it.dratefen.controls;
-using it.dratefen.manager.control;
 using it.dratefen.modules;
 using it.dratefen.modules.modbus;
 

@@ -4,7 +4,6 @@ using it.dratefen.rnet.contracts.modules;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
-using System.ComponentModel.Composition;
 using System.Linq;
 
 namespace it.dratefen.controls.wpf.R16DI8DO
@@ -157,7 +156,7 @@ namespace it.dratefen.controls.wpf.R16DI8DO
                 ClientRoules.Add(new R16DI8DOClientRule(i + 1)
                 {
                     Enabled = false,
-                    LocalChannel = CONFIG_CLIENT_LOCAL_CHANNEL.CHANNEL_1,
+                    LocalChannel = CONFIG_CLIENT_LOCAL_CHANNEL.DI_1,
                     IP = "255.255.255.255",
                     Port = 50026,
                     EnTime = CONFIG_ENABLED_TIME.CONTINUOUSLY,
@@ -171,8 +170,8 @@ namespace it.dratefen.controls.wpf.R16DI8DO
                 ServerRoules.Add(new R16DI8DOServerRule(1 + i)
                 {
                     Enabled = false,
-                    RemoteChannel = CONFIG_SERVER_REMOTE_CHANNEL.CHANNEL_1,
-                    LocalChannel = CONFIG_SERVER_LOCAL_CHANNEL.CHANNEL_1,
+                    RemoteChannel = CONFIG_SERVER_REMOTE_CHANNEL.DI_1,
+                    LocalChannel = CONFIG_SERVER_LOCAL_CHANNEL.DO_1,
                     IP = "255.255.255.255"
                 });
             }
@@ -247,7 +246,7 @@ namespace it.dratefen.controls.wpf.R16DI8DO
         /// <summary>
         /// Registers are read first so that RulesRead and the raised events see fresh values.
         /// </summary>
-        public void ReadData(WriteMode mode = WriteMode.Sync)
+        public void ReadData(WriteMode mode = WriteMode.Parameters)
         {
             Read(mode, 1);
 
@@ -319,7 +318,7 @@ namespace it.dratefen.controls.wpf.R16DI8DO
         /// Rules must be copied into the registers before Write, or the device receives the old
         /// values.
         /// </summary>
-        public void WriteData(WriteMode mode = WriteMode.Sync)
+        public void WriteData(WriteMode mode = WriteMode.Parameters)
         {
             RulesWrite();
             Write(mode, 1);
@@ -451,7 +450,7 @@ namespace it.dratefen.controls.wpf.R16DI8DO
 
             // Polling happens on every call, even when nothing was queued, so the test screen
             // keeps updating.
-            Read(WriteMode.Polled, 1);
+            Read(WriteMode.Tests, 1);
 
             // A row is reset only if it was not queued again, so a newer edit made during the
             // cycle is kept.
@@ -470,7 +469,7 @@ namespace it.dratefen.controls.wpf.R16DI8DO
 
         public void WriteTest()
         {
-            Write(WriteMode.Polled, 1);
+            Write(WriteMode.Tests, 1);
         }
 
 

@@ -1,3 +1,4 @@
+using it.dratefen.controls.Devices;
 using it.dratefen.controls.R16DI8DO;
 using it.dratefen.lang;
 using it.dratefen.modules;
@@ -125,7 +126,7 @@ namespace it.dratefen.controls.wpf.R16DI8DO
         {
             // Every read of this property performs an EEPROM read over Modbus.
             get {
-                VM.Read(WriteMode.READ_EEPROM, 1);
+                VM.Read(WriteMode.Password, 1);
                 return VM.PASSWORD_PROTECTED;
             }
         }
@@ -135,7 +136,7 @@ namespace it.dratefen.controls.wpf.R16DI8DO
         {
             // Ready becomes true only if ReadData returns; an exception propagates and leaves
             // Ready unchanged.
-            VM.ReadData(WriteMode.WRITE_EEPROM);
+            VM.ReadData(WriteMode.Parameters);
             password = VM.WEB_PARAM_PSW_ADDR;
             RaiseEvents(new string[] {
                     "Version","ClientRules","ServerRules","Variables"
@@ -149,11 +150,11 @@ namespace it.dratefen.controls.wpf.R16DI8DO
             // false.
             try
             {
-                VM.WriteData(WriteMode.WRITE_EEPROM);
+                VM.WriteData(WriteMode.Parameters);
                 password = VM.WEB_PARAM_PSW_ADDR;
                 // The command is sent as a separate write, after the EEPROM data.
                 VM.COMMAND = 49568;
-                VM.Write(WriteMode.WRITE_COMMANDS, 1);
+                VM.Write(WriteMode.Commands, 1);
                 return true;
             }
             catch (Exception)
@@ -293,7 +294,7 @@ namespace it.dratefen.controls.wpf.R16DI8DO
         {
             if (Protected)
             {
-                VM.Read(WriteMode.READ_EEPROM, 1);
+                VM.Read(WriteMode.Password, 1);
                 return VM.PASSWORD==password;
             }
             return true;

@@ -14,6 +14,7 @@ using it.dratefen.modules.Types;
 using it.dratefen.controls;
 using it.dratefen.log;
 using it.dratefen.controls.RKEYE;
+using it.dratefen.controls.Devices;
 
 namespace it.dratefen.controls.wpf.RKEYE
 {
@@ -157,6 +158,34 @@ namespace it.dratefen.controls.wpf.RKEYE
             set;
             get;
         }
+
+        public Exception ErrorEx { get; set; }
+
+        public void OpenTestForm()
+        {
+            throw new NotSupportedException();
+        }
+
+        private void WritePeerRuleClient(ObservableCollection<PeerRuleClient> rules)
+        {
+            throw new NotSupportedException();
+        }
+
+        private void WritePeerRuleServer(ObservableCollection<PeerRuleServer> rules)
+        {
+            throw new NotSupportedException();
+        }
+
+        private ObservableCollection<PeerRuleClient> ReadPeerRuleClient()
+        {
+            throw new NotSupportedException();
+        }
+
+        private ObservableCollection<PeerRuleServer> ReadPeerRuleServer()
+        {
+            throw new NotSupportedException();
+        }
+
         public bool NextTab()
         {
             // Returns true once the last tab is selected.
@@ -192,7 +221,7 @@ namespace it.dratefen.controls.wpf.RKEYE
             // Connects and reads from the device before comparing. The stored password comes from
             // SetPassword or from the last read or write.
             Adapter.Connect();
-            VM.Read(WriteMode.TYPE_RTU_MASTER, 1);
+            VM.Read(WriteMode.Password, 1);
             return VM.PASSWORD == password;
         }
 
@@ -235,7 +264,7 @@ namespace it.dratefen.controls.wpf.RKEYE
 
         public bool ReadFromModbus()
         {
-            VM.ReadData(WriteMode.TYPE_TCP_SLAVE);
+            VM.ReadData(WriteMode.Parameters);
             password = VM.ZE_PARAM_WEBSRV_PSW;
             Ready = true;
 
@@ -273,12 +302,12 @@ namespace it.dratefen.controls.wpf.RKEYE
             // The settings are written between command 250 and commands 1 and 5. Each command goes
             // out as its own write, so keep this sequence.
             VM.COMMAND = 250;
-            VM.Write(WriteMode.TYPE_RTU_SLAVE, 1);
-            VM.WriteData(WriteMode.TYPE_TCP_SLAVE);
+            VM.Write(WriteMode.Commands, 1);
+            VM.WriteData(WriteMode.Parameters);
             VM.COMMAND = 1;
-            VM.Write(WriteMode.TYPE_RTU_SLAVE, 1);
+            VM.Write(WriteMode.Commands, 1);
             VM.COMMAND = 5;
-            VM.Write(WriteMode.TYPE_RTU_SLAVE, 1);
+            VM.Write(WriteMode.Commands, 1);
 
             password = VM.ZE_PARAM_WEBSRV_PSW;
             Ready = true;

@@ -85,7 +85,7 @@ namespace it.dratefen.controls.wpf.RKEYE
 
         public Byte Rs485Addr { get; set; } = 1;
 
-        private TARGET_MODBUS_REQUEST_TYPE _TcpMbType = TARGET_MODBUS_REQUEST_TYPE.MB_HOLDING_REGS;
+        private TARGET_MODBUS_REQUEST_TYPE _TcpMbType = TARGET_MODBUS_REQUEST_TYPE.HOLDING_REGISTER;
         public TARGET_MODBUS_REQUEST_TYPE TcpMbType
         {
             get { return _TcpMbType; }
@@ -142,7 +142,7 @@ namespace it.dratefen.controls.wpf.RKEYE
                 RaiseEvent("ByteSizeEthernetIpArray");
             }
         }
-        public AGENT_MASTER_COMMAND _AgentMasterCommand = AGENT_MASTER_COMMAND.HOLDING_REG_READING;
+        public AGENT_MASTER_COMMAND _AgentMasterCommand = AGENT_MASTER_COMMAND.READ_HOLDING_REGISTER;
 
         public UInt16 AgentMasterMbNr
         {
@@ -167,24 +167,24 @@ namespace it.dratefen.controls.wpf.RKEYE
             {
                 switch (AgentMasterCommand)
                 {
-                    case AGENT_MASTER_COMMAND.COILS_READING:
+                    case AGENT_MASTER_COMMAND.READ_COILS:
                         return Convert.ToUInt16((AgentMasterMbNr % 8 == 0) ? (AgentMasterMbNr / 8) : (AgentMasterMbNr / 8 + 1));
-                    case AGENT_MASTER_COMMAND.HOLDING_REG_READING:
+                    case AGENT_MASTER_COMMAND.READ_HOLDING_REGISTER:
                         return Convert.ToUInt16((AgentMasterMbNr * 2));
-                    case AGENT_MASTER_COMMAND.DISCRETE_READING:
+                    case AGENT_MASTER_COMMAND.READ_DISCRETE_INPUTS:
                         return Convert.ToUInt16((AgentMasterMbNr % 8 == 0) ? (AgentMasterMbNr / 8) : (AgentMasterMbNr / 8 + 1));
-                    case AGENT_MASTER_COMMAND.INPUT_REG_READING:
+                    case AGENT_MASTER_COMMAND.READ_INPUT_REGISTER:
                         return Convert.ToUInt16((AgentMasterMbNr * 2));
 
-                    case AGENT_MASTER_COMMAND.COIL_WRITING:
+                    case AGENT_MASTER_COMMAND.WRITE_SINGLE_COIL:
                         // Single-item writes have fixed sizes: 1 byte for a coil and 2 for a
                         // register.
                         return 1;
-                    case AGENT_MASTER_COMMAND.COILS_WRITING:
+                    case AGENT_MASTER_COMMAND.WRITE_MULTIPLE_COILS:
                         return Convert.ToUInt16((AgentMasterMbNr % 8 == 0) ? (AgentMasterMbNr / 8) : (AgentMasterMbNr / 8 + 1));
-                    case AGENT_MASTER_COMMAND.HOLDING_REG_WRITING:
+                    case AGENT_MASTER_COMMAND.WRITE_SINGLE_HOLDING_REGISTER:
                         return 2;
-                    case AGENT_MASTER_COMMAND.HOLDING_REGS_WRITING:
+                    case AGENT_MASTER_COMMAND.WRITE_MULTIPLE_HOLDING_REGISTER:
                         return Convert.ToUInt16(AgentMasterMbNr * 2);
                     
                     default:
@@ -202,10 +202,10 @@ namespace it.dratefen.controls.wpf.RKEYE
             {
                 // Only the four reading commands give "R". Every other value, including unknown
                 // ones, gives "W".
-                if (AgentMasterCommand == AGENT_MASTER_COMMAND.COILS_READING ||
-                    AgentMasterCommand == AGENT_MASTER_COMMAND.DISCRETE_READING ||
-                    AgentMasterCommand == AGENT_MASTER_COMMAND.INPUT_REG_READING ||
-                    AgentMasterCommand == AGENT_MASTER_COMMAND.HOLDING_REG_READING)
+                if (AgentMasterCommand == AGENT_MASTER_COMMAND.READ_COILS ||
+                    AgentMasterCommand == AGENT_MASTER_COMMAND.READ_DISCRETE_INPUTS ||
+                    AgentMasterCommand == AGENT_MASTER_COMMAND.READ_INPUT_REGISTER ||
+                    AgentMasterCommand == AGENT_MASTER_COMMAND.READ_HOLDING_REGISTER)
                     return "R";
                 else
                     return "W";
@@ -285,16 +285,16 @@ namespace it.dratefen.controls.wpf.RKEYE
         {
             switch (_TcpMbType)
             {
-                case TARGET_MODBUS_REQUEST_TYPE.MB_COILS:
+                case TARGET_MODBUS_REQUEST_TYPE.COIL:
                     return (" (0x " + regaddr.ToString().PadLeft(5, '0') + ")");
 
-                case TARGET_MODBUS_REQUEST_TYPE.MB_DISCRETE_INPUTS:
+                case TARGET_MODBUS_REQUEST_TYPE.DISCRETE_INPUT:
                     return (" (1x " + regaddr.ToString().PadLeft(5, '0') + ")");
 
-                case TARGET_MODBUS_REQUEST_TYPE.MB_INPUTS_REGS:
+                case TARGET_MODBUS_REQUEST_TYPE.INPUT_REGISTER:
                     return (" (3x " + regaddr.ToString().PadLeft(5, '0') + ")");
 
-                case TARGET_MODBUS_REQUEST_TYPE.MB_HOLDING_REGS:
+                case TARGET_MODBUS_REQUEST_TYPE.HOLDING_REGISTER:
                     return (" (4x " + regaddr.ToString().PadLeft(5, '0') + ")");
 
                 default:
@@ -310,16 +310,16 @@ namespace it.dratefen.controls.wpf.RKEYE
         {
             switch (TcpMbType)
             {
-                case TARGET_MODBUS_REQUEST_TYPE.MB_COILS:
+                case TARGET_MODBUS_REQUEST_TYPE.COIL:
                     return (int)(fulladdr - MB_COIL_START);
 
-                case TARGET_MODBUS_REQUEST_TYPE.MB_DISCRETE_INPUTS:
+                case TARGET_MODBUS_REQUEST_TYPE.DISCRETE_INPUT:
                     return (int)(fulladdr - MB_DISCRETE_INPUT_START);
 
-                case TARGET_MODBUS_REQUEST_TYPE.MB_INPUTS_REGS:
+                case TARGET_MODBUS_REQUEST_TYPE.INPUT_REGISTER:
                     return (int)(fulladdr - MB_INPUT_REG_START);
 
-                case TARGET_MODBUS_REQUEST_TYPE.MB_HOLDING_REGS:
+                case TARGET_MODBUS_REQUEST_TYPE.HOLDING_REGISTER:
                     return (int)(fulladdr - MB_HOLDING_REG_START);
 
                 default:

@@ -199,29 +199,23 @@ namespace it.dratefen.controls.wpf.RKEYE
 
             row.AgentMasterCommand = (AGENT_MASTER_COMMAND)comboBox.SelectedItem;
 
-            // The request type kept on the row follows the chosen command. Read commands map to
-            // READ, WIRE_TO_WIRE to WRITE_SINGLE, CUSTOM to CUSTOM, and every write or unknown
-            // command to WRITE_MULTIPLE.
+            // The request type kept on the row follows the chosen command: the Modbus table it
+            // reads or writes, and holding registers for every other command.
             switch (row.AgentMasterCommand)
             {
                 case AGENT_MASTER_COMMAND.READ_COILS:
-                case AGENT_MASTER_COMMAND.READ_DISCRETE_INPUT:
-                case AGENT_MASTER_COMMAND.READ_HOLDING_REGISTERS:
-                    row.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.READ;
+                case AGENT_MASTER_COMMAND.WRITE_SINGLE_COIL:
+                case AGENT_MASTER_COMMAND.WRITE_MULTIPLE_COILS:
+                    row.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.COIL;
                     break;
-                case AGENT_MASTER_COMMAND.WIRE_TO_WIRE:
-                    row.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.WRITE_SINGLE;
+                case AGENT_MASTER_COMMAND.READ_DISCRETE_INPUTS:
+                    row.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.DISCRETE_INPUT;
                     break;
-                case AGENT_MASTER_COMMAND.CUSTOM:
-                    row.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.CUSTOM;
-                    break;
-                case AGENT_MASTER_COMMAND.WRITE_COILS:
-                case AGENT_MASTER_COMMAND.WRITE_HOLDING_REGISTERS:
-                case AGENT_MASTER_COMMAND.WRITE_TOGGLE:
-                    row.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.WRITE_MULTIPLE;
+                case AGENT_MASTER_COMMAND.READ_INPUT_REGISTER:
+                    row.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.INPUT_REGISTER;
                     break;
                 default:
-                    row.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.WRITE_MULTIPLE;
+                    row.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.HOLDING_REGISTER;
                     break;
             }
             row.Modified();
@@ -232,15 +226,14 @@ namespace it.dratefen.controls.wpf.RKEYE
             var comboBox = e.Source as ComboBox;
             var row = comboBox.DataContext as RKEYECommand;
             if (row == null) return;
-            if (row.AgentMasterCommand != AGENT_MASTER_COMMAND.WRITE_COILS &&
-                row.AgentMasterCommand != AGENT_MASTER_COMMAND.WRITE_HOLDING_REGISTERS &&
-                row.AgentMasterCommand != AGENT_MASTER_COMMAND.WRITE_TOGGLE)
+            if (row.AgentMasterCommand != AGENT_MASTER_COMMAND.WRITE_MULTIPLE_COILS &&
+                row.AgentMasterCommand != AGENT_MASTER_COMMAND.WRITE_MULTIPLE_HOLDING_REGISTER)
             {
-                // Byte swapping is kept only for the three multiple-write commands. Any other
-                // command forces SWAP_NONE in both the combo and the row and does not mark the row
+                // Byte swapping is kept only for the multiple-write commands. Any other
+                // command forces NONE in both the combo and the row and does not mark the row
                 // modified.
-                comboBox.SelectedItem = ENDIAN_SWAP.SWAP_NONE;
-                row.EndianSwap = ENDIAN_SWAP.SWAP_NONE;
+                comboBox.SelectedItem = ENDIAN_SWAP.NONE;
+                row.EndianSwap = ENDIAN_SWAP.NONE;
                 return;
             }
             row.EndianSwap = (ENDIAN_SWAP)comboBox.SelectedItem;
@@ -253,9 +246,9 @@ namespace it.dratefen.controls.wpf.RKEYE
             if (comboBox == null) return;
             RKEYECommand row = comboBox.DataContext as RKEYECommand;
             if (row == null) return;
-            // For WRITE_COILS the write mode selection is ignored, matching WriteMode_GotFocus,
+            // For WRITE_MULTIPLE_COILS the write mode selection is ignored, matching WriteMode_GotFocus,
             // which greys out and disables the combo for that command.
-            if (row.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_COILS)
+            if (row.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_MULTIPLE_COILS)
                 return;
             row.WriteMode = (TARGET_WRITE_MODE)comboBox.SelectedItem;
             row.Modified();
@@ -268,11 +261,11 @@ namespace it.dratefen.controls.wpf.RKEYE
             if (row == null) return;
 
             // The brushes are captured before any change. In the enabled branch the combo gets
-            // back the same brushes it already held, so grey set during an earlier WRITE_COILS
+            // back the same brushes it already held, so grey set during an earlier WRITE_MULTIPLE_COILS
             // focus is not undone here.
             var frgBrush = comboBox.Foreground;
             var bkgBrush = comboBox.Background;
-            if (row.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_COILS)
+            if (row.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_MULTIPLE_COILS)
             {
                 comboBox.IsEnabled = false;
                 comboBox.IsHitTestVisible = false;

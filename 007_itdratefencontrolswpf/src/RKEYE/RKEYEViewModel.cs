@@ -319,7 +319,7 @@ namespace it.dratefen.controls.wpf.RKEYE
             CurrFwVersion = FwVersions.Where(item => item.Id <= Convert.ToInt16(this.Version)).Last();
         }
 
-        public void ReadData(WriteMode mode = WriteMode.ALL)
+        public void ReadData(WriteMode mode = WriteMode.Parameters)
         {
             Read(mode, RKEYE_RW_ADDRESS_BLOCK_SIZE);
             CurrFwVersion = FwVersions.Where(item => item.Id <= Convert.ToInt16(this.Version)).Last();
@@ -328,9 +328,9 @@ namespace it.dratefen.controls.wpf.RKEYE
             CommandsToView();
         }
 
-        public void WriteData(WriteMode mode = WriteMode.ALL)
+        public void WriteData(WriteMode mode = WriteMode.Parameters)
         {
-            if(mode != WriteMode.ETHERNETIP_SHARED_MEMORY)
+            if(mode != WriteMode.Tests)
             {
                 CommandsToModel();
                 Write(mode, RKEYE_RW_ADDRESS_BLOCK_SIZE);
@@ -363,7 +363,7 @@ namespace it.dratefen.controls.wpf.RKEYE
 
         public void ReadTest()
         {
-            Read(WriteMode.ETHERNETIP_SHARED_MEMORY, RKEYE_ETHIP_MEM_BLOCK_SIZE);
+            Read(WriteMode.Tests, RKEYE_ETHIP_MEM_BLOCK_SIZE);
             // The start offset is a decimal int whose digits are read as hex. Example: 16 is read
             // as 0x16 = 22.
             ReadableEthernetIpMemoryToView(Convert.ToUInt16(CurrEthIpStartHexAddressOffset.ToString(), 16));
@@ -371,7 +371,7 @@ namespace it.dratefen.controls.wpf.RKEYE
 
             // The traffic queue is read after the memory with its own block size; the order
             // matches the two separate Read calls to the device.
-            Read(WriteMode.ETHERNETIP_SERIAL_TRAFFIC_QUEUE, RKEYE_ETHIP_FIFO_BLOCK_SIZE);
+            Read(WriteMode.Log, RKEYE_ETHIP_FIFO_BLOCK_SIZE);
             SerialTrafficToView();
 
             RaiseEventEthernetIpReadMemory();
@@ -565,13 +565,13 @@ namespace it.dratefen.controls.wpf.RKEYE
 
             // impostazione TARGET MODBUS REQUEST TYPE
             if (address >= command.MB_HOLDING_REG_START)
-                command.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.READ_HOLDING_REG;
+                command.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.HOLDING_REGISTER;
             if (address < command.MB_HOLDING_REG_START && address >= command.MB_INPUT_REG_START)
-                command.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.READ_INPUT_REG;
+                command.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.INPUT_REGISTER;
             if (address < command.MB_INPUT_REG_START && address >= command.MB_DISCRETE_INPUT_START)
-                command.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.READ_DISCRETE_INPUT;
+                command.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.DISCRETE_INPUT;
             if (address < command.MB_DISCRETE_INPUT_START && address >= command.MB_COIL_START)
-                command.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.READ_COILS;
+                command.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.COIL;
             command.RaiseEvent("TcpMbType");
             Logs.Debug("Aggiornato TARGET MODBUS REQUEST TYPE");
 
@@ -619,7 +619,7 @@ namespace it.dratefen.controls.wpf.RKEYE
             if (Commands.Count == 0)
                 return 1;
 
-            var commandsList = new List<RKEYECommand>(Commands).FindAll(t => t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_HOLDING_REGISTERS);
+            var commandsList = new List<RKEYECommand>(Commands).FindAll(t => t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_HOLDING_REGISTER);
             if (command != null)
                 commandsList = new List<RKEYECommand>(Commands).FindAll(t => t.AgentMasterCommand == command.AgentMasterCommand && t.Rs485 == command.Rs485 && t.Rs485Addr == command.Rs485Addr);
 
@@ -641,7 +641,7 @@ namespace it.dratefen.controls.wpf.RKEYE
             return (ushort)(lastAddr + shift);
         }
 
-        public bool IsTargetAddressAvailable(string strAddr, AGENT_MASTER_COMMAND regType = AGENT_MASTER_COMMAND.READ_COILS, TARGET_CONNECTED_TO Port = TARGET_CONNECTED_TO.NONE, byte Slave_Addr = 0)
+        public bool IsTargetAddressAvailable(string strAddr, AGENT_MASTER_COMMAND regType = AGENT_MASTER_COMMAND.READ_COILS, TARGET_CONNECTED_TO Port = TARGET_CONNECTED_TO.PORT_1, byte Slave_Addr = 0)
         {
             if (string.IsNullOrEmpty(strAddr))
                 return false;
@@ -754,13 +754,13 @@ namespace it.dratefen.controls.wpf.RKEYE
                     case AGENT_MASTER_COMMAND.READ_COILS        :
                     case AGENT_MASTER_COMMAND.WRITE_SINGLE_COIL :
                     case AGENT_MASTER_COMMAND.WRITE_MULTIPLE_COILS : Rs485ResourceRegAddr  = command.MB_COIL_START + command.Rs485RegAddr; break;
-                    case AGENT_MASTER_COMMAND.READ_INPUT_STATUS : Rs485ResourceRegAddr = command.MB_DISCRETE_INPUT_START + command.Rs485RegAddr; break;
-                    case AGENT_MASTER_COMMAND.READ_INPUT_REGISTERS   : Rs485ResourceRegAddr = command.MB_INPUT_REG_START + command.Rs485RegAddr; break;
+                    case AGENT_MASTER_COMMAND.READ_DISCRETE_INPUTS : Rs485ResourceRegAddr = command.MB_DISCRETE_INPUT_START + command.Rs485RegAddr; break;
+                    case AGENT_MASTER_COMMAND.READ_INPUT_REGISTER   : Rs485ResourceRegAddr = command.MB_INPUT_REG_START + command.Rs485RegAddr; break;
 
                     // ADDR = RESOURCE - PREFISSO
-                    case AGENT_MASTER_COMMAND.READ_HOLDING_REGISTERS  :
-                    case AGENT_MASTER_COMMAND.WRITE_SINGLE_REGISTER   :
-                    case AGENT_MASTER_COMMAND.WRITE_MULTIPLE_REGISTERS: Rs485ResourceRegAddr = command.MB_HOLDING_REG_START + command.Rs485RegAddr; break;
+                    case AGENT_MASTER_COMMAND.READ_HOLDING_REGISTER  :
+                    case AGENT_MASTER_COMMAND.WRITE_SINGLE_HOLDING_REGISTER   :
+                    case AGENT_MASTER_COMMAND.WRITE_MULTIPLE_HOLDING_REGISTER: Rs485ResourceRegAddr = command.MB_HOLDING_REG_START + command.Rs485RegAddr; break;
 
                     default: Rs485ResourceRegAddr = 0; break;
                 }
@@ -949,9 +949,9 @@ namespace it.dratefen.controls.wpf.RKEYE
             //  check if at least one server-type command has been set with a memory address valid to write an agent-master-type command on.
             //  So, if at least one valid value is found, it means the ethernet-ip commands mapping has already been done.
             List<RKEYECommand> tempList = new List<RKEYECommand>(Commands).FindAll(t => t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_COILS ||
-                                                                                        t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_INPUT_STATUS ||
-                                                                                        t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_INPUT_REGISTERS ||
-                                                                                        t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_HOLDING_REGISTERS);
+                                                                                        t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_DISCRETE_INPUTS ||
+                                                                                        t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_INPUT_REGISTER ||
+                                                                                        t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_HOLDING_REGISTER);
 
             // An unmapped command has map address 0, so a sum above zero means at least one
             // command has been placed. A list whose only command sits at offset 0 still looks
@@ -967,8 +967,8 @@ namespace it.dratefen.controls.wpf.RKEYE
             //  So, if at least one valid value is found, it means the ethernet-ip commands mapping has already been done.
             List<RKEYECommand> tempList = new List<RKEYECommand>(Commands).FindAll(t => t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_SINGLE_COIL ||
                                                                                         t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_MULTIPLE_COILS ||
-                                                                                        t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_SINGLE_REGISTER ||
-                                                                                        t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_MULTIPLE_REGISTERS);
+                                                                                        t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_SINGLE_HOLDING_REGISTER ||
+                                                                                        t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_MULTIPLE_HOLDING_REGISTER);
 
             var notZeroAddresses = tempList.Select<RKEYECommand, int>(t => t.AgentMasterMapAddr).ToArray().Sum();
 
@@ -999,9 +999,9 @@ namespace it.dratefen.controls.wpf.RKEYE
             int totalOffset = baseAddress;
 
             List<RKEYECommand> tempList = new List<RKEYECommand>(Commands).FindAll(t => t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_COILS ||
-                                                                                        t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_INPUT_STATUS ||
-                                                                                        t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_INPUT_REGISTERS ||
-                                                                                        t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_HOLDING_REGISTERS);
+                                                                                        t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_DISCRETE_INPUTS ||
+                                                                                        t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_INPUT_REGISTER ||
+                                                                                        t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_HOLDING_REGISTER);
 
             foreach (RKEYECommand command in tempList)
             {
@@ -1034,8 +1034,8 @@ namespace it.dratefen.controls.wpf.RKEYE
 
             List<RKEYECommand> tempList = new List<RKEYECommand>(Commands).FindAll(t => t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_SINGLE_COIL ||
                                                                                         t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_MULTIPLE_COILS ||
-                                                                                        t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_SINGLE_REGISTER ||
-                                                                                        t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_MULTIPLE_REGISTERS);
+                                                                                        t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_SINGLE_HOLDING_REGISTER ||
+                                                                                        t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_MULTIPLE_HOLDING_REGISTER);
 
             foreach (RKEYECommand command in tempList)
             {
@@ -1107,9 +1107,9 @@ namespace it.dratefen.controls.wpf.RKEYE
             // matching idle header option is enabled. Index 7 is for O->T and index 6 for T->O,
             // counting from the start of the "0x" prefix.
             ConnInfoHex.Append(@"0x77640005");
-            if (ZE_PARAM_MB_ETHERIP_OT_IDLE_HEAD == CONFIG_ENABLE_ENUM.CONFIG_ENABLE)
+            if (ZE_PARAM_MB_ETHERIP_OT_IDLE_HEAD == CONFIG_ENABLE_ENUM.ENABLED)
                 ConnInfoHex[7] = '4';
-            if (ZE_PARAM_MB_ETHERIP_TO_IDLE_HEAD == CONFIG_ENABLE_ENUM.CONFIG_ENABLE)
+            if (ZE_PARAM_MB_ETHERIP_TO_IDLE_HEAD == CONFIG_ENABLE_ENUM.ENABLED)
                 ConnInfoHex[6] = '4';
             eds.Append(ConnInfoHex);
 
@@ -1157,9 +1157,9 @@ namespace it.dratefen.controls.wpf.RKEYE
             var nCommands = ZE_PARAM_COMMANDS_LEN;
 
             List<RKEYECommand> tempList = new List<RKEYECommand>(Commands).FindAll(t => t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_COILS ||
-                                                                                        t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_INPUT_STATUS ||
-                                                                                        t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_INPUT_REGISTERS ||
-                                                                                        t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_HOLDING_REGISTERS);
+                                                                                        t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_DISCRETE_INPUTS ||
+                                                                                        t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_INPUT_REGISTER ||
+                                                                                        t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_HOLDING_REGISTER);
 
             foreach (RKEYECommand command in tempList)
             {
@@ -1171,7 +1171,7 @@ namespace it.dratefen.controls.wpf.RKEYE
                 }
             }
 
-            if (this.ZE_PARAM_MB_ETHERIP_DIAGNOSTIC == CONFIG_ENABLE_ENUM.CONFIG_ENABLE)
+            if (this.ZE_PARAM_MB_ETHERIP_DIAGNOSTIC == CONFIG_ENABLE_ENUM.ENABLED)
                 size += 9;
 
             return size;
@@ -1185,8 +1185,8 @@ namespace it.dratefen.controls.wpf.RKEYE
 
             List<RKEYECommand> tempList = new List<RKEYECommand>(Commands).FindAll(t => t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_SINGLE_COIL ||
                                                                                         t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_MULTIPLE_COILS ||
-                                                                                        t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_SINGLE_REGISTER ||
-                                                                                        t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_MULTIPLE_REGISTERS);
+                                                                                        t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_SINGLE_HOLDING_REGISTER ||
+                                                                                        t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_MULTIPLE_HOLDING_REGISTER);
 
             foreach (RKEYECommand command in tempList)
             {
@@ -1274,7 +1274,7 @@ namespace it.dratefen.controls.wpf.RKEYE
                         // Property keys are one-based, so byte 0 is PFREAD_1.
                         row.EthIpRow[i] = Convert.ToByte(GetProperty($"PFREAD_{(currentRowValueIndex + 1)}"));
                         row.EthIpRowString[i] = row.EthIpRow[i].ToString();
-                        row.EthIpRowHexString[i] = $"0x{Convert.ToString(row.EthIpRow[i], radix:16)}";
+                        row.EthIpRowHexString[i] = $"0x{Convert.ToString(row.EthIpRow[i], 16)}";
                     }
                     else
                     {
@@ -1341,7 +1341,7 @@ namespace it.dratefen.controls.wpf.RKEYE
                     {
                         row.EthIpRow[i] = Convert.ToByte(GetProperty($"PFWRITE_{(currentRowValueIndex + 1)}"));
                         row.EthIpRowString[i] = row.EthIpRow[i].ToString();
-                        row.EthIpRowHexString[i] = $"0x{Convert.ToString(row.EthIpRow[i], radix: 16)}";
+                        row.EthIpRowHexString[i] = $"0x{Convert.ToString(row.EthIpRow[i], 16)}";
                     }
                     else
                     {

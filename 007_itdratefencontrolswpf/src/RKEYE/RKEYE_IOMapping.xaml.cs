@@ -1,5 +1,3 @@
-using it.dratefen.controls.wpf.DataEnum;
-using it.dratefen.controls.wpf.Models;
 using it.dratefen.controls.wpf.Protocols.EthernetIP;
 using it.dratefen.controls.wpf.Protocols.EthernetIP.EDS;
 using it.dratefen.lang;
@@ -76,7 +74,7 @@ namespace it.dratefen.controls.wpf.RKEYE
             // out of the click handler.
             try
             {
-                VM.CalculateCommandEthernetIpReadAddressOffsets();
+                VM.CalculateCommandEthernetIpReadAddressOffsets(RKEYEViewModel.ETHERNETIP_READ_MEMORY_BASE_ADDRESS);
             }
             catch (Exception ex)
             {
@@ -90,7 +88,7 @@ namespace it.dratefen.controls.wpf.RKEYE
 
             try
             {
-                VM.CalculateCommandEthernetIpWriteAddressOffsets();
+                VM.CalculateCommandEthernetIpWriteAddressOffsets(RKEYEViewModel.ETHERNETIP_WRITE_MEMORY_BASE_ADDRESS);
             }
             catch (Exception ex)
             {

@@ -99,7 +99,7 @@ namespace it.dratefen.controls.wpf.RKEYHW3
         };
         public static string DefaultAddressConvention = "1 (4x 00001)";
         public ENDIAN_SWAP EndianSwap { get; set; }
-        public AGENT_MASTER_COMMAND _AgentMasterCommand = AGENT_MASTER_COMMAND.READ_HOLDING_REGISTERS;
+        public AGENT_MASTER_COMMAND _AgentMasterCommand = AGENT_MASTER_COMMAND.READ_HOLDING_REGISTER;
         public AGENT_MASTER_COMMAND AgentMasterCommand
         {
             get
@@ -151,17 +151,17 @@ namespace it.dratefen.controls.wpf.RKEYHW3
                         return Convert.ToUInt16((AgentMasterMbNr % 8) == 0 ? AgentMasterMbNr / 8 : (AgentMasterMbNr / 8) + 1);
                     case AGENT_MASTER_COMMAND.READ_INPUT_REGISTER:
                         return Convert.ToUInt16(AgentMasterMbNr * 2);
-                    case AGENT_MASTER_COMMAND.READ_INPUT_STATUS:
+                    case AGENT_MASTER_COMMAND.READ_DISCRETE_INPUTS:
                         return Convert.ToUInt16((AgentMasterMbNr % 8) == 0 ? AgentMasterMbNr / 8 : (AgentMasterMbNr / 8) + 1);
-                    case AGENT_MASTER_COMMAND.READ_HOLDING_REGISTERS:
+                    case AGENT_MASTER_COMMAND.READ_HOLDING_REGISTER:
                         return Convert.ToUInt16(AgentMasterMbNr * 2);
-                    case AGENT_MASTER_COMMAND.WRITE_COIL:
+                    case AGENT_MASTER_COMMAND.WRITE_SINGLE_COIL:
                         return 1;
                     case AGENT_MASTER_COMMAND.WRITE_MULTIPLE_COILS:
                         return Convert.ToUInt16((AgentMasterMbNr % 8) == 0 ? AgentMasterMbNr / 8 : (AgentMasterMbNr / 8) + 1);
-                    case AGENT_MASTER_COMMAND.WRITE_REGISTER:
+                    case AGENT_MASTER_COMMAND.WRITE_SINGLE_HOLDING_REGISTER:
                         return 2;
-                    case AGENT_MASTER_COMMAND.WRITE_MULTIPLE_REGISTERS:
+                    case AGENT_MASTER_COMMAND.WRITE_MULTIPLE_HOLDING_REGISTER:
                         return Convert.ToUInt16(AgentMasterMbNr * 2);
                     default:
                         return AgentMasterMbNr;
@@ -175,7 +175,7 @@ namespace it.dratefen.controls.wpf.RKEYHW3
             {
                 // Only the four read commands count as "R"; every other command, including ones
                 // not listed, counts as "W".
-                return (AgentMasterCommand == AGENT_MASTER_COMMAND.READ_COILS || AgentMasterCommand == AGENT_MASTER_COMMAND.READ_INPUT_STATUS || AgentMasterCommand == AGENT_MASTER_COMMAND.READ_HOLDING_REGISTERS || AgentMasterCommand == AGENT_MASTER_COMMAND.READ_INPUT_REGISTER) ? "R" : "W";
+                return (AgentMasterCommand == AGENT_MASTER_COMMAND.READ_COILS || AgentMasterCommand == AGENT_MASTER_COMMAND.READ_DISCRETE_INPUTS || AgentMasterCommand == AGENT_MASTER_COMMAND.READ_HOLDING_REGISTER || AgentMasterCommand == AGENT_MASTER_COMMAND.READ_INPUT_REGISTER) ? "R" : "W";
             }
         }
         // Value of the current Command, just to display at runtime

@@ -18,7 +18,6 @@ using it.dratefen.lang;
 using it.dratefen.log;
 using it.dratefen.modules;
 using it.dratefen.rnet.contracts.modules;
-using it.dratefen.selrializer.Bridge.Secure;
 
 namespace it.dratefen.controls.wpf.RKEYHW3
 {
@@ -197,7 +196,7 @@ namespace it.dratefen.controls.wpf.RKEYHW3
         public FwVersion MinFwVersion { get; set; }
         public FwVersion MaxAllowedFwVersion { get; set; } = new FwVersion{ Id = 999, Name = "999" };
         // Refactored data
-        public RKEYLTDescriptor Rtu { get { return new RKEYLTDescriptor(); } }
+        public RKEYLTDescriptor Rtu { get { return new RKEYLTDescriptor(null); } }
         public ObservableCollection<RKEYCommand> Commands { get; set; }
         /// <summary>
         /// A new list is built on every get: read commands first, then write commands, each sorted
@@ -301,7 +300,7 @@ namespace it.dratefen.controls.wpf.RKEYHW3
         }
 
         //base methods
-        public void ReadData(WriteMode mode = WriteMode.WM_NV)
+        public void ReadData(WriteMode mode = WriteMode.Parameters)
         {
             Read(mode, RKEY_READ_ADDRESS_BLOCK_SIZE);
             CurrFwVersion = FwVersions.Where(item => item.Id <= Convert.ToInt16(Version)).Last();
@@ -310,11 +309,11 @@ namespace it.dratefen.controls.wpf.RKEYHW3
             CommandsToView();
         }
 
-        public void WriteData(WriteMode mode = WriteMode.WM_NV)
+        public void WriteData(WriteMode mode = WriteMode.Parameters)
         {
-            // Normal and non-volatile writes send settings and commands. WM_MB sends only the
+            // Parameters writes send settings and commands. Tests sends only the
             // shared-memory tables, and does so on a background task.
-            if (mode != WriteMode.WM_MB)
+            if (mode != WriteMode.Tests)
             {
                 CommandsToModel();
                 base.Write(mode, (ushort)RKEY_WRITE_ADDRESS_BLOCK_SIZE);
@@ -342,7 +341,7 @@ namespace it.dratefen.controls.wpf.RKEYHW3
 
         public void ReadTest()
         {
-            Read(WriteMode.WM_MB, RKEY_MB_MEM_BLOCK_SIZE);
+            Read(WriteMode.Tests, RKEY_MB_MEM_BLOCK_SIZE);
             // The offset's decimal text is parsed again as hex. A stored value of 10 therefore
             // becomes byte offset 0x10 = 16. This relies on the bound value holding the hex digits
             // typed by the user.
@@ -351,7 +350,7 @@ namespace it.dratefen.controls.wpf.RKEYHW3
 
             // The first read fetches the shared memory and the second fetches the serial traffic
             // buffer. Each view is filled right after the read that supplies its data.
-            Read(WriteMode.WM_SYNC_MB, RKEY_MB_MEM_BLOCK_SIZE);
+            Read(WriteMode.Log, RKEY_MB_MEM_BLOCK_SIZE);
             SerialTrafficToView();
 
             RaiseEventModbusReadMemory();
@@ -384,26 +383,26 @@ namespace it.dratefen.controls.wpf.RKEYHW3
                 return string.IsNullOrEmpty(Version);
             } 
         }
-        public bool VirtualIDTabON => ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.LTCORE; 
-        public bool IOMappingON => ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.LTIOMAPPING;
-        public bool CommandsON => (ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.LT485DES 
-                                   || ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.LTSERIAL
-                                   || ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.LTIOMAPPING);
-        public bool DiagnosticTabON => ZE_PARAM_WORKING_MODE != CONFIG_WORKINGMODE_ENUM.PROTO;
-        public bool ModbusTcpIpTabON => ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODBUS_SVR_CLIENT_ETH_SERIAL;
-        public bool ReverseBridgeTabON => ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODBUS_SVR_CLIENT_ETH_SERIAL; 
-        public bool TimeoutResponseModeOn => ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.PROTO;
-        public bool ResponseModeOn => (ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.LT485DES 
-                                       || ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.LTSERIAL);
-        public bool SlaveAddr1On => (ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.PROTO
-                                     || ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODBUS_SVR_CLIENT_ETH_SERIAL
-                                     || ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.LTSERIAL);
-        public bool Delay4851On => ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.LT485DES;
-        public bool WritingRetries4851On => ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.LT485DES;
-        public bool MaxRead4851On => ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.LT485DES;
-        public bool MaxWrite4851On => ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.LT485DES;
-        public bool ComDelayOn => ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.LT485TCPIP;
-        public bool SharedPort1 => ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.LTSERIAL;
+        public bool VirtualIDTabON => ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODBUS_GATEWAY_SERIAL_TO_ETHERNET_VIRTUAL_ID_ON_PORT1_AND_PORT2; 
+        public bool IOMappingON => ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.AGENT_MASTER;
+        public bool CommandsON => (ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODBUS_TAGS_GATEWAY_ETHERNET_TO_SERIAL_PORT1_PORT2_MASTER 
+                                   || ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODBUS_TAGS_GATEWAY_ETHERNET_TO_SERIAL_PORT1_SLAVE_PORT2_MASTER
+                                   || ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.AGENT_MASTER);
+        public bool DiagnosticTabON => ZE_PARAM_WORKING_MODE != CONFIG_WORKINGMODE_ENUM.MODBUS_GATEWAY_ETHERNET_TO_SERIAL_PORT1;
+        public bool ModbusTcpIpTabON => ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODBUS_GATEWAY_SERIAL_TO_ETHERNET_PORT1_PORT2;
+        public bool ReverseBridgeTabON => ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODBUS_GATEWAY_SERIAL_TO_ETHERNET_PORT1_PORT2; 
+        public bool TimeoutResponseModeOn => ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODBUS_GATEWAY_ETHERNET_TO_SERIAL_PORT1;
+        public bool ResponseModeOn => (ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODBUS_TAGS_GATEWAY_ETHERNET_TO_SERIAL_PORT1_PORT2_MASTER 
+                                       || ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODBUS_TAGS_GATEWAY_ETHERNET_TO_SERIAL_PORT1_SLAVE_PORT2_MASTER);
+        public bool SlaveAddr1On => (ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODBUS_GATEWAY_ETHERNET_TO_SERIAL_PORT1
+                                     || ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODBUS_GATEWAY_SERIAL_TO_ETHERNET_PORT1_PORT2
+                                     || ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODBUS_TAGS_GATEWAY_ETHERNET_TO_SERIAL_PORT1_SLAVE_PORT2_MASTER);
+        public bool Delay4851On => ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODBUS_TAGS_GATEWAY_ETHERNET_TO_SERIAL_PORT1_PORT2_MASTER;
+        public bool WritingRetries4851On => ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODBUS_TAGS_GATEWAY_ETHERNET_TO_SERIAL_PORT1_PORT2_MASTER;
+        public bool MaxRead4851On => ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODBUS_TAGS_GATEWAY_ETHERNET_TO_SERIAL_PORT1_PORT2_MASTER;
+        public bool MaxWrite4851On => ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODBUS_TAGS_GATEWAY_ETHERNET_TO_SERIAL_PORT1_PORT2_MASTER;
+        public bool ComDelayOn => ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.SERIAL_DEVICE_SERVER_PORT1;
+        public bool SharedPort1 => ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODBUS_TAGS_GATEWAY_ETHERNET_TO_SERIAL_PORT1_SLAVE_PORT2_MASTER;
 
 
         public void RaiseVisibilityRulesEvents()
@@ -627,9 +626,9 @@ namespace it.dratefen.controls.wpf.RKEYHW3
 
             // Calculate target request type from the offset value
             if (regAddr >= command.MB_HOLDING_REG_START)
-                command.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.HOLDING_REG;
+                command.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.HOLDING_REGISTER;
             if (regAddr < command.MB_HOLDING_REG_START && regAddr >= command.MB_INPUT_REG_START)
-                command.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.INPUT_REG;
+                command.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.INPUT_REGISTER;
             if (regAddr < command.MB_INPUT_REG_START && regAddr >= command.MB_DISCRETE_INPUT_START)
                 command.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.DISCRETE_INPUT;
             if (regAddr < command.MB_DISCRETE_INPUT_START && regAddr >= command.MB_COIL_START)
@@ -680,7 +679,7 @@ namespace it.dratefen.controls.wpf.RKEYHW3
             if (Commands.Count == 0)
                 return 1;
 
-            List<RKEYCommand> cmds = new List<RKEYCommand>(Commands).FindAll(t => t.AgentMasterCommand == AGENT_MASTER_COMMAND.CMD_MB_READ_HOLDING);
+            List<RKEYCommand> cmds = new List<RKEYCommand>(Commands).FindAll(t => t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_HOLDING_REGISTER);
             if (command != null)
                 cmds = new List<RKEYCommand>(Commands).FindAll(t => (t.AgentMasterCommand == command.AgentMasterCommand) && (t.Rs485 == command.Rs485) && (t.Rs485Addr == command.Rs485Addr));
                 
@@ -702,7 +701,7 @@ namespace it.dratefen.controls.wpf.RKEYHW3
 
             return (ushort)(maxOffsetAddr + lastMbNr);
         }
-        public bool IsTargetAddressAvailable(string strAddr, AGENT_MASTER_COMMAND regType= AGENT_MASTER_COMMAND.CMD_MB_READ_COIL, TARGET_CONNECTED_TO Port = TARGET_CONNECTED_TO.INTERNAL, byte Slave_Addr = (byte)0)
+        public bool IsTargetAddressAvailable(string strAddr, AGENT_MASTER_COMMAND regType= AGENT_MASTER_COMMAND.READ_COILS, TARGET_CONNECTED_TO Port = TARGET_CONNECTED_TO.PORT_1, byte Slave_Addr = (byte)0)
         {
             if (String.IsNullOrEmpty(strAddr))
                 return false;
@@ -721,7 +720,7 @@ namespace it.dratefen.controls.wpf.RKEYHW3
 
         public void AddCommand(RKEYCommand tcommand = null, bool keepNames = false)
         {
-            var cmdType = (tcommand == null) ? AGENT_MASTER_COMMAND.CMD_MB_READ_COIL : tcommand.AgentMasterCommand;
+            var cmdType = (tcommand == null) ? AGENT_MASTER_COMMAND.READ_COILS : tcommand.AgentMasterCommand;
             // The new id is one past the last row's id, not the largest id, so reordering rows can
             // produce duplicate ids.
             var id = (Commands.Count > 0) ? Commands.Last().IdOrig + 1 : 0;
@@ -867,20 +866,20 @@ namespace it.dratefen.controls.wpf.RKEYHW3
                 // falls back to 0.
                 switch (cmd.AgentMasterCommand)
                 {
-                    case AGENT_MASTER_COMMAND.CMD_MB_READ_COIL:
-                    case AGENT_MASTER_COMMAND.CMD_MB_WRITE_FORCE_SINGLE_COIL:
-                    case AGENT_MASTER_COMMAND.CMD_MB_WRITE_FORCE_MULTI_COILS:
+                    case AGENT_MASTER_COMMAND.READ_COILS:
+                    case AGENT_MASTER_COMMAND.WRITE_SINGLE_COIL:
+                    case AGENT_MASTER_COMMAND.WRITE_MULTIPLE_COILS:
                         addr = cmd.MB_COIL_START + cmd.Rs485RegAddr;
                         break;
-                    case AGENT_MASTER_COMMAND.CMD_MB_READ_DISCRETE:
+                    case AGENT_MASTER_COMMAND.READ_DISCRETE_INPUTS:
                         addr = cmd.MB_DISCRETE_INPUT_START + cmd.Rs485RegAddr;
                         break;
-                    case AGENT_MASTER_COMMAND.CMD_MB_READ_INPUT:
+                    case AGENT_MASTER_COMMAND.READ_INPUT_REGISTER:
                         addr = cmd.MB_INPUT_REG_START + cmd.Rs485RegAddr;
                         break;
-                    case AGENT_MASTER_COMMAND.CMD_MB_READ_HOLDING:
-                    case AGENT_MASTER_COMMAND.CMD_MB_WRITE_HOLDING_SINGLE:
-                    case AGENT_MASTER_COMMAND.CMD_MB_WRITE_HOLDING_MULTI:
+                    case AGENT_MASTER_COMMAND.READ_HOLDING_REGISTER:
+                    case AGENT_MASTER_COMMAND.WRITE_SINGLE_HOLDING_REGISTER:
+                    case AGENT_MASTER_COMMAND.WRITE_MULTIPLE_HOLDING_REGISTER:
                         addr = cmd.MB_HOLDING_REG_START + cmd.Rs485RegAddr;
                         break;
                     default:
@@ -989,12 +988,12 @@ namespace it.dratefen.controls.wpf.RKEYHW3
             // The test sums the map addresses, so a single command with a nonzero address counts
             // as mapped. The first command always maps to base 0, so the sum alone cannot tell
             // whether that one was mapped.
-            return ((new List<RKEYCommand>(Commands).FindAll(t => t.AgentMasterCommand == AGENT_MASTER_COMMAND.CMD_MB_READ_COIL || t.AgentMasterCommand == AGENT_MASTER_COMMAND.CMD_MB_READ_DISCRETE || t.AgentMasterCommand == AGENT_MASTER_COMMAND.CMD_MB_READ_INPUT || t.AgentMasterCommand == AGENT_MASTER_COMMAND.CMD_MB_READ_HOLDING).Select(t => t.AgentMasterMapAddr)).Sum() > 0);
+            return ((new List<RKEYCommand>(Commands).FindAll(t => t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_COILS || t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_DISCRETE_INPUTS || t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_INPUT_REGISTER || t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_HOLDING_REGISTER).Select(t => (int)t.AgentMasterMapAddr)).Sum() > 0);
         }
         // Requires all the commands mapped-modbus write addresses have been reset to zero
         public bool HasBeenMappedModbusWriteMemory()
         {
-            return ((new List<RKEYCommand>(Commands).FindAll(t => t.AgentMasterCommand == AGENT_MASTER_COMMAND.CMD_MB_WRITE_FORCE_SINGLE_COIL || t.AgentMasterCommand == AGENT_MASTER_COMMAND.CMD_MB_WRITE_FORCE_MULTI_COILS || t.AgentMasterCommand == AGENT_MASTER_COMMAND.CMD_MB_WRITE_HOLDING_SINGLE || t.AgentMasterCommand == AGENT_MASTER_COMMAND.CMD_MB_WRITE_HOLDING_MULTI).Select(t => t.AgentMasterMapAddr)).Sum() > 0);
+            return ((new List<RKEYCommand>(Commands).FindAll(t => t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_SINGLE_COIL || t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_MULTIPLE_COILS || t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_SINGLE_HOLDING_REGISTER || t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_MULTIPLE_HOLDING_REGISTER).Select(t => (int)t.AgentMasterMapAddr)).Sum() > 0);
         }
 
         public void CalculateCommandModbusReadAddressOffsets(int baseAddress)
@@ -1017,7 +1016,7 @@ namespace it.dratefen.controls.wpf.RKEYHW3
             // Read commands are packed back to back in collection order, each taking its
             // ByteSizeModbusArray bytes. With sizes 4, 2 and 8 the offsets are 0, 4 and 6, ending
             // at 14.
-            foreach (var cmd in new List<RKEYCommand>(Commands).FindAll(t => t.AgentMasterCommand == AGENT_MASTER_COMMAND.CMD_MB_READ_COIL || t.AgentMasterCommand == AGENT_MASTER_COMMAND.CMD_MB_READ_DISCRETE || t.AgentMasterCommand == AGENT_MASTER_COMMAND.CMD_MB_READ_INPUT || t.AgentMasterCommand == AGENT_MASTER_COMMAND.CMD_MB_READ_HOLDING))
+            foreach (var cmd in new List<RKEYCommand>(Commands).FindAll(t => t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_COILS || t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_DISCRETE_INPUTS || t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_INPUT_REGISTER || t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_HOLDING_REGISTER))
             {
                 cmd.AgentMasterMapAddr = Convert.ToUInt16(currentAddress);
 
@@ -1044,7 +1043,7 @@ namespace it.dratefen.controls.wpf.RKEYHW3
             int currentAddress = baseAddress;
             // The write map follows the same packing as the read map, in a separate 512-byte space
             // that also starts at its own base.
-            foreach (var cmd in new List<RKEYCommand>(Commands).FindAll(t => t.AgentMasterCommand == AGENT_MASTER_COMMAND.CMD_MB_WRITE_FORCE_SINGLE_COIL || t.AgentMasterCommand == AGENT_MASTER_COMMAND.CMD_MB_WRITE_FORCE_MULTI_COILS || t.AgentMasterCommand == AGENT_MASTER_COMMAND.CMD_MB_WRITE_HOLDING_SINGLE || t.AgentMasterCommand == AGENT_MASTER_COMMAND.CMD_MB_WRITE_HOLDING_MULTI))
+            foreach (var cmd in new List<RKEYCommand>(Commands).FindAll(t => t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_SINGLE_COIL || t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_MULTIPLE_COILS || t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_SINGLE_HOLDING_REGISTER || t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_MULTIPLE_HOLDING_REGISTER))
             {
                 cmd.AgentMasterMapAddr = Convert.ToUInt16(currentAddress);
 

@@ -4,8 +4,6 @@ using System.Windows.Controls;
 using System.Windows.Data;
 using System.Windows.Media;
 using System.Windows.Input;
-using tools;
-using it.dratefen.ui.wpf.tools;
 using it.dratefen.controls.RKEYHW3;
 using it.dratefen.lang;
 using it.dratefen.log;
@@ -251,30 +249,25 @@ namespace it.dratefen.controls.wpf.RKEYHW3
                 return;
 
             row.AgentMasterCommand = (AGENT_MASTER_COMMAND)sourceCB.SelectedItem;
-            // The request type follows the command. Coils, discrete inputs and exception status
-            // give R, holding registers give R32, and file record reads give RSTACKED. The write
-            // commands and any value not listed give W.
+            // The request type follows the command. Coils and discrete inputs
+            // give COIL and holding registers give HOLDING_REGISTER. The write
+            // commands and any value not listed give INPUT_REGISTER.
             switch (row.AgentMasterCommand)
             {
                 // read requests
-                case AGENT_MASTER_COMMAND.AGENT_MASTER_MB_READ_COILS:
-                case AGENT_MASTER_COMMAND.AGENT_MASTER_MB_READ_DISCRETE_INPUTS:
-                case AGENT_MASTER_COMMAND.AGENT_MASTER_MB_READ_EXCEPTION_STATUS:
-                    row.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.TARGET_MODBUS_REQ_TYPE_R;
+                case AGENT_MASTER_COMMAND.READ_COILS:
+                case AGENT_MASTER_COMMAND.READ_DISCRETE_INPUTS:
+                    row.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.COIL;
                     break;
-                case AGENT_MASTER_COMMAND.AGENT_MASTER_MB_READ_HOLDING_REGISTERS:
-                    row.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.TARGET_MODBUS_REQ_TYPE_R32;
-                    break;
-                case AGENT_MASTER_COMMAND.AGENT_MASTER_MB_READ_FILE_RECORD:
-                    row.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.TARGET_MODBUS_REQ_TYPE_RSTACKED;
+                case AGENT_MASTER_COMMAND.READ_HOLDING_REGISTER:
+                    row.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.HOLDING_REGISTER;
                     break;
 
                 // write requests
-                case AGENT_MASTER_COMMAND.AGENT_MASTER_MB_WRITE_COILS:
-                case AGENT_MASTER_COMMAND.AGENT_MASTER_MB_WRITE_HOLDING_REGISTERS:
-                case AGENT_MASTER_COMMAND.AGENT_MASTER_MB_WRITE_FILE_RECORD:
+                case AGENT_MASTER_COMMAND.WRITE_MULTIPLE_COILS:
+                case AGENT_MASTER_COMMAND.WRITE_MULTIPLE_HOLDING_REGISTER:
                 default:
-                    row.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.TARGET_MODBUS_REQ_TYPE_W;
+                    row.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.INPUT_REGISTER;
                     break;
             }
             row.Modified();
@@ -287,15 +280,14 @@ namespace it.dratefen.controls.wpf.RKEYHW3
             if (row == null)
                 return;
 
-            // Byte order may only be chosen for the three write commands. For any other command
+            // Byte order may only be chosen for the two multiple-write commands. For any other command
             // the combo and the row are forced back to disabled, and the row is not marked
             // modified.
-            if (row.AgentMasterCommand != AGENT_MASTER_COMMAND.AGENT_MASTER_MB_WRITE_COILS &&
-                row.AgentMasterCommand != AGENT_MASTER_COMMAND.AGENT_MASTER_MB_WRITE_HOLDING_REGISTERS &&
-                row.AgentMasterCommand != AGENT_MASTER_COMMAND.AGENT_MASTER_MB_WRITE_FILE_RECORD)
+            if (row.AgentMasterCommand != AGENT_MASTER_COMMAND.WRITE_MULTIPLE_COILS &&
+                row.AgentMasterCommand != AGENT_MASTER_COMMAND.WRITE_MULTIPLE_HOLDING_REGISTER)
             {
-                sourceCB.SelectedItem = ENDIAN_SWAP.ENDIAN_SWAP_DISABLED;
-                row.EndianSwap = ENDIAN_SWAP.ENDIAN_SWAP_DISABLED;
+                sourceCB.SelectedItem = ENDIAN_SWAP.NONE;
+                row.EndianSwap = ENDIAN_SWAP.NONE;
                 return;
             }
             row.EndianSwap = (ENDIAN_SWAP)sourceCB.SelectedItem;
@@ -312,12 +304,11 @@ namespace it.dratefen.controls.wpf.RKEYHW3
             if (row == null)
                 return;
 
-            // These three commands take no write mode, so a selection made for them is not stored.
-            // The same three are greyed out in WriteMode_GotFocus, and both lists have to change
+            // These two commands take no write mode, so a selection made for them is not stored.
+            // The same two are greyed out in WriteMode_GotFocus, and both lists have to change
             // together.
-            if (row.AgentMasterCommand == AGENT_MASTER_COMMAND.AGENT_MASTER_MB_READ_COILS ||
-                row.AgentMasterCommand == AGENT_MASTER_COMMAND.AGENT_MASTER_MB_READ_FILE_RECORD ||
-                row.AgentMasterCommand == AGENT_MASTER_COMMAND.AGENT_MASTER_MB_WRITE_COILS)
+            if (row.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_COILS ||
+                row.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_MULTIPLE_COILS)
             {
                 return;
             }
@@ -337,9 +328,8 @@ namespace it.dratefen.controls.wpf.RKEYHW3
 
             // Disables and greys the combo for the commands whose write mode is ignored in
             // WriteMode_SelectionChanged.
-            if (row.AgentMasterCommand == AGENT_MASTER_COMMAND.AGENT_MASTER_MB_READ_COILS ||
-                row.AgentMasterCommand == AGENT_MASTER_COMMAND.AGENT_MASTER_MB_READ_FILE_RECORD ||
-            row.AgentMasterCommand == AGENT_MASTER_COMMAND.AGENT_MASTER_MB_WRITE_COILS)
+            if (row.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_COILS ||
+            row.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_MULTIPLE_COILS)
             {
                 sourceCB.IsEnabled = false;
                 sourceCB.IsHitTestVisible = false;
@@ -490,7 +480,7 @@ namespace it.dratefen.controls.wpf.RKEYHW3
 
             // The minimum is enforced only when the box loses focus, so a smaller value typed in
             // stays on the row until then. For example 100 is raised to 500.
-            if (VM.ZE_PARAM_MB_CLIENT_EN == CONFIG_ENABLE_ENUM.CONFIG_ENABLE)
+            if (VM.ZE_PARAM_MB_CLIENT_EN == CONFIG_ENABLE_ENUM.ENABLED)
             {
                 // Only raises a value that is too low; values of 500 or more are left as typed.
                 if (row.WriteTimeout < MIN_TRIGGER_TIMEOUT_ON_MBCLIENT_TCP_ENABLED)

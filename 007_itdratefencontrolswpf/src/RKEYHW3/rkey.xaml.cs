@@ -1,4 +1,4 @@
-using it.dratefen.controls.RKEY;
+using it.dratefen.controls.Devices;
 using it.dratefen.controls.RKEYHW3;
 using it.dratefen.lang;
 using it.dratefen.modules;
@@ -107,6 +107,33 @@ namespace it.dratefen.controls.wpf.RKEYHW3
 
         public bool ModelCodeError { get; set; }
 
+        public Exception ErrorEx { get; set; }
+
+        public void OpenTestForm()
+        {
+            throw new NotSupportedException();
+        }
+
+        private void WritePeerRuleClient(ObservableCollection<PeerRuleClient> rules)
+        {
+            throw new NotSupportedException();
+        }
+
+        private void WritePeerRuleServer(ObservableCollection<PeerRuleServer> rules)
+        {
+            throw new NotSupportedException();
+        }
+
+        private ObservableCollection<PeerRuleClient> ReadPeerRuleClient()
+        {
+            throw new NotSupportedException();
+        }
+
+        private ObservableCollection<PeerRuleServer> ReadPeerRuleServer()
+        {
+            throw new NotSupportedException();
+        }
+
         public bool NextTab()
         {
             // Returns true when the last tab is reached; the caller uses this to know the wizard
@@ -144,7 +171,7 @@ namespace it.dratefen.controls.wpf.RKEYHW3
         public bool IsValidPassword()
         {
             Adapter.Connect();
-            VM.Read(WriteMode.PASSWORD, 0x01);
+            VM.Read(WriteMode.Password, 0x01);
             return VM.PASSWORD == password;
         }
 
@@ -168,7 +195,7 @@ namespace it.dratefen.controls.wpf.RKEYHW3
 
         public bool ReadFromModbus()
         {
-            VM.ReadData(WriteMode.DISPLAY);
+            VM.ReadData(WriteMode.Parameters);
             // The web-server password just read becomes the current password for later checks.
             password = VM.ZE_PARAM_WEBSRV_PSW;
             
@@ -197,12 +224,12 @@ namespace it.dratefen.controls.wpf.RKEYHW3
                 throw new Exception(L.T("Versioni firmware non coincidenti o non compatibili"));
 
             // Settings are written first, then commands 1 and 5 are sent in that order.
-            VM.WriteData(WriteMode.DISPLAY);
+            VM.WriteData(WriteMode.Parameters);
 
             VM.COMMAND = 1;
-            VM.Write(WriteMode.SEND, 0x01);
+            VM.Write(WriteMode.Commands, 0x01);
             VM.COMMAND = 5;
-            VM.Write(WriteMode.SEND, 0x01);
+            VM.Write(WriteMode.Commands, 0x01);
 
             password = VM.ZE_PARAM_WEBSRV_PSW;
             

@@ -6,6 +6,7 @@ using System.Windows.Controls;
 using it.dratefen.lang;
 using it.dratefen.modules;
 using it.dratefen.modules.modbus;
+using it.dratefen.controls.Devices;
 using it.dratefen.rnet.contracts;
 using it.dratefen.rnet.contracts.Configuration;
 using it.dratefen.rnet.contracts.Items;
@@ -166,6 +167,32 @@ namespace it.dratefen.controls.wpf.RKEYMBUS
             return tab.SelectedIndex != 0;
         }
 
+        public void OpenTestForm()
+        {
+            throw new NotImplementedException();
+        }
+
+        // The gateway has no peer-to-peer rules (as ZKEYMBUS).
+        private void WritePeerRuleClient(ObservableCollection<PeerRuleClient> rules)
+        {
+            throw new NotImplementedException();
+        }
+
+        private void WritePeerRuleServer(ObservableCollection<PeerRuleServer> rules)
+        {
+            throw new NotImplementedException();
+        }
+
+        private ObservableCollection<PeerRuleClient> ReadPeerRuleClient()
+        {
+            throw new NotImplementedException();
+        }
+
+        private ObservableCollection<PeerRuleServer> ReadPeerRuleServer()
+        {
+            throw new NotImplementedException();
+        }
+
         public UIElement TestComponent() => null;
 
         public void Apply()
@@ -187,6 +214,7 @@ namespace it.dratefen.controls.wpf.RKEYMBUS
         public bool Protected => true;
 
         public bool Ready { get; private set; }
+        public Exception ErrorEx { get; set; }
 
         /// <summary>
         /// Configurazione impostata da file Modbus

@@ -8,7 +8,7 @@ namespace it.dratefen.controls.wpf.RKEYMBUS
     {
         public UInt16 MbusDeviceId { get; private set; }
         public int MbusDeviceNumber {get; private set; }
-        public it.dratefen.controls.RKEYMBUS.CONFIG_MBUS_ADDR_TYPE_ENUM MbusAddrType { get; set; } = it.dratefen.controls.RKEYMBUS.CONFIG_MBUS_ADDR_TYPE_ENUM.PRIMARY_ADDRESS;
+        public it.dratefen.controls.RKEYMBUS.CONFIG_MBUS_ADDR_TYPE_ENUM MbusAddrType { get; set; } = it.dratefen.controls.RKEYMBUS.CONFIG_MBUS_ADDR_TYPE_ENUM.PRIMARY;
         public byte MbusPriAddr { get; set; } = 1;//from 1 to 250
         public string MbusSecAddrId { get; set; } //8 hex digits
         public string MbusSecAddrMan { get; set; } //4 hex digits

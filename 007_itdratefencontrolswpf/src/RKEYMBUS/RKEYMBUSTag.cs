@@ -61,10 +61,10 @@ namespace it.dratefen.controls.wpf.RKEYMBUS
         /// </summary>
         public it.dratefen.controls.RKEYMBUS.TARGET_MODBUS_REQUEST_TYPE TcpMbType {
             get {
-                return TARGET_MODBUS_REQUEST_TYPE.READ_MULTIPLE_REGISTER;
+                return TARGET_MODBUS_REQUEST_TYPE.HOLDING_REGISTER;
             }
         }
-        public TARGET_REGISTER_DATA_TYPE Rs485DataType { get; set; } = TARGET_REGISTER_DATA_TYPE.REG_U16; //default REG_UINT16
+        public TARGET_REGISTER_DATA_TYPE Rs485DataType { get; set; } = TARGET_REGISTER_DATA_TYPE.U16; //default REG_UINT16
         private UInt16 _MbusDev = 1;
         public readonly UInt16 MB_HOLDING_REG_START = 40000;
 
@@ -163,19 +163,19 @@ namespace it.dratefen.controls.wpf.RKEYMBUS
             TARGET_MODBUS_REQUEST_TYPE mbFunc = TcpMbType;
             switch (mbFunc)
             {
-                case TARGET_MODBUS_REQUEST_TYPE.READ_COIL_STATUS://DO
+                case TARGET_MODBUS_REQUEST_TYPE.COIL://DO
                     {
                         return " (0x " + regaddr.ToString().PadLeft(5, '0') + ")";
                     }
-                case TARGET_MODBUS_REQUEST_TYPE.READ_INPUT_STATUS://DI
+                case TARGET_MODBUS_REQUEST_TYPE.DISCRETE_INPUT://DI
                     {
                         return " (1x " + regaddr.ToString().PadLeft(5, '0') + ")";
                     }
-                case TARGET_MODBUS_REQUEST_TYPE.READ_INPUT_REGISTER: //AI
+                case TARGET_MODBUS_REQUEST_TYPE.INPUT_REGISTER: //AI
                     {
                         return " (3x " + regaddr.ToString().PadLeft(5, '0') + ")";
                     }
-                case TARGET_MODBUS_REQUEST_TYPE.READ_MULTIPLE_REGISTER://AO
+                case TARGET_MODBUS_REQUEST_TYPE.HOLDING_REGISTER://AO
                     {
                         return " (4x " + regaddr.ToString().PadLeft(5, '0') + ")";
                     }

@@ -1310,7 +1310,7 @@ namespace it.dratefen.controls.wpf.RKEYMBUS {
             RaiseEventTags();
         }
 
-        public ushort FindMaxGatewayMbStartAddr (TARGET_MODBUS_REQUEST_TYPE regType = TARGET_MODBUS_REQUEST_TYPE.Holding) {
+        public ushort FindMaxGatewayMbStartAddr (TARGET_MODBUS_REQUEST_TYPE regType = TARGET_MODBUS_REQUEST_TYPE.HOLDING_REGISTER) {
             List<RKEYMBUSTag> ltag = new List<RKEYMBUSTag>(Tags).FindAll(t => t.TcpMbType == regType);
             // With no tags of this type the result is MB_ADDR_START, never 0.
             ushort maxaddr = MB_ADDR_START;
@@ -1323,7 +1323,7 @@ namespace it.dratefen.controls.wpf.RKEYMBUS {
             return maxaddr;
         }
 
-        public bool IsGatewayAddressAvailable(string strAddr, TARGET_MODBUS_REQUEST_TYPE regType = TARGET_MODBUS_REQUEST_TYPE.Input) {
+        public bool IsGatewayAddressAvailable(string strAddr, TARGET_MODBUS_REQUEST_TYPE regType = TARGET_MODBUS_REQUEST_TYPE.INPUT_REGISTER) {
             if (string.IsNullOrEmpty(strAddr)) return false;
             // Throws FormatException on non-digits and OverflowException above 65535; neither is
             // caught here.
@@ -1354,7 +1354,7 @@ namespace it.dratefen.controls.wpf.RKEYMBUS {
             return true;
         }
 
-        public ushort GetNewAvailableGatewayAddress(TARGET_MODBUS_REQUEST_TYPE regType = TARGET_MODBUS_REQUEST_TYPE.Input) {
+        public ushort GetNewAvailableGatewayAddress(TARGET_MODBUS_REQUEST_TYPE regType = TARGET_MODBUS_REQUEST_TYPE.INPUT_REGISTER) {
             List<ushort> addrList = new List<ushort>();
             List<RKEYMBUSTag> ltag = new List<RKEYMBUSTag>(Tags).FindAll(t => t.TcpMbType == regType);
 
@@ -1444,7 +1444,7 @@ namespace it.dratefen.controls.wpf.RKEYMBUS {
                 // The array is sized from ZE_PARAM_TAGS_LEN, which TagsToModel sets through
                 // NumberOfTags. Slots past that count are never read back.
                 RKEYMBUSTag[] ltags = new RKEYMBUSTag[ZE_PARAM_TAGS_LEN];
-                int newLength = 0;
+                int newLength = ltags.Length;
                 for (int k = 0; k < ltags.Length; k++) {
                     int q = k + 1;
                     // The first tag with an empty name ends the list. Named tags after such a gap
@@ -1458,7 +1458,7 @@ namespace it.dratefen.controls.wpf.RKEYMBUS {
                     // Stored addresses are zero-based and shifted up by MB_ADDR_START for display.
                     // For example, a stored 9 becomes gateway address 10, and TagsToModel
                     // subtracts the one again.
-                    ttag.TcpRegAddr = (ushort)(MB_ADDR_START + Convert.ToByte(GetProperty("TAG_TCP_REG_ADDR_" + q)));
+                    ttag.TcpRegAddr = (ushort)(MB_ADDR_START + Convert.ToUInt16(GetProperty("TAG_TCP_REG_ADDR_" + q)));
                     ttag.TcpRegAddrConvention = ttag.TcpRegAddr.ToString() + ttag.FormatRegAddr(ttag.TcpRegAddr);
                     ttag.MbusDev = Convert.ToUInt16(GetProperty("TAG_MBUS_DEV_" + q));
                     ttag.MbusRecordPos = Convert.ToUInt16(GetProperty("TAG_MBUS_RECORD_POS_" + q));

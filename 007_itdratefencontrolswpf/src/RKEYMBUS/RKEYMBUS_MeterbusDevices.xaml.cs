@@ -52,7 +52,7 @@ namespace it.dratefen.controls.wpf.RKEYMBUS
                 VM.Tags.Add(new RKEYMBUSTag(i)
                 {
                     Name = dataPoint.TagName,
-                    TcpRegAddr = VM.GetNewAvailableGatewayAddress(TARGET_MODBUS_REQUEST_TYPE.HOLDING),
+                    TcpRegAddr = VM.GetNewAvailableGatewayAddress(TARGET_MODBUS_REQUEST_TYPE.HOLDING_REGISTER),
                     MbusDev = device.MbusDeviceId,
                     MbusRecordPos = (UInt16)dataPoint.DataPointNumber,
                     Rs485DataType = (TARGET_REGISTER_DATA_TYPE)dataPoint.RegDataTypeIndex

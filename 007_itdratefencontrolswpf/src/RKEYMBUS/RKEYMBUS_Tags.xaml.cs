@@ -146,9 +146,9 @@ namespace it.dratefen.controls.wpf.RKEYMBUS
 
             // An address already used by another holding register is replaced by the next free one
             // when the box loses focus.
-            if (!VM.IsGatewayAddressAvailable(senderCol.Text,TARGET_MODBUS_REQUEST_TYPE.HOLDING))
+            if (!VM.IsGatewayAddressAvailable(senderCol.Text,TARGET_MODBUS_REQUEST_TYPE.HOLDING_REGISTER))
             {
-                senderCol.Text =VM.GetNewAvailableGatewayAddress(TARGET_MODBUS_REQUEST_TYPE.HOLDING).ToString();
+                senderCol.Text =VM.GetNewAvailableGatewayAddress(TARGET_MODBUS_REQUEST_TYPE.HOLDING_REGISTER).ToString();
             }
         }
 

@@ -1,4 +1,4 @@
-using it.dratefen.controls.Modbus;
+using it.dratefen.controls.Devices;
 using it.dratefen.lang;
 using it.dratefen.log;
 using it.dratefen.modules;
@@ -168,6 +168,8 @@ namespace it.dratefen.controls.wpf.RKEYPHW3
 
         public bool ModelCodeError { get; set; }
 
+        public Exception ErrorEx { get; set; }
+
         /// <summary>
         /// Returns true once the last tab is selected.
         /// </summary>
@@ -201,14 +203,15 @@ namespace it.dratefen.controls.wpf.RKEYPHW3
             throw new NotSupportedException();
         }
 
+        // The gateway has no peer-to-peer rules: it reports an empty set.
         private ObservableCollection<PeerRuleClient> ReadPeerRuleClient()
         {
-            throw new NotSupportedException();
+            return new ObservableCollection<PeerRuleClient>();
         }
 
         private ObservableCollection<PeerRuleServer> ReadPeerRuleServer()
         {
-            throw new NotSupportedException();
+            return new ObservableCollection<PeerRuleServer>();
         }
 
         public UIElement TestComponent()
@@ -234,7 +237,7 @@ namespace it.dratefen.controls.wpf.RKEYPHW3
         public bool IsValidPassword()
         {
             Adapter.Connect();
-            VM.Read(WriteMode.READWRITE);
+            VM.Read(WriteMode.Password);
             return VM.PASSWORD == password;
         }
 
@@ -277,7 +280,7 @@ namespace it.dratefen.controls.wpf.RKEYPHW3
         /// </summary>
         public bool ReadFromModbus()
         {
-            VM.ReadData(WriteMode.READ);
+            VM.ReadData(WriteMode.Parameters);
             password = VM.ZE_PARAM_WEBSRV_PSW;
             Ready = true;
             if (Convert.ToUInt16(VM.Version) > VM.MaxAllowedFwVersion.Id)
@@ -318,12 +321,12 @@ namespace it.dratefen.controls.wpf.RKEYPHW3
             // The command register is written with 250 before the data block, then with 1 and then
             // 5 after it. Keep this order.
             VM.COMMAND = 250;
-            VM.Write(WriteMode.WRITE);
-            VM.WriteData(WriteMode.READ);
+            VM.Write(WriteMode.Commands);
+            VM.WriteData(WriteMode.Parameters);
             VM.COMMAND = 1;
-            VM.Write(WriteMode.WRITE);
+            VM.Write(WriteMode.Commands);
             VM.COMMAND = 5;
-            VM.Write(WriteMode.WRITE);
+            VM.Write(WriteMode.Commands);
             password = VM.ZE_PARAM_WEBSRV_PSW;
             Ready = true;
 

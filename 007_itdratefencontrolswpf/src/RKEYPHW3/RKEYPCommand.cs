@@ -68,7 +68,7 @@ namespace it.dratefen.controls.wpf.RKEYPHW3
 
         public UInt16 WriteTimeout { get; set; } = 1000;
         public string Rs485RegAddrConvention { get; set; } = "1 (4x 00001)";
-        public AGENT_MASTER_COMMAND _AgentMasterCommand = AGENT_MASTER_COMMAND.READ_HOLDING;
+        public AGENT_MASTER_COMMAND _AgentMasterCommand = AGENT_MASTER_COMMAND.READ_HOLDING_REGISTER;
         public AGENT_MASTER_COMMAND AgentMasterCommand
         {
             get
@@ -113,21 +113,21 @@ namespace it.dratefen.controls.wpf.RKEYPHW3
             {
                 switch (AgentMasterCommand)
                 {
-                    case AGENT_MASTER_COMMAND.READ_COIL:
+                    case AGENT_MASTER_COMMAND.READ_COILS:
                         return Convert.ToUInt16(AgentMasterMbNr % 8 == 0 ? AgentMasterMbNr / 8 : AgentMasterMbNr / 8 + 1);
-                    case AGENT_MASTER_COMMAND.READ_INPUT:
+                    case AGENT_MASTER_COMMAND.READ_INPUT_REGISTER:
                         return Convert.ToUInt16(AgentMasterMbNr * 2);
-                    case AGENT_MASTER_COMMAND.READ_DISCRETE:
+                    case AGENT_MASTER_COMMAND.READ_DISCRETE_INPUTS:
                         return Convert.ToUInt16(AgentMasterMbNr % 8 == 0 ? AgentMasterMbNr / 8 : AgentMasterMbNr / 8 + 1);
-                    case AGENT_MASTER_COMMAND.READ_HOLDING:
+                    case AGENT_MASTER_COMMAND.READ_HOLDING_REGISTER:
                         return Convert.ToUInt16(AgentMasterMbNr * 2);
-                    case AGENT_MASTER_COMMAND.WRITE_COIL:
+                    case AGENT_MASTER_COMMAND.WRITE_SINGLE_COIL:
                         return 1;
-                    case AGENT_MASTER_COMMAND.WRITE_DISCRETE:
+                    case AGENT_MASTER_COMMAND.WRITE_MULTIPLE_COILS:
                         return Convert.ToUInt16(AgentMasterMbNr % 8 == 0 ? AgentMasterMbNr / 8 : AgentMasterMbNr / 8 + 1);
-                    case AGENT_MASTER_COMMAND.WRITE_INPUT:
+                    case AGENT_MASTER_COMMAND.WRITE_SINGLE_HOLDING_REGISTER:
                         return 2; //Un input register è di un word
-                    case AGENT_MASTER_COMMAND.WRITE_HOLDING:
+                    case AGENT_MASTER_COMMAND.WRITE_MULTIPLE_HOLDING_REGISTER:
                         return Convert.ToUInt16(AgentMasterMbNr * 2);
                     default:
                         return AgentMasterMbNr;
@@ -141,10 +141,10 @@ namespace it.dratefen.controls.wpf.RKEYPHW3
             {
                 // Only the four READ_ commands give "R"; every other command, including unknown
                 // values, gives "W".
-                if (AgentMasterCommand == AGENT_MASTER_COMMAND.READ_COIL ||
-                    AgentMasterCommand == AGENT_MASTER_COMMAND.READ_DISCRETE ||
-                    AgentMasterCommand == AGENT_MASTER_COMMAND.READ_HOLDING ||
-                    AgentMasterCommand == AGENT_MASTER_COMMAND.READ_INPUT)
+                if (AgentMasterCommand == AGENT_MASTER_COMMAND.READ_COILS ||
+                    AgentMasterCommand == AGENT_MASTER_COMMAND.READ_DISCRETE_INPUTS ||
+                    AgentMasterCommand == AGENT_MASTER_COMMAND.READ_HOLDING_REGISTER ||
+                    AgentMasterCommand == AGENT_MASTER_COMMAND.READ_INPUT_REGISTER)
                     return "R";
                 else
                     return "W";

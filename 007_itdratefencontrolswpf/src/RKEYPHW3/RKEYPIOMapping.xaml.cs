@@ -8,7 +8,6 @@ using System.Windows.Input;
 
 using it.dratefen.modules;
 using it.dratefen.lang;
-using it.dratefen.controls.wpf.RKEYPHW3.UIComponents.Modbus;
 using it.dratefen.selrializer;
 using it.dratefen.sdd;
 using System.IO;

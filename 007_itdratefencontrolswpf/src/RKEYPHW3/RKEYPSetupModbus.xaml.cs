@@ -6,7 +6,6 @@ using it.dratefen.sdd;
 using it.dratefen.lang;
 using it.dratefen.ui;
 using it.dratefen.modules.modbus;
-using it.dratefen.controls.wpf.UIComponents.Bridge;
 
 namespace it.dratefen.controls.wpf.RKEYPHW3
 {

@@ -6,7 +6,6 @@ using it.dratefen.sdd;
 using it.dratefen.lang;
 
 using it.dratefen.modules;
-using it.dratefen.controls.wpf.RKEYPHW3.Common;
 
 namespace it.dratefen.controls.wpf.RKEYPHW3
 {

@@ -1,4 +1,3 @@
-using it.dratefen.rnet.contracts.wpf;
 using System;
 using System.Windows;
 using System.Windows.Controls;
@@ -10,7 +9,6 @@ using System.Text;
 using System.Threading.Tasks;
 using System.Windows.Threading;
 using it.dratefen.modules.modbus;
-using it.dratefen.controls.wpf.Usb;
 using it.dratefen.log;
 using it.dratefen.ui;
 using it.dratefen.modules;

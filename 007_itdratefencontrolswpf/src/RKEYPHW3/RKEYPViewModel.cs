@@ -315,13 +315,13 @@ namespace it.dratefen.controls.wpf.RKEYPHW3
         /// <summary>
         /// A DEFAULT working mode read from the device is shown as COMMAND_TABLE.
         /// </summary>
-        public void ReadData(modules.WriteMode mode = modules.WriteMode.Normal)
+        public void ReadData(modules.WriteMode mode = modules.WriteMode.Parameters)
         {
             this.Read(mode, RKEYP_RW_ADDRESS_BLOCK_SIZE);
 
             this.CurrFwVersion = this.FwVersions.Where(item => item.Id <= Convert.ToInt16(Version)).Last();
 
-            this.ZE_PARAM_WORKING_MODE = this.ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.DEFAULT ? CONFIG_WORKINGMODE_ENUM.COMMAND_TABLE : this.ZE_PARAM_WORKING_MODE;
+            this.ZE_PARAM_WORKING_MODE = this.ZE_PARAM_WORKING_MODE == 0 ? CONFIG_WORKINGMODE_ENUM.GATEWAY_PROFINET_IO_DEVICE_MODBUS_MASTER : this.ZE_PARAM_WORKING_MODE;
 
             this.RaiseEvents();
             this.CommandsToView();
@@ -332,9 +332,9 @@ namespace it.dratefen.controls.wpf.RKEYPHW3
         /// continuation even when the task fails. Both memory tables must already be filled, or
         /// nothing is written.
         /// </summary>
-        public void WriteData(modules.WriteMode mode = modules.WriteMode.Normal)
+        public void WriteData(modules.WriteMode mode = modules.WriteMode.Parameters)
         {
-            if (mode != modules.WriteMode.GetM2Face)
+            if (mode != modules.WriteMode.Tests)
             {
                 this.CommandsToModel();
                 this.Write(mode, RKEYP_RW_ADDRESS_BLOCK_SIZE);
@@ -365,13 +365,13 @@ namespace it.dratefen.controls.wpf.RKEYPHW3
         /// </summary>
         public void ReadTest()
         {
-            this.Read(modules.WriteMode.GetM2Face, RKEYP_PF_MEM_BLOCK_SIZE);
+            this.Read(modules.WriteMode.Tests, RKEYP_PF_MEM_BLOCK_SIZE);
             // The decimal text of the offset is parsed as hexadecimal, so an offset of 10 selects
             // byte 16.
             this.ReadableProfinetMemoryToView(Convert.ToUInt16(this.CurrPfStartHexAddressOffset.ToString(), 16));
             this.WriteableProfinetMemoryToView(Convert.ToUInt16(this.CurrPfStartHexAddressOffset.ToString(), 16));
 
-            this.Read(modules.WriteMode.GetRS485M2Face, RKEYP_PF_FIFO_BLOCK_SIZE);
+            this.Read(modules.WriteMode.Log, RKEYP_PF_FIFO_BLOCK_SIZE);
             this.SerialTrafficToView();
 
             this.RaiseEventProfinetReadMemory();
@@ -391,14 +391,14 @@ namespace it.dratefen.controls.wpf.RKEYPHW3
             get
             {
                 // Hidden only in SLAVE mode.
-                return this.ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.SLAVE ? false : true;
+                return this.ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.GATEWAY_PROFINET_IO_DEVICE_MODBUS_SLAVE ? false : true;
             }
         }
         public bool IOMappingON
         {
             get
             {
-                return this.ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.SLAVE ? false : true;
+                return this.ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.GATEWAY_PROFINET_IO_DEVICE_MODBUS_SLAVE ? false : true;
             }
         }
         public bool VersionON
@@ -432,7 +432,7 @@ namespace it.dratefen.controls.wpf.RKEYPHW3
         {
             get
             {
-                return this.ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.SLAVE ? true : false;
+                return this.ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.GATEWAY_PROFINET_IO_DEVICE_MODBUS_SLAVE ? true : false;
             }
         }
 
@@ -597,17 +597,17 @@ namespace it.dratefen.controls.wpf.RKEYPHW3
 
             if (registry_addr >= command.MB_HOLDING_REG_START)
             {
-                command.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.HOLDING_REG;
+                command.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.HOLDING_REGISTER;
             }
 
             if (registry_addr < command.MB_HOLDING_REG_START && registry_addr >= command.MB_INPUT_REG_START)
             {
-                command.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.INPUT_REG;
+                command.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.INPUT_REGISTER;
             }
 
             if (registry_addr < command.MB_INPUT_REG_START && registry_addr >= command.MB_DISCRETE_INPUT_START)
             {
-                command.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.INPUT_DISC;
+                command.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.DISCRETE_INPUT;
             }
 
             if (registry_addr < command.MB_DISCRETE_INPUT_START && registry_addr >= command.MB_COIL_START)
@@ -668,7 +668,7 @@ namespace it.dratefen.controls.wpf.RKEYPHW3
 
             // Without a template, only holding-register reads are considered. With one, only
             // commands of the same type, port and slave are considered.
-            List<RKEYPCommand> cl = this.Commands.ToList().FindAll(t => t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_MBHREGS);
+            List<RKEYPCommand> cl = this.Commands.ToList().FindAll(t => t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_HOLDING_REGISTER);
             if (command != null)
             {
                 cl = this.Commands.ToList().FindAll(t => t.AgentMasterCommand == command.AgentMasterCommand &&
@@ -715,7 +715,7 @@ namespace it.dratefen.controls.wpf.RKEYPHW3
         /// </summary>
         public void AddCommand(RKEYPCommand tcommand = null, bool keepNames = false)
         {
-            AGENT_MASTER_COMMAND amc = tcommand == null ? AGENT_MASTER_COMMAND.READ_COIL : tcommand.AgentMasterCommand;
+            AGENT_MASTER_COMMAND amc = tcommand == null ? AGENT_MASTER_COMMAND.READ_COILS : tcommand.AgentMasterCommand;
 
             int newId = this.Commands.Count > 0 ? this.Commands.Last().IdOrig + 1 : 0;
             // With a template, this computed address is later replaced by the template's own
@@ -814,20 +814,20 @@ namespace it.dratefen.controls.wpf.RKEYPHW3
                 int resAddress = 0;
                 switch (command.AgentMasterCommand)
                 {
-                    case AGENT_MASTER_COMMAND.WRITE_COIL:
-                    case AGENT_MASTER_COMMAND.READ_COIL:
-                    case AGENT_MASTER_COMMAND.READWRITE_COIL:
+                    case AGENT_MASTER_COMMAND.WRITE_SINGLE_COIL:
+                    case AGENT_MASTER_COMMAND.READ_COILS:
+                    case AGENT_MASTER_COMMAND.WRITE_MULTIPLE_COILS:
                         resAddress = command.MB_COIL_START + command.Rs485RegAddr;
                         break;
-                    case AGENT_MASTER_COMMAND.READ_DISC_INPUT:
+                    case AGENT_MASTER_COMMAND.READ_DISCRETE_INPUTS:
                         resAddress = command.MB_DISCRETE_INPUT_START + command.Rs485RegAddr;
                         break;
-                    case AGENT_MASTER_COMMAND.READ_MBIREGS:
+                    case AGENT_MASTER_COMMAND.READ_INPUT_REGISTER:
                         resAddress = command.MB_INPUT_REG_START + command.Rs485RegAddr;
                         break;
-                    case AGENT_MASTER_COMMAND.WRITE_MBHREGS:
-                    case AGENT_MASTER_COMMAND.READ_MBHREGS:
-                    case AGENT_MASTER_COMMAND.READWRITE_MBHREGS:
+                    case AGENT_MASTER_COMMAND.WRITE_SINGLE_HOLDING_REGISTER:
+                    case AGENT_MASTER_COMMAND.READ_HOLDING_REGISTER:
+                    case AGENT_MASTER_COMMAND.WRITE_MULTIPLE_HOLDING_REGISTER:
                         resAddress = command.MB_HOLDING_REG_START + command.Rs485RegAddr;
                         break;
                     default:
@@ -1016,10 +1016,10 @@ namespace it.dratefen.controls.wpf.RKEYPHW3
         /// </summary>
         public bool HasBeenMappedProfinetReadMemory()
         {
-            return new List<RKEYPCommand>(this.Commands).FindAll(t => t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_COIL
-                                                                || t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_MBIREGS
-                                                                || t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_DISC_INPUT
-                                                                || t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_MBHREGS)
+            return new List<RKEYPCommand>(this.Commands).FindAll(t => t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_COILS
+                                                                || t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_INPUT_REGISTER
+                                                                || t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_DISCRETE_INPUTS
+                                                                || t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_HOLDING_REGISTER)
                 .Select(t => (int)t.AgentMasterMapAddr).Sum() > 0;
         }
 
@@ -1028,10 +1028,10 @@ namespace it.dratefen.controls.wpf.RKEYPHW3
         /// </summary>
         public bool HasBeenMappedProfinetWriteMemory()
         {
-            return new List<RKEYPCommand>(this.Commands).FindAll(t => t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_COIL
-                                                                || t.AgentMasterCommand == AGENT_MASTER_COMMAND.READWRITE_COIL
-                                                                || t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_MBHREGS
-                                                                || t.AgentMasterCommand == AGENT_MASTER_COMMAND.READWRITE_MBHREGS)
+            return new List<RKEYPCommand>(this.Commands).FindAll(t => t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_SINGLE_COIL
+                                                                || t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_MULTIPLE_COILS
+                                                                || t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_SINGLE_HOLDING_REGISTER
+                                                                || t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_MULTIPLE_HOLDING_REGISTER)
                 .Select(t => (int)t.AgentMasterMapAddr).Sum() > 0;
         }
 
@@ -1067,10 +1067,10 @@ namespace it.dratefen.controls.wpf.RKEYPHW3
         private void CalculateReadAddresses(int baseAddress)
         {
             int currentAddr = baseAddress;
-            foreach (var command in new List<RKEYPCommand>(this.Commands).FindAll(t => t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_COIL
-                                                                || t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_MBIREGS
-                                                                || t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_DISC_INPUT
-                                                                || t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_MBHREGS))
+            foreach (var command in new List<RKEYPCommand>(this.Commands).FindAll(t => t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_COILS
+                                                                || t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_INPUT_REGISTER
+                                                                || t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_DISCRETE_INPUTS
+                                                                || t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_HOLDING_REGISTER))
             {
                 command.AgentMasterMapAddr = Convert.ToUInt16(currentAddr);
 
@@ -1098,10 +1098,10 @@ namespace it.dratefen.controls.wpf.RKEYPHW3
         private void CalculateWriteAddresses(int baseAddress)
         {
             int currentAddr = baseAddress;
-            foreach (var command in new List<RKEYPCommand>(this.Commands).FindAll(t => t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_COIL
-                                                                || t.AgentMasterCommand == AGENT_MASTER_COMMAND.READWRITE_COIL
-                                                                || t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_MBHREGS
-                                                                || t.AgentMasterCommand == AGENT_MASTER_COMMAND.READWRITE_MBHREGS))
+            foreach (var command in new List<RKEYPCommand>(this.Commands).FindAll(t => t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_SINGLE_COIL
+                                                                || t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_MULTIPLE_COILS
+                                                                || t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_SINGLE_HOLDING_REGISTER
+                                                                || t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_MULTIPLE_HOLDING_REGISTER))
             {
                 command.AgentMasterMapAddr = Convert.ToUInt16(currentAddr);
 

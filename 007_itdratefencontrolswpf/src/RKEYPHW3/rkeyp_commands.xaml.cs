@@ -1,6 +1,5 @@
 using it.dratefen.controls.Devices;
 using it.dratefen.controls.RKEYPHW3;
-using it.dratefen.controls.wpf.ZKEYPHW3;
 using it.dratefen.lang;
 using it.dratefen.log;
 using System;
@@ -274,32 +273,28 @@ namespace it.dratefen.controls.wpf.RKEYPHW3
 
             command.AgentMasterCommand = (AGENT_MASTER_COMMAND)comboBox.SelectedItem;
             // The selected command type sets the request type. Coil and discrete-input commands
-            // map to DISCRETE, input-register reads map to INPUT_REG, WR_FLOAT maps to FLOAT_FG,
-            // and everything else, including types not listed, falls back to HOLDING_REG.
+            // map to COIL, input-register reads map to INPUT_REGISTER, and everything else,
+            // including types not listed, falls back to HOLDING_REGISTER.
             switch (command.AgentMasterCommand)
             {
-                case AGENT_MASTER_COMMAND.RD_COIL_STATUS:
-                case AGENT_MASTER_COMMAND.RD_DIG_INPUT:
-                case AGENT_MASTER_COMMAND.SET_ONE_COIL: // -- Discrete
-                    command.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.DISCRETE; // 0
+                case AGENT_MASTER_COMMAND.READ_COILS:
+                case AGENT_MASTER_COMMAND.READ_DISCRETE_INPUTS:
+                case AGENT_MASTER_COMMAND.WRITE_SINGLE_COIL: // -- Discrete
+                    command.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.COIL; // 0
                     break;
 
-                case AGENT_MASTER_COMMAND.RD_IN_REGISTERS:
-                    command.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.INPUT_REG; // 1
+                case AGENT_MASTER_COMMAND.READ_INPUT_REGISTER:
+                    command.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.INPUT_REGISTER;
                     break;
 
-                case AGENT_MASTER_COMMAND.WR_FLOAT:
-                    command.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.FLOAT_FG; // 3
-                    break;
-
-                case AGENT_MASTER_COMMAND.SET_ONE_REGISTER:
-                case AGENT_MASTER_COMMAND.RD_REGISTERS:
-                case AGENT_MASTER_COMMAND.WR_REGISTERS: // -- Holdig
-                    command.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.HOLDING_REG;
+                case AGENT_MASTER_COMMAND.WRITE_SINGLE_HOLDING_REGISTER:
+                case AGENT_MASTER_COMMAND.READ_HOLDING_REGISTER:
+                case AGENT_MASTER_COMMAND.WRITE_MULTIPLE_HOLDING_REGISTER: // -- Holdig
+                    command.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.HOLDING_REGISTER;
                     break;
 
                 default:
-                    command.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.HOLDING_REG;
+                    command.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.HOLDING_REGISTER;
                     break;
             }
 
@@ -316,12 +311,12 @@ namespace it.dratefen.controls.wpf.RKEYPHW3
             }
 
             // Endian swap is kept only for the three holding-register commands. For any other type
-            // both the combo and the command are forced back to DISABLED, and the row is not
+            // both the combo and the command are forced back to NONE, and the row is not
             // marked modified.
-            if ((command.AgentMasterCommand != AGENT_MASTER_COMMAND.RD_REGISTERS) && (command.AgentMasterCommand != AGENT_MASTER_COMMAND.WR_REGISTERS) && (command.AgentMasterCommand != AGENT_MASTER_COMMAND.SET_ONE_REGISTER))
+            if ((command.AgentMasterCommand != AGENT_MASTER_COMMAND.READ_HOLDING_REGISTER) && (command.AgentMasterCommand != AGENT_MASTER_COMMAND.WRITE_MULTIPLE_HOLDING_REGISTER) && (command.AgentMasterCommand != AGENT_MASTER_COMMAND.WRITE_SINGLE_HOLDING_REGISTER))
             {
-                comboBox.SelectedItem = ENDIAN_SWAP.DISABLED;
-                command.EndianSwap = ENDIAN_SWAP.DISABLED;
+                comboBox.SelectedItem = ENDIAN_SWAP.NONE;
+                command.EndianSwap = ENDIAN_SWAP.NONE;
                 return;
             }
 
@@ -343,11 +338,10 @@ namespace it.dratefen.controls.wpf.RKEYPHW3
                 return;
             }
 
-            // For these three command types the write mode is not editable. A selection is ignored
+            // For these two command types the write mode is not editable. A selection is ignored
             // and the stored value stays as it was.
-            if ((command.AgentMasterCommand == AGENT_MASTER_COMMAND.RD_COIL_STATUS) ||
-                (command.AgentMasterCommand == AGENT_MASTER_COMMAND.WR_FLOAT) ||
-                (command.AgentMasterCommand == AGENT_MASTER_COMMAND.RD_REGISTERS))
+            if ((command.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_COILS) ||
+                (command.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_HOLDING_REGISTER))
             {
                 return;
             }
@@ -375,12 +369,11 @@ namespace it.dratefen.controls.wpf.RKEYPHW3
             var fgColor = comboBox.Foreground;
             var bgColor = comboBox.Background;
 
-            // These are the same three command types that WriteMode_SelectionChanged ignores. The
+            // These are the same two command types that WriteMode_SelectionChanged ignores. The
             // combo is disabled, made unclickable and unfocusable, and greyed out so it looks read
             // only.
-            if ((command.AgentMasterCommand == AGENT_MASTER_COMMAND.RD_COIL_STATUS) ||
-                (command.AgentMasterCommand == AGENT_MASTER_COMMAND.WR_FLOAT) ||
-                (command.AgentMasterCommand == AGENT_MASTER_COMMAND.RD_REGISTERS))
+            if ((command.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_COILS) ||
+                (command.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_HOLDING_REGISTER))
             {
                 comboBox.IsEnabled = false;
                 comboBox.IsHitTestVisible = false;
@@ -553,12 +546,12 @@ namespace it.dratefen.controls.wpf.RKEYPHW3
                 return;
             }
 
-            var command = textBox.DataContext as ZKEYPCommand;
+            var command = textBox.DataContext as RKEYPCommand;
 
             // The minimum of 500 applies only while the Modbus TCP client is enabled. For example,
             // a timeout of 200 becomes 500 on leaving the box, while with the client disabled it
             // stays 200.
-            if ((VM.ZE_PARAM_MB_CLIENT_EN == CONFIG_ENABLE_ENUM.Enabled)
+            if ((VM.ZE_PARAM_MB_CLIENT_EN == CONFIG_ENABLE_ENUM.ENABLED)
                 && (command.WriteTimeout < MIN_TRIGGER_TIMEOUT_ON_MBCLIENT_TCP_ENABLED))
             {
                 command.WriteTimeout = MIN_TRIGGER_TIMEOUT_ON_MBCLIENT_TCP_ENABLED;

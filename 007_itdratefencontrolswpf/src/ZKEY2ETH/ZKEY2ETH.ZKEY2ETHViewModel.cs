@@ -1,12 +1,10 @@
 using it.dratefen.controls.Devices;
 using it.dratefen.controls.wpf;
 using it.dratefen.controls.wpf.Catalog;
-using it.dratefen.controls.wpf.Controls;
 using it.dratefen.controls.ZKEY2ETH;
 using it.dratefen.lang;
 using it.dratefen.log;
 using it.dratefen.modules;
-using it.dratefen.rnet.contracts.models;
 using it.dratefen.rnet.contracts.modules;
 
 using System;
@@ -337,7 +335,7 @@ namespace it.dratefen.controls.wpf.ZKEY2ETH
         /*
          * Reads all the parameters
          */
-        public void ReadData(WriteMode mode = WriteMode.WRITE_NOW)
+        public void ReadData(WriteMode mode = WriteMode.Parameters)
         {
             // Questo array serve come working buffer nella lettura, 
             // deve essere l'array di best size per: MCHP Flash PageSize.
@@ -354,11 +352,11 @@ namespace it.dratefen.controls.wpf.ZKEY2ETH
         /*
          * Write all the parameters 
          */
-        public void WriteData(WriteMode mode = WriteMode.WRITE_NOW)
+        public void WriteData(WriteMode mode = WriteMode.Parameters)
         {
-            // Any mode other than READ_ONLY_SET writes the full configuration, with command
+            // Any mode other than Tests writes the full configuration, with command
             // offsets computed if needed, and returns.
-            if (mode != WriteMode.READ_ONLY_SET)
+            if (mode != WriteMode.Tests)
             {
 
                 // Convert Commands collection to Device Model Commands
@@ -370,7 +368,7 @@ namespace it.dratefen.controls.wpf.ZKEY2ETH
                 return;
             }
 
-            // Write Modbus read/write test only on READ_ONLY_SET mode
+            // Write Modbus read/write test only on Tests mode
             if (ModbusReadMemory.Count>0 && ModbusWriteMemory.Count>0)
             {
                 // Runs off the UI thread. The running flag lets the view reflect the pending
@@ -401,13 +399,13 @@ namespace it.dratefen.controls.wpf.ZKEY2ETH
         {
             // Sends the read-only request first. The tables and traffic are then filled from the
             // model, and a second request follows.
-            Read(WriteMode.READ_ONLY_SET, 100);
+            Read(WriteMode.Tests, 100);
 
             // The offset's decimal text is parsed as hexadecimal, so a stored 20 starts the table
             // at 0x20 = 32.
             ReadableModbusMemoryToView(Convert.ToUInt16(CurrMbStartHexAddressOffset.ToString(), 16));
             WriteableModbusMemoryToView(Convert.ToUInt16(CurrMbStartHexAddressOffset.ToString(), 16));
-            Read(WriteMode.READ_ONLY_GET, 100);
+            Read(WriteMode.Log, 100);
 
             SerialTrafficToView();
 
@@ -433,98 +431,98 @@ namespace it.dratefen.controls.wpf.ZKEY2ETH
             }
         }
 
-        public bool VirtualIDTabON => ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.VIRTUAL_ID;
+        public bool VirtualIDTabON => ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODBUS_GATEWAY_SERIAL_TO_ETHERNET_VIRTUAL_ID_ON_PORT1_AND_PORT2;
 
-        public bool IOMappingON => ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.IO_MAPPING;
+        public bool IOMappingON => ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.AGENT_MASTER;
 
         public bool CommandsON =>
-            ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.RTU_BRIDGE ||
-            ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.RTU_BRIDGE_SHARED_PORT2 ||
-            ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.RTU_BRIDGE_SHARED_PORT1 ||
-            ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.RTU_BRIDGE_PORT1_PORT2 ||
-            ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.IO_MAPPING;
+            ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODBUS_TAGS_GATEWAY_ETHERNET_TO_SERIAL_PORT1_PORT2_MASTER ||
+            ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODBUS_TAGS_GATEWAY_ETHERNET_TO_SERIAL_PORT1_MASTER_PORT2_SLAVE ||
+            ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODBUS_TAGS_GATEWAY_ETHERNET_TO_SERIAL_PORT1_SLAVE_PORT2_MASTER ||
+            ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODBUS_TAGS_GATEWAY_ETHERNET_TO_SERIAL_PORT1_PORT2_SLAVE ||
+            ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.AGENT_MASTER;
 
         public bool Rs485Fields1On =>
-            ZE_PARAM_WORKING_MODE != CONFIG_WORKINGMODE_ENUM.GATEWAY_PORT2 &&
-            ZE_PARAM_WORKING_MODE != CONFIG_WORKINGMODE_ENUM.SERIAL_PORT2;
+            ZE_PARAM_WORKING_MODE != CONFIG_WORKINGMODE_ENUM.MODBUS_GATEWAY_ETHERNET_TO_SERIAL_PORT2 &&
+            ZE_PARAM_WORKING_MODE != CONFIG_WORKINGMODE_ENUM.SERIAL_DEVICE_SERVER_PORT2;
 
         public bool Rs485Fields2On =>
-            ZE_PARAM_WORKING_MODE != CONFIG_WORKINGMODE_ENUM.GATEWAY_PORT1 &&
-            ZE_PARAM_WORKING_MODE != CONFIG_WORKINGMODE_ENUM.SERIAL_PORT1;
+            ZE_PARAM_WORKING_MODE != CONFIG_WORKINGMODE_ENUM.MODBUS_GATEWAY_ETHERNET_TO_SERIAL_PORT1 &&
+            ZE_PARAM_WORKING_MODE != CONFIG_WORKINGMODE_ENUM.SERIAL_DEVICE_SERVER_PORT1;
 
         public bool DiagnosticTabON =>
-            ZE_PARAM_WORKING_MODE != CONFIG_WORKINGMODE_ENUM.GATEWAY_PORT1 &&
-            ZE_PARAM_WORKING_MODE != CONFIG_WORKINGMODE_ENUM.GATEWAY_PORT2 &&
-            ZE_PARAM_WORKING_MODE != CONFIG_WORKINGMODE_ENUM.GATEWAY_PORT1_PORT2;
+            ZE_PARAM_WORKING_MODE != CONFIG_WORKINGMODE_ENUM.MODBUS_GATEWAY_ETHERNET_TO_SERIAL_PORT1 &&
+            ZE_PARAM_WORKING_MODE != CONFIG_WORKINGMODE_ENUM.MODBUS_GATEWAY_ETHERNET_TO_SERIAL_PORT2 &&
+            ZE_PARAM_WORKING_MODE != CONFIG_WORKINGMODE_ENUM.MODBUS_GATEWAY_ETHERNET_TO_SERIAL_PORT1_PORT2;
 
-        public bool ModbusTcpIpTabON => ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODBUS_TCP_REVERSE_BRIDGE;
+        public bool ModbusTcpIpTabON => ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODBUS_GATEWAY_SERIAL_TO_ETHERNET_PORT1_PORT2;
 
-        public bool ReverseBridgeTabON => ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODBUS_TCP_REVERSE_BRIDGE;
+        public bool ReverseBridgeTabON => ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODBUS_GATEWAY_SERIAL_TO_ETHERNET_PORT1_PORT2;
 
         public bool NtpTabON =>
-            ZE_PARAM_WORKING_MODE != CONFIG_WORKINGMODE_ENUM.GATEWAY_PORT1 &&
-            ZE_PARAM_WORKING_MODE != CONFIG_WORKINGMODE_ENUM.GATEWAY_PORT2 &&
-            ZE_PARAM_WORKING_MODE != CONFIG_WORKINGMODE_ENUM.GATEWAY_PORT1_PORT2;
+            ZE_PARAM_WORKING_MODE != CONFIG_WORKINGMODE_ENUM.MODBUS_GATEWAY_ETHERNET_TO_SERIAL_PORT1 &&
+            ZE_PARAM_WORKING_MODE != CONFIG_WORKINGMODE_ENUM.MODBUS_GATEWAY_ETHERNET_TO_SERIAL_PORT2 &&
+            ZE_PARAM_WORKING_MODE != CONFIG_WORKINGMODE_ENUM.MODBUS_GATEWAY_ETHERNET_TO_SERIAL_PORT1_PORT2;
 
         public bool TimeoutResponseModeOn =>
-            ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.GATEWAY_PORT1 ||
-            ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.GATEWAY_PORT2 ||
-            ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.GATEWAY_PORT1_PORT2;
+            ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODBUS_GATEWAY_ETHERNET_TO_SERIAL_PORT1 ||
+            ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODBUS_GATEWAY_ETHERNET_TO_SERIAL_PORT2 ||
+            ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODBUS_GATEWAY_ETHERNET_TO_SERIAL_PORT1_PORT2;
 
         public bool ResponseModeOn =>
-            ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.RTU_BRIDGE ||
-            ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.RTU_BRIDGE_SHARED_PORT2 ||
-            ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.RTU_BRIDGE_SHARED_PORT1 ||
-            ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.RTU_BRIDGE_PORT1_PORT2;
+            ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODBUS_TAGS_GATEWAY_ETHERNET_TO_SERIAL_PORT1_PORT2_MASTER ||
+            ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODBUS_TAGS_GATEWAY_ETHERNET_TO_SERIAL_PORT1_MASTER_PORT2_SLAVE ||
+            ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODBUS_TAGS_GATEWAY_ETHERNET_TO_SERIAL_PORT1_SLAVE_PORT2_MASTER ||
+            ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODBUS_TAGS_GATEWAY_ETHERNET_TO_SERIAL_PORT1_PORT2_SLAVE;
 
         public bool SlaveAddr1On =>
-            ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.GATEWAY_PORT1_PORT2 ||
-            ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODBUS_TCP_REVERSE_BRIDGE ||
-            ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.RTU_BRIDGE_SHARED_PORT1;
+            ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODBUS_GATEWAY_ETHERNET_TO_SERIAL_PORT1_PORT2 ||
+            ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODBUS_GATEWAY_SERIAL_TO_ETHERNET_PORT1_PORT2 ||
+            ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODBUS_TAGS_GATEWAY_ETHERNET_TO_SERIAL_PORT1_SLAVE_PORT2_MASTER;
 
         public bool SlaveAddr2On =>
-            ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.RTU_BRIDGE_PORT1_PORT2 ||
-            ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.RTU_BRIDGE_SHARED_PORT2;
+            ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODBUS_TAGS_GATEWAY_ETHERNET_TO_SERIAL_PORT1_PORT2_SLAVE ||
+            ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODBUS_TAGS_GATEWAY_ETHERNET_TO_SERIAL_PORT1_MASTER_PORT2_SLAVE;
 
         public bool Delay4851On =>
-            ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.RTU_BRIDGE ||
-            ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.RTU_BRIDGE_SHARED_PORT2;
+            ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODBUS_TAGS_GATEWAY_ETHERNET_TO_SERIAL_PORT1_PORT2_MASTER ||
+            ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODBUS_TAGS_GATEWAY_ETHERNET_TO_SERIAL_PORT1_MASTER_PORT2_SLAVE;
 
         public bool Delay4852On =>
-            ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.RTU_BRIDGE ||
-            ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.RTU_BRIDGE_SHARED_PORT1;
+            ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODBUS_TAGS_GATEWAY_ETHERNET_TO_SERIAL_PORT1_PORT2_MASTER ||
+            ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODBUS_TAGS_GATEWAY_ETHERNET_TO_SERIAL_PORT1_SLAVE_PORT2_MASTER;
 
         public bool WritingRetries4851On =>
-            ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.RTU_BRIDGE ||
-            ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.RTU_BRIDGE_SHARED_PORT2;
+            ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODBUS_TAGS_GATEWAY_ETHERNET_TO_SERIAL_PORT1_PORT2_MASTER ||
+            ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODBUS_TAGS_GATEWAY_ETHERNET_TO_SERIAL_PORT1_MASTER_PORT2_SLAVE;
 
         public bool WritingRetries4852On =>
-            ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.RTU_BRIDGE ||
-            ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.RTU_BRIDGE_SHARED_PORT1;
+            ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODBUS_TAGS_GATEWAY_ETHERNET_TO_SERIAL_PORT1_PORT2_MASTER ||
+            ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODBUS_TAGS_GATEWAY_ETHERNET_TO_SERIAL_PORT1_SLAVE_PORT2_MASTER;
 
         public bool MaxRead4851On =>
-            ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.RTU_BRIDGE ||
-            ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.RTU_BRIDGE_SHARED_PORT2;
+            ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODBUS_TAGS_GATEWAY_ETHERNET_TO_SERIAL_PORT1_PORT2_MASTER ||
+            ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODBUS_TAGS_GATEWAY_ETHERNET_TO_SERIAL_PORT1_MASTER_PORT2_SLAVE;
 
         public bool MaxRead4852On =>
-            ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.RTU_BRIDGE ||
-            ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.RTU_BRIDGE_SHARED_PORT1;
+            ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODBUS_TAGS_GATEWAY_ETHERNET_TO_SERIAL_PORT1_PORT2_MASTER ||
+            ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODBUS_TAGS_GATEWAY_ETHERNET_TO_SERIAL_PORT1_SLAVE_PORT2_MASTER;
 
         public bool MaxWrite4851On =>
-            ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.RTU_BRIDGE ||
-            ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.RTU_BRIDGE_SHARED_PORT2;
+            ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODBUS_TAGS_GATEWAY_ETHERNET_TO_SERIAL_PORT1_PORT2_MASTER ||
+            ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODBUS_TAGS_GATEWAY_ETHERNET_TO_SERIAL_PORT1_MASTER_PORT2_SLAVE;
 
         public bool MaxWrite4852On =>
-            ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.RTU_BRIDGE ||
-            ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.RTU_BRIDGE_SHARED_PORT1;
+            ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODBUS_TAGS_GATEWAY_ETHERNET_TO_SERIAL_PORT1_PORT2_MASTER ||
+            ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODBUS_TAGS_GATEWAY_ETHERNET_TO_SERIAL_PORT1_SLAVE_PORT2_MASTER;
 
         public bool ComDelayOn =>
-            ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.SERIAL_PORT1 ||
-            ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.SERIAL_PORT2;
+            ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.SERIAL_DEVICE_SERVER_PORT1 ||
+            ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.SERIAL_DEVICE_SERVER_PORT2;
 
-        public bool SharedPort1 => ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.RTU_BRIDGE_SHARED_PORT1;
+        public bool SharedPort1 => ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODBUS_TAGS_GATEWAY_ETHERNET_TO_SERIAL_PORT1_SLAVE_PORT2_MASTER;
 
-        public bool SharedPort2 => ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.RTU_BRIDGE_SHARED_PORT2;
+        public bool SharedPort2 => ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODBUS_TAGS_GATEWAY_ETHERNET_TO_SERIAL_PORT1_MASTER_PORT2_SLAVE;
 
 
         public void RaiseVisibilityRulesEvents()
@@ -770,11 +768,11 @@ namespace it.dratefen.controls.wpf.ZKEY2ETH
 
             // holding ? update also input
             if (regStartAddr >= command.MB_HOLDING_REG_START)
-                command.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.HOLDING;
+                command.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.HOLDING_REGISTER;
             // input reg and neither holding ? 
             if (regStartAddr < command.MB_HOLDING_REG_START &&
                 regStartAddr >= command.MB_INPUT_REG_START)
-                command.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.INPUT;
+                command.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.INPUT_REGISTER;
             // input reg ? 
             if (regStartAddr < command.MB_INPUT_REG_START &&
                 regStartAddr >= command.MB_DISCRETE_INPUT_START)
@@ -836,7 +834,7 @@ namespace it.dratefen.controls.wpf.ZKEY2ETH
                 return 1;
 
             // TCP clients only => take the last command and add last command's offset address + last command's offset size
-            List<ZKEY2ETHCommand> commandsByReg = new List<ZKEY2ETHCommand>(Commands).FindAll(t => t.AgentMasterCommand == AGENT_MASTER_COMMAND.TCP_CLIENT);
+            List<ZKEY2ETHCommand> commandsByReg = new List<ZKEY2ETHCommand>(Commands).FindAll(t => t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_HOLDING_REGISTER);
 
             // if some command is given => same command type, port and address only
             if (command != null)
@@ -868,7 +866,7 @@ namespace it.dratefen.controls.wpf.ZKEY2ETH
         /// True when no command of the same kind, port and slave address already uses the register.
         /// Empty text is reported as not available.
         /// </summary>
-        public bool IsTargetAddressAvailable(string strAddr, AGENT_MASTER_COMMAND regType = AGENT_MASTER_COMMAND.LATCHED_COIL, TARGET_CONNECTED_TO Port = TARGET_CONNECTED_TO.TO_232, byte Slave_Addr = 0x00)
+        public bool IsTargetAddressAvailable(string strAddr, AGENT_MASTER_COMMAND regType = AGENT_MASTER_COMMAND.READ_COILS, TARGET_CONNECTED_TO Port = TARGET_CONNECTED_TO.PORT_1, byte Slave_Addr = 0x00)
         {
             // valore vuoto = false
             if (String.IsNullOrEmpty(strAddr))
@@ -895,7 +893,7 @@ namespace it.dratefen.controls.wpf.ZKEY2ETH
         public void AddCommand(ZKEY2ETHCommand tcommand = null, bool keepNames = false)
         {
             // if no parameter is given, all defaults values will be filled
-            AGENT_MASTER_COMMAND regType = tcommand == null ? AGENT_MASTER_COMMAND.LATCHED_COIL : tcommand.AgentMasterCommand;
+            AGENT_MASTER_COMMAND regType = tcommand == null ? AGENT_MASTER_COMMAND.READ_COILS : tcommand.AgentMasterCommand;
 
             // ID incremental
             int CommandId = Commands.Count > 0 ? Commands.Last().IdOrig + 1 : 0;
@@ -1015,20 +1013,20 @@ namespace it.dratefen.controls.wpf.ZKEY2ETH
                 // Kinds not listed get 0.
                 switch (command.AgentMasterCommand)
                 {
-                    case AGENT_MASTER_COMMAND.LATCHED_COIL:
-                    case AGENT_MASTER_COMMAND.SERVER:
-                    case AGENT_MASTER_COMMAND.TAG_COUNTER:
+                    case AGENT_MASTER_COMMAND.READ_COILS:
+                    case AGENT_MASTER_COMMAND.WRITE_MULTIPLE_COILS:
+                    case AGENT_MASTER_COMMAND.WRITE_SINGLE_COIL:
                         Rs485ResourceRegAddr = command.MB_COIL_START + command.Rs485RegAddr;
                         break;
-                    case AGENT_MASTER_COMMAND.DIGITAL_INPUT:
+                    case AGENT_MASTER_COMMAND.READ_DISCRETE_INPUTS:
                         Rs485ResourceRegAddr = command.MB_DISCRETE_INPUT_START + command.Rs485RegAddr;
                         break;
-                    case AGENT_MASTER_COMMAND.AI_TAG:
+                    case AGENT_MASTER_COMMAND.READ_INPUT_REGISTER:
                         Rs485ResourceRegAddr = command.MB_INPUT_REG_START + command.Rs485RegAddr;
                         break;
-                    case AGENT_MASTER_COMMAND.TCP_CLIENT:
-                    case AGENT_MASTER_COMMAND.AO_TAG:
-                    case AGENT_MASTER_COMMAND.VAR_SIM_NR:
+                    case AGENT_MASTER_COMMAND.READ_HOLDING_REGISTER:
+                    case AGENT_MASTER_COMMAND.WRITE_MULTIPLE_HOLDING_REGISTER:
+                    case AGENT_MASTER_COMMAND.WRITE_SINGLE_HOLDING_REGISTER:
                         Rs485ResourceRegAddr = command.MB_HOLDING_REG_START + command.Rs485RegAddr;
                         break;
                     default:
@@ -1171,7 +1169,7 @@ namespace it.dratefen.controls.wpf.ZKEY2ETH
                 // Compares by field name
                 switch (_fieldName)
                 {
-                    case nameof(ZKEY2ETHCommand.Id):
+                    case "Id":
                         return (_dir == ListSortDirection.Ascending) ? x.IdOrig.CompareTo(y.IdOrig) : y.IdOrig.CompareTo(x.IdOrig);
                     case nameof(ZKEY2ETHCommand.Name):
                         return (_dir == ListSortDirection.Ascending) ? x.Name.CompareTo(y.Name) : y.Name.CompareTo(x.Name);
@@ -1202,10 +1200,10 @@ namespace it.dratefen.controls.wpf.ZKEY2ETH
             // and the packing will look at different commands.
             List<ZKEY2ETHCommand> read_commands = new List<ZKEY2ETHCommand>(Commands)
                 .FindAll(t => 
-                    t.AgentMasterCommand == AGENT_MASTER_COMMAND.LATCHED_COIL ||
-                    t.AgentMasterCommand == AGENT_MASTER_COMMAND.AI_TAG ||
-                    t.AgentMasterCommand == AGENT_MASTER_COMMAND.DIGITAL_INPUT ||
-                    t.AgentMasterCommand == AGENT_MASTER_COMMAND.TCP_CLIENT);
+                    t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_COILS ||
+                    t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_INPUT_REGISTER ||
+                    t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_DISCRETE_INPUTS ||
+                    t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_HOLDING_REGISTER);
             // Sum of the mapped addresses in the whole collection
             int mappedMbAddr = read_commands.Select(t => (int)t.AgentMasterMapAddr).Sum();
 
@@ -1217,10 +1215,10 @@ namespace it.dratefen.controls.wpf.ZKEY2ETH
             // Same command kinds as CalculateWriteAddresses. Keep the two lists in step.
             List<ZKEY2ETHCommand> write_commands = new List<ZKEY2ETHCommand>(Commands)
                 .FindAll(t =>
-                    t.AgentMasterCommand == AGENT_MASTER_COMMAND.SERVER ||
-                    t.AgentMasterCommand == AGENT_MASTER_COMMAND.TAG_COUNTER ||
-                    t.AgentMasterCommand == AGENT_MASTER_COMMAND.AO_TAG ||
-                    t.AgentMasterCommand == AGENT_MASTER_COMMAND.VAR_SIM_NR);
+                    t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_MULTIPLE_COILS ||
+                    t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_SINGLE_COIL ||
+                    t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_MULTIPLE_HOLDING_REGISTER ||
+                    t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_SINGLE_HOLDING_REGISTER);
 
             // Sum of the mapped addresses in the whole collection
             int mappedMbAddr = write_commands.Select(t => (int)t.AgentMasterMapAddr).Sum();
@@ -1257,10 +1255,10 @@ namespace it.dratefen.controls.wpf.ZKEY2ETH
 
             List<ZKEY2ETHCommand> read_commands = new List<ZKEY2ETHCommand>(Commands)
                 .FindAll(t =>
-                    t.AgentMasterCommand == AGENT_MASTER_COMMAND.LATCHED_COIL ||
-                    t.AgentMasterCommand == AGENT_MASTER_COMMAND.AI_TAG ||
-                    t.AgentMasterCommand == AGENT_MASTER_COMMAND.DIGITAL_INPUT ||
-                    t.AgentMasterCommand == AGENT_MASTER_COMMAND.TCP_CLIENT);
+                    t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_COILS ||
+                    t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_INPUT_REGISTER ||
+                    t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_DISCRETE_INPUTS ||
+                    t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_HOLDING_REGISTER);
 
             foreach (ZKEY2ETHCommand command in read_commands)
             {
@@ -1288,10 +1286,10 @@ namespace it.dratefen.controls.wpf.ZKEY2ETH
 
             List<ZKEY2ETHCommand> write_commands = new List<ZKEY2ETHCommand>(Commands)
                 .FindAll(t =>
-                    t.AgentMasterCommand == AGENT_MASTER_COMMAND.SERVER ||
-                    t.AgentMasterCommand == AGENT_MASTER_COMMAND.TAG_COUNTER ||
-                    t.AgentMasterCommand == AGENT_MASTER_COMMAND.AO_TAG ||
-                    t.AgentMasterCommand == AGENT_MASTER_COMMAND.VAR_SIM_NR);
+                    t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_MULTIPLE_COILS ||
+                    t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_SINGLE_COIL ||
+                    t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_MULTIPLE_HOLDING_REGISTER ||
+                    t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_SINGLE_HOLDING_REGISTER);
 
             // Same packing as the read side, but over the write-type commands in their own
             // 512-byte area.

@@ -38,7 +38,7 @@ namespace it.dratefen.controls.wpf.ZKEY2ETH
 
         public byte Rs485ResourceId { get; set; }
 
-        TARGET_MODBUS_REQUEST_TYPE _TcpMbType = TARGET_MODBUS_REQUEST_TYPE.MB_HOLDING_REGISTER;
+        TARGET_MODBUS_REQUEST_TYPE _TcpMbType = TARGET_MODBUS_REQUEST_TYPE.HOLDING_REGISTER;
 
         public TARGET_MODBUS_REQUEST_TYPE TcpMbType
         {
@@ -99,7 +99,7 @@ namespace it.dratefen.controls.wpf.ZKEY2ETH
         };
 
         // "AGENT_MASTER_COMMAND" : command type
-        public AGENT_MASTER_COMMAND _AgentMasterCommand = AGENT_MASTER_COMMAND.READ_MB_BITWISE;
+        public AGENT_MASTER_COMMAND _AgentMasterCommand = AGENT_MASTER_COMMAND.READ_INPUT_REGISTER;
 
         public ushort _AgentMasterMbNr = 1;
 
@@ -179,13 +179,13 @@ namespace it.dratefen.controls.wpf.ZKEY2ETH
         {
             switch (_TcpMbType)
             {
-                case TARGET_MODBUS_REQUEST_TYPE.MB_COIL:
+                case TARGET_MODBUS_REQUEST_TYPE.COIL:
                     return " (0x " + regaddr.ToString().PadLeft(5, '0') + ")";
-                case TARGET_MODBUS_REQUEST_TYPE.MB_DISCRETE_INPUT:
+                case TARGET_MODBUS_REQUEST_TYPE.DISCRETE_INPUT:
                     return " (1x " + regaddr.ToString().PadLeft(5, '0') + ")";
-                case TARGET_MODBUS_REQUEST_TYPE.MB_INPUT_REGISTER:
+                case TARGET_MODBUS_REQUEST_TYPE.INPUT_REGISTER:
                     return " (3x " + regaddr.ToString().PadLeft(5, '0') + ")";
-                case TARGET_MODBUS_REQUEST_TYPE.MB_HOLDING_REGISTER:
+                case TARGET_MODBUS_REQUEST_TYPE.HOLDING_REGISTER:
                     return " (4x " + regaddr.ToString().PadLeft(5, '0') + ")";
                 default:
                     return " (4x " + regaddr.ToString().PadLeft(5, '0') + ")";
@@ -200,13 +200,13 @@ namespace it.dratefen.controls.wpf.ZKEY2ETH
         {
             switch (TcpMbType)
             {
-                case TARGET_MODBUS_REQUEST_TYPE.MB_COIL:
+                case TARGET_MODBUS_REQUEST_TYPE.COIL:
                     return fulladdr - MB_COIL_START;
-                case TARGET_MODBUS_REQUEST_TYPE.MB_DISCRETE_INPUT:
+                case TARGET_MODBUS_REQUEST_TYPE.DISCRETE_INPUT:
                     return fulladdr - MB_DISCRETE_INPUT_START;
-                case TARGET_MODBUS_REQUEST_TYPE.MB_INPUT_REGISTER:
+                case TARGET_MODBUS_REQUEST_TYPE.INPUT_REGISTER:
                     return fulladdr - MB_INPUT_REG_START;
-                case TARGET_MODBUS_REQUEST_TYPE.MB_HOLDING_REGISTER:
+                case TARGET_MODBUS_REQUEST_TYPE.HOLDING_REGISTER:
                     return fulladdr - MB_HOLDING_REG_START;
                 default:
                     return 0;
@@ -224,21 +224,21 @@ namespace it.dratefen.controls.wpf.ZKEY2ETH
             {
                 switch (AgentMasterCommand)
                 {
-                    case AGENT_MASTER_COMMAND.WRITE_MB_SINGLE_BIT:
+                    case AGENT_MASTER_COMMAND.READ_COILS:
                         return Convert.ToUInt16(AgentMasterMbNr % 8 == 0 ? AgentMasterMbNr / 8 : AgentMasterMbNr / 8 + 1);
-                    case AGENT_MASTER_COMMAND.WRITE_MB_MULTIPLE_BITWISE:
+                    case AGENT_MASTER_COMMAND.READ_HOLDING_REGISTER:
                         return Convert.ToUInt16(AgentMasterMbNr * 2);
-                    case AGENT_MASTER_COMMAND.READ_MB_BIT:
+                    case AGENT_MASTER_COMMAND.READ_DISCRETE_INPUTS:
                         return Convert.ToUInt16(AgentMasterMbNr % 8 == 0 ? AgentMasterMbNr / 8 : AgentMasterMbNr / 8 + 1);
-                    case AGENT_MASTER_COMMAND.READ_MB_BITWISE:
+                    case AGENT_MASTER_COMMAND.READ_INPUT_REGISTER:
                         return Convert.ToUInt16(AgentMasterMbNr * 2);
-                    case AGENT_MASTER_COMMAND.WRITE_MB_SINGLE:
+                    case AGENT_MASTER_COMMAND.WRITE_SINGLE_COIL:
                         return 1;
-                    case AGENT_MASTER_COMMAND.WRITE_MB_MULTIPLE_BIT:
+                    case AGENT_MASTER_COMMAND.WRITE_MULTIPLE_COILS:
                         return Convert.ToUInt16(AgentMasterMbNr % 8 == 0 ? AgentMasterMbNr / 8 : AgentMasterMbNr / 8 + 1);
-                    case AGENT_MASTER_COMMAND.WRITE_MB_MASK:
+                    case AGENT_MASTER_COMMAND.WRITE_SINGLE_HOLDING_REGISTER:
                         return 2;
-                    case AGENT_MASTER_COMMAND.READ_MB_BITWISE_SE:
+                    case AGENT_MASTER_COMMAND.WRITE_MULTIPLE_HOLDING_REGISTER:
                         return Convert.ToUInt16(AgentMasterMbNr * 2);
                     default:
                         return AgentMasterMbNr;
@@ -253,10 +253,10 @@ namespace it.dratefen.controls.wpf.ZKEY2ETH
             get
             {
                 // Only these four command types count as reads; every other type reports "W".
-                if (AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_MB_SINGLE_BIT ||
-                    AgentMasterCommand == AGENT_MASTER_COMMAND.READ_MB_BIT ||
-                    AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_MB_MULTIPLE_BITWISE ||
-                    AgentMasterCommand == AGENT_MASTER_COMMAND.READ_MB_BITWISE)
+                if (AgentMasterCommand == AGENT_MASTER_COMMAND.READ_COILS ||
+                    AgentMasterCommand == AGENT_MASTER_COMMAND.READ_DISCRETE_INPUTS ||
+                    AgentMasterCommand == AGENT_MASTER_COMMAND.READ_HOLDING_REGISTER ||
+                    AgentMasterCommand == AGENT_MASTER_COMMAND.READ_INPUT_REGISTER)
                 {
                     return "R";
                 }

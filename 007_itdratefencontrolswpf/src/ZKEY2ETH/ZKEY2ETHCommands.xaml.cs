@@ -231,25 +231,22 @@ namespace it.dratefen.controls.wpf.ZKEY2ETH
 
             command.AgentMasterCommand = (AGENT_MASTER_COMMAND)comboBox.SelectedItem;
 
-            // The Modbus request type follows the chosen command: plain reads and writes use
-            // HOLDING, input reads use INPUT, the bootloader uses EXTERNAL, and everything else
+            // The Modbus request type follows the chosen command: holding-register commands use
+            // HOLDING_REGISTER, input-register reads use INPUT_REGISTER, and everything else
             // uses COIL.
             switch (command.AgentMasterCommand)
             {
-                case AGENT_MASTER_COMMAND.RS485_READ:
-                case AGENT_MASTER_COMMAND.RS485_WRITE:
-                case AGENT_MASTER_COMMAND.RS485_READWRITE:
-                    command.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.HOLDING;
+                case AGENT_MASTER_COMMAND.READ_HOLDING_REGISTER:
+                case AGENT_MASTER_COMMAND.WRITE_SINGLE_HOLDING_REGISTER:
+                case AGENT_MASTER_COMMAND.WRITE_MULTIPLE_HOLDING_REGISTER:
+                    command.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.HOLDING_REGISTER;
                     break;
-                case AGENT_MASTER_COMMAND.RS485_INPUT_READ:
-                    command.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.INPUT;
+                case AGENT_MASTER_COMMAND.READ_INPUT_REGISTER:
+                    command.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.INPUT_REGISTER;
                     break;
-                case AGENT_MASTER_COMMAND.BOOTLOADER:
-                    command.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.EXTERNAL;
-                    break;
-                case AGENT_MASTER_COMMAND.RS485_CONFIGURATION_READ:
-                case AGENT_MASTER_COMMAND.RS485_CONFIGURATION_WRITE:
-                case AGENT_MASTER_COMMAND.INFO:
+                case AGENT_MASTER_COMMAND.READ_COILS:
+                case AGENT_MASTER_COMMAND.WRITE_SINGLE_COIL:
+                case AGENT_MASTER_COMMAND.READ_DISCRETE_INPUTS:
                     command.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.COIL;
                     break;
                 default:
@@ -267,16 +264,16 @@ namespace it.dratefen.controls.wpf.ZKEY2ETH
             if (command is null)
                 return;
 
-            // Endian swap is meaningful only for configuration read/write and INFO. For any other
-            // command the choice is forced back to DISABLED without calling Modified.
-            if (command.AgentMasterCommand != AGENT_MASTER_COMMAND.RS485_CONFIGURATION_READ &&
-                command.AgentMasterCommand != AGENT_MASTER_COMMAND.RS485_CONFIGURATION_WRITE &&
-                command.AgentMasterCommand != AGENT_MASTER_COMMAND.INFO)
+            // Endian swap is meaningful only for READ_COILS, WRITE_SINGLE_COIL and READ_DISCRETE_INPUTS. For any other
+            // command the choice is forced back to NONE without calling Modified.
+            if (command.AgentMasterCommand != AGENT_MASTER_COMMAND.READ_COILS &&
+                command.AgentMasterCommand != AGENT_MASTER_COMMAND.WRITE_SINGLE_COIL &&
+                command.AgentMasterCommand != AGENT_MASTER_COMMAND.READ_DISCRETE_INPUTS)
             {
                 // Setting SelectedItem re-raises SelectionChanged; the second pass ends in the
                 // same branch, so this does not loop.
-                comboBox.SelectedItem = ENDIAN_SWAP.DISABLED;
-                command.EndianSwap = ENDIAN_SWAP.DISABLED;
+                comboBox.SelectedItem = ENDIAN_SWAP.NONE;
+                command.EndianSwap = ENDIAN_SWAP.NONE;
 
                 return;
             }
@@ -295,11 +292,10 @@ namespace it.dratefen.controls.wpf.ZKEY2ETH
             if (command is null) 
                 return;
 
-            // Read-only and bootloader commands keep their current write mode; the selection is
+            // READ_HOLDING_REGISTER and READ_COILS commands keep their current write mode; the selection is
             // ignored.
-            if (command.AgentMasterCommand == AGENT_MASTER_COMMAND.RS485_READ ||
-                command.AgentMasterCommand == AGENT_MASTER_COMMAND.BOOTLOADER ||
-                command.AgentMasterCommand == AGENT_MASTER_COMMAND.RS485_CONFIGURATION_READ)
+            if (command.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_HOLDING_REGISTER ||
+                command.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_COILS)
                 return;
 
             command.WriteMode = (TARGET_WRITE_MODE)comboBox.SelectedItem;
@@ -320,9 +316,8 @@ namespace it.dratefen.controls.wpf.ZKEY2ETH
 
             // Same command set as WriteMode_SelectionChanged. Both lists must be kept in step, or
             // the combo box will be enabled where the choice is then discarded.
-            if (command.AgentMasterCommand == AGENT_MASTER_COMMAND.RS485_READ ||
-                command.AgentMasterCommand == AGENT_MASTER_COMMAND.BOOTLOADER ||
-                command.AgentMasterCommand == AGENT_MASTER_COMMAND.RS485_CONFIGURATION_READ)
+            if (command.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_HOLDING_REGISTER ||
+                command.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_COILS)
             {
                 comboBox.IsEnabled = false;
                 comboBox.IsHitTestVisible = false;
@@ -470,7 +465,7 @@ namespace it.dratefen.controls.wpf.ZKEY2ETH
             // The 500 minimum applies only while the Modbus client is enabled, and only when the
             // cell loses focus. While typing, lower values such as "5" are accepted so the user
             // can go on to enter "500".
-            if (VM.ZE_PARAM_MB_CLIENT_EN == CONFIG_ENABLE_ENUM.ENABLE)
+            if (VM.ZE_PARAM_MB_CLIENT_EN == CONFIG_ENABLE_ENUM.ENABLED)
             {
                 if (command.WriteTimeout < MIN_TRIGGER_TIMEOUT_ON_MBCLIENT_TCP_ENABLED)
                 {

@@ -1,3 +1,4 @@
+using it.dratefen.controls.Devices;
 using System;
 using System.Collections.ObjectModel;
 using System.Windows;
@@ -8,7 +9,6 @@ using it.dratefen.modules;
 using it.dratefen.modules.Types;
 using it.dratefen.rnet.contracts;
 using it.dratefen.rnet.contracts.Configuration;
-using it.dratefen.depot;
 using static it.dratefen.controls.wpf.ZKEY2ETH.ZKEY2ETHViewModel;
 using it.dratefen.lang;
 using it.dratefen.rnet.contracts.Items;
@@ -136,6 +136,7 @@ namespace it.dratefen.controls.wpf.ZKEY2ETH
         #region OTHER
         public string ModelCode => string.Empty;
         public bool ModelCodeError { get; set; }
+        public Exception ErrorEx { get; set; }
         /// <summary>
         /// Reports true once the last tab is reached.
         /// </summary>
@@ -196,7 +197,7 @@ namespace it.dratefen.controls.wpf.ZKEY2ETH
         {
             Adapter.Connect();
 
-            VM.Read(WriteMode.READ_FROM_ALIAS_MEMORY, 1);
+            VM.Read(WriteMode.Password, 1);
 
             return VM.PASSWORD == password;
         }
@@ -227,7 +228,7 @@ namespace it.dratefen.controls.wpf.ZKEY2ETH
         /// </summary>
         public bool ReadFromModbus()
         {
-            VM.ReadData(WriteMode.NONE);
+            VM.ReadData(WriteMode.Parameters);
             password = VM.ZE_PARAM_WEBSRV_PSW;
             
             Ready = true;
@@ -264,13 +265,13 @@ namespace it.dratefen.controls.wpf.ZKEY2ETH
 
             // Settings are written first, then command 1 and then command 5 are sent through alias
             // memory; the commands act on the data just written.
-            VM.WriteData(WriteMode.NONE);
+            VM.WriteData(WriteMode.Parameters);
 
             VM.COMMAND = 1;
-            VM.Write(WriteMode.WRITE_TO_ALIAS_MEMORY, 1);
+            VM.Write(WriteMode.Commands, 1);
 
             VM.COMMAND = 5;
-            VM.Write(WriteMode.WRITE_TO_ALIAS_MEMORY, 1);
+            VM.Write(WriteMode.Commands, 1);
 
             // The web server password just sent becomes the expected password for later checks.
             password = VM.ZE_PARAM_WEBSRV_PSW;

@@ -54,7 +54,7 @@ namespace it.dratefen.controls.wpf.ZKEYE {
 		/// </summary>
 		public ZKEYEDescriptor Rtu {
 			get {
-				return new ZKEYEDescriptor();
+				return new ZKEYEDescriptor(null);
 			}
 		}
 
@@ -285,7 +285,7 @@ namespace it.dratefen.controls.wpf.ZKEYE {
 			CurrFwVersion = FwVersions.Where(item => item.Id <= Convert.ToInt16(Version)).Last();
 		}
 
-		public void ReadData(WriteMode mode = WriteMode.ALL_CNF_PARAMS) {
+		public void ReadData(WriteMode mode = WriteMode.Parameters) {
 			// 21 equals ZKEYE_RW_ADDRESS_BLOCK_SIZE.
 			Read(mode, 21);
 			CurrFwVersion = FwVersions.Where(item => item.Id <= Convert.ToInt16(Version)).Last();
@@ -293,8 +293,8 @@ namespace it.dratefen.controls.wpf.ZKEYE {
 			CommandsToView();
 		}
 
-		public void WriteData(WriteMode mode = WriteMode.ALL_CNF_PARAMS) {
-			if (!mode.Equals(WriteMode.ETHERNET_IP_PROCESS_DATA)) {
+		public void WriteData(WriteMode mode = WriteMode.Parameters) {
+			if (!mode.Equals(WriteMode.Tests)) {
 				// The rows go into the model first so that Write sends the current grid. This step
 				// can throw on a mapping over 512 bytes, and then nothing is written.
 				CommandsToModel();
@@ -321,12 +321,12 @@ namespace it.dratefen.controls.wpf.ZKEYE {
 
 		public void ReadTest() {
 			// 100 equals ZKEYE_ETHIP_MEM_BLOCK_SIZE and ZKEYE_ETHIP_FIFO_BLOCK_SIZE.
-			Read(WriteMode.ETHERNET_IP_PROCESS_DATA, 100);
+			Read(WriteMode.Tests, 100);
 			// The offset's decimal digits are read as hex, so a stored 10 becomes 0x10, which is
 			// 16.
 			ReadableEthernetIpMemoryToView(Convert.ToUInt16(CurrEthIpStartHexAddressOffset.ToString(), 16));
 			WriteableEthernetIpMemoryToView(Convert.ToUInt16(CurrEthIpStartHexAddressOffset.ToString(), 16));
-			Read(WriteMode.SERIAL_TRAFFIC_MONITOR, 100);
+			Read(WriteMode.Log, 100);
 			SerialTrafficToView();
 			RaiseEventEthernetIpReadMemory();
 			RaiseEventEthernetIpWriteMemory();
@@ -597,7 +597,7 @@ namespace it.dratefen.controls.wpf.ZKEYE {
 		/// Null or empty text counts as unavailable; any other text must parse as a UInt16 or
 		/// Convert throws. Only rows with the same command type, port and slave address can clash.
 		/// </summary>
-		public Boolean IsTargetAddressAvailable(string strAddr, AGENT_MASTER_COMMAND regType = AGENT_MASTER_COMMAND.READ_COIL, TARGET_CONNECTED_TO Port = TARGET_CONNECTED_TO.X7, byte Slave_Addr = 0) {
+		public Boolean IsTargetAddressAvailable(string strAddr, AGENT_MASTER_COMMAND regType = AGENT_MASTER_COMMAND.READ_COILS, TARGET_CONNECTED_TO Port = TARGET_CONNECTED_TO.PORT_1, byte Slave_Addr = 0) {
 			if (string.IsNullOrEmpty(strAddr)) {
 				return false;
 			}
@@ -616,7 +616,7 @@ namespace it.dratefen.controls.wpf.ZKEYE {
 		/// keepNames drops the _id suffix, so a fresh row is then named plain COMMAND.
 		/// </summary>
 		public void AddCommand(ZKEYECommand tcommand = null, bool keepNames = false) {
-			AGENT_MASTER_COMMAND regType = (tcommand == null) ? AGENT_MASTER_COMMAND.READ_COIL : tcommand.AgentMasterCommand;
+			AGENT_MASTER_COMMAND regType = (tcommand == null) ? AGENT_MASTER_COMMAND.READ_COILS : tcommand.AgentMasterCommand;
 			int idOrig = Commands.Count > 0 ? Commands.Last().IdOrig + 1 : 0;
 
 			UInt16 firstAvailableAddr = GetNewAvailableTargetAddress(tcommand);
@@ -702,20 +702,20 @@ namespace it.dratefen.controls.wpf.ZKEYE {
 				// the command type plus the register address. For example, holding register 5
 				// becomes MB_HOLDING_REG_START + 5, and other command types give 0.
 				switch( command.AgentMasterCommand ) {
-					case AGENT_MASTER_COMMAND.READ_DISCRETE_INPUT:
+					case AGENT_MASTER_COMMAND.READ_DISCRETE_INPUTS:
 						rs485RegAddrOffset = command.MB_DISCRETE_INPUT_START + command.Rs485RegAddr;
 						break;
 					case AGENT_MASTER_COMMAND.READ_INPUT_REGISTER:
 						rs485RegAddrOffset = command.MB_INPUT_REG_START + command.Rs485RegAddr;
 						break;
-					case AGENT_MASTER_COMMAND.READ_COIL:
-					case AGENT_MASTER_COMMAND.WRITE_COIL:
-					case AGENT_MASTER_COMMAND.WRITE_COIL_TOGGLE:
+					case AGENT_MASTER_COMMAND.READ_COILS:
+					case AGENT_MASTER_COMMAND.WRITE_SINGLE_COIL:
+					case AGENT_MASTER_COMMAND.WRITE_MULTIPLE_COILS:
 						rs485RegAddrOffset = command.MB_COIL_START + command.Rs485RegAddr;
 						break;
 					case AGENT_MASTER_COMMAND.READ_HOLDING_REGISTER:
-					case AGENT_MASTER_COMMAND.WRITE_HOLDING_REGISTER:
-					case AGENT_MASTER_COMMAND.WRITE_HOLDING_REGISTER_32:
+					case AGENT_MASTER_COMMAND.WRITE_SINGLE_HOLDING_REGISTER:
+					case AGENT_MASTER_COMMAND.WRITE_MULTIPLE_HOLDING_REGISTER:
 						rs485RegAddrOffset = command.MB_HOLDING_REG_START + command.Rs485RegAddr;
 						break;
 					default:
@@ -865,19 +865,19 @@ namespace it.dratefen.controls.wpf.ZKEYE {
 			// Only a sum of zero counts as unmapped. One command at offset 0 with the others
 			// elsewhere counts as mapped, while a lone read command at 0 is repacked every time,
 			// to the same offset.
-			var commands = new List<ZKEYECommand>(Commands).FindAll(t => t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_COIL 
+			var commands = new List<ZKEYECommand>(Commands).FindAll(t => t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_COILS 
 																		|| t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_INPUT_REGISTER
-																		|| t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_DISCRETE_INPUT
+																		|| t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_DISCRETE_INPUTS
 																		|| t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_HOLDING_REGISTER);
-			return commands.Select(t => t.AgentMasterMapAddr).Sum() > 0; //check wether every command is mapped at an offset of 0 = = not yet mapped
+			return commands.Select(t => (int)t.AgentMasterMapAddr).Sum() > 0; //check wether every command is mapped at an offset of 0 = = not yet mapped
 		}
 
 		public Boolean HasBeenMappedEthernetIpWriteMemory() {
-			var commands = new List<ZKEYECommand>(Commands).FindAll(t => t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_COIL 
-																		|| t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_COIL_TOGGLE
-																		|| t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_HOLDING_REGISTER
-																		|| t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_HOLDING_REGISTER_32);
-			return commands.Select(t => t.AgentMasterMapAddr).Sum() > 0; //check wether every command is mapped at an offset of 0 = = not yet mapped
+			var commands = new List<ZKEYECommand>(Commands).FindAll(t => t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_SINGLE_COIL 
+																		|| t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_MULTIPLE_COILS
+																		|| t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_SINGLE_HOLDING_REGISTER
+																		|| t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_MULTIPLE_HOLDING_REGISTER);
+			return commands.Select(t => (int)t.AgentMasterMapAddr).Sum() > 0; //check wether every command is mapped at an offset of 0 = = not yet mapped
 		}
 
 		public void CalculateCommandEthernetIpReadAddressOffsets( int baseAddress ) {
@@ -900,9 +900,9 @@ namespace it.dratefen.controls.wpf.ZKEYE {
 		/// </summary>
 		private void CalculateReadAddresses( int baseAddress) {
 			var baseOffset = baseAddress;
-			var commandList = new List<ZKEYECommand>(Commands).FindAll(t => t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_COIL 
+			var commandList = new List<ZKEYECommand>(Commands).FindAll(t => t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_COILS 
 																		|| t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_INPUT_REGISTER
-																		|| t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_DISCRETE_INPUT
+																		|| t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_DISCRETE_INPUTS
 																		|| t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_HOLDING_REGISTER);
 			//assegna offset cumulato
 			foreach (ZKEYECommand cm in commandList) {
@@ -926,10 +926,10 @@ namespace it.dratefen.controls.wpf.ZKEYE {
 		/// </summary>
 		private void CalculateWriteAddresses( int baseAddress ) {
 			var baseOffset = baseAddress;
-			var commandList = new List<ZKEYECommand>(Commands).FindAll(t => t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_COIL 
-																		|| t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_COIL_TOGGLE
-																		|| t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_HOLDING_REGISTER
-																		|| t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_HOLDING_REGISTER_32);
+			var commandList = new List<ZKEYECommand>(Commands).FindAll(t => t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_SINGLE_COIL 
+																		|| t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_MULTIPLE_COILS
+																		|| t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_SINGLE_HOLDING_REGISTER
+																		|| t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_MULTIPLE_HOLDING_REGISTER);
 			//assegna offset cumulato
 			foreach (ZKEYECommand cm in commandList) {
 				cm.AgentMasterMapAddr = Convert.ToUInt16(baseOffset);
@@ -950,9 +950,9 @@ namespace it.dratefen.controls.wpf.ZKEYE {
 		private int GetAgentMasterInputLen() {
 			var max = 0;
 			var len = ZE_PARAM_COMMANDS_LEN;
-			var commandList = new List<ZKEYECommand>(Commands).FindAll(t => t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_COIL 
+			var commandList = new List<ZKEYECommand>(Commands).FindAll(t => t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_COILS 
 																	  || t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_INPUT_REGISTER
-																	  || t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_DISCRETE_INPUT
+																	  || t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_DISCRETE_INPUTS
 																	  || t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_HOLDING_REGISTER);
 			foreach (ZKEYECommand cm in commandList) {
 				// The length is the furthest end offset, not the sum of sizes, so gaps count.
@@ -963,7 +963,7 @@ namespace it.dratefen.controls.wpf.ZKEYE {
 				}
 			}
 			//extra 9 byte se abilitate le diagnostiche
-			if (ZE_PARAM_MB_ETHERIP_DIAGNOSTIC == CONFIG_ENABLE_ENUM.ENABLE) {
+			if (ZE_PARAM_MB_ETHERIP_DIAGNOSTIC == CONFIG_ENABLE_ENUM.ENABLED) {
 				max += 9;
 			}
 			return max;
@@ -972,10 +972,10 @@ namespace it.dratefen.controls.wpf.ZKEYE {
 		private int GetAgentMasterOutputLen() {
 			var max = 0;
 			var len = ZE_PARAM_COMMANDS_LEN;
-			var commandList = new List<ZKEYECommand>(Commands).FindAll(t => t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_COIL 
-																		|| t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_COIL_TOGGLE
-																		|| t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_HOLDING_REGISTER
-																		|| t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_HOLDING_REGISTER_32);
+			var commandList = new List<ZKEYECommand>(Commands).FindAll(t => t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_SINGLE_COIL 
+																		|| t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_MULTIPLE_COILS
+																		|| t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_SINGLE_HOLDING_REGISTER
+																		|| t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_MULTIPLE_HOLDING_REGISTER);
 			foreach (ZKEYECommand cm in commandList) {
 				Int32 temp = cm.AgentMasterMapAddr + cm.ByteSizeEthernetIpArray;
 				if (temp > max) {
@@ -1029,10 +1029,10 @@ namespace it.dratefen.controls.wpf.ZKEYE {
 			// "0x77644405".
 			var strBuilder = new StringBuilder();
 			strBuilder.Append("0x77640005");
-			if (ZE_PARAM_MB_ETHERIP_OT_IDLE_HEAD == CONFIG_ENABLE_ENUM.ENABLE) {
+			if (ZE_PARAM_MB_ETHERIP_OT_IDLE_HEAD == CONFIG_ENABLE_ENUM.ENABLED) {
 				strBuilder[7] = '4';
 			}
-			if (ZE_PARAM_MB_ETHERIP_TO_IDLE_HEAD == CONFIG_ENABLE_ENUM.ENABLE) {
+			if (ZE_PARAM_MB_ETHERIP_TO_IDLE_HEAD == CONFIG_ENABLE_ENUM.ENABLED) {
 				strBuilder[6] = '4';
 			}
 			sb.Append(strBuilder);

@@ -220,32 +220,32 @@ namespace it.dratefen.controls.wpf.ZKEYE
 
             command.AgentMasterCommand = (AGENT_MASTER_COMMAND)comboBox.SelectedItem;
 
-            // Every command maps to the request type the target side uses; unlisted commands fall
-            // back to READ_WRITE, the same as the holding-register group.
+            // Every command maps to the Modbus table the target side uses; unlisted commands fall
+            // back to HOLDING_REGISTER, the same as the holding-register group.
             switch (command.AgentMasterCommand)
             {
                 case AGENT_MASTER_COMMAND.READ_COILS:
-                case AGENT_MASTER_COMMAND.READ_INPUT_DISCRETE:
-                case AGENT_MASTER_COMMAND.READ_INPUT_REGS:
-                    command.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.READ;
+                case AGENT_MASTER_COMMAND.WRITE_SINGLE_COIL:
+                case AGENT_MASTER_COMMAND.WRITE_MULTIPLE_COILS:
+                    command.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.COIL;
                     break;
 
-                case AGENT_MASTER_COMMAND.WRITE_COIL:
-                    command.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.WRITE;
+                case AGENT_MASTER_COMMAND.READ_DISCRETE_INPUTS:
+                    command.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.DISCRETE_INPUT;
                     break;
 
-                case AGENT_MASTER_COMMAND.GET_DEVICE_ID:
-                    command.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.DIAGNOSTIC;
+                case AGENT_MASTER_COMMAND.READ_INPUT_REGISTER:
+                    command.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.INPUT_REGISTER;
                     break;
 
-                case AGENT_MASTER_COMMAND.WRITE_HOLDING:
-                case AGENT_MASTER_COMMAND.READ_HOLDING_REGS:
-                case AGENT_MASTER_COMMAND.READ_HOLDING_BYTE:
-                    command.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.READ_WRITE;
+                case AGENT_MASTER_COMMAND.WRITE_MULTIPLE_HOLDING_REGISTER:
+                case AGENT_MASTER_COMMAND.READ_HOLDING_REGISTER:
+                case AGENT_MASTER_COMMAND.WRITE_SINGLE_HOLDING_REGISTER:
+                    command.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.HOLDING_REGISTER;
                     break;
 
                 default:
-                    command.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.READ_WRITE;
+                    command.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.HOLDING_REGISTER;
                     break;
             }
 
@@ -260,9 +260,9 @@ namespace it.dratefen.controls.wpf.ZKEYE
 
             // Byte order only applies to the holding-register commands; for any other command the
             // selection is forced back to NONE and the method returns before Modified is called.
-            if (command.AgentMasterCommand != AGENT_MASTER_COMMAND.READ_HOLDING_REGS
-                && command.AgentMasterCommand != AGENT_MASTER_COMMAND.READ_HOLDING_BYTE
-                && command.AgentMasterCommand != AGENT_MASTER_COMMAND.WRITE_HOLDING)
+            if (command.AgentMasterCommand != AGENT_MASTER_COMMAND.READ_HOLDING_REGISTER
+                && command.AgentMasterCommand != AGENT_MASTER_COMMAND.WRITE_SINGLE_HOLDING_REGISTER
+                && command.AgentMasterCommand != AGENT_MASTER_COMMAND.WRITE_MULTIPLE_HOLDING_REGISTER)
             {
                 comboBox.SelectedItem = ENDIAN_SWAP.NONE;
                 command.EndianSwap = ENDIAN_SWAP.NONE;
@@ -282,9 +282,9 @@ namespace it.dratefen.controls.wpf.ZKEYE
             if (command == null)
                 return;
 
-            // With READ_HOLDING_BYTE the write mode is kept as it is, whatever the combo box now
+            // With READ_HOLDING_REGISTER the write mode is kept as it is, whatever the combo box now
             // shows.
-            if (command.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_HOLDING_BYTE)
+            if (command.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_HOLDING_REGISTER)
                 return;
 
             command.WriteMode = (TARGET_WRITE_MODE)comboBox.SelectedItem;
@@ -303,10 +303,10 @@ namespace it.dratefen.controls.wpf.ZKEYE
             var oldForeground = comboBox.Foreground;
             var oldBackground = comboBox.Background;
             var grayBrush = new System.Windows.Media.SolidColorBrush(System.Windows.Media.Colors.DarkGray);
-            // The editor is greyed and made unreachable for READ_HOLDING_BYTE; the else branch
+            // The editor is greyed and made unreachable for READ_HOLDING_REGISTER; the else branch
             // restores it because the same editing element can be reused for another row whose
             // command allows a write mode.
-            if (command.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_HOLDING_BYTE)
+            if (command.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_HOLDING_REGISTER)
             {
                 comboBox.IsEnabled = false;
                 comboBox.IsHitTestVisible = false;

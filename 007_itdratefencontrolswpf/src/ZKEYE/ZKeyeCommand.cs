@@ -97,21 +97,21 @@ namespace it.dratefen.controls.wpf.ZKEYE
         {
             get
             {
-                if(AgentMasterCommand == AGENT_MASTER_COMMAND.AGENT_MASTER_COMMAND_MB_READ_COILS)
+                if(AgentMasterCommand == AGENT_MASTER_COMMAND.READ_COILS)
                     return Convert.ToUInt16( AgentMasterMbNr % 8 == 0 ? AgentMasterMbNr / 8 : AgentMasterMbNr / 8 + 1);
-                if (AgentMasterCommand == AGENT_MASTER_COMMAND.AGENT_MASTER_COMMAND_MB_READ_HOLDING_REGISTER)
+                if (AgentMasterCommand == AGENT_MASTER_COMMAND.READ_HOLDING_REGISTER)
                     return Convert.ToUInt16(AgentMasterMbNr * 2);
-                if (AgentMasterCommand == AGENT_MASTER_COMMAND.AGENT_MASTER_COMMAND_MB_READ_INPUT_DISCRETE)
+                if (AgentMasterCommand == AGENT_MASTER_COMMAND.READ_DISCRETE_INPUTS)
                     return Convert.ToUInt16(AgentMasterMbNr % 8 == 0 ? AgentMasterMbNr / 8 : AgentMasterMbNr / 8 + 1);
-                if (AgentMasterCommand == AGENT_MASTER_COMMAND.AGENT_MASTER_COMMAND_MB_READ_INPUT_REGISTER)
+                if (AgentMasterCommand == AGENT_MASTER_COMMAND.READ_INPUT_REGISTER)
                     return Convert.ToUInt16(AgentMasterMbNr * 2);
-                if (AgentMasterCommand == AGENT_MASTER_COMMAND.AGENT_MASTER_COMMAND_MB_WRITE_COILS)
+                if (AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_SINGLE_COIL)
                     return 1;
-                if (AgentMasterCommand == AGENT_MASTER_COMMAND.AGENT_MASTER_COMMAND_MB_WRITE_COIL)
+                if (AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_MULTIPLE_COILS)
                     return Convert.ToUInt16(AgentMasterMbNr % 8 == 0 ? AgentMasterMbNr / 8 : AgentMasterMbNr / 8 + 1);
-                if (AgentMasterCommand == AGENT_MASTER_COMMAND.AGENT_MASTER_COMMAND_MB_WRITE_HOLDING_REGISTER)
+                if (AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_SINGLE_HOLDING_REGISTER)
                     return 2;
-                if (AgentMasterCommand == AGENT_MASTER_COMMAND.AGENT_MASTER_COMMAND_MB_WRITE_HOLDING_REGISTERS)
+                if (AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_MULTIPLE_HOLDING_REGISTER)
                     return Convert.ToUInt16(AgentMasterMbNr * 2);
                 return AgentMasterMbNr;
             }
@@ -124,10 +124,10 @@ namespace it.dratefen.controls.wpf.ZKEYE
         public string AgentDirection { 
             get
             {
-                if (AgentMasterCommand == AGENT_MASTER_COMMAND.AGENT_MASTER_COMMAND_MB_READ_INPUT_DISCRETE ||
-                    AgentMasterCommand == AGENT_MASTER_COMMAND.AGENT_MASTER_COMMAND_MB_READ_INPUT_REGISTER ||
-                    AgentMasterCommand == AGENT_MASTER_COMMAND.AGENT_MASTER_COMMAND_MB_READ_COILS ||
-                    AgentMasterCommand == AGENT_MASTER_COMMAND.AGENT_MASTER_COMMAND_MB_READ_HOLDING_REGISTER
+                if (AgentMasterCommand == AGENT_MASTER_COMMAND.READ_DISCRETE_INPUTS ||
+                    AgentMasterCommand == AGENT_MASTER_COMMAND.READ_INPUT_REGISTER ||
+                    AgentMasterCommand == AGENT_MASTER_COMMAND.READ_COILS ||
+                    AgentMasterCommand == AGENT_MASTER_COMMAND.READ_HOLDING_REGISTER
                     )
                     return "R";
                 return "W";
@@ -163,7 +163,7 @@ namespace it.dratefen.controls.wpf.ZKEYE
         /// Writing this public field directly bypasses the setter, so no change events are raised
         /// and the address label is not rebuilt.
         /// </summary>
-        public AGENT_MASTER_COMMAND _AgentMasterCommand = AGENT_MASTER_COMMAND.AGENT_MASTER_COMMAND_MB_READ_INPUT_REGISTER;
+        public AGENT_MASTER_COMMAND _AgentMasterCommand = AGENT_MASTER_COMMAND.READ_INPUT_REGISTER;
         public ushort _AgentMasterMbNr = 1;
         public ObservableCollection<XmlRegistry> TargetResources { get; set; }
 

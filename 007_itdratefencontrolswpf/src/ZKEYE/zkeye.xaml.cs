@@ -1,4 +1,4 @@
-using it.dratefen.controls.wpf.Commons;
+using it.dratefen.controls.Devices;
 using it.dratefen.lang;
 using it.dratefen.log;
 using it.dratefen.modules;
@@ -6,9 +6,7 @@ using it.dratefen.modules.Types;
 using it.dratefen.rnet.contracts;
 using it.dratefen.rnet.contracts.Configuration;
 using it.dratefen.rnet.contracts.Items;
-using it.dratefen.selrializer.helpers;
 using it.dratefen.ui;
-using it.dratefen.ui.core;
 using System;
 using System.Collections.ObjectModel;
 using System.Reflection;
@@ -24,7 +22,7 @@ namespace it.dratefen.controls.wpf.ZKEYE
     public partial class ZKEYE : EasyControl, IEasyControl, IRtuConfiguration, IFirmware
     {
 
-        public ZKEYEViewModel VM = new ZKEYEViewModel();
+        public ZKEYEViewModel VM = new ZKEYEViewModel(null);
 
         private ZKEYETest testComponent = new ZKEYETest();
 
@@ -125,6 +123,7 @@ namespace it.dratefen.controls.wpf.ZKEYE
         public bool Init => VM.Init;
         public string ModelCode => string.Empty;
         public bool ModelCodeError { get; set; }
+        public Exception ErrorEx { get; set; }
         #endregion
         #region CONTRACT MANAGMENT
 
@@ -197,13 +196,13 @@ namespace it.dratefen.controls.wpf.ZKEYE
         }
 
         /// <summary>
-        /// Connects, reads the configuration from file mode and compares the device password with
+        /// Connects, reads the password registers and compares the device password with
         /// the one given to SetPassword.
         /// </summary>
         public bool IsValidPassword()
         {
             Adapter.Connect();
-            VM.Read(WriteMode.File, 1);
+            VM.Read(WriteMode.Password, 1);
             return VM.PASSWORD == password;
         }
 
@@ -234,7 +233,7 @@ namespace it.dratefen.controls.wpf.ZKEYE
         /// </summary>
         public bool ReadFromModbus()
         {
-            VM.ReadData(WriteMode.Configuration);
+            VM.ReadData(WriteMode.Parameters);
             password = VM.ZE_PARAM_WEBSRV_PSW;
             Ready = true;
 
@@ -264,7 +263,7 @@ namespace it.dratefen.controls.wpf.ZKEYE
             // sent last; the device interprets these codes, so their order is kept as is.
             VM.COMMAND = 250;
             VM.Write();
-            VM.WriteData(WriteMode.Configuration);
+            VM.WriteData(WriteMode.Parameters);
             VM.COMMAND = 1;
             VM.Write();
 

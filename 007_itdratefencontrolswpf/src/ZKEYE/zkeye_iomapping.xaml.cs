@@ -1,4 +1,3 @@
-using it.dratefen.controls.wpf.Commons;
 using it.dratefen.controls.wpf.Protocols.EthernetIP.EDS;
 using it.dratefen.lang;
 using it.dratefen.log;
@@ -67,7 +66,7 @@ namespace it.dratefen.controls.wpf.ZKEYE
         {
             try
             {
-                VM.CalculateCommandEthernetIpReadAddressOffsets();
+                VM.CalculateCommandEthernetIpReadAddressOffsets(ZKEYEViewModel.ETHERNETIP_READ_MEMORY_BASE_ADDRESS);
             }
             catch (Exception ex)
             {
@@ -79,7 +78,7 @@ namespace it.dratefen.controls.wpf.ZKEYE
         {
             try
             {
-                VM.CalculateCommandEthernetIpWriteAddressOffsets();
+                VM.CalculateCommandEthernetIpWriteAddressOffsets(ZKEYEViewModel.ETHERNETIP_WRITE_MEMORY_BASE_ADDRESS);
             }
             catch (Exception ex)
             {

@@ -1,7 +1,5 @@
-using it.dratefen.controls.wpf.Commons;
 using it.dratefen.log;
 using it.dratefen.ui;
-using it.dratefen.ui.core;
 using System;
 using System.Windows;
 using System.Windows.Controls;

@@ -1,3 +1,4 @@
+using it.dratefen.controls.Devices;
 using it.dratefen.modules;
 using it.dratefen.modules.Types;
 using it.dratefen.rnet.contracts;
@@ -127,6 +128,28 @@ namespace it.dratefen.controls.wpf.ZKEYHW3 {
 
         public bool ModelCodeError { get; set; }
 
+        public Exception ErrorEx { get; set; }
+
+        public void OpenTestForm() {
+            throw new NotSupportedException();
+        }
+
+        private void WritePeerRuleClient( ObservableCollection<PeerRuleClient> rules ) {
+            throw new NotSupportedException();
+        }
+
+        private void WritePeerRuleServer( ObservableCollection<PeerRuleServer> rules ) {
+            throw new NotSupportedException();
+        }
+
+        private ObservableCollection<PeerRuleClient> ReadPeerRuleClient() {
+            throw new NotSupportedException();
+        }
+
+        private ObservableCollection<PeerRuleServer> ReadPeerRuleServer() {
+            throw new NotSupportedException();
+        }
+
         public bool NextTab() {
             // The index is not bounded; the return value is true once the last tab is selected.
             tab.SelectedIndex++;
@@ -157,7 +180,7 @@ namespace it.dratefen.controls.wpf.ZKEYHW3 {
             // stored on the device.
             Adapter.Connect();
 
-            VM.Read( WriteMode.Normal );
+            VM.Read( WriteMode.Password );
 
             return VM.PASSWORD == password;
         }
@@ -165,7 +188,7 @@ namespace it.dratefen.controls.wpf.ZKEYHW3 {
         public bool Protected { get { return true; } }
         public bool Ready { get; private set; }
         public byte[] MAC {
-            get { return VM.MAC.GetTokens( true ); }
+            get { return TypeMac.GetTokens( VM.MAC, true ); }
         }
         public string FwUpdateExe {
             get { return string.Empty; }
@@ -217,12 +240,12 @@ namespace it.dratefen.controls.wpf.ZKEYHW3 {
 
             VM.WriteData();
 
-            // Command 1 is written before command 5, each as its own Init write, after the data
+            // Command 1 is written before command 5, each as its own Commands write, after the data
             // itself has been written.
             VM.COMMAND = 1;
-            VM.Write( WriteMode.Init );
+            VM.Write( WriteMode.Commands );
             VM.COMMAND = 5;
-            VM.Write( WriteMode.Init );
+            VM.Write( WriteMode.Commands );
 
             password = VM.ZE_PARAM_WEBSRV_PSW;
             Ready = true;

@@ -7,8 +7,6 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using it.dratefen.modules;
-using it.dratefen.modules.mb;
-using it.dratefen.modules.skel;
 using it.dratefen.sdd;
 using System.Windows;
 using it.dratefen.lang;
@@ -72,9 +70,9 @@ namespace it.dratefen.controls.wpf.ZKEYHW3
         public readonly ushort MB_HOLDING_REG_START = 40000;
 
         private byte _Rs485DeviceId;
-        private TARGET_MODBUS_REQUEST_TYPE _TcpMbType = TARGET_MODBUS_REQUEST_TYPE.READ_HOLDING_REGISTERS;
+        private TARGET_MODBUS_REQUEST_TYPE _TcpMbType = TARGET_MODBUS_REQUEST_TYPE.HOLDING_REGISTER;
         private ushort _Rs485RegAddr = 1;
-        public AGENT_MASTER_COMMAND _AgentMasterCommand = AGENT_MASTER_COMMAND.REMOTE_READ_INPUT_REGS;
+        public AGENT_MASTER_COMMAND _AgentMasterCommand = AGENT_MASTER_COMMAND.READ_INPUT_REGISTER;
         public ushort _AgentMasterMbNr = 1;
 
         public event PropertyChangedEventHandler PropertyChanged;
@@ -153,28 +151,28 @@ namespace it.dratefen.controls.wpf.ZKEYHW3
             {
                 switch (AgentMasterCommand)
                 {
-                    case AGENT_MASTER_COMMAND.REMOTE_READ_COILS:
+                    case AGENT_MASTER_COMMAND.READ_COILS:
                         return Convert.ToUInt16(AgentMasterMbNr % 8 == 0 ? AgentMasterMbNr / 8 : (AgentMasterMbNr / 8) + 1);
 
-                    case AGENT_MASTER_COMMAND.REMOTE_READ_HOLDING_REGS:
+                    case AGENT_MASTER_COMMAND.READ_HOLDING_REGISTER:
                         return Convert.ToUInt16(AgentMasterMbNr * 2);
 
-                    case AGENT_MASTER_COMMAND.REMOTE_READ_INPUT_STATUS:
+                    case AGENT_MASTER_COMMAND.READ_DISCRETE_INPUTS:
                         return Convert.ToUInt16(AgentMasterMbNr % 8 == 0 ? AgentMasterMbNr / 8 : (AgentMasterMbNr / 8) + 1);
 
-                    case AGENT_MASTER_COMMAND.REMOTE_READ_INPUT_REGS:
+                    case AGENT_MASTER_COMMAND.READ_INPUT_REGISTER:
                         return Convert.ToUInt16(AgentMasterMbNr * 2);
 
-                    case AGENT_MASTER_COMMAND.REMOTE_WRITE_COIL:
+                    case AGENT_MASTER_COMMAND.WRITE_SINGLE_COIL:
                         return 1;
 
-                    case AGENT_MASTER_COMMAND.REMOTE_WRITE_COILS:
+                    case AGENT_MASTER_COMMAND.WRITE_MULTIPLE_COILS:
                         return Convert.ToUInt16(AgentMasterMbNr % 8 == 0 ? AgentMasterMbNr / 8 : (AgentMasterMbNr / 8) + 1);
 
-                    case AGENT_MASTER_COMMAND.REMOTE_WRITE_HOLDING_REG:
+                    case AGENT_MASTER_COMMAND.WRITE_SINGLE_HOLDING_REGISTER:
                         return 2;
 
-                    case AGENT_MASTER_COMMAND.REMOTE_WRITE_HOLDING_REGS:
+                    case AGENT_MASTER_COMMAND.WRITE_MULTIPLE_HOLDING_REGISTER:
                         return Convert.ToUInt16(AgentMasterMbNr * 2);
 
                     // Commands not listed fall back to the raw item count.
@@ -193,10 +191,10 @@ namespace it.dratefen.controls.wpf.ZKEYHW3
         {
             get
             {
-                if (AgentMasterCommand == AGENT_MASTER_COMMAND.REMOTE_READ_COILS ||
-                    AgentMasterCommand == AGENT_MASTER_COMMAND.REMOTE_READ_INPUT_STATUS ||
-                    AgentMasterCommand == AGENT_MASTER_COMMAND.REMOTE_READ_HOLDING_REGS ||
-                    AgentMasterCommand == AGENT_MASTER_COMMAND.REMOTE_READ_INPUT_REGS
+                if (AgentMasterCommand == AGENT_MASTER_COMMAND.READ_COILS ||
+                    AgentMasterCommand == AGENT_MASTER_COMMAND.READ_DISCRETE_INPUTS ||
+                    AgentMasterCommand == AGENT_MASTER_COMMAND.READ_HOLDING_REGISTER ||
+                    AgentMasterCommand == AGENT_MASTER_COMMAND.READ_INPUT_REGISTER
                     )
                 {
                     return "R";
@@ -298,10 +296,10 @@ namespace it.dratefen.controls.wpf.ZKEYHW3
         {
             switch (_TcpMbType)
             {
-                case TARGET_MODBUS_REQUEST_TYPE.READ_COILS: return " (0x " + regaddr.ToString().PadLeft(5, '0') + ")";
-                case TARGET_MODBUS_REQUEST_TYPE.READ_DISCRETE_INPUTS: return " (1x " + regaddr.ToString().PadLeft(5, '0') + ")";
-                case TARGET_MODBUS_REQUEST_TYPE.READ_INPUT_REGISTERS: return " (3x " + regaddr.ToString().PadLeft(5, '0') + ")";
-                case TARGET_MODBUS_REQUEST_TYPE.READ_HOLDING_REGISTERS: return " (4x " + regaddr.ToString().PadLeft(5, '0') + ")";
+                case TARGET_MODBUS_REQUEST_TYPE.COIL: return " (0x " + regaddr.ToString().PadLeft(5, '0') + ")";
+                case TARGET_MODBUS_REQUEST_TYPE.DISCRETE_INPUT: return " (1x " + regaddr.ToString().PadLeft(5, '0') + ")";
+                case TARGET_MODBUS_REQUEST_TYPE.INPUT_REGISTER: return " (3x " + regaddr.ToString().PadLeft(5, '0') + ")";
+                case TARGET_MODBUS_REQUEST_TYPE.HOLDING_REGISTER: return " (4x " + regaddr.ToString().PadLeft(5, '0') + ")";
                 default: return " (4x " + regaddr.ToString().PadLeft(5, '0') + ")";
             }
         }
@@ -315,10 +313,10 @@ namespace it.dratefen.controls.wpf.ZKEYHW3
         {
             switch (TcpMbType)
             {
-                case TARGET_MODBUS_REQUEST_TYPE.READ_COILS: return fulladdr - MB_COIL_START;
-                case TARGET_MODBUS_REQUEST_TYPE.READ_DISCRETE_INPUTS: return fulladdr - MB_DISCRETE_INPUT_START;
-                case TARGET_MODBUS_REQUEST_TYPE.READ_INPUT_REGISTERS: return fulladdr - MB_INPUT_REG_START;
-                case TARGET_MODBUS_REQUEST_TYPE.READ_HOLDING_REGISTERS: return fulladdr - MB_HOLDING_REG_START;
+                case TARGET_MODBUS_REQUEST_TYPE.COIL: return fulladdr - MB_COIL_START;
+                case TARGET_MODBUS_REQUEST_TYPE.DISCRETE_INPUT: return fulladdr - MB_DISCRETE_INPUT_START;
+                case TARGET_MODBUS_REQUEST_TYPE.INPUT_REGISTER: return fulladdr - MB_INPUT_REG_START;
+                case TARGET_MODBUS_REQUEST_TYPE.HOLDING_REGISTER: return fulladdr - MB_HOLDING_REG_START;
                 default: return 0;
             }
         }

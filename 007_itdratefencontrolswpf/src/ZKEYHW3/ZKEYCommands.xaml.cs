@@ -1,5 +1,4 @@
 using it.dratefen.controls.Devices;
-using it.dratefen.controls.MbClient;
 using it.dratefen.controls.ZKEYHW3;
 using it.dratefen.lang;
 using System;
@@ -217,24 +216,20 @@ namespace it.dratefen.controls.wpf.ZKEYHW3
                 return;
             command.AgentMasterCommand = (AGENT_MASTER_COMMAND)combo.SelectedItem;
             // The Modbus table used over TCP is derived from the request type: coil-type requests
-            // use COIL, register writes use HOLDING_REGISTER, WRONG_COMMAND is NOT_CONFIGURED,
+            // use COIL, register writes use HOLDING_REGISTER,
             // everything else INPUT_REGISTER.
             switch (command.AgentMasterCommand)
             {
-                case AGENT_MASTER_COMMAND.WRITE_COIL:
-                case AGENT_MASTER_COMMAND.READ_COIL:
-                case AGENT_MASTER_COMMAND.READ_INPUT:
+                case AGENT_MASTER_COMMAND.WRITE_SINGLE_COIL:
+                case AGENT_MASTER_COMMAND.READ_COILS:
+                case AGENT_MASTER_COMMAND.READ_DISCRETE_INPUTS:
                     command.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.COIL;
                     break;
-                case AGENT_MASTER_COMMAND.WRITE_REGISTER:
+                case AGENT_MASTER_COMMAND.WRITE_SINGLE_HOLDING_REGISTER:
                     command.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.HOLDING_REGISTER;
-                    break;
-                case AGENT_MASTER_COMMAND.WRONG_COMMAND:
-                    command.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.NOT_CONFIGURED;
                     break;
                 case AGENT_MASTER_COMMAND.READ_HOLDING_REGISTER:
                 case AGENT_MASTER_COMMAND.READ_INPUT_REGISTER:
-                case AGENT_MASTER_COMMAND.TRIGGER_ONLY:
                     command.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.INPUT_REGISTER;
                     break;
                 default:
@@ -251,10 +246,10 @@ namespace it.dratefen.controls.wpf.ZKEYHW3
             ZKEYCommand command = combo.DataContext as ZKEYCommand;
             if (command == null)
                 return;
-            // Endian swap only applies to register reads and trigger-only commands; for any other
+            // Endian swap only applies to register reads; for any other
             // request type the selection is forced back to NONE in both the combo and the command,
             // and Modified is not called.
-            if (command.AgentMasterCommand!= AGENT_MASTER_COMMAND.READ_HOLDING_REGISTER && command.AgentMasterCommand != AGENT_MASTER_COMMAND.READ_INPUT_REGISTER && command.AgentMasterCommand != AGENT_MASTER_COMMAND.TRIGGER_ONLY)
+            if (command.AgentMasterCommand!= AGENT_MASTER_COMMAND.READ_HOLDING_REGISTER && command.AgentMasterCommand != AGENT_MASTER_COMMAND.READ_INPUT_REGISTER)
             {
                 combo.SelectedItem = ENDIAN_SWAP.NONE;
                 command.EndianSwap = ENDIAN_SWAP.NONE;
@@ -275,7 +270,7 @@ namespace it.dratefen.controls.wpf.ZKEYHW3
 
             // For these request types the write mode is not editable, so a selection change leaves
             // the stored value untouched.
-            if (command.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_COIL || command.AgentMasterCommand == AGENT_MASTER_COMMAND.WRONG_COMMAND || command.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_HOLDING_REGISTER)
+            if (command.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_COILS || command.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_HOLDING_REGISTER)
             {
                 return;
             }
@@ -293,7 +288,7 @@ namespace it.dratefen.controls.wpf.ZKEYHW3
             var background = combo.Background;
             // Must match the request types excluded in WriteMode_SelectionChanged; the combo is
             // greyed out when it gets focus.
-            if (command.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_COIL || command.AgentMasterCommand == AGENT_MASTER_COMMAND.WRONG_COMMAND || command.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_HOLDING_REGISTER)
+            if (command.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_COILS || command.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_HOLDING_REGISTER)
             {
                 combo.IsEnabled = false;
                 combo.IsHitTestVisible = false;

@@ -58,7 +58,7 @@ namespace it.dratefen.controls.wpf.ZKEYHW3
             // Calculation errors appear as a dialog rather than escaping the click handler.
             try
             {
-                VM.CalculateCommandModbusReadAddressOffsets();
+                VM.CalculateCommandModbusReadAddressOffsets(ZKEYViewModel.MODBUS_READ_MEMORY_BASE_ADDRESS);
             }
             catch(Exception ex)
             {
@@ -70,7 +70,7 @@ namespace it.dratefen.controls.wpf.ZKEYHW3
         {
             try
             {
-                VM.CalculateCommandModbusWriteAddressOffsets();
+                VM.CalculateCommandModbusWriteAddressOffsets(ZKEYViewModel.MODBUS_WRITE_MEMORY_BASE_ADDRESS);
             }
             catch(Exception ex)
             {

@@ -1,7 +1,6 @@
 using it.dratefen.lang;
 using it.dratefen.log;
 using it.dratefen.modules;
-using it.dratefen.modules.skel;
 using it.dratefen.sdd;
 using System;
 using System.ComponentModel;

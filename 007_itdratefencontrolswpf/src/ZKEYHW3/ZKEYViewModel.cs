@@ -372,7 +372,7 @@ namespace it.dratefen.controls.wpf.ZKEYHW3
             CurrFwVersion = FwVersions.Where(item => item.Id <= Convert.ToInt16(Version)).Last();
         }
 
-        public void ReadData(WriteMode mode = WriteMode.Config)
+        public void ReadData(WriteMode mode = WriteMode.Parameters)
         {
             this.Read(mode, 16);
             CurrFwVersion = FwVersions.Where(item => item.Id <= Convert.ToInt16(Version)).Last();
@@ -380,11 +380,11 @@ namespace it.dratefen.controls.wpf.ZKEYHW3
             CommandsToView();
         }
 
-        public void WriteData(WriteMode mode = WriteMode.Config)
+        public void WriteData(WriteMode mode = WriteMode.Parameters)
         {
             // The configuration path saves the commands first, so the tag properties match the
             // grid before they are written.
-            if (mode != WriteMode.ModbusMemory)
+            if (mode != WriteMode.Tests)
             {
                 CommandsToModel();
                 this.Write(mode, 16);
@@ -415,13 +415,13 @@ namespace it.dratefen.controls.wpf.ZKEYHW3
 
         public void ReadTest()
         {
-            this.Read(WriteMode.ModbusMemory, 100);
+            this.Read(WriteMode.Tests, 100);
             // The offset is typed as hex digits but held in an int, so its decimal text is parsed
             // again as hex. Example: a stored 10 becomes 0x10, which is 16.
             ReadableModbusMemoryToView(Convert.ToUInt16(CurrMbStartHexAddressOffset.ToString(), 16));
             WriteableModbusMemoryToView(Convert.ToUInt16(CurrMbStartHexAddressOffset.ToString(), 16));
 
-            this.Read(WriteMode.ModbusSerialQueue, 100);
+            this.Read(WriteMode.Log, 100);
             SerialTrafficToView();
 
             RaiseEventModbusReadMemory();
@@ -450,11 +450,11 @@ namespace it.dratefen.controls.wpf.ZKEYHW3
 
         public bool VirtualIDTabON
         {
-            get { return this.ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODE_VIRTUALREGISTERS; }
+            get { return this.ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODBUS_GATEWAY_SERIAL_TO_ETHERNET_VIRTUAL_ID_ON_PORT1_AND_PORT2; }
         }
         public bool IOMappingON
         {
-            get { return this.ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODE_IO_MAPPING; }
+            get { return this.ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.AGENT_MASTER; }
         }
 
         public bool CommandsON
@@ -463,11 +463,11 @@ namespace it.dratefen.controls.wpf.ZKEYHW3
             {
                 // Command editing is also shown in I/O mapping mode, because the map is built from
                 // commands.
-                return this.ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODE_PORT1122632633_COMMANDS ||
-                       this.ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODE_PORT2322633_COMMANDS ||
-                       this.ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODE_PORT2332633_COMMANDS ||
-                       this.ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODE_PORT2311123_COMMANDS ||
-                       this.ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODE_IO_MAPPING;
+                return this.ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODBUS_TAGS_GATEWAY_ETHERNET_TO_SERIAL_PORT1_PORT2_MASTER ||
+                       this.ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODBUS_TAGS_GATEWAY_ETHERNET_TO_SERIAL_PORT1_MASTER_PORT2_SLAVE ||
+                       this.ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODBUS_TAGS_GATEWAY_ETHERNET_TO_SERIAL_PORT1_SLAVE_PORT2_MASTER ||
+                       this.ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODBUS_TAGS_GATEWAY_ETHERNET_TO_SERIAL_PORT1_PORT2_SLAVE ||
+                       this.ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.AGENT_MASTER;
             }
         }
 
@@ -475,16 +475,16 @@ namespace it.dratefen.controls.wpf.ZKEYHW3
         {
             get
             {
-                return this.ZE_PARAM_WORKING_MODE != CONFIG_WORKINGMODE_ENUM.MODE_PORT1123 &&
-                       this.ZE_PARAM_WORKING_MODE != CONFIG_WORKINGMODE_ENUM.MODE_PORT2123;
+                return this.ZE_PARAM_WORKING_MODE != CONFIG_WORKINGMODE_ENUM.MODBUS_GATEWAY_ETHERNET_TO_SERIAL_PORT2 &&
+                       this.ZE_PARAM_WORKING_MODE != CONFIG_WORKINGMODE_ENUM.SERIAL_DEVICE_SERVER_PORT2;
             }
         }
         public bool Rs485Fields2On
         {
             get
             {
-                return this.ZE_PARAM_WORKING_MODE != CONFIG_WORKINGMODE_ENUM.MODE_S1232 &&
-                       this.ZE_PARAM_WORKING_MODE != CONFIG_WORKINGMODE_ENUM.MODE_PORT11232;
+                return this.ZE_PARAM_WORKING_MODE != CONFIG_WORKINGMODE_ENUM.MODBUS_GATEWAY_ETHERNET_TO_SERIAL_PORT1 &&
+                       this.ZE_PARAM_WORKING_MODE != CONFIG_WORKINGMODE_ENUM.SERIAL_DEVICE_SERVER_PORT1;
             }
         }
 
@@ -492,28 +492,28 @@ namespace it.dratefen.controls.wpf.ZKEYHW3
         {
             get
             {
-                return this.ZE_PARAM_WORKING_MODE != CONFIG_WORKINGMODE_ENUM.MODE_S1232 &&
-                       this.ZE_PARAM_WORKING_MODE != CONFIG_WORKINGMODE_ENUM.MODE_PORT1123 &&
-                       this.ZE_PARAM_WORKING_MODE != CONFIG_WORKINGMODE_ENUM.MODE_PORT1113232;
+                return this.ZE_PARAM_WORKING_MODE != CONFIG_WORKINGMODE_ENUM.MODBUS_GATEWAY_ETHERNET_TO_SERIAL_PORT1 &&
+                       this.ZE_PARAM_WORKING_MODE != CONFIG_WORKINGMODE_ENUM.MODBUS_GATEWAY_ETHERNET_TO_SERIAL_PORT2 &&
+                       this.ZE_PARAM_WORKING_MODE != CONFIG_WORKINGMODE_ENUM.MODBUS_GATEWAY_ETHERNET_TO_SERIAL_PORT1_PORT2;
             }
         }
 
         public bool ModbusTcpIpTabON
         {
-            get { return this.ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODE_BRIDGE; }
+            get { return this.ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODBUS_GATEWAY_SERIAL_TO_ETHERNET_PORT1_PORT2; }
         }
 
         public bool ReverseBridgeTabON
         {
-            get { return this.ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODE_BRIDGE; }
+            get { return this.ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODBUS_GATEWAY_SERIAL_TO_ETHERNET_PORT1_PORT2; }
         }
         public bool NtpTabON
         {
             get
             {
-                return this.ZE_PARAM_WORKING_MODE != CONFIG_WORKINGMODE_ENUM.MODE_S1232 &&
-                       this.ZE_PARAM_WORKING_MODE != CONFIG_WORKINGMODE_ENUM.MODE_PORT1123 &&
-                       this.ZE_PARAM_WORKING_MODE != CONFIG_WORKINGMODE_ENUM.MODE_PORT1113232;
+                return this.ZE_PARAM_WORKING_MODE != CONFIG_WORKINGMODE_ENUM.MODBUS_GATEWAY_ETHERNET_TO_SERIAL_PORT1 &&
+                       this.ZE_PARAM_WORKING_MODE != CONFIG_WORKINGMODE_ENUM.MODBUS_GATEWAY_ETHERNET_TO_SERIAL_PORT2 &&
+                       this.ZE_PARAM_WORKING_MODE != CONFIG_WORKINGMODE_ENUM.MODBUS_GATEWAY_ETHERNET_TO_SERIAL_PORT1_PORT2;
             }
         }
 
@@ -521,117 +521,117 @@ namespace it.dratefen.controls.wpf.ZKEYHW3
         {
             get
             {
-                return this.ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODE_S1232 ||
-                    this.ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODE_PORT1123 ||
-                    this.ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODE_PORT1113232;
+                return this.ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODBUS_GATEWAY_ETHERNET_TO_SERIAL_PORT1 ||
+                    this.ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODBUS_GATEWAY_ETHERNET_TO_SERIAL_PORT2 ||
+                    this.ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODBUS_GATEWAY_ETHERNET_TO_SERIAL_PORT1_PORT2;
             }
         }
         public bool ResponseModeOn
         {
             get
             {
-                return this.ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODE_PORT1122632633_COMMANDS ||
-                    this.ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODE_PORT2322633_COMMANDS ||
-                    this.ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODE_PORT2332633_COMMANDS ||
-                    this.ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODE_PORT2311123_COMMANDS;
+                return this.ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODBUS_TAGS_GATEWAY_ETHERNET_TO_SERIAL_PORT1_PORT2_MASTER ||
+                    this.ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODBUS_TAGS_GATEWAY_ETHERNET_TO_SERIAL_PORT1_MASTER_PORT2_SLAVE ||
+                    this.ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODBUS_TAGS_GATEWAY_ETHERNET_TO_SERIAL_PORT1_SLAVE_PORT2_MASTER ||
+                    this.ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODBUS_TAGS_GATEWAY_ETHERNET_TO_SERIAL_PORT1_PORT2_SLAVE;
             }
         }
         public bool SlaveAddr1On
         {
             get
             {
-                return this.ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODE_PORT1113232 ||
-                    this.ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODE_BRIDGE ||
-                    this.ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODE_PORT2332633_COMMANDS;
+                return this.ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODBUS_GATEWAY_ETHERNET_TO_SERIAL_PORT1_PORT2 ||
+                    this.ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODBUS_GATEWAY_SERIAL_TO_ETHERNET_PORT1_PORT2 ||
+                    this.ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODBUS_TAGS_GATEWAY_ETHERNET_TO_SERIAL_PORT1_SLAVE_PORT2_MASTER;
             }
         }
         public bool SlaveAddr2On
         {
             get
             {
-                return this.ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODE_PORT2311123_COMMANDS ||
-                    this.ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODE_PORT2322633_COMMANDS;
+                return this.ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODBUS_TAGS_GATEWAY_ETHERNET_TO_SERIAL_PORT1_PORT2_SLAVE ||
+                    this.ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODBUS_TAGS_GATEWAY_ETHERNET_TO_SERIAL_PORT1_MASTER_PORT2_SLAVE;
             }
         }
         public bool Delay4851On
         {
             get
             {
-                return this.ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODE_PORT1122632633_COMMANDS ||
-                    this.ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODE_PORT2322633_COMMANDS;
+                return this.ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODBUS_TAGS_GATEWAY_ETHERNET_TO_SERIAL_PORT1_PORT2_MASTER ||
+                    this.ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODBUS_TAGS_GATEWAY_ETHERNET_TO_SERIAL_PORT1_MASTER_PORT2_SLAVE;
             }
         }
         public bool Delay4852On
         {
             get
             {
-                return this.ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODE_PORT1122632633_COMMANDS ||
-                    this.ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODE_PORT2332633_COMMANDS;
+                return this.ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODBUS_TAGS_GATEWAY_ETHERNET_TO_SERIAL_PORT1_PORT2_MASTER ||
+                    this.ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODBUS_TAGS_GATEWAY_ETHERNET_TO_SERIAL_PORT1_SLAVE_PORT2_MASTER;
             }
         }
         public bool WritingRetries4851On
         {
             get
             {
-                return this.ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODE_PORT1122632633_COMMANDS ||
-                    this.ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODE_PORT2322633_COMMANDS;
+                return this.ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODBUS_TAGS_GATEWAY_ETHERNET_TO_SERIAL_PORT1_PORT2_MASTER ||
+                    this.ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODBUS_TAGS_GATEWAY_ETHERNET_TO_SERIAL_PORT1_MASTER_PORT2_SLAVE;
             }
         }
         public bool WritingRetries4852On
         {
             get
             {
-                return this.ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODE_PORT1122632633_COMMANDS ||
-                    this.ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODE_PORT2332633_COMMANDS;
+                return this.ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODBUS_TAGS_GATEWAY_ETHERNET_TO_SERIAL_PORT1_PORT2_MASTER ||
+                    this.ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODBUS_TAGS_GATEWAY_ETHERNET_TO_SERIAL_PORT1_SLAVE_PORT2_MASTER;
             }
         }
         public bool MaxRead4851On
         {
             get
             {
-                return this.ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODE_PORT1122632633_COMMANDS ||
-                    this.ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODE_PORT2322633_COMMANDS;
+                return this.ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODBUS_TAGS_GATEWAY_ETHERNET_TO_SERIAL_PORT1_PORT2_MASTER ||
+                    this.ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODBUS_TAGS_GATEWAY_ETHERNET_TO_SERIAL_PORT1_MASTER_PORT2_SLAVE;
             }
         }
         public bool MaxRead4852On
         {
             get
             {
-                return this.ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODE_PORT1122632633_COMMANDS ||
-                    this.ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODE_PORT2332633_COMMANDS;
+                return this.ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODBUS_TAGS_GATEWAY_ETHERNET_TO_SERIAL_PORT1_PORT2_MASTER ||
+                    this.ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODBUS_TAGS_GATEWAY_ETHERNET_TO_SERIAL_PORT1_SLAVE_PORT2_MASTER;
             }
         }
         public bool MaxWrite4851On
         {
             get
             {
-                return this.ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODE_PORT1122632633_COMMANDS ||
-                    this.ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODE_PORT2322633_COMMANDS;
+                return this.ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODBUS_TAGS_GATEWAY_ETHERNET_TO_SERIAL_PORT1_PORT2_MASTER ||
+                    this.ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODBUS_TAGS_GATEWAY_ETHERNET_TO_SERIAL_PORT1_MASTER_PORT2_SLAVE;
             }
         }
         public bool MaxWrite4852On
         {
             get
             {
-                return this.ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODE_PORT1122632633_COMMANDS ||
-                     this.ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODE_PORT2332633_COMMANDS;
+                return this.ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODBUS_TAGS_GATEWAY_ETHERNET_TO_SERIAL_PORT1_PORT2_MASTER ||
+                     this.ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODBUS_TAGS_GATEWAY_ETHERNET_TO_SERIAL_PORT1_SLAVE_PORT2_MASTER;
             }
         }
         public bool ComDelayOn
         {
             get
             {
-                return this.ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODE_PORT11232 ||
-                     this.ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODE_PORT2123;
+                return this.ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.SERIAL_DEVICE_SERVER_PORT1 ||
+                     this.ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.SERIAL_DEVICE_SERVER_PORT2;
             }
         }
         public bool SharedPort1
         {
-            get { return this.ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODE_PORT2332633_COMMANDS; }
+            get { return this.ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODBUS_TAGS_GATEWAY_ETHERNET_TO_SERIAL_PORT1_SLAVE_PORT2_MASTER; }
         }
         public bool SharedPort2
         {
-            get { return this.ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODE_PORT2322633_COMMANDS; }
+            get { return this.ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODBUS_TAGS_GATEWAY_ETHERNET_TO_SERIAL_PORT1_MASTER_PORT2_SLAVE; }
         }
 
         /// <summary>
@@ -787,15 +787,15 @@ namespace it.dratefen.controls.wpf.ZKEYHW3
             // The address ranges are tested from the highest start downward, so an address takes
             // the type of the range it falls in. An address below MB_COIL_START leaves TcpMbType
             // unchanged.
-            if (targetRequestCode >= command.MB_HOLDING_REG_START)    command.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.ModbusHoldingRegister;
+            if (targetRequestCode >= command.MB_HOLDING_REG_START)    command.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.HOLDING_REGISTER;
             if (targetRequestCode < command.MB_HOLDING_REG_START &&
-                targetRequestCode >= command.MB_INPUT_REG_START)      command.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.ModbusInputRegister;
+                targetRequestCode >= command.MB_INPUT_REG_START)      command.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.INPUT_REGISTER;
 
             if (targetRequestCode < command.MB_INPUT_REG_START &&
-                targetRequestCode >= command.MB_DISCRETE_INPUT_START) command.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.ModbusDiscreteInput;
+                targetRequestCode >= command.MB_DISCRETE_INPUT_START) command.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.DISCRETE_INPUT;
 
             if (targetRequestCode < command.MB_DISCRETE_INPUT_START &&
-                targetRequestCode >= command.MB_COIL_START) command.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.ModbusCoils;
+                targetRequestCode >= command.MB_COIL_START) command.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.COIL;
             command.RaiseEvent("TcpMbType");
             Logs.Debug("Aggiornato TARGET MODBUS REQUEST TYPE", null);
 
@@ -850,7 +850,7 @@ namespace it.dratefen.controls.wpf.ZKEYHW3
 
             // Without a template command, only holding-register reads are searched. With a
             // template, the search is limited to commands with the same function, port and slave.
-            List<ZKEYCommand> foundCommands = new List<ZKEYCommand>(Commands).FindAll(t => t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_HOLD_REGS_MB);
+            List<ZKEYCommand> foundCommands = new List<ZKEYCommand>(Commands).FindAll(t => t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_HOLDING_REGISTER);
             if(command != null)
             {
                 foundCommands = new List<ZKEYCommand>(Commands).FindAll(t =>   t.AgentMasterCommand == command.AgentMasterCommand &&
@@ -879,8 +879,8 @@ namespace it.dratefen.controls.wpf.ZKEYHW3
         }
 
         public Boolean IsTargetAddressAvailable(String strAddr,
-                                                AGENT_MASTER_COMMAND regType = AGENT_MASTER_COMMAND.READ_COILS_MB,
-                                                TARGET_CONNECTED_TO Port = TARGET_CONNECTED_TO.SERIAL_CONNECTED_TD_RS485_PORT1,
+                                                AGENT_MASTER_COMMAND regType = AGENT_MASTER_COMMAND.READ_COILS,
+                                                TARGET_CONNECTED_TO Port = TARGET_CONNECTED_TO.PORT_1,
                                                 byte Slave_Addr = 0)
         {
             if (String.IsNullOrEmpty(strAddr)) return false;
@@ -901,7 +901,7 @@ namespace it.dratefen.controls.wpf.ZKEYHW3
         /// </summary>
         public void AddCommand(ZKEYCommand tcommand = null, bool keepNames = false)
         {
-            AGENT_MASTER_COMMAND regType = (tcommand == null) ? AGENT_MASTER_COMMAND.READ_COILS_MB : tcommand.AgentMasterCommand;
+            AGENT_MASTER_COMMAND regType = (tcommand == null) ? AGENT_MASTER_COMMAND.READ_COILS : tcommand.AgentMasterCommand;
             // The new id follows the id of the last row and not the largest id, so after the rows
             // are reordered it can repeat an existing IdOrig.
             int newId = (Commands.Count > 0) ? Commands.Last().IdOrig + 1 : 0;
@@ -1008,23 +1008,23 @@ namespace it.dratefen.controls.wpf.ZKEYHW3
                 int targetRequestCode;
                 switch (command.AgentMasterCommand)
                 {
-                    case AGENT_MASTER_COMMAND.READ_COILS_MB:
-                    case AGENT_MASTER_COMMAND.WRITE_COILS_MB:
-                    case AGENT_MASTER_COMMAND.WRITE_SINGLE_COIL_MB:
+                    case AGENT_MASTER_COMMAND.READ_COILS:
+                    case AGENT_MASTER_COMMAND.WRITE_MULTIPLE_COILS:
+                    case AGENT_MASTER_COMMAND.WRITE_SINGLE_COIL:
                         // This rebuilds the catalogue's absolute address (range start plus
                         // offset), so the catalogue entry with that Address can be found and the
                         // resource selected.
                         targetRequestCode = command.MB_COIL_START + command.Rs485RegAddr;
                         break;
-                    case AGENT_MASTER_COMMAND.READ_DISCR_INPUTS_MB:
+                    case AGENT_MASTER_COMMAND.READ_DISCRETE_INPUTS:
                         targetRequestCode = command.MB_DISCRETE_INPUT_START + command.Rs485RegAddr;
                         break;
-                    case AGENT_MASTER_COMMAND.READ_INPUT_REGS_MB:
+                    case AGENT_MASTER_COMMAND.READ_INPUT_REGISTER:
                         targetRequestCode = command.MB_INPUT_REG_START + command.Rs485RegAddr;
                         break;
-                    case AGENT_MASTER_COMMAND.READ_HOLD_REGS_MB:
-                    case AGENT_MASTER_COMMAND.WRITE_HOLD_REGS_MB:
-                    case AGENT_MASTER_COMMAND.WRITE_SINGLE_HOLD_REG_MB:
+                    case AGENT_MASTER_COMMAND.READ_HOLDING_REGISTER:
+                    case AGENT_MASTER_COMMAND.WRITE_MULTIPLE_HOLDING_REGISTER:
+                    case AGENT_MASTER_COMMAND.WRITE_SINGLE_HOLDING_REGISTER:
                         targetRequestCode = command.MB_HOLDING_REG_START + command.Rs485RegAddr;
                         break;
                     default:
@@ -1139,21 +1139,21 @@ namespace it.dratefen.controls.wpf.ZKEYHW3
             // A sum of 0 means every read command sits at address 0, which is taken to mean not
             // yet mapped. An empty read list also sums to 0.
             return ((from t in new List<ZKEYCommand>(Commands).FindAll(t =>
-                                                                                    t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_COILS_MB
-                                                                                    || t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_INPUT_REGS_MB
-                                                                                    || t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_DISCR_INPUTS_MB
-                                                                                    || t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_HOLD_REGS_MB
-                                                                                    ) select t.AgentMasterMapAddr).Sum()) > 0;
+                                                                                    t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_COILS
+                                                                                    || t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_INPUT_REGISTER
+                                                                                    || t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_DISCRETE_INPUTS
+                                                                                    || t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_HOLDING_REGISTER
+                                                                                    ) select (int)t.AgentMasterMapAddr).Sum()) > 0;
         }
 
         public Boolean HasBeenMappedModbusWriteMemory()
         {
             return ((from t in new List<ZKEYCommand>(Commands).FindAll(t =>
-                                                                                    t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_COILS_MB
-                                                                                    || t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_SINGLE_COIL_MB
-                                                                                    || t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_HOLD_REGS_MB
-                                                                                    || t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_SINGLE_HOLD_REG_MB
-                                                                                    ) select t.AgentMasterMapAddr).Sum()) > 0;
+                                                                                    t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_MULTIPLE_COILS
+                                                                                    || t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_SINGLE_COIL
+                                                                                    || t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_MULTIPLE_HOLDING_REGISTER
+                                                                                    || t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_SINGLE_HOLDING_REGISTER
+                                                                                    ) select (int)t.AgentMasterMapAddr).Sum()) > 0;
         }
 
         public void CalculateCommandModbusReadAddressOffsets(int baseAddress)
@@ -1175,10 +1175,10 @@ namespace it.dratefen.controls.wpf.ZKEYHW3
             // Example: sizes 2, 4 and 2 give addresses 0, 2 and 6.
             int idxOffset = baseAddress;
             List<ZKEYCommand> readList = new List<ZKEYCommand>(Commands)
-                                                 .FindAll(t => t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_COILS_MB
-                                                               || t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_INPUT_REGS_MB
-                                                               || t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_DISCR_INPUTS_MB
-                                                               || t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_HOLD_REGS_MB);
+                                                 .FindAll(t => t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_COILS
+                                                               || t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_INPUT_REGISTER
+                                                               || t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_DISCRETE_INPUTS
+                                                               || t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_HOLDING_REGISTER);
             foreach (ZKEYCommand command in readList)
             {
                 command.AgentMasterMapAddr = Convert.ToUInt16(idxOffset);
@@ -1206,10 +1206,10 @@ namespace it.dratefen.controls.wpf.ZKEYHW3
             // memories.
             int idxOffset = baseAddress;
             List<ZKEYCommand> writeList = new List<ZKEYCommand>(Commands)
-                                                  .FindAll(t => t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_COILS_MB
-                                                                || t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_SINGLE_COIL_MB
-                                                                || t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_HOLD_REGS_MB
-                                                                || t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_SINGLE_HOLD_REG_MB);
+                                                  .FindAll(t => t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_MULTIPLE_COILS
+                                                                || t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_SINGLE_COIL
+                                                                || t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_MULTIPLE_HOLDING_REGISTER
+                                                                || t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_SINGLE_HOLDING_REGISTER);
             foreach (ZKEYCommand command in writeList)
             {
                 command.AgentMasterMapAddr = Convert.ToUInt16(idxOffset);

@@ -6,13 +6,13 @@ namespace it.dratefen.controls.wpf.ZKEYMBUS
     using it.dratefen.log;
     using it.dratefen.lang;
     using it.dratefen.modules;
-    using static it.dratefen.controls.ZKEYMBUS.ZKEYMBUSViewModel;
     using it.dratefen.rnet.contracts;
     using it.dratefen.rnet.contracts.Items;
     using System.Collections.ObjectModel;
     using it.dratefen.controls.ZKEYMBUS;
     using it.dratefen.rnet.contracts.Configuration;
     using it.dratefen.modules.modbus;
+    using it.dratefen.controls.Devices;
 
     public partial class ZKEYMBUS : EasyControl, IEasyControl, IRtuConfiguration
     {

@@ -195,8 +195,8 @@ namespace it.dratefen.controls.wpf.ZKEYMBUS
 
             // Only holding registers are checked, since TcpMbType is always HOLDING_REGISTERS. An
             // address already in use is replaced with a free one.
-            if(!VM.IsGatewayAddressAvailable(textBox.Text, TARGET_MODBUS_REQUEST_TYPE.HOLDING_REGISTERS)) { // if new id is not available, change that number with a new one
-                textBox.Text = VM.GetNewAvailableGatewayAddress(TARGET_MODBUS_REQUEST_TYPE.HOLDING_REGISTERS).ToString();
+            if(!VM.IsGatewayAddressAvailable(textBox.Text, TARGET_MODBUS_REQUEST_TYPE.HOLDING_REGISTER)) { // if new id is not available, change that number with a new one
+                textBox.Text = VM.GetNewAvailableGatewayAddress(TARGET_MODBUS_REQUEST_TYPE.HOLDING_REGISTER).ToString();
             }
         }
         
@@ -301,7 +301,7 @@ namespace it.dratefen.controls.wpf.ZKEYMBUS
             // Always holding registers, so FormatRegAddr always takes the 4x branch.
             get
             {
-                return TARGET_MODBUS_REQUEST_TYPE.HOLDING_REGISTERS;
+                return TARGET_MODBUS_REQUEST_TYPE.HOLDING_REGISTER;
             }
         }
 
@@ -436,16 +436,16 @@ namespace it.dratefen.controls.wpf.ZKEYMBUS
             // The address is zero-padded to 5 digits, which fits any ushort: 65535 stays 65535 and
             // 7 becomes 00007.
             switch(TcpMbType) {
-                case TARGET_MODBUS_REQUEST_TYPE.COILS:
+                case TARGET_MODBUS_REQUEST_TYPE.COIL:
                 return " (0x "+regaddr.ToString().PadLeft(5, '0')+")";
 
-                case TARGET_MODBUS_REQUEST_TYPE.DISCRETE_INPUTS:
+                case TARGET_MODBUS_REQUEST_TYPE.DISCRETE_INPUT:
                 return " (1x "+regaddr.ToString().PadLeft(5, '0')+")";
 
-                case TARGET_MODBUS_REQUEST_TYPE.INPUT_REGISTERS:
+                case TARGET_MODBUS_REQUEST_TYPE.INPUT_REGISTER:
                 return " (3x "+regaddr.ToString().PadLeft(5, '0')+")";
 
-                case TARGET_MODBUS_REQUEST_TYPE.HOLDING_REGISTERS:
+                case TARGET_MODBUS_REQUEST_TYPE.HOLDING_REGISTER:
                 return " (4x "+regaddr.ToString().PadLeft(5, '0')+")";
 
                 default:

@@ -1402,7 +1402,7 @@ namespace it.dratefen.controls.wpf.ZKEYMBUS
             RaiseEventTags();
         }
 
-        public ushort GetNewAvailableGatewayAddress(TARGET_MODBUS_REQUEST_TYPE regType = TARGET_MODBUS_REQUEST_TYPE.HOLDING_REGISTERS)
+        public ushort GetNewAvailableGatewayAddress(TARGET_MODBUS_REQUEST_TYPE regType = TARGET_MODBUS_REQUEST_TYPE.HOLDING_REGISTER)
         {
             /*
              Lista di tag dello stesso mbType
@@ -1426,7 +1426,7 @@ namespace it.dratefen.controls.wpf.ZKEYMBUS
             return newRegAddr; 
         }
 
-        public Boolean IsGatewayAddressAvailable(string strAddr, TARGET_MODBUS_REQUEST_TYPE regType = TARGET_MODBUS_REQUEST_TYPE.HOLDING_REGISTERS)
+        public Boolean IsGatewayAddressAvailable(string strAddr, TARGET_MODBUS_REQUEST_TYPE regType = TARGET_MODBUS_REQUEST_TYPE.HOLDING_REGISTER)
         {
             if (string.IsNullOrEmpty(strAddr))
             {
@@ -1563,7 +1563,7 @@ namespace it.dratefen.controls.wpf.ZKEYMBUS
 
                     ZKEYMBUSTag tag = new ZKEYMBUSTag(k);
                     tag.Name = (GetProperty("TAG_NOME_" + k)).ToString();
-                    tag.TcpRegAddr = (ushort)(MB_ADDR_START + Convert.ToByte(GetProperty("TAG_TCP_REG_ADDR_" + k)));
+                    tag.TcpRegAddr = (ushort)(MB_ADDR_START + Convert.ToUInt16(GetProperty("TAG_TCP_REG_ADDR_" + k)));
                     tag.TcpRegAddrConvention = tag.TcpRegAddr.ToString() + tag.FormatRegAddr(tag.TcpRegAddr);
                     tag.MbusDev = Convert.ToUInt16(GetProperty("TAG_MBUS_DEV_" + k));
                     tag.MbusRecordPos = Convert.ToUInt16(GetProperty("TAG_MBUS_RECORD_POS_" + k));

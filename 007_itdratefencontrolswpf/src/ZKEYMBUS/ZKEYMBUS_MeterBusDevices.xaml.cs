@@ -53,7 +53,7 @@ namespace it.dratefen.controls.wpf.ZKEYMBUS
                 VM.Tags.Add(new ZKEYMBUSTag(i)
                 {
                     Name = dp.TagName,
-                    TcpRegAddr = VM.GetNewAvailableGatewayAddress(controls.ZKEYMBUS.TARGET_MODBUS_REQUEST_TYPE.READ_HOLDING_REGISTERS),
+                    TcpRegAddr = VM.GetNewAvailableGatewayAddress(controls.ZKEYMBUS.TARGET_MODBUS_REQUEST_TYPE.HOLDING_REGISTER),
                     MbusDev = device.MbusDeviceId,
                     MbusRecordPos = (ushort)dp.DataPointNumber,
                     Rs485DataType = (controls.ZKEYMBUS.TARGET_REGISTER_DATA_TYPE)dp.RegDataTypeIndex,

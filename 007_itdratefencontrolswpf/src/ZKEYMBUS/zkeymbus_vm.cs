@@ -9,7 +9,7 @@ namespace it.dratefen.controls.wpf.ZKEYMBUS
         /// saddr holds 16 hex characters: 0-7 id, 8-11 man, 12-13 ver, 14-15 med. Bytes keep string
         /// order, so "12345678" gives 0x12, 0x34, 0x56, 0x78.
         /// </summary>
-        public static byte[] GetSecondaryAddressTokens(string saddr, string tokenNumber)
+        public static byte[] GetSecondaryAddressTokens(this string saddr, string tokenNumber)
         {
             Dictionary<string, int> tokens_lengths = new Dictionary<string, int>() { { "id", 4 }, { "man", 2 }, { "ver", 1 }, { "med", 1 } };
 

@@ -326,12 +326,12 @@ namespace it.dratefen.controls.wpf.ZKEYPHW3
         /// After the raw read, the view state is rebuilt from the parameters. A working mode of 0
         /// is shown as Modbus server RTU so that the visibility rules have a defined mode.
         /// </summary>
-        public void ReadData(WriteMode mode = WriteMode.MODE_ALL)
+        public void ReadData(WriteMode mode = WriteMode.Parameters)
         {
             Read(mode, ZKEYP_RW_ADDRESS_BLOCK_SIZE);
             CurrFwVersion = FwVersions.Where(d => d.Id <= Convert.ToInt16(this.Version)).Last();
 
-            ZE_PARAM_WORKING_MODE = (ZE_PARAM_WORKING_MODE == 0) ? CONFIG_WORKINGMODE_ENUM.MODBUSSERVERRTU : ZE_PARAM_WORKING_MODE;
+            ZE_PARAM_WORKING_MODE = (ZE_PARAM_WORKING_MODE == 0) ? CONFIG_WORKINGMODE_ENUM.GATEWAY_PROFINET_IO_DEVICE_MODBUS_MASTER : ZE_PARAM_WORKING_MODE;
             RaiseEvents();
             CommandsToView();
         }
@@ -341,9 +341,9 @@ namespace it.dratefen.controls.wpf.ZKEYPHW3
         /// current grid. The Profinet mode sends only the memory editor contents, and only after
         /// ReadTest has filled both memory views.
         /// </summary>
-        public void WriteData(WriteMode mode = WriteMode.MODE_ALL)
+        public void WriteData(WriteMode mode = WriteMode.Parameters)
         {
-            if (mode != WriteMode.MODE_PROFINET)
+            if (mode != WriteMode.Tests)
             {
                 CommandsToModel();
                 Write(mode, ZKEYP_RW_ADDRESS_BLOCK_SIZE);
@@ -377,14 +377,14 @@ namespace it.dratefen.controls.wpf.ZKEYPHW3
         /// </summary>
         public void ReadTest()
         {
-            Read(WriteMode.MODE_PROFINET, ZKEYP_PF_MEM_BLOCK_SIZE);
+            Read(WriteMode.Tests, ZKEYP_PF_MEM_BLOCK_SIZE);
 
             // The integer's decimal text is reparsed as hex. A stored 10 therefore means offset
             // 0x10 = 16, and a value whose digits are not valid hex throws here.
             ReadableProfinetMemoryToView(Convert.ToUInt16(CurrPfStartHexAddressOffset.ToString(), 16));
             WriteableProfinetMemoryToView(Convert.ToUInt16(CurrPfStartHexAddressOffset.ToString(), 16));
 
-            Read(WriteMode.MODE_READ_INSTRUMENT, ZKEYP_PF_MEM_BLOCK_SIZE);
+            Read(WriteMode.Log, ZKEYP_PF_MEM_BLOCK_SIZE);
 
             SerialTrafficToView();
 
@@ -412,14 +412,14 @@ namespace it.dratefen.controls.wpf.ZKEYPHW3
         {
             get
             {
-                return (this.ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODBUSCLIENTRTU) ? false : true;
+                return (this.ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.GATEWAY_PROFINET_IO_DEVICE_MODBUS_SLAVE) ? false : true;
             }
         }
         public bool IOMappingON
         {
             get
             {
-                return (this.ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODBUSCLIENTRTU) ? false : true;
+                return (this.ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.GATEWAY_PROFINET_IO_DEVICE_MODBUS_SLAVE) ? false : true;
             }
         }
         public bool VersionON
@@ -453,7 +453,7 @@ namespace it.dratefen.controls.wpf.ZKEYPHW3
         {
             get
             {
-                return ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.MODBUSCLIENTRTU;
+                return ZE_PARAM_WORKING_MODE == CONFIG_WORKINGMODE_ENUM.GATEWAY_PROFINET_IO_DEVICE_MODBUS_SLAVE;
             }
         }
 
@@ -612,10 +612,10 @@ namespace it.dratefen.controls.wpf.ZKEYPHW3
             // The checks run from the highest start downwards, so each range is [start of class,
             // start of next class). For example, with a holding start of 40001, address 40010
             // gives a holding read. An address below the coil start leaves TcpMbType unchanged.
-            if (addrResource >= command.MB_HOLDING_REG_START) { command.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.MODBUSRREADHOLDINGREGISTER; }
-            if (addrResource < command.MB_HOLDING_REG_START && addrResource >= command.MB_INPUT_REG_START) { command.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.MODBUSRREADINPUTREGISTERS; }
-            if (addrResource < command.MB_INPUT_REG_START && addrResource >= command.MB_DISCRETE_INPUT_START) { command.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.MODBUSRREADDISCRETEINPUTS; }
-            if (addrResource < command.MB_DISCRETE_INPUT_START && addrResource >= command.MB_COIL_START) { command.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.MODBUSRREADCOILS; }
+            if (addrResource >= command.MB_HOLDING_REG_START) { command.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.HOLDING_REGISTER; }
+            if (addrResource < command.MB_HOLDING_REG_START && addrResource >= command.MB_INPUT_REG_START) { command.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.INPUT_REGISTER; }
+            if (addrResource < command.MB_INPUT_REG_START && addrResource >= command.MB_DISCRETE_INPUT_START) { command.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.DISCRETE_INPUT; }
+            if (addrResource < command.MB_DISCRETE_INPUT_START && addrResource >= command.MB_COIL_START) { command.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.COIL; }
 
             command.RaiseEvent(nameof(command.TcpMbType));
             Logs.Debug("Aggiornato TARGET MODBUS REQUEST TYPE");
@@ -631,7 +631,7 @@ namespace it.dratefen.controls.wpf.ZKEYPHW3
 
             try
             {
-                command.RaiseEvent(nameof(command.Rs485DataType));
+                command.RaiseEvent("Rs485DataType");
                 Logs.Debug("Aggiornato TARGET REGISTER DATA TYPE");
             }
             catch (Exception e)
@@ -674,7 +674,7 @@ namespace it.dratefen.controls.wpf.ZKEYPHW3
         {
             if (Commands.Count == 0) { return MB_ADDR_START; }
 
-            List<ZKEYPCommand> upCommands = new List<ZKEYPCommand>(Commands).FindAll(t => t.AgentMasterCommand == AGENT_MASTER_COMMAND.MODBUSREADHOLDINGREGISTER);
+            List<ZKEYPCommand> upCommands = new List<ZKEYPCommand>(Commands).FindAll(t => t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_HOLDING_REGISTER);
 
             if (command != null)
             {
@@ -704,7 +704,7 @@ namespace it.dratefen.controls.wpf.ZKEYPHW3
         /// register. Only start addresses are compared, so overlapping ranges are not detected. An
         /// empty string returns false. Text that is not a number throws in Convert.ToUInt16.
         /// </summary>
-        public bool IsTargetAddressAvailable(string strAddr, AGENT_MASTER_COMMAND regType = AGENT_MASTER_COMMAND.MODBUSREADCOILS, TARGET_CONNECTED_TO Port = TARGET_CONNECTED_TO.USERMBSERIALPORT1, byte Slave_Addr = 0)
+        public bool IsTargetAddressAvailable(string strAddr, AGENT_MASTER_COMMAND regType = AGENT_MASTER_COMMAND.READ_COILS, TARGET_CONNECTED_TO Port = TARGET_CONNECTED_TO.PORT_1, byte Slave_Addr = 0)
         {
             if (string.IsNullOrEmpty(strAddr)) { return false; }
 
@@ -728,7 +728,7 @@ namespace it.dratefen.controls.wpf.ZKEYPHW3
         public void AddCommand(ZKEYPCommand tcommand = null, bool keepNames = false)
         {
             AGENT_MASTER_COMMAND amCommand = tcommand == null
-                ? AGENT_MASTER_COMMAND.MODBUSREADCOILS
+                ? AGENT_MASTER_COMMAND.READ_COILS
                 : tcommand.AgentMasterCommand;
             // IdOrig is the key RemoveCommands uses to delete rows, so new rows need an Id that is
             // not yet in use.
@@ -828,20 +828,20 @@ namespace it.dratefen.controls.wpf.ZKEYPHW3
                 // commands end up with resource 0.
                 switch (command.AgentMasterCommand)
                 {
-                    case AGENT_MASTER_COMMAND.MODBUSREADCOILS:
-                    case AGENT_MASTER_COMMAND.MODBUSWRITECOILS:
-                    case AGENT_MASTER_COMMAND.MODBUSWRITESINGLECOIL:
+                    case AGENT_MASTER_COMMAND.READ_COILS:
+                    case AGENT_MASTER_COMMAND.WRITE_MULTIPLE_COILS:
+                    case AGENT_MASTER_COMMAND.WRITE_SINGLE_COIL:
                         resourceRegAddr = command.MB_COIL_START + command.Rs485RegAddr;
                         break;
-                    case AGENT_MASTER_COMMAND.MODBUSREADDISCRETEINPUTS:
+                    case AGENT_MASTER_COMMAND.READ_DISCRETE_INPUTS:
                         resourceRegAddr = command.MB_DISCRETE_INPUT_START + command.Rs485RegAddr;
                         break;
-                    case AGENT_MASTER_COMMAND.MODBUSREADINPUTREGISTERS:
+                    case AGENT_MASTER_COMMAND.READ_INPUT_REGISTER:
                         resourceRegAddr = command.MB_INPUT_REG_START + command.Rs485RegAddr;
                         break;
-                    case AGENT_MASTER_COMMAND.MODBUSREADHOLDINGREGISTER:
-                    case AGENT_MASTER_COMMAND.MODBUSWRITEREGISTER:
-                    case AGENT_MASTER_COMMAND.MODBUSWRITEREGISTERS:
+                    case AGENT_MASTER_COMMAND.READ_HOLDING_REGISTER:
+                    case AGENT_MASTER_COMMAND.WRITE_SINGLE_HOLDING_REGISTER:
+                    case AGENT_MASTER_COMMAND.WRITE_MULTIPLE_HOLDING_REGISTER:
                         resourceRegAddr = command.MB_HOLDING_REG_START + command.Rs485RegAddr;
                         break;
                     default:
@@ -1005,21 +1005,21 @@ namespace it.dratefen.controls.wpf.ZKEYPHW3
         public bool HasBeenMappedProfinetReadMemory()
         {
             return new List<ZKEYPCommand>(Commands)
-                .FindAll(t => t.AgentMasterCommand == AGENT_MASTER_COMMAND.MODBUSREADCOILS 
-                || t.AgentMasterCommand == AGENT_MASTER_COMMAND.MODBUSREADINPUTREGISTERS 
-                || t.AgentMasterCommand == AGENT_MASTER_COMMAND.MODBUSREADDISCRETEINPUTS
-                || t.AgentMasterCommand == AGENT_MASTER_COMMAND.MODBUSREADHOLDINGREGISTER
-                 ).Select(t => t.AgentMasterMapAddr).Sum() > 0;
+                .FindAll(t => t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_COILS 
+                || t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_INPUT_REGISTER 
+                || t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_DISCRETE_INPUTS
+                || t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_HOLDING_REGISTER
+                 ).Select(t => (int)t.AgentMasterMapAddr).Sum() > 0;
         }
         public bool HasBeenMappedProfinetWriteMemory()
         {
             return new List<ZKEYPCommand>(Commands)
-                .FindAll(t => t.AgentMasterCommand == AGENT_MASTER_COMMAND.MODBUSWRITECOILS 
-                || t.AgentMasterCommand == AGENT_MASTER_COMMAND.MODBUSWRITESINGLECOIL 
-                || t.AgentMasterCommand == AGENT_MASTER_COMMAND.MODBUSWRITEREGISTER 
-                || t.AgentMasterCommand == AGENT_MASTER_COMMAND.MODBUSWRITEREGISTERS
+                .FindAll(t => t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_MULTIPLE_COILS 
+                || t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_SINGLE_COIL 
+                || t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_SINGLE_HOLDING_REGISTER 
+                || t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_MULTIPLE_HOLDING_REGISTER
                 )
-                .Select(t => t.AgentMasterMapAddr).Sum() > 0;
+                .Select(t => (int)t.AgentMasterMapAddr).Sum() > 0;
         }
         public void CalculateCommandProfinetReadAddressOffsets(int baseAddress)
         {
@@ -1042,10 +1042,10 @@ namespace it.dratefen.controls.wpf.ZKEYPHW3
             int currAppOffset = baseAddress;
 
             foreach (ZKEYPCommand c in new List<ZKEYPCommand>(Commands)
-                .FindAll(t => t.AgentMasterCommand == AGENT_MASTER_COMMAND.MODBUSREADCOILS 
-                || t.AgentMasterCommand == AGENT_MASTER_COMMAND.MODBUSREADINPUTREGISTERS 
-                || t.AgentMasterCommand == AGENT_MASTER_COMMAND.MODBUSREADDISCRETEINPUTS
-                || t.AgentMasterCommand == AGENT_MASTER_COMMAND.MODBUSREADHOLDINGREGISTER
+                .FindAll(t => t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_COILS 
+                || t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_INPUT_REGISTER 
+                || t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_DISCRETE_INPUTS
+                || t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_HOLDING_REGISTER
                  ))
             {
                 c.AgentMasterMapAddr = Convert.ToUInt16(currAppOffset);
@@ -1075,10 +1075,10 @@ namespace it.dratefen.controls.wpf.ZKEYPHW3
             int currAppOffset = baseAddress;
 
             foreach (ZKEYPCommand c in new List<ZKEYPCommand>(Commands)
-                .FindAll(t => t.AgentMasterCommand == AGENT_MASTER_COMMAND.MODBUSWRITECOILS 
-                || t.AgentMasterCommand == AGENT_MASTER_COMMAND.MODBUSWRITESINGLECOIL 
-                || t.AgentMasterCommand == AGENT_MASTER_COMMAND.MODBUSWRITEREGISTER 
-                || t.AgentMasterCommand == AGENT_MASTER_COMMAND.MODBUSWRITEREGISTERS
+                .FindAll(t => t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_MULTIPLE_COILS 
+                || t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_SINGLE_COIL 
+                || t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_SINGLE_HOLDING_REGISTER 
+                || t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_MULTIPLE_HOLDING_REGISTER
                 ))
             {
                 c.AgentMasterMapAddr = Convert.ToUInt16(currAppOffset);

@@ -1,10 +1,10 @@
+using it.dratefen.controls.Devices;
 using System;
 using System.Collections.ObjectModel;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Shapes;
-using it.dratefen.controls.wpf.ZKEYPHW3.Tabs;
 using it.dratefen.lang;
 using it.dratefen.modules;
 using it.dratefen.rnet.contracts;
@@ -163,6 +163,33 @@ namespace it.dratefen.controls.wpf.ZKEYPHW3
             set;
         }
 
+        public Exception ErrorEx { get; set; }
+
+        public void OpenTestForm()
+        {
+            throw new NotSupportedException();
+        }
+
+        private void WritePeerRuleClient(ObservableCollection<PeerRuleClient> rules)
+        {
+            throw new NotSupportedException();
+        }
+
+        private void WritePeerRuleServer(ObservableCollection<PeerRuleServer> rules)
+        {
+            throw new NotSupportedException();
+        }
+
+        private ObservableCollection<PeerRuleClient> ReadPeerRuleClient()
+        {
+            throw new NotSupportedException();
+        }
+
+        private ObservableCollection<PeerRuleServer> ReadPeerRuleServer()
+        {
+            throw new NotSupportedException();
+        }
+
         public bool NextTab()
         {
             tab.SelectedIndex++;
@@ -205,7 +232,7 @@ namespace it.dratefen.controls.wpf.ZKEYPHW3
           
             // Reconnects and reads the configuration every time, so the comparison uses the
             // password currently on the device rather than a cached one.
-            VM.Read(WriteMode.Config, 1);
+            VM.Read(WriteMode.Password, 1);
 
             // The comparison is an exact, case-sensitive string match.
             return VM.PASSWORD == password;
@@ -285,7 +312,7 @@ namespace it.dratefen.controls.wpf.ZKEYPHW3
         /// <returns></returns>
         public bool ReadFromModbus()
         {
-            VM.ReadData(WriteMode.ReadMem);
+            VM.ReadData(WriteMode.Parameters);
             // Caches the device's web server password as the value later compared against user
             // input.
             password = VM.ZE_PARAM_WEBSRV_PSW;
@@ -325,12 +352,12 @@ namespace it.dratefen.controls.wpf.ZKEYPHW3
             // The command sequence 250, data write, 1, then 5 (restart) is sent in this order.
             // Reordering it would restart the device before the data is written.
             VM.COMMAND = 250;
-            VM.Write(WriteMode.Command);
-            VM.WriteData(WriteMode.ReadMem);
+            VM.Write(WriteMode.Commands);
+            VM.WriteData(WriteMode.Parameters);
             VM.COMMAND = 1;
-            VM.Write(WriteMode.Command);
+            VM.Write(WriteMode.Commands);
             VM.COMMAND = 5;//Comando del riavvio
-            VM.Write(WriteMode.Command);
+            VM.Write(WriteMode.Commands);
             // Keeps the cached password in step with the value just written to the device.
             password = VM.ZE_PARAM_WEBSRV_PSW;
             Ready = true;

@@ -132,7 +132,7 @@ namespace it.dratefen.controls.wpf.ZKEYPHW3
             { "U64LSW",          4 },
         };
 
-        public AGENT_MASTER_COMMAND _AgentMasterCommand = AGENT_MASTER_COMMAND.READ_HOLDING_REGISTERS_04_4X;
+        public AGENT_MASTER_COMMAND _AgentMasterCommand = AGENT_MASTER_COMMAND.READ_HOLDING_REGISTER;
         public ushort _AgentMasterMbNr = 1;
 
         public AGENT_MASTER_COMMAND AgentMasterCommand
@@ -168,21 +168,21 @@ namespace it.dratefen.controls.wpf.ZKEYPHW3
             {
                 switch (AgentMasterCommand)
                 {
-                    case AGENT_MASTER_COMMAND.READ_COILS_01_0X:
+                    case AGENT_MASTER_COMMAND.READ_COILS:
                         return Convert.ToUInt16(AgentMasterMbNr % 8 == 0 ? AgentMasterMbNr / 8 : AgentMasterMbNr / 8 + 1);
-                    case AGENT_MASTER_COMMAND.WRITE_SINGLE_COIL_05_0X:
+                    case AGENT_MASTER_COMMAND.WRITE_SINGLE_COIL:
                         return 1;
-                    case AGENT_MASTER_COMMAND.WRITE_MULTIPLE_COILS_15_0X:
+                    case AGENT_MASTER_COMMAND.WRITE_MULTIPLE_COILS:
                         return Convert.ToUInt16(AgentMasterMbNr % 8 == 0 ? AgentMasterMbNr / 8 : AgentMasterMbNr / 8 + 1);
-                    case AGENT_MASTER_COMMAND.READ_DISCRETE_INPUTS_02_1X:
+                    case AGENT_MASTER_COMMAND.READ_DISCRETE_INPUTS:
                         return Convert.ToUInt16(AgentMasterMbNr % 8 == 0 ? AgentMasterMbNr / 8 : AgentMasterMbNr / 8 + 1);
-                    case AGENT_MASTER_COMMAND.READ_INPUT_REGISTERS_04_3X:
+                    case AGENT_MASTER_COMMAND.READ_INPUT_REGISTER:
                         return Convert.ToUInt16(AgentMasterMbNr * 2);
-                    case AGENT_MASTER_COMMAND.READ_HOLDING_REGISTERS_04_4X:
+                    case AGENT_MASTER_COMMAND.READ_HOLDING_REGISTER:
                         return Convert.ToUInt16(AgentMasterMbNr * 2);
-                    case AGENT_MASTER_COMMAND.WRITE_HOLDING_REGISTER_06_4X:
+                    case AGENT_MASTER_COMMAND.WRITE_SINGLE_HOLDING_REGISTER:
                         return 2;
-                    case AGENT_MASTER_COMMAND.WRITE_MULTIPLE_HOLDING_REGISTERS_16_4X:
+                    case AGENT_MASTER_COMMAND.WRITE_MULTIPLE_HOLDING_REGISTER:
                         return Convert.ToUInt16(AgentMasterMbNr * 2);
                     // Commands not listed fall back to the raw count.
                     default:
@@ -199,10 +199,10 @@ namespace it.dratefen.controls.wpf.ZKEYPHW3
         /// </summary>
         public string AgentDirection
         {
-            get => AgentMasterCommand == AGENT_MASTER_COMMAND.READ_COILS_01_0X || 
-                    AgentMasterCommand == AGENT_MASTER_COMMAND.READ_DISCRETE_INPUTS_02_1X || 
-                    AgentMasterCommand == AGENT_MASTER_COMMAND.READ_HOLDING_REGISTERS_04_4X || 
-                    AgentMasterCommand == AGENT_MASTER_COMMAND.READ_INPUT_REGISTERS_04_3X ? "R" : "W";
+            get => AgentMasterCommand == AGENT_MASTER_COMMAND.READ_COILS || 
+                    AgentMasterCommand == AGENT_MASTER_COMMAND.READ_DISCRETE_INPUTS || 
+                    AgentMasterCommand == AGENT_MASTER_COMMAND.READ_HOLDING_REGISTER || 
+                    AgentMasterCommand == AGENT_MASTER_COMMAND.READ_INPUT_REGISTER ? "R" : "W";
         }
         public static string DefaultAddressConvention = "1 (4x 00001)";
         public long CommandValue { get; set; }

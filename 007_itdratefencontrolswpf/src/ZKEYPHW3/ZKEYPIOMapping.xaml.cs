@@ -64,7 +64,7 @@ namespace it.dratefen.controls.wpf.ZKEYPHW3
             {
                 // Calculation errors are shown to the user as a dialog instead of propagating out
                 // of the click handler.
-                VM.CalculateCommandProfinetReadAddressOffsets();
+                VM.CalculateCommandProfinetReadAddressOffsets(ZKEYPViewModel.PROFINET_READ_MEMORY_BASE_ADDRESS);
             }
             catch (Exception ex)
             {
@@ -76,7 +76,7 @@ namespace it.dratefen.controls.wpf.ZKEYPHW3
         {
             try
             {
-                VM.CalculateCommandProfinetWriteAddressOffsets();
+                VM.CalculateCommandProfinetWriteAddressOffsets(ZKEYPViewModel.PROFINET_WRITE_MEMORY_BASE_ADDRESS);
             }
             catch (Exception ex)
             {

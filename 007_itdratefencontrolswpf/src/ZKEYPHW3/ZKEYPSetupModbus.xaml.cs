@@ -1,10 +1,8 @@
 using System.Windows;
 using System.Windows.Controls;
 using System.Xml.Schema;
-using it.dratefen.controls.wpf.Ethernet;
 using it.dratefen.log;
 using it.dratefen.modules;
-using it.dratefen.modules.enums;
 using it.dratefen.ui;
 
 namespace it.dratefen.controls.wpf.ZKEYPHW3

@@ -217,18 +217,17 @@ namespace it.dratefen.controls.wpf.ZKEYPHW3
             {
                 case AGENT_MASTER_COMMAND.READ_INPUT_REGISTER:
                 case AGENT_MASTER_COMMAND.READ_HOLDING_REGISTER:
-                case AGENT_MASTER_COMMAND.EXCEPTION_STATUS_READ:
                     DataGridRow.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.INPUT_REGISTER;
                     break;
                 case AGENT_MASTER_COMMAND.READ_COILS:
-                    DataGridRow.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.COILS;
+                    DataGridRow.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.COIL;
                     break;
-                case AGENT_MASTER_COMMAND.WRITE_COILS:
-                    DataGridRow.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.WRITING_COILS;
+                case AGENT_MASTER_COMMAND.WRITE_MULTIPLE_COILS:
+                    DataGridRow.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.COIL;
                     break;
                 case AGENT_MASTER_COMMAND.WRITE_SINGLE_COIL:
-                case AGENT_MASTER_COMMAND.WRITE_SINGLE_REGISTER:
-                case AGENT_MASTER_COMMAND.WRITE_MULTIPLE_REGISTER:
+                case AGENT_MASTER_COMMAND.WRITE_SINGLE_HOLDING_REGISTER:
+                case AGENT_MASTER_COMMAND.WRITE_MULTIPLE_HOLDING_REGISTER:
                     DataGridRow.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.HOLDING_REGISTER;
                     break;
                 default:
@@ -247,15 +246,15 @@ namespace it.dratefen.controls.wpf.ZKEYPHW3
             switch (DataGridRow.AgentMasterCommand)
             {
                 case AGENT_MASTER_COMMAND.WRITE_SINGLE_COIL:
-                case AGENT_MASTER_COMMAND.WRITE_SINGLE_REGISTER:
-                case AGENT_MASTER_COMMAND.WRITE_MULTIPLE_REGISTER:
+                case AGENT_MASTER_COMMAND.WRITE_SINGLE_HOLDING_REGISTER:
+                case AGENT_MASTER_COMMAND.WRITE_MULTIPLE_HOLDING_REGISTER:
                     break;
                 default:
                     // Only the three write commands accept an endianness choice. For any other
-                    // command the combo and the row are forced back to Disable, and Modified is
+                    // command the combo and the row are forced back to NONE, and Modified is
                     // not called, so this reset alone does not mark the row as changed.
-                    thisCbd.SelectedItem = ENDIAN_SWAP.Disable;
-                    DataGridRow.EndianSwap = ENDIAN_SWAP.Disable;
+                    thisCbd.SelectedItem = ENDIAN_SWAP.NONE;
+                    DataGridRow.EndianSwap = ENDIAN_SWAP.NONE;
                     return;
             }
             DataGridRow.EndianSwap = (ENDIAN_SWAP)thisCbd.SelectedItem;
@@ -275,7 +274,7 @@ namespace it.dratefen.controls.wpf.ZKEYPHW3
             switch (DataGridRow.AgentMasterCommand)
             {
                 case AGENT_MASTER_COMMAND.READ_INPUT_REGISTER:
-                case AGENT_MASTER_COMMAND.WRITE_COILS:
+                case AGENT_MASTER_COMMAND.WRITE_MULTIPLE_COILS:
                 case AGENT_MASTER_COMMAND.WRITE_SINGLE_COIL:
                     return;
                 default:
@@ -300,7 +299,7 @@ namespace it.dratefen.controls.wpf.ZKEYPHW3
             switch (DataGridRow.AgentMasterCommand)
             {
                 case AGENT_MASTER_COMMAND.READ_INPUT_REGISTER:
-                case AGENT_MASTER_COMMAND.WRITE_COILS:
+                case AGENT_MASTER_COMMAND.WRITE_MULTIPLE_COILS:
                 case AGENT_MASTER_COMMAND.WRITE_SINGLE_COIL:
                     thisCbd.IsEnabled = false;
                     thisCbd.IsHitTestVisible = false;
@@ -438,7 +437,7 @@ namespace it.dratefen.controls.wpf.ZKEYPHW3
             // With the Modbus TCP client enabled, the timeout has a floor of 500. It is applied
             // only when focus leaves the box, not while typing, so intermediate values such as "5"
             // on the way to "50" are not overwritten mid-edit.
-            if (VM.ZE_PARAM_MB_CLIENT_EN == CONFIG_ENABLE_ENUM.Enable)
+            if (VM.ZE_PARAM_MB_CLIENT_EN == CONFIG_ENABLE_ENUM.ENABLED)
             {
                 if (DataGridRow.WriteTimeout < MIN_TRIGGER_TIMEOUT_ON_MBCLIENT_TCP_ENABLED)
                 {

@@ -13,6 +13,7 @@ namespace it.dratefen.controls.wpf.ZLTE4 {
     using System.Windows;
     using System.Windows.Controls;
     using Newtonsoft.Json.Linq;
+    using it.dratefen.controls.Devices;
     using it.dratefen.lang;
     using it.dratefen.modules;
     using it.dratefen.modules.Configuration;
@@ -320,16 +321,16 @@ namespace it.dratefen.controls.wpf.ZLTE4 {
                     case CgiLoginFailure.InvalidCredentials: return L.T("ZLTE4_InvalidCredentials");
                     case CgiLoginFailure.TooManyAttempts: return L.T("ZLTE4_TooManyAttempts");
                     case CgiLoginFailure.AccountLocked: return L.T("ZLTE4_AccountLocked");
-                    case CgiLoginFailure.SessionLimitReached: return L.T("ZLTE4_SessionInUse");
+                    case CgiLoginFailure.SessionInUse: return L.T("ZLTE4_SessionInUse");
                     case CgiLoginFailure.SessionExpired: return L.T("ZLTE4_SessionExpired");
                     case CgiLoginFailure.ForbiddenByClientNetwork: return L.T("ZLTE4_TransferNotAuthorized");
                     default:
                         switch(login.Stage) {
-                            case CgiLoginFailureStage.HttpResponse: return L.T("ZLTE4_LoginHttpResponseError");
-                            case CgiLoginFailureStage.JsonResponse: return L.T("ZLTE4_LoginJsonResponseError");
+                            case CgiLoginFailureStage.LoginHttpStatus: return L.T("ZLTE4_LoginHttpResponseError");
+                            case CgiLoginFailureStage.LoginResponse: return L.T("ZLTE4_LoginJsonResponseError");
                             case CgiLoginFailureStage.LoginResult: return L.T("ZLTE4_LoginResultError");
-                            case CgiLoginFailureStage.SessionCredentials: return L.T("ZLTE4_LoginSessionCredentialError");
-                            case CgiLoginFailureStage.SessionInfo: return L.T("ZLTE4_LoginSessionResponseError");
+                            case CgiLoginFailureStage.SessionCredential: return L.T("ZLTE4_LoginSessionCredentialError");
+                            case CgiLoginFailureStage.SessionResponse: return L.T("ZLTE4_LoginSessionResponseError");
                             case CgiLoginFailureStage.SessionPermissions: return L.T("ZLTE4_LoginSessionPermissionsError");
                             default: return L.T("ZLTE4_InvalidResponse");
                         }
@@ -353,6 +354,27 @@ namespace it.dratefen.controls.wpf.ZLTE4 {
             if(exception is HttpRequestException) return L.T("ZLTE4_ConnectionError");
             if(exception is ArgumentException) return L.T("ZLTE4_CredentialsRequired");
             return L.T("ZLTE4_InvalidResponse");
+        }
+
+        /// <summary>
+        /// Configuration failures and unreadable exports get their own text; login, cancel,
+        /// timeout, TLS and connection errors read as LoginErrorMessage words them.
+        /// </summary>
+        private string TransferErrorMessage(Exception exception, bool uncertain) {
+            if(uncertain) return L.T("ZLTE4_ImportUncertain");
+            if(exception is CgiConfigurationException configuration) {
+                switch(configuration.Failure) {
+                    case CgiConfigurationFailure.PermissionDenied: return L.T("ZLTE4_TransferNotAuthorized");
+                    case CgiConfigurationFailure.UnexpectedResponse:
+                    case CgiConfigurationFailure.ResponseTooLarge: return L.T("ZLTE4_InvalidResponse");
+                    default: return L.T("ZLTE4_TransferFailed");
+                }
+            }
+            if(exception is Newtonsoft.Json.JsonException) return L.T("ZLTE4_InvalidResponse");
+            if(exception is CgiLoginException || exception is OperationCanceledException || exception is HttpRequestException ||
+                exception is WebException || exception is AuthenticationException)
+                return LoginErrorMessage(exception);
+            return L.T("ZLTE4_TransferFailed");
         }
 
         private async void VerifyIdentity_Click(object sender, RoutedEventArgs e) {

@@ -89,7 +89,7 @@ namespace it.dratefen.controls.wpf.ZLTE4
             LoadSections(new JObject());
         }
 
-        public bool HasPendingChanges { get { return fields.Values.Any(field => field.Pending); } }
+        public bool HasPendingChanges { get { return fields.Values.Any(@field => @field.Pending); } }
         public string SchemaWarning { get; private set; }
 
         /// <summary>
@@ -99,10 +99,10 @@ namespace it.dratefen.controls.wpf.ZLTE4
         {
             get
             {
-                foreach (FieldBinding field in fields.Values.Where(item => item.Pending))
+                foreach (FieldBinding @field in fields.Values.Where(item => item.Pending))
                 {
                     JToken value;
-                    if (!TryBuildValue(field, out value)) return false;
+                    if (!TryBuildValue(@field, out value)) return false;
                 }
                 return true;
             }

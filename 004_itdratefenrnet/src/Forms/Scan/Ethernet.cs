@@ -9,11 +9,7 @@ using it.dratefen.helpers;
 using it.dratefen.lang;
 using it.dratefen.log;
 using it.dratefen.rnet.Launcher.Core;
-using it.dratefen.rnet.Launcher.Workspace;
 using it.dratefen.sdd;
-using it.dratefen.sdd.Models.Parameters;
-using it.dratefen.sdd.Models.Api;
-using it.dratefen.sdd.Transports.Tcp;
 using it.dratefen.ui;
 
 namespace it.dratefen.rnet.Forms.Scan

@@ -5,7 +5,6 @@ using it.dratefen.log;
 using it.dratefen.modules;
 using it.dratefen.rnet.contracts;
 using it.dratefen.rnet.Forms;
-using it.dratefen.rnet.Helpers;
 using it.dratefen.ui;
 using System;
 using System.Collections.Generic;
@@ -58,8 +57,8 @@ public partial class Com : UserControl
         // The three handlers match the BackgroundWorker events. DoScan does the work, UpdateScan
         // receives each progress report, and CompleteScan runs once at the end.
         this.worker = new UIWorker(this.DoScan, this.UpdateScan, this.CompleteScan, false);
-        // Probes slave addresses 1 through 247 over TCP.
-        this.scanner = new Forms.Scan.Serial(this.worker, SerialType.TCP, 1, 247);
+        // Probes slave addresses 1 through 247 over RS485.
+        this.scanner = new Forms.Scan.Serial(this.worker, SerialType.RS485, 1, 247);
         // The XAML binds the grid to Scan.devices on this scanner.
         this.DataContext = this.scanner;
     }

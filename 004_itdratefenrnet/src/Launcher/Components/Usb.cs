@@ -5,7 +5,6 @@ using it.dratefen.log;
 using it.dratefen.modules;
 using it.dratefen.rnet.contracts;
 using it.dratefen.rnet.Forms;
-using it.dratefen.rnet.Helpers;
 using it.dratefen.ui;
 using System;
 using System.Collections.Generic;
@@ -59,7 +58,7 @@ public partial class Usb : UserControl
         // receives each progress report, and CompleteScan runs once at the end.
         this.worker = new UIWorker(this.DoScan, this.UpdateScan, this.CompleteScan, false);
         // Serial link with a range of 1 to 1, so only slave address 1 is probed.
-        this.scanner = new Forms.Scan.Serial(this.worker, SerialType.Serial, 1, 1);
+        this.scanner = new Forms.Scan.Serial(this.worker, SerialType.USB, 1, 1);
         // The XAML binds the grid to Scan.devices on this scanner.
         this.DataContext = this.scanner;
     }

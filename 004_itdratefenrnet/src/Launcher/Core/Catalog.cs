@@ -22,7 +22,9 @@ namespace it.dratefen.rnet.Launcher.Core {
         public SortedDictionary<string, EasyApp> apps;
 
         private EasyApp product;
-        private ListCollectionView products;
+        // Held as its interface (WindowsBase), so the class also loads where WPF's
+        // PresentationFramework is absent (the scanners' tests on Mono).
+        private ICollectionView products;
         public event PropertyChangedEventHandler PropertyChanged;
         public void OnPropertyChanged(string info) {
             if (PropertyChanged != null) {
@@ -31,7 +33,7 @@ namespace it.dratefen.rnet.Launcher.Core {
         }
         public ListCollectionView Products {
             get {
-                return this.products;
+                return this.products as ListCollectionView;
             }
             set {
                 this.products = value;

@@ -116,7 +116,7 @@ namespace it.dratefen.rnet.Launcher.Core
                 canEth = device.CanEthernet,
                 canSerial = device.CanSerial,
                 embed = true,
-                isHost = device is contracts.Items.ResourceItem && ((contracts.Items.ResourceItem)device).Type == contracts.Items.ResourceType.Host,
+                isHost = device is contracts.Items.ResourceItem && ((contracts.Items.ResourceItem)device).Type == contracts.Items.ResourceType.HOST,
                 descriptorClass = device.GetType().Name
             };
 

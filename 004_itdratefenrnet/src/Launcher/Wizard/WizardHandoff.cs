@@ -31,12 +31,12 @@ namespace it.dratefen.rnet.Launcher.Wizard
             // Same rule as the launcher: serial when a non-Ethernet connection meets a
             // serial-capable device, or when Ethernet is chosen but the device lacks it; otherwise
             // Network.
-            ProjectType projType = ProjectType.Network;
+            ProjectType projType = ProjectType.ETH;
             // if True, ignores virtual network and address
             if ((state.Connection != ConnectionKind.Ethernet && device.CanSerial)
                 || (state.Connection == ConnectionKind.Ethernet && !device.CanEthernet))
             {
-                projType = ProjectType.Serial485;
+                projType = ProjectType.SERIAL;
             }
 
             state.ResultType = projType;
@@ -75,14 +75,14 @@ namespace it.dratefen.rnet.Launcher.Wizard
             if (found == null || found.Count == 0)
                 return false;
 
-            // Every connection other than Ethernet yields a Serial485 project.
+            // Every connection other than Ethernet yields a SERIAL project.
             ProjectType type = state.Connection == ConnectionKind.Ethernet
-                ? ProjectType.Network
-                : ProjectType.Serial485;
+                ? ProjectType.ETH
+                : ProjectType.SERIAL;
 
             // A single serial device may turn out to be an old easyApp: start it in
             // manual mode instead of studio mode.
-            if (type == ProjectType.Serial485 && found.Count == 1)
+            if (type == ProjectType.SERIAL && found.Count == 1)
             {
                 // check for cataloged device
                 if (!ScanUtilities.DetectEasyAppDevice(found[0], out EasyApp cataloged))
@@ -122,7 +122,7 @@ namespace it.dratefen.rnet.Launcher.Wizard
 
                     // Network uses the IP address and serial uses the COM port; the id falls back
                     // from uuid to name.
-                    string deviceId = type == ProjectType.Network
+                    string deviceId = type == ProjectType.ETH
                         ? selected.address
                         : selected.comPort;
 

@@ -1,5 +1,4 @@
 #region Using introdotti dal componente: it.dratefen.controls.ZKEYMBUS
-using it.dratefen.selrializer.Serialization.xs;
 #endregion
 
 

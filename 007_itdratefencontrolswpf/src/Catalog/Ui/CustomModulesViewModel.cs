@@ -1,5 +1,6 @@
 using it.dratefen.controls.Devices;
 using it.dratefen.controls.wpf.Catalog.Values;
+using Device = it.dratefen.controls.wpf.Catalog.Values.Device;
 using System;
 using System.Collections.Generic;
 

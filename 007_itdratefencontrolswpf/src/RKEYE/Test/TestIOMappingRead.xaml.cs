@@ -22,7 +22,7 @@ namespace it.dratefen.controls.wpf.RKEYE.Test
 
         private void WriteEthIpReadMemory_Click(object sender, RoutedEventArgs e)
         {
-            VM.WriteData(WriteMode.OnlyData);
+            VM.WriteData(WriteMode.Tests);
         }
 
         /// <summary>

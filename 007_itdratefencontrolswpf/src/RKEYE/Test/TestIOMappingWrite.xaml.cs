@@ -22,7 +22,7 @@ namespace it.dratefen.controls.wpf.RKEYE.Test
 
         private void WriteEthIpWriteMemory_Click(object sender, RoutedEventArgs e)
         {
-            VM.WriteData(WriteMode.OnlyData);
+            VM.WriteData(WriteMode.Tests);
         }
         /// <summary>
         /// Shared by every TextBox through the style; an empty box is left as it is.

@@ -21,7 +21,7 @@ namespace it.dratefen.controls.wpf.RKEYHW3.Test
          
         private void WriteMbReadMemory_Click(object sender, System.Windows.RoutedEventArgs e)
         {
-            VM.WriteData(WriteMode.WRITE);
+            VM.WriteData(WriteMode.Tests);
         }
 
         private void TextBox_LostFocus(object sender, RoutedEventArgs e)

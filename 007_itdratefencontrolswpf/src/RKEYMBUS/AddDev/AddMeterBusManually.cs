@@ -35,8 +35,8 @@ namespace it.dratefen.controls.wpf.RKEYMBUS.AddDev
             ZKeyMbusDev.Add(new RKEYMBUSMeterBusDevice((ushort)newId) 
             {
                 MbusDevDesc ="NAME",
-                MbusAddrType = CONFIG_MBUS_ADDR_TYPE_ENUM.PRIMARY_ADDR,
-                MbusBaudrate = CONFIG_MBUS_BAUD_ENUM.MBUS_300,
+                MbusAddrType = CONFIG_MBUS_ADDR_TYPE_ENUM.PRIMARY,
+                MbusBaudrate = CONFIG_MBUS_BAUD_ENUM.BAUD_300,
                 MbusPriAddr = 0,
                 MbusSecAddrId = "00000000",
                 MbusSecAddrMan = "0000",

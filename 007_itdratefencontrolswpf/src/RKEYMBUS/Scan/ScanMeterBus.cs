@@ -74,7 +74,7 @@ namespace it.dratefen.controls.wpf.RKEYMBUS.Scan
 				}
 				
 				// Fermo la scansione se richiesto, se il tempo raggiunge il massimo o se il baudrate non è quello selezionato
-				if (worker.CancellationPending || i == MAXTIMEOUT || (this.ScanRate!=MBUS_SCAN_RATE.BAUD_ALL && (MBUS_SCAN_RATE)Enum.Parse(typeof(MBUS_SCAN_RATE), "BAUD_"+SetupStatus.Baudrate) != this.ScanRate))
+				if (worker.CancellationPending || i == MAXTIMEOUT || (this.ScanRate!=MBUS_SCAN_RATE.ALL_EXCEPT_38400_BAUD && (MBUS_SCAN_RATE)Enum.Parse(typeof(MBUS_SCAN_RATE), "BAUD_"+SetupStatus.Baudrate) != this.ScanRate))
 				{
 					// Per la scansione meter-bus bisogna richiamare la CGI stopscan
 					if (Stop())

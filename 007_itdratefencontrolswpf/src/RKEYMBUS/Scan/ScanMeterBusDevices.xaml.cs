@@ -152,7 +152,7 @@ namespace it.dratefen.controls.wpf.RKEYMBUS.Scan
 				VM.Tags.Add(new RKEYMBUSTag(tagIndex)
 				{
 					Name = (p.Name.Length > RKEYMBUSTag.TAG_NAME_MAX_LENGTH) ? p.Name.Substring(0, RKEYMBUSTag.TAG_NAME_MAX_LENGTH) : p.Name,
-					TcpRegAddr = VM.GetNewAvailableGatewayAddress(TARGET_MODBUS_REQUEST_TYPE.MODBUS_REG_HDWR_HOLDING),
+					TcpRegAddr = VM.GetNewAvailableGatewayAddress(TARGET_MODBUS_REQUEST_TYPE.HOLDING_REGISTER),
 					MbusDev = dev.MbusDeviceId,
 					MbusRecordPos = (ushort)p.DataPointNumber,
 					Rs485DataType = (TARGET_REGISTER_DATA_TYPE)p.RegDataTypeIndex,

@@ -26,7 +26,7 @@ namespace it.dratefen.controls.wpf.RKEYPHW3.Test
 
         private void WritePfReadMemory_Click(object sender, RoutedEventArgs e)
         {
-            VM.WriteData(WriteMode.PROFINET_WRITE);
+            VM.WriteData(WriteMode.Tests);
         }
 
         private void TextBox_LostFocus(object sender, RoutedEventArgs e)

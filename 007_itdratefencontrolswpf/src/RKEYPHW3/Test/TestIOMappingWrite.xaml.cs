@@ -27,7 +27,7 @@ namespace it.dratefen.controls.wpf.RKEYPHW3.Test
         private void WritePfWriteMemory_Click(object sender, RoutedEventArgs e)
         {
             // Sends data in PROFINET_WRITE mode.
-            VM.WriteData(WriteMode.PROFINET_WRITE);
+            VM.WriteData(WriteMode.Tests);
         }
 
         private void TextBox_LostFocus(object sender, RoutedEventArgs e)

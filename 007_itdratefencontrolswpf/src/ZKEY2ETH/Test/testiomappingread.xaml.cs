@@ -14,7 +14,7 @@ namespace it.dratefen.controls.wpf.ZKEY2ETH.Test
 
         private void WriteMbReadMemory_Click(object sender, RoutedEventArgs e)
         {
-            VM.WriteData(it.dratefen.modules.WriteMode.Test);
+            VM.WriteData(it.dratefen.modules.WriteMode.Tests);
         }
         /// <summary>
         /// Shared by every TextBox through the XAML style. Empty text is left as is; a value

@@ -14,7 +14,7 @@ namespace it.dratefen.controls.wpf.ZKEY2ETH.Test
 
         private void WriteMbWriteMemory_Click(object sender, RoutedEventArgs e)
         {
-            VM.WriteData(it.dratefen.modules.WriteMode.Test);
+            VM.WriteData(it.dratefen.modules.WriteMode.Tests);
         }
         /// <summary>
         /// Applied to every TextBox by the XAML style. Empty text is kept; an out-of-range value is

@@ -19,7 +19,7 @@ namespace it.dratefen.controls.wpf.ZKEYE.Test
 
         private void WriteEthIpReadMemory_Click(object sender, RoutedEventArgs e)
         {
-            VM.WriteData(WriteMode.EthernetIp);
+            VM.WriteData(WriteMode.Tests);
         }
 
         /// <summary>

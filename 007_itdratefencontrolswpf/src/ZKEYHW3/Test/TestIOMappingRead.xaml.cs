@@ -24,7 +24,7 @@ namespace it.dratefen.controls.wpf.ZKEYHW3.Test
 
         private void WriteMbReadMemory_Click(object sender, RoutedEventArgs e)
         {
-            VM.WriteData(WriteMode.READ);
+            VM.WriteData(WriteMode.Tests);
         }
 
         /// <summary>

@@ -23,7 +23,7 @@ namespace it.dratefen.controls.wpf.ZKEYHW3.Test
 
         private void WriteMbWriteMemory_Click(object sender, RoutedEventArgs e)
         {
-            VM.WriteData(WriteMode.READ);
+            VM.WriteData(WriteMode.Tests);
         }
 
         /// <summary>

@@ -1,14 +1,12 @@
 using it.dratefen.controls.Devices;
 using it.dratefen.lang;
 using it.dratefen.log;
-using it.dratefen.ui.setup.colors;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
-using static it.dratefen.ui.setup.colors.ColorWfp;
 
 namespace it.dratefen.controls.wpf.ZKEYMBUS.AddDev
 {

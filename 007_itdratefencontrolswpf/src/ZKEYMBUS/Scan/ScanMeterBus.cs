@@ -143,7 +143,7 @@ namespace it.dratefen.controls.wpf.ZKEYMBUS.Scan
         //?sid is to prevent the server caching for the requested pages
         private const string schemaParams = "&r={0}&b={1}&m={2}";
 
-        public ScanMeterBusClientApi(string user, string password, string ip, int port, bool withParams = false, int scanRate = (int)MBUS_SCAN_RATE.BEST, int scanType = (int)MBUS_SCAN_TYPE.PRIMARY, string scanMask = "FFFFFFFFFFFFFFFF")
+        public ScanMeterBusClientApi(string user, string password, string ip, int port, bool withParams = false, int scanRate = (int)MBUS_SCAN_RATE.ALL_EXCEPT_38400_BAUD, int scanType = (int)MBUS_SCAN_TYPE.PRIMARY, string scanMask = "FFFFFFFFFFFFFFFF")
         {
             url = string.Format(schema, ip, port);
             urlParams = string.Format(schemaParams, scanType, scanRate, scanMask);

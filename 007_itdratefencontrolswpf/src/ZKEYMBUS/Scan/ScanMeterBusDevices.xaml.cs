@@ -84,7 +84,7 @@ namespace it.dratefen.controls.wpf.ZKEYMBUS.Scan
                 MessageBox.Show(i18n.@get("Devi inserire una maschera per la scansione selettiva oppure il valore standard FFFFFFFFFFFFFFFF"));
                 return;
             }
-            ScanMeterBusClientApi webApi = new ScanMeterBusClientApi(settings.Username, settings.Password, settings.Ip, settings.Port, true, (int)scanner.ScanRate, (int)MBUS_SCAN_TYPE.SEC_AUTO, scanner.ScanMask);
+            ScanMeterBusClientApi webApi = new ScanMeterBusClientApi(settings.Username, settings.Password, settings.Ip, settings.Port, true, (int)scanner.ScanRate, (int)MBUS_SCAN_TYPE.SECONDARY, scanner.ScanMask);
             scanner.Setup(webApi);
             if (scanner.Initialize() == true)
             {
@@ -153,7 +153,7 @@ namespace it.dratefen.controls.wpf.ZKEYMBUS.Scan
                 VM.Tags.Add(new ZKEYMBUSTag(index)
                 {
                     Name = item.Name.Length > ZKEYMBUSTag.TAG_NAME_MAX_LENGTH ? item.Name.Substring(0, ZKEYMBUSTag.TAG_NAME_MAX_LENGTH) : item.Name,
-                    TcpRegAddr = VM.GetNewAvailableGatewayAddress(TARGET_MODBUS_REQUEST_TYPE.REGISTER),
+                    TcpRegAddr = VM.GetNewAvailableGatewayAddress(TARGET_MODBUS_REQUEST_TYPE.HOLDING_REGISTER),
                     MbusDev = dev.MbusDeviceId,
                     MbusRecordPos = (ushort)item.DataPointNumber,
                     Rs485DataType = (TARGET_REGISTER_DATA_TYPE)item.RegDataTypeIndex,

@@ -22,7 +22,7 @@ namespace it.dratefen.controls.wpf.ZKEYPHW3.Test
 
         private void WritePfReadMemory_Click(object sender, RoutedEventArgs e)
         {
-            VM.WriteData(WriteMode.IO_MAPPING);
+            VM.WriteData(WriteMode.Tests);
         }
 
         private void TextBox_LostFocus(object sender, RoutedEventArgs e)

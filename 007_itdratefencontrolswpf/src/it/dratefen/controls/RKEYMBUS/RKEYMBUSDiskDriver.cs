@@ -2575,15 +2575,15 @@ namespace it.dratefen.controls.RKEYMBUS
             bPutType = Convert.ToByte(Model.GetProperty("ZE_PARAM_4852_MAX_WRITE"));
             Console.WriteLine("SALVO ZE_PARAM_4852_MAX_WRITE: {0}", bPutType);
             ms.WriteByte(bPutType);
-            bPutType = Convert.ToByte(Model.GetProperty("ZE_PARAM_DISC_IP_CHANGE_ENABLE"));
-            Console.WriteLine("SALVO ZE_PARAM_DISC_IP_CHANGE_ENABLE: {0}", bPutType);
-            ms.WriteByte(bPutType);
+            iPutType = Convert.ToUInt16(Model.GetProperty("ZE_PARAM_DISC_IP_CHANGE_ENABLE"));
+            Console.WriteLine("SALVO ZE_PARAM_DISC_IP_CHANGE_ENABLE: {0}", iPutType);
+            ms.Write(BitConverter.GetBytes(iPutType).Reverse().ToArray(), 0, 2);
             iPutType = Convert.ToUInt16(Model.GetProperty("ZE_PARAM_WEBSRV_ONOFF"));
             Console.WriteLine("SALVO ZE_PARAM_WEBSRV_ONOFF: {0}", iPutType);
             ms.Write(BitConverter.GetBytes(iPutType).Reverse().ToArray(), 0, 2);
-            iPutType = Convert.ToUInt16(Model.GetProperty("ZE_PARAM_HTTP_POST_MODE"));
-            Console.WriteLine("SALVO ZE_PARAM_HTTP_POST_MODE: {0}", iPutType);
-            ms.Write(BitConverter.GetBytes(iPutType).Reverse().ToArray(), 0, 2);
+            bPutType = Convert.ToByte(Model.GetProperty("ZE_PARAM_HTTP_POST_MODE"));
+            Console.WriteLine("SALVO ZE_PARAM_HTTP_POST_MODE: {0}", bPutType);
+            ms.WriteByte(bPutType);
             bArrayIpPut = GetIpTokens(Model.GetProperty("ZE_PARAM_HTTP_POST_DNS_ADDR").ToString());
             Console.WriteLine("SALVO ZE_PARAM_HTTP_POST_DNS_ADDR: {0}",
                 Model.GetProperty("ZE_PARAM_HTTP_POST_DNS_ADDR"));

@@ -265,7 +265,7 @@ namespace it.dratefen.controls.ZKEYMBUS
             for (int i = 0; i < len; i++)
             {
                 if( inverse)
-                    n += ( bdata[i] >> 8*(i) );
+                    n += ( bdata[i] << 8*(i) );
                 else
                     n += (bdata[i] << 8*(len-i-1) );
             }
@@ -2102,17 +2102,17 @@ namespace it.dratefen.controls.ZKEYMBUS
             Console.WriteLine("SALVO ZE_PARAM_4852_MAX_WRITE: {0}", num8);
             ms.WriteByte(num8);
 
-            num8 = Convert.ToByte(Model.GetProperty("ZE_PARAM_DISC_IP_CHANGE_ENABLE"));
-            Console.WriteLine("SALVO ZE_PARAM_DISC_IP_CHANGE_ENABLE: {0}", num8);
-            ms.WriteByte(num8);
+            num16 = Convert.ToUInt16(Model.GetProperty("ZE_PARAM_DISC_IP_CHANGE_ENABLE"));
+            Console.WriteLine("SALVO ZE_PARAM_DISC_IP_CHANGE_ENABLE: {0}", num16);
+            ms.Write(BitConverter.GetBytes(num16).Reverse().ToArray(), 0, 2);
 
             num16 = Convert.ToUInt16(Model.GetProperty("ZE_PARAM_WEBSRV_ONOFF"));
             Console.WriteLine("SALVO ZE_PARAM_WEBSRV_ONOFF: {0}", num16);
             ms.Write(BitConverter.GetBytes(num16).Reverse().ToArray(), 0, 2);
 
-            num16 = Convert.ToUInt16(Model.GetProperty("ZE_PARAM_HTTP_POST_MODE"));
-            Console.WriteLine("SALVO ZE_PARAM_HTTP_POST_MODE: {0}", num16);
-            ms.Write(BitConverter.GetBytes(num16).Reverse().ToArray(), 0, 2);
+            num8 = Convert.ToByte(Model.GetProperty("ZE_PARAM_HTTP_POST_MODE"));
+            Console.WriteLine("SALVO ZE_PARAM_HTTP_POST_MODE: {0}", num8);
+            ms.WriteByte(num8);
 
             byte[] array = GetIpTokens(Model.GetProperty("ZE_PARAM_HTTP_POST_DNS_ADDR").ToString());
             Console.WriteLine("SALVO ZE_PARAM_HTTP_POST_DNS_ADDR: {0}", Model.GetProperty("ZE_PARAM_HTTP_POST_DNS_ADDR"));

@@ -1,0 +1,21 @@
+using System;
+
+namespace it.dratefen.controls.Devices
+{
+    /// <summary>
+    /// SubArray, which TextMbusDeviceParser calls. Internal, so that it does not clash with the one
+    /// 007 has for its own callers.
+    /// </summary>
+    internal static class ArrayExtensions
+    {
+        /// <summary>
+        /// Copies length elements starting at index into a new array; a range past the end throws.
+        /// </summary>
+        public static T[] SubArray<T>(this T[] data, int index, int length)
+        {
+            T[] result = new T[length];
+            Array.Copy(data, index, result, 0, length);
+            return result;
+        }
+    }
+}

@@ -1,0 +1,126 @@
+using System;
+using System.ComponentModel;
+using System.Linq;
+using DeviceStandIn;
+using it.dratefen.controls.wpf;
+using it.dratefen.controls.wpf.ZKEYMBUS;
+using it.dratefen.controls.wpf.ZKEYMBUS.AddDev;
+using it.dratefen.controls.wpf.ZKEYMBUS.Scan;
+using it.dratefen.modules.modbus;
+using it.dratefen.sdd;
+using Xunit;
+using RKEYMBUSViewModel = it.dratefen.controls.wpf.RKEYMBUS.RKEYMBUSViewModel;
+
+namespace it.dratefen.tests.Editors
+{
+    /// <summary>
+    /// The M-Bus gateway editors' jobs as their controls run them (view model with a ModbusZKEY adapter,
+    /// configuration file through the DiskDrivers, meter scan through ScanMeterBus) against the
+    /// M-Bus gateway stand-in on a loopback port.
+    /// </summary>
+    public class MbusGatewayTests : IDisposable
+    {
+        private readonly MbusHttpServer gateway = new MbusHttpServer("admin", "secret");
+        private readonly int port;
+
+        public MbusGatewayTests()
+        {
+            port = gateway.Start(0);
+        }
+
+        public void Dispose()
+        {
+            gateway.Stop();
+        }
+
+        private ZKEYMBUSViewModel Connect()
+        {
+            ZKEYMBUSViewModel vm = new ZKEYMBUSViewModel(null);
+            vm.Adapter(new ModbusZKEY("127.0.0.1", (ushort)port, "admin"));
+            return vm;
+        }
+
+        private WebServerSettings Settings(string password)
+        {
+            return new WebServerSettings { Ip = "127.0.0.1", Port = port, Username = "admin", Password = password };
+        }
+
+        [Fact]
+        public void ConfigurationFileReadFillsTheModelAndWritesBackTheSameBytes()
+        {
+            byte[] original = gateway.ConfigFile;
+            ZKEYMBUSViewModel vm = Connect();
+
+            Assert.Equal("OK", vm.LoadFromFile(Settings("secret")));
+            Assert.True(vm.Ready);
+            Assert.Equal("127", vm.Version);
+            Assert.Equal(port, vm.WebServerPort);
+            ZKEYMBUSMeterBusDevice meter = Assert.Single(vm.MBusDevs);
+            Assert.Equal(5, meter.MbusPriAddr);
+            Assert.Equal("12345678", meter.MbusSecAddrId);
+            // Tag registers are little-endian words: the second one lies above 255.
+            Assert.Equal(new[] { 1, 301 }, vm.Tags.Select(t => (int)t.TcpRegAddr));
+
+            vm.WriteToFile(Settings("secret"), true);
+
+            byte[] written = gateway.Received;
+            Assert.Equal(original, written);
+            Assert.Equal((written[0] << 8) | written[1], new CRC16().Calculate(written.Skip(2).ToArray(), written.Length - 2));
+        }
+
+        [Fact]
+        public void RkeyMbusConfigurationFileReadWritesBackTheSameBytes()
+        {
+            byte[] original = gateway.ConfigFile;
+            RKEYMBUSViewModel vm = new RKEYMBUSViewModel(null);
+            vm.Adapter(new ModbusZKEY("127.0.0.1", (ushort)port, "admin"));
+
+            Assert.Equal("OK", vm.LoadFromFile(Settings("secret")));
+            Assert.Single(vm.MBusDevs);
+            Assert.Equal(new[] { 1, 301 }, vm.Tags.Select(t => (int)t.TcpRegAddr));
+
+            vm.WriteToFile(Settings("secret"), true);
+
+            Assert.Equal(original, gateway.Received);
+        }
+
+        [Fact]
+        public void WrongPasswordIsRefused()
+        {
+            ZKEYMBUSViewModel vm = Connect();
+
+            Assert.NotEqual("OK", vm.LoadFromFile(Settings("wrong")));
+            Assert.False(vm.Ready);
+            Assert.Empty(vm.MBusDevs);
+        }
+
+        [Fact]
+        public void MeterAddedByHandComesFromTheShippedCatalog()
+        {
+            AddMeterBusManually add = new AddMeterBusManually(0);
+            int manufacturer = Array.IndexOf(add.Manufacturers, "GENERIC");
+            add.SetDbDevices(manufacturer);
+
+            add.UpdateZKeyMbusDev(manufacturer, "Water meter");
+
+            Assert.Equal(2, add.ZKeyMbusDev[0].MbusPriAddr);
+            Assert.Equal("0000000000000007", add.ZKeyMbusDev[0].MbusSecAddrId + add.ZKeyMbusDev[0].MbusSecAddrMan
+                + add.ZKeyMbusDev[0].MbusSecAddrGen + add.ZKeyMbusDev[0].MbusSecAddrMedium);
+        }
+
+        [Fact]
+        public void PrimaryScanListsTheMetersOnTheBus()
+        {
+            BackgroundWorker worker = new BackgroundWorker { WorkerReportsProgress = true, WorkerSupportsCancellation = true };
+            ScanMeterBus scanner = new ScanMeterBus(worker) { SearchTimeout = 1 };
+            scanner.Setup(new ScanMeterBusClientApi("admin", "secret", "127.0.0.1", port, true,
+                (int)MBUS_SCAN_RATE.ALL_EXCEPT_38400_BAUD, (int)MBUS_SCAN_TYPE.PRIMARY, "FFFFFFFFFFFFFFFF"));
+
+            Assert.True(scanner.Initialize());
+            scanner.Run();
+
+            Assert.Equal(gateway.Meters.Select(m => m.Primary.ToString()), scanner.Found.devices.Select(d => d.Address));
+            Assert.All(scanner.Found.devices, d => Assert.Equal(MBUS_SCAN_TYPE.PRIMARY, d.AddressType));
+        }
+    }
+}

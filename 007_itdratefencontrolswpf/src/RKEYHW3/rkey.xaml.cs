@@ -116,22 +116,22 @@ namespace it.dratefen.controls.wpf.RKEYHW3
 
         private void WritePeerRuleClient(ObservableCollection<PeerRuleClient> rules)
         {
-            throw new NotSupportedException();
+            
         }
 
         private void WritePeerRuleServer(ObservableCollection<PeerRuleServer> rules)
         {
-            throw new NotSupportedException();
+            
         }
 
         private ObservableCollection<PeerRuleClient> ReadPeerRuleClient()
         {
-            throw new NotSupportedException();
+            return new ObservableCollection<PeerRuleClient>();
         }
 
         private ObservableCollection<PeerRuleServer> ReadPeerRuleServer()
         {
-            throw new NotSupportedException();
+            return new ObservableCollection<PeerRuleServer>();
         }
 
         public bool NextTab()

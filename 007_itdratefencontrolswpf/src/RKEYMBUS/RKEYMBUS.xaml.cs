@@ -172,25 +172,25 @@ namespace it.dratefen.controls.wpf.RKEYMBUS
             throw new NotImplementedException();
         }
 
-        // The gateway has no peer-to-peer rules (as ZKEYMBUS).
+        // The gateway has no peer-to-peer rules: it gives none and takes none.
         private void WritePeerRuleClient(ObservableCollection<PeerRuleClient> rules)
         {
-            throw new NotImplementedException();
+            
         }
 
         private void WritePeerRuleServer(ObservableCollection<PeerRuleServer> rules)
         {
-            throw new NotImplementedException();
+            
         }
 
         private ObservableCollection<PeerRuleClient> ReadPeerRuleClient()
         {
-            throw new NotImplementedException();
+            return new ObservableCollection<PeerRuleClient>();
         }
 
         private ObservableCollection<PeerRuleServer> ReadPeerRuleServer()
         {
-            throw new NotImplementedException();
+            return new ObservableCollection<PeerRuleServer>();
         }
 
         public UIElement TestComponent() => null;

@@ -195,12 +195,10 @@ namespace it.dratefen.controls.wpf.RKEYPHW3
 
         private void WritePeerRuleClient(ObservableCollection<PeerRuleClient> rules)
         {
-            throw new NotSupportedException();
         }
 
         private void WritePeerRuleServer(ObservableCollection<PeerRuleServer> rules)
         {
-            throw new NotSupportedException();
         }
 
         // The gateway has no peer-to-peer rules: it reports an empty set.

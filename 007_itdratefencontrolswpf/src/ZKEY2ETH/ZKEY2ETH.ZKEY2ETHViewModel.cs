@@ -528,9 +528,9 @@ namespace it.dratefen.controls.wpf.ZKEY2ETH
         public void RaiseVisibilityRulesEvents()
         {
             raiseEvents(new string[] { "VersionON", "VersionOFF", "VirtualIDTabON", "IOMappingON", "CommandsON",
-            "ModbusTcpIpTabOn", "ReverseBridgeTabOn", "DiagnosticTabON", "NtpTabOn",
+            "ModbusTcpIpTabON", "ReverseBridgeTabON", "DiagnosticTabON", "NtpTabON",
             "Rs485Fields1On","Rs485Fields2On","TimeoutResponseModeOn", "ResponseModeOn", "SlaveAddr1On", "SlaveAddr2On",
-            "Delay4851On","Delay4852On","WritingRetries1On","WritingRetries2On","MaxRead4851On","MaxRead4852On","MaxWrite4851On","MaxWrite4852On","ComDelayOn"});
+            "Delay4851On","Delay4852On","WritingRetries4851On","WritingRetries4852On","MaxRead4851On","MaxRead4852On","MaxWrite4851On","MaxWrite4852On","ComDelayOn"});
         }
 
         public void RaiseEvent(string ev)

@@ -50,8 +50,10 @@ namespace it.dratefen.rnet.Forms.Scan
                     device.HasDhcp = capability.HasDhcp;
                     device.HasWebServer = capability.HasWebServer;
                     device.WebServerPort = capability.WebServerPort;
-                    // HasAssignIP and MinVersion are not copied from the entry here.
+                    // The entry's minimum version decides, and an entry without Assign IP keeps it off.
+                    device.MinVersion = capability.MinVersion;
                     device.AssignableIP(item);
+                    device.HasAssignIP &= capability.HasAssignIP;
                     device.AssignIpTimeout = capability.AssignIpTimeout;
                     device.FirmwareUpdate = capability.FirmwareUpdate;
                     device.Profinet = capability.Profinet;

@@ -1,7 +1,10 @@
 using System;
 
-namespace it.dratefen.controls.wpf
+namespace it.dratefen.controls
 {
+    /// <summary>
+    /// SubArray, which TextMbusDeviceParser and the gateway view models of 007 call.
+    /// </summary>
     public static class ArrayExtensions
     {
         /// <summary>

@@ -104,8 +104,10 @@ namespace DeviceStandIn
         /// <summary>Serves Modbus RTU on a serial device path, e.g. one end of a socat pty pair.</summary>
         public void StartRtu(string path)
         {
-            FileStream stream = new FileStream(path, FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite, 1);
-            lock (open) open.Add(stream);
+            // One stream each way: a shared buffer would hand request bytes back with the answer.
+            FileStream stream = new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.ReadWrite, 1);
+            FileStream output = new FileStream(path, FileMode.Open, FileAccess.Write, FileShare.ReadWrite, 1);
+            lock (open) { open.Add(stream); open.Add(output); }
             Run(() =>
             {
                 while (true)
@@ -125,8 +127,8 @@ namespace DeviceStandIn
                         continue;
                     byte[] reply = new byte[] { frame[0] }.Concat(answer).ToArray();
                     reply = reply.Concat(Crc(reply, reply.Length)).ToArray();
-                    stream.Write(reply, 0, reply.Length);
-                    stream.Flush();
+                    output.Write(reply, 0, reply.Length);
+                    output.Flush();
                 }
             });
         }

@@ -2,7 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using DeviceStandIn;
 using it.dratefen.modules;
+using it.dratefen.modules.modbus;
 using it.dratefen.rnet.automodel;
 using it.dratefen.rnet.automodel.Entities;
 using Xunit;
@@ -76,6 +78,34 @@ namespace it.dratefen.tests.AutoModel
                 Assert.NotNull(parameter);
                 Assert.Equal(field.type.register_options["Address"], parameter.Address.ToString());
                 Assert.Equal(field.id, parameter.Name);
+            }
+        }
+
+        [Fact]
+        public void R203PasswordIsReadFromTheFieldItsProtectionChecks()
+        {
+            // R203 is Protected: IsValidPassword reads the definition's password field from the device
+            // before any transfer and compares it with the password the user gave.
+            var file = new DeviceResolver(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Definitions")).resolve(133, "1.0.2.7");
+            var field = new ModelManager(file).Model.configurations.items.Where(item => item.type.ui_type == FieldTypeEnum.password).First();
+            var device = new ModbusSlave(133, 0x0102);
+            try
+            {
+                var tcp = new ModbusTCP("127.0.0.1", (ushort)device.StartTcp(0));
+                tcp.Open();
+                var written = Resolve(field.type) as Parameter;
+                var registers = Enumerable.Range(written.Address, written.Length).ToDictionary(a => (ushort)a, a => new Register { Address = (ushort)a });
+                ((IParameter)written).Write("secret");
+                tcp.WriteRegisters(((IParameter)written).WriteToRegisters(registers));
+
+                var read = Resolve(field.type);
+                read.ReadFromRegisters(tcp.ReadRegisters(registers));
+                Assert.Equal("secret", read.Read().ToString());
+                tcp.Close();
+            }
+            finally
+            {
+                device.Stop();
             }
         }
     }

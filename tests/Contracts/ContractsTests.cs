@@ -16,6 +16,7 @@ namespace it.dratefen.tests.Contracts
         [InlineData("Z-SG2", typeof(ZSG2Descriptor))]
         [InlineData("Z-8TC", typeof(Z8TCDescriptor))]
         [InlineData("Z-8TC-SI 2.1", typeof(Z8TCSIDescriptor))]
+        [InlineData("Z-KEY-0", typeof(ZKEY0Descriptor))]
         public void LookForByTokenPicksTheDescriptorOfTheScannedName(string scanned, System.Type expected)
         {
             Assert.IsType(expected, Enumerator.LookForByToken(scanned));

@@ -37,7 +37,7 @@ namespace it.dratefen.tests
     public class ModbusRtuTests
     {
         [Fact]
-        public void ReadsIdentityAndBlocksOverSerial()
+        public void ReadsIdentityAndBlocksAndWritesOverSerial()
         {
             using (var pty = new PseudoTerminal())
             {
@@ -53,6 +53,11 @@ namespace it.dratefen.tests
                     Assert.Equal(26, rtu.ReadID(0) >> 8);
                     var read = rtu.ReadRegisters(Enumerable.Range(10, 150).ToDictionary(a => (ushort)a, a => new Register { Address = (ushort)a }), 100);
                     Assert.All(read.Values, r => Assert.Equal(r.Address + 5, r.Value));
+
+                    rtu.Write(100, new ushort[] { 5 });
+                    Assert.Equal(5, rtu.Read(100, 1)[100].Value);
+                    rtu.Write(200, new ushort[] { 7, 8 });
+                    Assert.Equal(new ushort[] { 7, 8 }, rtu.Read(200, 2).Values.Select(r => r.Value));
                 }
                 finally
                 {

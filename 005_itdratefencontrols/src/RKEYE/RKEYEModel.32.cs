@@ -16,6 +16,12 @@ namespace it.dratefen.controls.RKEYE
 		/// command slot (COMMAND_141 to COMMAND_145). Each slot repeats the same set of fields, so
 		/// a change to one field's conversion has to be repeated in every slot.
 		/// </summary>
+		[DescriptionAttribute("Devector register value")]
+		[ListBindable(false)]
+		[ReadOnly(true)]
+		[ToolboxItem(false)]
+		[CategoryAttribute("COMMAND_141")]
+		[DisplayName("DATA_TYPE")]
 		public TARGET_REGISTER_DATA_TYPE COMMAND_RS485_DATA_TYPE_141 
 		{
 		    get 
@@ -43,6 +49,12 @@ namespace it.dratefen.controls.RKEYE
 		/// Register addresses are stored 16-bit but exposed as int, so the property grid edits them
 		/// as a signed number.
 		/// </summary>
+		[DescriptionAttribute("configuration value")]
+		[ListBindable(false)]
+		[ReadOnly(true)]
+		[ToolboxItem(false)]
+		[CategoryAttribute("COMMAND_141")]
+		[DisplayName("REG_ADDR")]
 		public int COMMAND_RS485_REG_ADDR_141 
 		{
 		    get 
@@ -65,6 +77,8 @@ namespace it.dratefen.controls.RKEYE
 		/// must be identical. The indexer lookup is by that exact text, so renaming one without the
 		/// others breaks only this property.
 		/// </summary>
+		[CategoryAttribute("COMMAND_141")]
+		[DisplayName("MB_NR")]
 		public float COMMAND_RS485_ADDR_141 
 		{
 		    get 
@@ -89,6 +103,12 @@ namespace it.dratefen.controls.RKEYE
 		/// design time. A rename or version change of that assembly leaves the grid with the
 		/// default enum editor and causes no build error.
 		/// </summary>
+		[DescriptionAttribute("METHOD01 : Read execution\r\nINSERT MB-NR (Param.  Enable the refresh of the Read Data Input)\r\n\r\nMETHOD10 : Write single\r\nINSERT WRITE VALUE (ParamALL, Read Data Input and User Image)\r\n\r\nMETHOD04 : Echo")]
+		[ListBindable(false)]
+		[ReadOnly(true)]
+		[ToolboxItem(false)]
+		[CategoryAttribute("COMMAND_141")]
+		[DisplayName("TARGET_WRITE_MODE")]
 		public TARGET_WRITE_MODE COMMAND_WRITE_MODE_141 
 		{
 		    get 
@@ -107,6 +127,12 @@ namespace it.dratefen.controls.RKEYE
 		/// SLOT_ID is the only unsigned 32-bit field in a slot, and its ServiceDefaultValue is
 		/// typed uint to match.
 		/// </summary>
+		[DescriptionAttribute("Slot ID or Day configured for IODDMI")]
+		[ListBindable(false)]
+		[ReadOnly(true)]
+		[ToolboxItem(false)]
+		[CategoryAttribute("COMMAND_141")]
+		[DisplayName("SLOT_ID")]
 		public uint COMMAND_SLOT_ID_141 
 		{
 		    get 
@@ -126,6 +152,12 @@ namespace it.dratefen.controls.RKEYE
 		/// The timeout is held in the same 16-bit range as the register addresses, 0..65535, even
 		/// though the property type is int.
 		/// </summary>
+		[DescriptionAttribute("Timeout is useful for detect connection")]
+		[ListBindable(false)]
+		[ReadOnly(true)]
+		[ToolboxItem(false)]
+		[CategoryAttribute("COMMAND_141")]
+		[DisplayName("WRITE_TMO")]
 		public int COMMAND_WRITE_TMO_141 
 		{
 		    get 
@@ -144,6 +176,12 @@ namespace it.dratefen.controls.RKEYE
 		/// The swap mode only selects an ordering option for the value. No byte reordering is
 		/// performed in this file.
 		/// </summary>
+		[DescriptionAttribute("PLC_SWAP: Swap 4 digit between oposite PLC\r\nWORD_SWAP: word swap inside the DWORD\r\nFULL_SWAP: Full swap of all 4 digit inside DWORD")]
+		[ListBindable(false)]
+		[ReadOnly(true)]
+		[ToolboxItem(false)]
+		[CategoryAttribute("COMMAND_141")]
+		[DisplayName("ENDIAN_SWAP")]
 		public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_141 
 		{
 		    get 
@@ -161,6 +199,11 @@ namespace it.dratefen.controls.RKEYE
 		/// <summary>
 		/// This property has no DescriptionAttribute, so the grid's help pane stays empty for it.
 		/// </summary>
+		[ListBindable(false)]
+		[ReadOnly(true)]
+		[ToolboxItem(false)]
+		[CategoryAttribute("COMMAND_141")]
+		[DisplayName("AGENT_MASTER_COMMAND")]
 		public AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_141 
 		{
 		    get 
@@ -180,6 +223,8 @@ namespace it.dratefen.controls.RKEYE
 		/// category. The grid shows two rows with the same label, and only the property name tells
 		/// them apart.
 		/// </summary>
+		[CategoryAttribute("COMMAND_141")]
+		[DisplayName("MB_NR")]
 		public float COMMAND_AGENT_MASTER_MB_NR_141 
 		{
 		    get 
@@ -198,6 +243,9 @@ namespace it.dratefen.controls.RKEYE
 		/// FREE1 has no SnsrParameter attribute, but its getter and setter still use the table key
 		/// "COMMAND_FREE1_141". The table must contain that key, or both accessors fail.
 		/// </summary>
+		[CategoryAttribute("COMMAND_141")]
+		[ToolboxItem(false)]
+		[DisplayName("FREE1")]
 		public float COMMAND_FREE1_141 
 		{
 		    get 
@@ -216,6 +264,12 @@ namespace it.dratefen.controls.RKEYE
 		/// The map address is a 16-bit value exposed as int. It has the same 0..65535 read range as
 		/// REG_ADDR.
 		/// </summary>
+		[DescriptionAttribute("Modbus map to refresh on agent request")]
+		[ListBindable(false)]
+		[ReadOnly(true)]
+		[ToolboxItem(false)]
+		[CategoryAttribute("COMMAND_141")]
+		[DisplayName("AGENT_MASTER_MAP_ADDR")]
 		public int COMMAND_AGENT_MASTER_MAP_ADDR_141 
 		{
 		    get 
@@ -234,6 +288,9 @@ namespace it.dratefen.controls.RKEYE
 		/// ID_ORIG has neither SnsrParameter nor ReadOnly, so the grid lets the user edit it. The
 		/// table must still contain the key "COMMAND_ID_ORIG_141".
 		/// </summary>
+		[CategoryAttribute("COMMAND_141")]
+		[ToolboxItem(false)]
+		[DisplayName("ID_ORIG")]
 		public int COMMAND_ID_ORIG_141 
 		{
 		    get 
@@ -252,6 +309,12 @@ namespace it.dratefen.controls.RKEYE
 		/// The first field of slot 142. Every slot from here on opens with the name and then lists
 		/// its fields in the same order.
 		/// </summary>
+		[DescriptionAttribute("Nome parametro")]
+		[ListBindable(false)]
+		[ReadOnly(true)]
+		[ToolboxItem(false)]
+		[CategoryAttribute("COMMAND_142")]
+		[DisplayName("NOME")]
 		public string COMMAND_NOME_142 
 		{
 		    get 
@@ -272,6 +335,8 @@ namespace it.dratefen.controls.RKEYE
 		/// The device ID is exposed as float but read through Convert.ToChar, so only whole values
 		/// in 0..65535 come back.
 		/// </summary>
+		[CategoryAttribute("COMMAND_142")]
+		[DisplayName("DEVICE_ID")]
 		public float COMMAND_RS485_DEVICE_ID_142 
 		{
 		    get 
@@ -288,6 +353,8 @@ namespace it.dratefen.controls.RKEYE
 		/// The resource ID follows the same char-based read as DEVICE_ID, with a 0..65535
 		/// whole-number range.
 		/// </summary>
+		[CategoryAttribute("COMMAND_142")]
+		[DisplayName("RESOURCE_ID")]
 		public float COMMAND_RS485_RESOURCE_ID_142 
 		{
 		    get 
@@ -303,6 +370,11 @@ namespace it.dratefen.controls.RKEYE
 		/// <summary>
 		/// The TCP request type has no DescriptionAttribute, so the grid shows no help text for it.
 		/// </summary>
+		[ListBindable(false)]
+		[ReadOnly(true)]
+		[ToolboxItem(false)]
+		[CategoryAttribute("COMMAND_142")]
+		[DisplayName("TARGET_MODBUS_REQUEST_TYPE")]
 		public TARGET_MODBUS_REQUEST_TYPE COMMAND_TCP_MB_TYPE_142 
 		{
 		    get 
@@ -321,6 +393,12 @@ namespace it.dratefen.controls.RKEYE
 		/// The TCP register address is kept separate from the RS485 register address in the same
 		/// slot. Each one reads and writes its own key.
 		/// </summary>
+		[DescriptionAttribute("Configuration value")]
+		[ListBindable(false)]
+		[ReadOnly(true)]
+		[ToolboxItem(false)]
+		[CategoryAttribute("COMMAND_142")]
+		[DisplayName("REG_ADDR")]
 		public int COMMAND_TCP_REG_ADDR_142 
 		{
 		    get 
@@ -338,6 +416,12 @@ namespace it.dratefen.controls.RKEYE
 		/// <summary>
 		/// Despite its name, RS485 holds a TARGET_CONNECTED_TO enum, not a serial address.
 		/// </summary>
+		[DescriptionAttribute("BUILT IN PLC COMMUNICATION ADDRESS")]
+		[ListBindable(false)]
+		[ReadOnly(true)]
+		[ToolboxItem(false)]
+		[CategoryAttribute("COMMAND_142")]
+		[DisplayName("RS485")]
 		public TARGET_CONNECTED_TO COMMAND_RS485_142 
 		{
 		    get 
@@ -356,6 +440,12 @@ namespace it.dratefen.controls.RKEYE
 		/// Slot 142 uses the description "DEVECTOR VALUE" for this field, while slot 141 uses
 		/// "Devector register value". Only the help text differs. The conversion is the same.
 		/// </summary>
+		[DescriptionAttribute("DEVECTOR VALUE")]
+		[ListBindable(false)]
+		[ReadOnly(true)]
+		[ToolboxItem(false)]
+		[CategoryAttribute("COMMAND_142")]
+		[DisplayName("DATA_TYPE")]
 		public TARGET_REGISTER_DATA_TYPE COMMAND_RS485_DATA_TYPE_142 
 		{
 		    get 
@@ -369,6 +459,12 @@ namespace it.dratefen.controls.RKEYE
 				raiseEvent("COMMAND_RS485_DATA_TYPE_142");
 		    }
 		}
+		[DescriptionAttribute("configuration value")]
+		[ListBindable(false)]
+		[ReadOnly(true)]
+		[ToolboxItem(false)]
+		[CategoryAttribute("COMMAND_142")]
+		[DisplayName("REG_ADDR")]
 		public int COMMAND_RS485_REG_ADDR_142 
 		{
 		    get 
@@ -387,6 +483,8 @@ namespace it.dratefen.controls.RKEYE
 		/// This MB_NR and the AGENT_MASTER MB_NR further down share the same display label within
 		/// COMMAND_142.
 		/// </summary>
+		[CategoryAttribute("COMMAND_142")]
+		[DisplayName("MB_NR")]
 		public float COMMAND_RS485_ADDR_142 
 		{
 		    get 
@@ -401,6 +499,12 @@ namespace it.dratefen.controls.RKEYE
 				raiseEvent("COMMAND_RS485_ADDR_142");
 		    }
 		}
+		[DescriptionAttribute("METHOD01 : Read execution\r\nINSERT MB-NR (Param.  Enable the refresh of the Read Data Input)\r\n\r\nMETHOD10 : Write single\r\nINSERT WRITE VALUE (ParamALL, Read Data Input and User Image)\r\n\r\nMETHOD04 : Echo")]
+		[ListBindable(false)]
+		[ReadOnly(true)]
+		[ToolboxItem(false)]
+		[CategoryAttribute("COMMAND_142")]
+		[DisplayName("TARGET_WRITE_MODE")]
 		public TARGET_WRITE_MODE COMMAND_WRITE_MODE_142 
 		{
 		    get 
@@ -414,6 +518,12 @@ namespace it.dratefen.controls.RKEYE
 				raiseEvent("COMMAND_WRITE_MODE_142");
 		    }
 		}
+		[DescriptionAttribute("Slot ID or day value configuration IODDMI")]
+		[ListBindable(false)]
+		[ReadOnly(true)]
+		[ToolboxItem(false)]
+		[CategoryAttribute("COMMAND_142")]
+		[DisplayName("SLOT_ID")]
 		public uint COMMAND_SLOT_ID_142 
 		{
 		    get 
@@ -427,6 +537,12 @@ namespace it.dratefen.controls.RKEYE
 				raiseEvent("COMMAND_SLOT_ID_142");
 		    }
 		}
+		[DescriptionAttribute("Timeout is useful for detect disconnection")]
+		[ListBindable(false)]
+		[ReadOnly(true)]
+		[ToolboxItem(false)]
+		[CategoryAttribute("COMMAND_142")]
+		[DisplayName("WRITE_TMO")]
 		public int COMMAND_WRITE_TMO_142 
 		{
 		    get 
@@ -440,6 +556,12 @@ namespace it.dratefen.controls.RKEYE
 				raiseEvent("COMMAND_WRITE_TMO_142");
 		    }
 		}
+		[DescriptionAttribute("PLC_SWAP: Swap 4 digit between oposite PLC\r\nWORD_SWAP: word swap inside the DWORD\r\nFULL_SWAP: Full swap of all 4 digit inside DWORD")]
+		[ListBindable(false)]
+		[ReadOnly(true)]
+		[ToolboxItem(false)]
+		[CategoryAttribute("COMMAND_142")]
+		[DisplayName("ENDIAN_SWAP")]
 		public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_142 
 		{
 		    get 
@@ -453,6 +575,11 @@ namespace it.dratefen.controls.RKEYE
 				raiseEvent("COMMAND_ENDIAN_SWAP_142");
 		    }
 		}
+		[ListBindable(false)]
+		[ReadOnly(true)]
+		[ToolboxItem(false)]
+		[CategoryAttribute("COMMAND_142")]
+		[DisplayName("AGENT_MASTER_COMMAND")]
 		public AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_142 
 		{
 		    get 
@@ -467,6 +594,8 @@ namespace it.dratefen.controls.RKEYE
 				raiseEvent("COMMAND_AGENT_MASTER_COMMAND_142");
 		    }
 		}
+		[CategoryAttribute("COMMAND_142")]
+		[DisplayName("MB_NR")]
 		public float COMMAND_AGENT_MASTER_MB_NR_142 
 		{
 		    get 
@@ -483,6 +612,9 @@ namespace it.dratefen.controls.RKEYE
 		/// FREE1 in slot 142 also has no SnsrParameter, but it still uses the table key
 		/// "COMMAND_FREE1_142".
 		/// </summary>
+		[CategoryAttribute("COMMAND_142")]
+		[ToolboxItem(false)]
+		[DisplayName("FREE1")]
 		public float COMMAND_FREE1_142 
 		{
 		    get 
@@ -499,6 +631,12 @@ namespace it.dratefen.controls.RKEYE
 		/// The help text for this field says "master request", while the same field in the other
 		/// slots says "agent request". The accessors are identical.
 		/// </summary>
+		[DescriptionAttribute("Modbus map to refresh on master request")]
+		[ListBindable(false)]
+		[ReadOnly(true)]
+		[ToolboxItem(false)]
+		[CategoryAttribute("COMMAND_142")]
+		[DisplayName("AGENT_MASTER_MAP_ADDR")]
 		public int COMMAND_AGENT_MASTER_MAP_ADDR_142 
 		{
 		    get 
@@ -515,6 +653,9 @@ namespace it.dratefen.controls.RKEYE
 		/// <summary>
 		/// ID_ORIG for slot 142 can be edited in the grid, the same as in slot 141.
 		/// </summary>
+		[CategoryAttribute("COMMAND_142")]
+		[ToolboxItem(false)]
+		[DisplayName("ID_ORIG")]
 		public int COMMAND_ID_ORIG_142 
 		{
 		    get 
@@ -530,6 +671,12 @@ namespace it.dratefen.controls.RKEYE
 		/// <summary>
 		/// The first field of slot 143, with the same field order as slot 142.
 		/// </summary>
+		[DescriptionAttribute("Nome parametro")]
+		[ListBindable(false)]
+		[ReadOnly(true)]
+		[ToolboxItem(false)]
+		[CategoryAttribute("COMMAND_143")]
+		[DisplayName("NOME")]
 		public string COMMAND_NOME_143 
 		{
 		    get 
@@ -543,6 +690,8 @@ namespace it.dratefen.controls.RKEYE
 				raiseEvent("COMMAND_NOME_143");
 		    }
 		}
+		[CategoryAttribute("COMMAND_143")]
+		[DisplayName("DEVICE_ID")]
 		public float COMMAND_RS485_DEVICE_ID_143 
 		{
 		    get 
@@ -556,6 +705,8 @@ namespace it.dratefen.controls.RKEYE
 				raiseEvent("COMMAND_RS485_DEVICE_ID_143");
 		    }
 		}
+		[CategoryAttribute("COMMAND_143")]
+		[DisplayName("RESOURCE_ID")]
 		public float COMMAND_RS485_RESOURCE_ID_143 
 		{
 		    get 
@@ -568,6 +719,11 @@ namespace it.dratefen.controls.RKEYE
 				raiseEvent("COMMAND_RS485_RESOURCE_ID_143");
 		    }
 		}
+		[ListBindable(false)]
+		[ReadOnly(true)]
+		[ToolboxItem(false)]
+		[CategoryAttribute("COMMAND_143")]
+		[DisplayName("TARGET_MODBUS_REQUEST_TYPE")]
 		public TARGET_MODBUS_REQUEST_TYPE COMMAND_TCP_MB_TYPE_143 
 		{
 		    get 
@@ -581,6 +737,12 @@ namespace it.dratefen.controls.RKEYE
 				raiseEvent("COMMAND_TCP_MB_TYPE_143");
 		    }
 		}
+		[DescriptionAttribute("Configuration value")]
+		[ListBindable(false)]
+		[ReadOnly(true)]
+		[ToolboxItem(false)]
+		[CategoryAttribute("COMMAND_143")]
+		[DisplayName("REG_ADDR")]
 		public int COMMAND_TCP_REG_ADDR_143 
 		{
 		    get 
@@ -594,6 +756,12 @@ namespace it.dratefen.controls.RKEYE
 				raiseEvent("COMMAND_TCP_REG_ADDR_143");
 		    }
 		}
+		[DescriptionAttribute("BUILT IN PLC COMMUNICATION ADDRESS")]
+		[ListBindable(false)]
+		[ReadOnly(true)]
+		[ToolboxItem(false)]
+		[CategoryAttribute("COMMAND_143")]
+		[DisplayName("RS485")]
 		public TARGET_CONNECTED_TO COMMAND_RS485_143 
 		{
 		    get 
@@ -607,6 +775,12 @@ namespace it.dratefen.controls.RKEYE
 				raiseEvent("COMMAND_RS485_143");
 		    }
 		}
+		[DescriptionAttribute("DEVECTOR VALUE")]
+		[ListBindable(false)]
+		[ReadOnly(true)]
+		[ToolboxItem(false)]
+		[CategoryAttribute("COMMAND_143")]
+		[DisplayName("DATA_TYPE")]
 		public TARGET_REGISTER_DATA_TYPE COMMAND_RS485_DATA_TYPE_143 
 		{
 		    get 
@@ -620,6 +794,12 @@ namespace it.dratefen.controls.RKEYE
 				raiseEvent("COMMAND_RS485_DATA_TYPE_143");
 		    }
 		}
+		[DescriptionAttribute("configuration value")]
+		[ListBindable(false)]
+		[ReadOnly(true)]
+		[ToolboxItem(false)]
+		[CategoryAttribute("COMMAND_143")]
+		[DisplayName("REG_ADDR")]
 		public int COMMAND_RS485_REG_ADDR_143 
 		{
 		    get 
@@ -633,6 +813,8 @@ namespace it.dratefen.controls.RKEYE
 				raiseEvent("COMMAND_RS485_REG_ADDR_143");
 		    }
 		}
+		[CategoryAttribute("COMMAND_143")]
+		[DisplayName("MB_NR")]
 		public float COMMAND_RS485_ADDR_143 
 		{
 		    get 
@@ -646,6 +828,12 @@ namespace it.dratefen.controls.RKEYE
 				raiseEvent("COMMAND_RS485_ADDR_143");
 		    }
 		}
+		[DescriptionAttribute("METHOD01 : Read execution\r\nINSERT MB-NR (Param.  Enable the refresh of the Read Data Input)\r\n\r\nMETHOD10 : Write single\r\nINSERT WRITE VALUE (ParamALL, Read Data Input and User Image)\r\n\r\nMETHOD04 : Echo")]
+		[ListBindable(false)]
+		[ReadOnly(true)]
+		[ToolboxItem(false)]
+		[CategoryAttribute("COMMAND_143")]
+		[DisplayName("TARGET_WRITE_MODE")]
 		public TARGET_WRITE_MODE COMMAND_WRITE_MODE_143 
 		{
 		    get 
@@ -659,6 +847,12 @@ namespace it.dratefen.controls.RKEYE
 				raiseEvent("COMMAND_WRITE_MODE_143");
 		    }
 		}
+		[DescriptionAttribute("Slot ID or day value configuration IODDMI")]
+		[ListBindable(false)]
+		[ReadOnly(true)]
+		[ToolboxItem(false)]
+		[CategoryAttribute("COMMAND_143")]
+		[DisplayName("SLOT_ID")]
 		public uint COMMAND_SLOT_ID_143 
 		{
 		    get 
@@ -672,6 +866,12 @@ namespace it.dratefen.controls.RKEYE
 				raiseEvent("COMMAND_SLOT_ID_143");
 		    }
 		}
+		[DescriptionAttribute("Timeout is useful for detect disconnection")]
+		[ListBindable(false)]
+		[ReadOnly(true)]
+		[ToolboxItem(false)]
+		[CategoryAttribute("COMMAND_143")]
+		[DisplayName("WRITE_TMO")]
 		public int COMMAND_WRITE_TMO_143 
 		{
 		    get 
@@ -685,6 +885,12 @@ namespace it.dratefen.controls.RKEYE
 				raiseEvent("COMMAND_WRITE_TMO_143");
 		    }
 		}
+		[DescriptionAttribute("PLC_SWAP: Swap 4 digit between oposite PLC\r\nWORD_SWAP: word swap inside the DWORD\r\nFULL_SWAP: Full swap of all 4 digit inside DWORD")]
+		[ListBindable(false)]
+		[ReadOnly(true)]
+		[ToolboxItem(false)]
+		[CategoryAttribute("COMMAND_143")]
+		[DisplayName("ENDIAN_SWAP")]
 		public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_143 
 		{
 		    get 
@@ -698,6 +904,11 @@ namespace it.dratefen.controls.RKEYE
 				raiseEvent("COMMAND_ENDIAN_SWAP_143");
 		    }
 		}
+		[ListBindable(false)]
+		[ReadOnly(true)]
+		[ToolboxItem(false)]
+		[CategoryAttribute("COMMAND_143")]
+		[DisplayName("AGENT_MASTER_COMMAND")]
 		public AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_143 
 		{
 		    get 
@@ -711,6 +922,8 @@ namespace it.dratefen.controls.RKEYE
 				raiseEvent("COMMAND_AGENT_MASTER_COMMAND_143");
 		    }
 		}
+		[CategoryAttribute("COMMAND_143")]
+		[DisplayName("MB_NR")]
 		public float COMMAND_AGENT_MASTER_MB_NR_143 
 		{
 		    get 
@@ -725,6 +938,9 @@ namespace it.dratefen.controls.RKEYE
 		/// <summary>
 		/// Slot 143's FREE1 depends on the table key "COMMAND_FREE1_143" being present.
 		/// </summary>
+		[CategoryAttribute("COMMAND_143")]
+		[ToolboxItem(false)]
+		[DisplayName("FREE1")]
 		public float COMMAND_FREE1_143 
 		{
 		    get 
@@ -737,6 +953,12 @@ namespace it.dratefen.controls.RKEYE
 				raiseEvent("COMMAND_FREE1_143");
 		    }
 		}
+		[DescriptionAttribute("Modbus map to refresh on agent request")]
+		[ListBindable(false)]
+		[ReadOnly(true)]
+		[ToolboxItem(false)]
+		[CategoryAttribute("COMMAND_143")]
+		[DisplayName("AGENT_MASTER_MAP_ADDR")]
 		public int COMMAND_AGENT_MASTER_MAP_ADDR_143 
 		{
 		    get 
@@ -753,6 +975,9 @@ namespace it.dratefen.controls.RKEYE
 		/// <summary>
 		/// ID_ORIG for slot 143 is editable and has no SnsrParameter.
 		/// </summary>
+		[CategoryAttribute("COMMAND_143")]
+		[ToolboxItem(false)]
+		[DisplayName("ID_ORIG")]
 		public int COMMAND_ID_ORIG_143 
 		{
 		    get 
@@ -768,6 +993,12 @@ namespace it.dratefen.controls.RKEYE
 		/// <summary>
 		/// The first field of slot 144, with the same field order.
 		/// </summary>
+		[DescriptionAttribute("Nome parametro")]
+		[ListBindable(false)]
+		[ReadOnly(true)]
+		[ToolboxItem(false)]
+		[CategoryAttribute("COMMAND_144")]
+		[DisplayName("NOME")]
 		public string COMMAND_NOME_144 
 		{
 		    get 
@@ -780,6 +1011,8 @@ namespace it.dratefen.controls.RKEYE
 				raiseEvent("COMMAND_NOME_144");
 		    }
 		}
+		[CategoryAttribute("COMMAND_144")]
+		[DisplayName("DEVICE_ID")]
 		public float COMMAND_RS485_DEVICE_ID_144 
 		{
 		    get 
@@ -793,6 +1026,8 @@ namespace it.dratefen.controls.RKEYE
 				raiseEvent("COMMAND_RS485_DEVICE_ID_144");
 		    }
 		}
+		[CategoryAttribute("COMMAND_144")]
+		[DisplayName("RESOURCE_ID")]
 		public float COMMAND_RS485_RESOURCE_ID_144 
 		{
 		    get 
@@ -805,6 +1040,11 @@ namespace it.dratefen.controls.RKEYE
 				raiseEvent("COMMAND_RS485_RESOURCE_ID_144");
 		    }
 		}
+		[ListBindable(false)]
+		[ReadOnly(true)]
+		[ToolboxItem(false)]
+		[CategoryAttribute("COMMAND_144")]
+		[DisplayName("TARGET_MODBUS_REQUEST_TYPE")]
 		public TARGET_MODBUS_REQUEST_TYPE COMMAND_TCP_MB_TYPE_144 
 		{
 		    get 
@@ -818,6 +1058,12 @@ namespace it.dratefen.controls.RKEYE
 				raiseEvent("COMMAND_TCP_MB_TYPE_144");
 		    }
 		}
+		[DescriptionAttribute("Configuration value")]
+		[ListBindable(false)]
+		[ReadOnly(true)]
+		[ToolboxItem(false)]
+		[CategoryAttribute("COMMAND_144")]
+		[DisplayName("REG_ADDR")]
 		public int COMMAND_TCP_REG_ADDR_144 
 		{
 		    get 
@@ -831,6 +1077,12 @@ namespace it.dratefen.controls.RKEYE
 				raiseEvent("COMMAND_TCP_REG_ADDR_144");
 		    }
 		}
+		[DescriptionAttribute("BUILT IN PLC COMMUNICATION ADDRESS")]
+		[ListBindable(false)]
+		[ReadOnly(true)]
+		[ToolboxItem(false)]
+		[CategoryAttribute("COMMAND_144")]
+		[DisplayName("RS485")]
 		public TARGET_CONNECTED_TO COMMAND_RS485_144 
 		{
 		    get 
@@ -844,6 +1096,12 @@ namespace it.dratefen.controls.RKEYE
 				raiseEvent("COMMAND_RS485_144");
 		    }
 		}
+		[DescriptionAttribute("DEVECTOR VALUE")]
+		[ListBindable(false)]
+		[ReadOnly(true)]
+		[ToolboxItem(false)]
+		[CategoryAttribute("COMMAND_144")]
+		[DisplayName("DATA_TYPE")]
 		public TARGET_REGISTER_DATA_TYPE COMMAND_RS485_DATA_TYPE_144 
 		{
 		    get 
@@ -857,6 +1115,12 @@ namespace it.dratefen.controls.RKEYE
 				raiseEvent("COMMAND_RS485_DATA_TYPE_144");
 		    }
 		}
+		[DescriptionAttribute("configuration value")]
+		[ListBindable(false)]
+		[ReadOnly(true)]
+		[ToolboxItem(false)]
+		[CategoryAttribute("COMMAND_144")]
+		[DisplayName("REG_ADDR")]
 		public int COMMAND_RS485_REG_ADDR_144 
 		{
 		    get 
@@ -870,6 +1134,8 @@ namespace it.dratefen.controls.RKEYE
 				raiseEvent("COMMAND_RS485_REG_ADDR_144");
 		    }
 		}
+		[CategoryAttribute("COMMAND_144")]
+		[DisplayName("MB_NR")]
 		public float COMMAND_RS485_ADDR_144 
 		{
 		    get 
@@ -883,6 +1149,12 @@ namespace it.dratefen.controls.RKEYE
 				raiseEvent("COMMAND_RS485_ADDR_144");
 		    }
 		}
+		[DescriptionAttribute("METHOD01 : Read execution\r\nINSERT MB-NR (Param.  Enable the refresh of the Read Data Input)\r\n\r\nMETHOD10 : Write single\r\nINSERT WRITE VALUE (ParamALL, Read Data Input and User Image)\r\n\r\nMETHOD04 : Echo")]
+		[ListBindable(false)]
+		[ReadOnly(true)]
+		[ToolboxItem(false)]
+		[CategoryAttribute("COMMAND_144")]
+		[DisplayName("TARGET_WRITE_MODE")]
 		public TARGET_WRITE_MODE COMMAND_WRITE_MODE_144 
 		{
 		    get 
@@ -896,6 +1168,12 @@ namespace it.dratefen.controls.RKEYE
 				raiseEvent("COMMAND_WRITE_MODE_144");
 		    }
 		}
+		[DescriptionAttribute("Slot ID or day value configuration IODDMI")]
+		[ListBindable(false)]
+		[ReadOnly(true)]
+		[ToolboxItem(false)]
+		[CategoryAttribute("COMMAND_144")]
+		[DisplayName("SLOT_ID")]
 		public uint COMMAND_SLOT_ID_144 
 		{
 		    get 
@@ -909,6 +1187,12 @@ namespace it.dratefen.controls.RKEYE
 				raiseEvent("COMMAND_SLOT_ID_144");
 		    }
 		}
+		[DescriptionAttribute("Timeout is useful for detect disconnection")]
+		[ListBindable(false)]
+		[ReadOnly(true)]
+		[ToolboxItem(false)]
+		[CategoryAttribute("COMMAND_144")]
+		[DisplayName("WRITE_TMO")]
 		public int COMMAND_WRITE_TMO_144 
 		{
 		    get 
@@ -922,6 +1206,12 @@ namespace it.dratefen.controls.RKEYE
 				raiseEvent("COMMAND_WRITE_TMO_144");
 		    }
 		}
+		[DescriptionAttribute("PLC_SWAP: Swap 4 digit between oposite PLC\r\nWORD_SWAP: word swap inside the DWORD\r\nFULL_SWAP: Full swap of all 4 digit inside DWORD")]
+		[ListBindable(false)]
+		[ReadOnly(true)]
+		[ToolboxItem(false)]
+		[CategoryAttribute("COMMAND_144")]
+		[DisplayName("ENDIAN_SWAP")]
 		public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_144 
 		{
 		    get 
@@ -935,6 +1225,11 @@ namespace it.dratefen.controls.RKEYE
 				raiseEvent("COMMAND_ENDIAN_SWAP_144");
 		    }
 		}
+		[ListBindable(false)]
+		[ReadOnly(true)]
+		[ToolboxItem(false)]
+		[CategoryAttribute("COMMAND_144")]
+		[DisplayName("AGENT_MASTER_COMMAND")]
 		public AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_144 
 		{
 		    get 
@@ -948,6 +1243,8 @@ namespace it.dratefen.controls.RKEYE
 				raiseEvent("COMMAND_AGENT_MASTER_COMMAND_144");
 		    }
 		}
+		[CategoryAttribute("COMMAND_144")]
+		[DisplayName("MB_NR")]
 		public float COMMAND_AGENT_MASTER_MB_NR_144 
 		{
 		    get 
@@ -962,6 +1259,9 @@ namespace it.dratefen.controls.RKEYE
 		/// <summary>
 		/// Slot 144's FREE1 uses the table key "COMMAND_FREE1_144".
 		/// </summary>
+		[CategoryAttribute("COMMAND_144")]
+		[ToolboxItem(false)]
+		[DisplayName("FREE1")]
 		public float COMMAND_FREE1_144 
 		{
 		    get 
@@ -974,6 +1274,12 @@ namespace it.dratefen.controls.RKEYE
 				raiseEvent("COMMAND_FREE1_144");
 		    }
 		}
+		[DescriptionAttribute("Modbus map to refresh on agent request")]
+		[ListBindable(false)]
+		[ReadOnly(true)]
+		[ToolboxItem(false)]
+		[CategoryAttribute("COMMAND_144")]
+		[DisplayName("AGENT_MASTER_MAP_ADDR")]
 		public int COMMAND_AGENT_MASTER_MAP_ADDR_144 
 		{
 		    get 
@@ -990,6 +1296,9 @@ namespace it.dratefen.controls.RKEYE
 		/// <summary>
 		/// ID_ORIG for slot 144 is editable in the grid.
 		/// </summary>
+		[CategoryAttribute("COMMAND_144")]
+		[ToolboxItem(false)]
+		[DisplayName("ID_ORIG")]
 		public int COMMAND_ID_ORIG_144 
 		{
 		    get 
@@ -1006,6 +1315,12 @@ namespace it.dratefen.controls.RKEYE
 		/// Slot 145 ends after ENDIAN_SWAP in this file, so its agent/master, FREE1 and ID_ORIG
 		/// fields are not declared here.
 		/// </summary>
+		[DescriptionAttribute("Nome parametro")]
+		[ListBindable(false)]
+		[ReadOnly(true)]
+		[ToolboxItem(false)]
+		[CategoryAttribute("COMMAND_145")]
+		[DisplayName("NOME")]
 		public string COMMAND_NOME_145 
 		{
 		    get 
@@ -1018,6 +1333,8 @@ namespace it.dratefen.controls.RKEYE
 				raiseEvent("COMMAND_NOME_145");
 		    }
 		}
+		[CategoryAttribute("COMMAND_145")]
+		[DisplayName("DEVICE_ID")]
 		public float COMMAND_RS485_DEVICE_ID_145 
 		{
 		    get 
@@ -1031,6 +1348,8 @@ namespace it.dratefen.controls.RKEYE
 				raiseEvent("COMMAND_RS485_DEVICE_ID_145");
 		    }
 		}
+		[CategoryAttribute("COMMAND_145")]
+		[DisplayName("RESOURCE_ID")]
 		public float COMMAND_RS485_RESOURCE_ID_145 
 		{
 		    get 
@@ -1043,6 +1362,11 @@ namespace it.dratefen.controls.RKEYE
 				raiseEvent("COMMAND_RS485_RESOURCE_ID_145");
 		    }
 		}
+		[ListBindable(false)]
+		[ReadOnly(true)]
+		[ToolboxItem(false)]
+		[CategoryAttribute("COMMAND_145")]
+		[DisplayName("TARGET_MODBUS_REQUEST_TYPE")]
 		public TARGET_MODBUS_REQUEST_TYPE COMMAND_TCP_MB_TYPE_145 
 		{
 		    get 
@@ -1056,6 +1380,12 @@ namespace it.dratefen.controls.RKEYE
 				raiseEvent("COMMAND_TCP_MB_TYPE_145");
 		    }
 		}
+		[DescriptionAttribute("Configuration value")]
+		[ListBindable(false)]
+		[ReadOnly(true)]
+		[ToolboxItem(false)]
+		[CategoryAttribute("COMMAND_145")]
+		[DisplayName("REG_ADDR")]
 		public int COMMAND_TCP_REG_ADDR_145 
 		{
 		    get 
@@ -1069,6 +1399,12 @@ namespace it.dratefen.controls.RKEYE
 				raiseEvent("COMMAND_TCP_REG_ADDR_145");
 		    }
 		}
+		[DescriptionAttribute("BUILT IN PLC COMMUNICATION ADDRESS")]
+		[ListBindable(false)]
+		[ReadOnly(true)]
+		[ToolboxItem(false)]
+		[CategoryAttribute("COMMAND_145")]
+		[DisplayName("RS485")]
 		public TARGET_CONNECTED_TO COMMAND_RS485_145 
 		{
 		    get 
@@ -1082,6 +1418,12 @@ namespace it.dratefen.controls.RKEYE
 				raiseEvent("COMMAND_RS485_145");
 		    }
 		}
+		[DescriptionAttribute("DEVECTOR VALUE")]
+		[ListBindable(false)]
+		[ReadOnly(true)]
+		[ToolboxItem(false)]
+		[CategoryAttribute("COMMAND_145")]
+		[DisplayName("DATA_TYPE")]
 		public TARGET_REGISTER_DATA_TYPE COMMAND_RS485_DATA_TYPE_145 
 		{
 		    get 
@@ -1095,6 +1437,12 @@ namespace it.dratefen.controls.RKEYE
 				raiseEvent("COMMAND_RS485_DATA_TYPE_145");
 		    }
 		}
+		[DescriptionAttribute("configuration value")]
+		[ListBindable(false)]
+		[ReadOnly(true)]
+		[ToolboxItem(false)]
+		[CategoryAttribute("COMMAND_145")]
+		[DisplayName("REG_ADDR")]
 		public int COMMAND_RS485_REG_ADDR_145 
 		{
 		    get 
@@ -1108,6 +1456,8 @@ namespace it.dratefen.controls.RKEYE
 				raiseEvent("COMMAND_RS485_REG_ADDR_145");
 		    }
 		}
+		[CategoryAttribute("COMMAND_145")]
+		[DisplayName("MB_NR")]
 		public float COMMAND_RS485_ADDR_145 
 		{
 		    get 
@@ -1121,6 +1471,12 @@ namespace it.dratefen.controls.RKEYE
 				raiseEvent("COMMAND_RS485_ADDR_145");
 		    }
 		}
+		[DescriptionAttribute("METHOD01 : Read execution\r\nINSERT MB-NR (Param.  Enable the refresh of the Read Data Input)\r\n\r\nMETHOD10 : Write single\r\nINSERT WRITE VALUE (ParamALL, Read Data Input and User Image)\r\n\r\nMETHOD04 : Echo")]
+		[ListBindable(false)]
+		[ReadOnly(true)]
+		[ToolboxItem(false)]
+		[CategoryAttribute("COMMAND_145")]
+		[DisplayName("TARGET_WRITE_MODE")]
 		public TARGET_WRITE_MODE COMMAND_WRITE_MODE_145 
 		{
 		    get 
@@ -1134,6 +1490,12 @@ namespace it.dratefen.controls.RKEYE
 				raiseEvent("COMMAND_WRITE_MODE_145");
 		    }
 		}
+		[DescriptionAttribute("Slot ID or day value configuration IODDMI")]
+		[ListBindable(false)]
+		[ReadOnly(true)]
+		[ToolboxItem(false)]
+		[CategoryAttribute("COMMAND_145")]
+		[DisplayName("SLOT_ID")]
 		public uint COMMAND_SLOT_ID_145 
 		{
 		    get 
@@ -1147,6 +1509,12 @@ namespace it.dratefen.controls.RKEYE
 				raiseEvent("COMMAND_SLOT_ID_145");
 		    }
 		}
+		[DescriptionAttribute("Timeout is useful for detect disconnection")]
+		[ListBindable(false)]
+		[ReadOnly(true)]
+		[ToolboxItem(false)]
+		[CategoryAttribute("COMMAND_145")]
+		[DisplayName("WRITE_TMO")]
 		public int COMMAND_WRITE_TMO_145 
 		{
 		    get 
@@ -1160,6 +1528,12 @@ namespace it.dratefen.controls.RKEYE
 				raiseEvent("COMMAND_WRITE_TMO_145");
 		    }
 		}
+		[DescriptionAttribute("PLC_SWAP: Swap 4 digit between oposite PLC\r\nWORD_SWAP: word swap inside the DWORD\r\nFULL_SWAP: Full swap of all 4 digit inside DWORD")]
+		[ListBindable(false)]
+		[ReadOnly(true)]
+		[ToolboxItem(false)]
+		[CategoryAttribute("COMMAND_145")]
+		[DisplayName("ENDIAN_SWAP")]
 		public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_145 
 		{
 		    get 

@@ -1,4 +1,5 @@
-// The enums of the RKEYPHW3 model, as its sibling ZKEYPHW3 has them (ZKEYPHW3/Enum.cs).
+// The CONFIG_* enums of the RKEYPHW3 model, as its sibling ZKEYPHW3 has them (ZKEYPHW3/Enum.cs); no R-KEY-P enum set
+// defines them. The R-KEY-P's own command enums are in RKEYPHW3Model.71.cs.
 namespace it.dratefen.controls.RKEYPHW3
 {
     //workingMode
@@ -67,78 +68,9 @@ namespace it.dratefen.controls.RKEYPHW3
         TWO//(2)
     };
 
-    //Agent slave master
-    public enum TARGET_PROFINET_WRITE_MODE
-    {
-        ONLY_ON_DATA_CHANGE,
-        ONLY_PERIODIC,
-        PERIODIC_OR_DATA_CHANGE
-    };
-
     public enum CONFIG_MODBUS_PROTOCOL
     {
         RTU,
         ASCII
-    };
-
-    public enum AGENT_MASTER_COMMAND
-    {
-        READ_COILS,
-        WRITE_SINGLE_COIL,
-        WRITE_MULTIPLE_COILS,
-        READ_DISCRETE_INPUTS,
-        READ_HOLDING_REGISTER,
-        WRITE_SINGLE_HOLDING_REGISTER,
-        WRITE_MULTIPLE_HOLDING_REGISTER,
-        READ_INPUT_REGISTER
-    };
-
-    public enum TARGET_CONNECTED_TO
-    {
-        /// <summary>
-        /// PORT_1 is 0, so SERVER_n has the value n + 1, up to SERVER_3 at 4.
-        /// </summary>
-        PORT_1,
-        PORT_2,
-        SERVER_1,
-        SERVER_2,
-        SERVER_3,
-    };
-
-    //end
-    public enum TARGET_MODBUS_REQUEST_TYPE
-    {
-        COIL,
-        DISCRETE_INPUT,
-        HOLDING_REGISTER,
-        INPUT_REGISTER
-    };
-
-    public enum TARGET_REGISTER_DATA_TYPE
-    {
-        /// <summary>
-        /// MSW and LSW mark which 16-bit word comes first; 64-bit types span four registers.
-        /// </summary>
-        S16,
-        U16,
-        S32MSW,
-        U32MSW,
-        S32LSW,
-        U32LSW,
-        F32MSW,
-        F32LSW,
-        BOOL,
-        S64MSW,
-        U64MSW,
-        S64LSW,
-        U64LSW
-    };
-
-    public enum ENDIAN_SWAP
-    {
-        NONE,
-        BYTE,
-        WORD,
-        BYTE_AND_WORD
     };
 }

@@ -14,6 +14,7 @@ namespace it.dratefen.controls.RKEYPHW3
         /// higher, so this block is 100000 to 100009 and the next starts at 100010. Inserting or
         /// removing a property means renumbering every block after it.
         /// </summary>
+        [Browsable(false)]
         public int COMMAND_AGENT_MASTER_MAP_ADDR_140
         {
             // Convert.ToUInt16 accepts only 0 to 65535 and throws OverflowException outside that
@@ -176,6 +177,7 @@ namespace it.dratefen.controls.RKEYPHW3
         /// Browsable(false) keeps this entry out of the property grid. It is still read and written
         /// through the same parameter path, and its layer block still takes ten ids.
         /// </summary>
+        [Browsable(false)]
         public int COMMAND_AGENT_MASTER_MAP_ADDR_141
         {
             get { return Convert.ToUInt16(model.Parameters["COMMAND_AGENT_MASTER_MAP_ADDR_141"].Read()); }
@@ -292,6 +294,7 @@ namespace it.dratefen.controls.RKEYPHW3
             set { model.Parameters["COMMAND_FREE1_142"].Write(value); raiseEvent("COMMAND_FREE1_142"); }
         }
 
+        [Browsable(false)]
         public int COMMAND_AGENT_MASTER_MAP_ADDR_142
         {
             get { return Convert.ToUInt16(model.Parameters["COMMAND_AGENT_MASTER_MAP_ADDR_142"].Read()); }
@@ -403,6 +406,7 @@ namespace it.dratefen.controls.RKEYPHW3
             set { model.Parameters["COMMAND_FREE1_143"].Write(value); raiseEvent("COMMAND_FREE1_143"); }
         }
 
+        [Browsable(false)]
         public int COMMAND_AGENT_MASTER_MAP_ADDR_143
         {
             get { return Convert.ToUInt16(model.Parameters["COMMAND_AGENT_MASTER_MAP_ADDR_143"].Read()); }
@@ -514,6 +518,7 @@ namespace it.dratefen.controls.RKEYPHW3
             set { model.Parameters["COMMAND_FREE1_144"].Write(value); raiseEvent("COMMAND_FREE1_144"); }
         }
 
+        [Browsable(false)]
         public int COMMAND_AGENT_MASTER_MAP_ADDR_144
         {
             get { return Convert.ToUInt16(model.Parameters["COMMAND_AGENT_MASTER_MAP_ADDR_144"].Read()); }

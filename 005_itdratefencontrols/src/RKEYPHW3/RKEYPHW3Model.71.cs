@@ -3,9 +3,232 @@ using it.dratefen.modules;
 
 namespace it.dratefen.controls.RKEYPHW3 {
 
+  /// <summary>
+  /// Values are stored as a single byte and read back through a byte cast, so every member must fit
+  /// in 0 to 255. The highest here, FAILURE, is 0x50, which is 80.
+  /// </summary>
+  public enum TARGET_PROFINET_WRITE_MODE {
+    NOTSTARTED = 0000,
+    PENDING = 0x1,
+    ACCEPTED = 0x10,
+    SUCCESS = 0x20,
+    TIMEOUT = 0x30,
+    ABORTED = 0x40,
+    FAILURE = 0x50
+  }
 
   // Contenuto dei 2 registri profinet
+  public enum COMMAND_PROFINET_INPUT_DATA {
+    BACK = 0x000,
+    FRONT = 0x100,
+    NODATA = 0xfff
+  }
 
+  /// <summary>
+  /// Members after TYPE_BIT take implicit values counting up by one, so TYPE_BYTE_PACKED_1 is 2 and
+  /// TYPE_BYTE_PACKED_2 is 3. Inserting or removing a member inside an implicit run shifts every
+  /// later value and changes the meaning of data types already stored.
+  /// </summary>
+  public enum TARGET_REGISTER_DATA_TYPE {
+    TYPE_NONE = 0,
+    TYPE_BIT = 1,
+    TYPE_BYTE_PACKED_1,
+    TYPE_BYTE_PACKED_2,
+    TYPE_BYTE_PACKED_3,
+    TYPE_BYTE_PACKED_4,
+    TYPE_BYTE_PACKED_5,
+    TYPE_BYTE_PACKED_6,
+    TYPE_BYTE_PACKED_7,
+    TYPE_BYTE_PACKED_8,
+    TYPE_BYTE_PACKED_9,
+    TYPE_BYTE_PACKED_10,
+    TYPE_BYTE_PACKED_11,
+    TYPE_BYTE_PACKED_12,
+    TYPE_BYTE_PACKED_13,
+    TYPE_BYTE_PACKED_14,
+    TYPE_BYTE_PACKED_15,
+    TYPE_BYTE_PACKED_16,
+    TYPE_BYTE_PACKED_17,
+    TYPE_BYTE_PACKED_18,
+    TYPE_BYTE_PACKED_19,
+    TYPE_BYTE_PACKED_20,
+    TYPE_BYTE_PACKED_21,
+    TYPE_BYTE_PACKED_22,
+    TYPE_BYTE_PACKED_23,
+    TYPE_BYTE_PACKED_24,
+    TYPE_BYTE_PACKED_25,
+    TYPE_BYTE_PACKED_26,
+    TYPE_BYTE_PACKED_27,
+    TYPE_BYTE_PACKED_28,
+    TYPE_BYTE_PACKED_29,
+    TYPE_BYTE_PACKED_30,
+    TYPE_BYTE_PACKED_31,
+    TYPE_BYTE_PACKED_32,
+    TYPE_BYTE_PACKED_33,
+    TYPE_BYTE_PACKED_34,
+    TYPE_BYTE_PACKED_35,
+    TYPE_BYTE_PACKED_36,
+    TYPE_BYTE_PACKED_37,
+    TYPE_BYTE_PACKED_38,
+    TYPE_BYTE_PACKED_39,
+    TYPE_BYTE_PACKED_40,
+    TYPE_BYTE_PACKED_41,
+    TYPE_BYTE_PACKED_42,
+    TYPE_BYTE_PACKED_43,
+    TYPE_BYTE_PACKED_44,
+    TYPE_BYTE_PACKED_45,
+    TYPE_BYTE_PACKED_46,
+    TYPE_BYTE_PACKED_47,
+    TYPE_BYTE_PACKED_48,
+    TYPE_BYTE_PACKED_49,
+    TYPE_BYTE_PACKED_50,
+    TYPE_BYTE_PACKED_51,
+    TYPE_BYTE_PACKED_52,
+    TYPE_BYTE_PACKED_53,
+    TYPE_BYTE_PACKED_54,
+    TYPE_BYTE_PACKED_55,
+    TYPE_BYTE_PACKED_56,
+    TYPE_BYTE_PACKED_57,
+    TYPE_BYTE_PACKED_58,
+    TYPE_BYTE_PACKED_59,
+    TYPE_BYTE_PACKED_60,
+    TYPE_BYTE_PACKED_61,
+    TYPE_BYTE_PACKED_62,
+    TYPE_BYTE_PACKED_63,
+    TYPE_BYTE_PACKED_64,
+    TYPE_BYTE_PACKED_65,
+    TYPE_BYTE_PACKED_66,
+    TYPE_BYTE_PACKED_67,
+    TYPE_BYTE_PACKED_68,
+    TYPE_BYTE_PACKED_69,
+    TYPE_BYTE_PACKED_70,
+    TYPE_BYTE_PACKED_71,
+    TYPE_BYTE_PACKED_72,
+    TYPE_BYTE_PACKED_73,
+    TYPE_BYTE_PACKED_74,
+    TYPE_BYTE_PACKED_75,
+    TYPE_BYTE_PACKED_76,
+    TYPE_BYTE_PACKED_77,
+    TYPE_BYTE_PACKED_78,
+    TYPE_BYTE_PACKED_79,
+    TYPE_BYTE_PACKED_80,
+    TYPE_BYTE_PACKED_81,
+    TYPE_BYTE_PACKED_82,
+    TYPE_BYTE_PACKED_83,
+    TYPE_BYTE_PACKED_84,
+    TYPE_BYTE_PACKED_85,
+    TYPE_BYTE_PACKED_86,
+    TYPE_BYTE_PACKED_87,
+    TYPE_BYTE_PACKED_88,
+    TYPE_BYTE_PACKED_89,
+    TYPE_BYTE_PACKED_90,
+    TYPE_BYTE_PACKED_91,
+    TYPE_BYTE_PACKED_92,
+    TYPE_BYTE_PACKED_93,
+    TYPE_BYTE_PACKED_94,
+    TYPE_BYTE_PACKED_95,
+    TYPE_BYTE_PACKED_96,
+    TYPE_BYTE_PACKED_97,
+    TYPE_BYTE_PACKED_98,
+    TYPE_BYTE_PACKED_99,
+    TYPE_BYTE_PACKED_100,
+    /// <summary>
+    /// The values from here run on implicitly, so TYPE_UINT16 is 102, TYPE_FLOAT_ABCD is 110,
+    /// TYPE_UINT64 is 128 and TYPE_EMPTY is 134. The getters read this value through a byte, so
+    /// every member must stay at 255 or below.
+    /// </summary>
+    TYPE_BYTE = 101,
+    TYPE_UINT16,
+    TYPE_INT16,
+    TYPE_UINT24,
+    TYPE_INT24,
+    TYPE_UINT32,
+    TYPE_INT32,
+    TYPE_UINT32_BYTE_SWAPPED_IN_WORD,
+    TYPE_INT32_BYTE_SWAPPED_IN_WORD,
+    TYPE_FLOAT_ABCD,
+    TYPE_FLOAT_BADC,
+    TYPE_FLOAT_CDAB,
+    TYPE_FLOAT_DCBA,
+    TYPE_UINT48,
+    TYPE_INT48,
+    TYPE_UINT48_BYTE_SWAPPED_IN_WORD,
+    TYPE_INT48_BYTE_SWAPPED_IN_WORD,
+    TYPE_UINT48_WORD_SWAPPED_IN_QWORD,
+    TYPE_INT48_WORD_SWAPPED_IN_QWORD,
+    TYPE_DOUBLE_ABCDEFGH,
+    TYPE_DOUBLE_BADCFEHG,
+    TYPE_DOUBLE_CDABGHEF,
+    TYPE_DOUBLE_DCBAHGFE,
+    TYPE_DOUBLE_EFGHABCD,
+    TYPE_DOUBLE_FEHGBADC,
+    TYPE_DOUBLE_GHEFCDAB,
+    TYPE_DOUBLE_HGFEDCBA,
+    TYPE_UINT64,
+    TYPE_INT64,
+    TYPE_UINT64_BYTE_SWAPPED_IN_WORD,
+    TYPE_INT64_BYTE_SWAPPED_IN_WORD,
+    TYPE_UINT64_WORD_SWAPPED_IN_QWORD,
+    TYPE_INT64_WORD_SWAPPED_IN_QWORD,
+    /// <summary>
+    /// As the last implicit member, TYPE_EMPTY takes the next free value. Adding a member above it
+    /// changes the number stored for this placeholder.
+    /// </summary>
+    TYPE_EMPTY //segnaposto per la riga vuota
+  }
+  /// <summary>
+  /// The values are the Modbus function codes. Renumbering a member changes the request type that a
+  /// stored byte maps to.
+  /// </summary>
+  public enum TARGET_MODBUS_REQUEST_TYPE {
+    READ_COIL = 1,          /*!< Read coil */
+    READ_DISCRETE = 2,      /*!< Read Discrete */
+    READ_HOLDING = 3,       /*!< Read holding */
+    READ_INPUT = 4,         /*!< Read input */
+    FORCE_COIL = 5,         /*!< Forche coil */
+    WRITE_HOLDING = 6,      /*!< Write holding */
+    WRITE_COIL = 15,        /*!< Write coil */
+    WRITE_HOLDING_GROUP = 16 /*!< Write holding group */
+  }
+  /// <summary>
+  /// The stored byte maps directly onto these values, so existing members must keep their numbers.
+  /// New members need values that are still unused.
+  /// </summary>
+  public enum TARGET_CONNECTED_TO {
+    NONE = 0,
+    RS485 = 1,
+    TCPIP = 2,
+    VIRTUAL = 3,
+    PROFINET = 4,
+    ETHERNETIP = 5,
+    ON_BOARD = 6,
+    INTERNAL_DIAG = 7
+  }
+  /// <summary>
+  /// The name gives the order for the two levels of swapping, from BIG_BIG (0) to LITTLE_LITTLE
+  /// (3). Stored values must stay within 0 to 3 to map onto a named member.
+  /// </summary>
+  public enum ENDIAN_SWAP {
+    BIG_BIG = 0,
+    BIG_LITTLE = 1,
+    LITTLE_BIG = 2,
+    LITTLE_LITTLE = 3
+  }
+  /// <summary>
+  /// The getters read a byte and widen it to ushort, which can never be negative. A stored value
+  /// therefore never maps to NONE through these properties.
+  /// </summary>
+  public enum AGENT_MASTER_COMMAND {
+    NONE = -1,
+    CONNECT = 0,
+    DISCONNECT = 1,
+    READ_DT = 2,
+    WRITE_DT = 3,
+    READ_REGULAR_DT = 4,
+    WRITE_REGULAR_DT = 5,
+    READ_TRIGGERED_DT = 6,
+    WRITE_TRIGGERED_DT = 7
+  }
 
   public partial class RKEYPHW3Model : AModel {
 

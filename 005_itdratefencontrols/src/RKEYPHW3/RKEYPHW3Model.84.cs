@@ -20,6 +20,7 @@ namespace it.dratefen.controls.RKEYPHW3 {
         /// renaming a property, keep the property name, the parameter key and the raiseEvent
         /// argument identical, or the grid will edit one entry while announcing another.
         /// </summary>
+        [DisplayName("Tipo Comando Lettura"), Category("1drx"), Description("Tipo_Comando_Lettura_412")]
         public TARGET_MODBUS_REQUEST_TYPE COMMAND_TCP_MB_TYPE_412
         {
             get
@@ -43,6 +44,7 @@ namespace it.dratefen.controls.RKEYPHW3 {
         /// <summary>
         /// Shown as an int but read as UInt16, so the getter only returns 0 to 65535.
         /// </summary>
+        [DisplayName("Indirizzo Lettura Registro"), Category("1drx"), Description("Indirizzo_Lettura_HO_412")]
         public int COMMAND_TCP_REG_ADDR_412
         {
             get
@@ -59,6 +61,7 @@ namespace it.dratefen.controls.RKEYPHW3 {
                 base.raiseEvent("COMMAND_TCP_REG_ADDR_412");
             }
         }
+        [DisplayName("Connesso a"), Category("1drx"), Description("Connesso_a_412")]
         public TARGET_CONNECTED_TO COMMAND_RS485_412
         {
             get
@@ -77,6 +80,7 @@ namespace it.dratefen.controls.RKEYPHW3 {
         /// The category here is "immagine485" while its neighbours use "1drx", so the grid lists
         /// this setting in a group of its own.
         /// </summary>
+        [DisplayName("Tipo Dato"), Category("immagine485"), Description("Tipo_Dato_412")]
         public TARGET_REGISTER_DATA_TYPE COMMAND_RS485_DATA_TYPE_412
         {
             get
@@ -92,6 +96,7 @@ namespace it.dratefen.controls.RKEYPHW3 {
                 base.raiseEvent("COMMAND_RS485_DATA_TYPE_412");
             }
         }
+        [DisplayName("Indirizzo Lettura Registro 485"), Category("1drx"), Description("1drx")]
         public int COMMAND_RS485_REG_ADDR_412
         {
             get
@@ -110,6 +115,7 @@ namespace it.dratefen.controls.RKEYPHW3 {
         /// Declared float but filled from a char, so the value is always a whole number from 0 to
         /// 65535. A stored 12 becomes the char with code 12 and reads back as 12.0.
         /// </summary>
+        [DisplayName("Indirizzo Zona RS485"), Category("1drx"), Description("Indirizzo_Zona_RS485_412")]
         public float COMMAND_RS485_ADDR_412
         {
             get
@@ -131,6 +137,7 @@ namespace it.dratefen.controls.RKEYPHW3 {
         /// The category is the parameter key itself and carries the entry number, so each command
         /// entry gets its own write-mode group in the grid rather than sharing one.
         /// </summary>
+        [DisplayName("Modalita di scrittura"), Category("COMMAND_WRITE_MODE_412"), Description("COMMAND_WRITE_MODE_412 ")]
         public TARGET_PROFINET_WRITE_MODE COMMAND_WRITE_MODE_412
         {
             get
@@ -149,6 +156,7 @@ namespace it.dratefen.controls.RKEYPHW3 {
         /// Same per-entry category scheme as the write mode. The description "COMMAND_SLOT_ID" has
         /// no number and is shared by every entry.
         /// </summary>
+        [DisplayName("SLOT ID"), Category("COMMAND_SLOT_ID_412"), Description("COMMAND_SLOT_ID")]
         public uint COMMAND_SLOT_ID_412
         {
             get
@@ -167,6 +175,7 @@ namespace it.dratefen.controls.RKEYPHW3 {
         /// All write timeout entries share this display name, category and description, so their
         /// labels in the grid are identical across entries.
         /// </summary>
+        [DisplayName("Parameters_WriteTmo "), Category("SELMODBUSREQUEST.WRITE_TMO"), Description("Logic_HO_Timeout_Timing")]
         public int COMMAND_WRITE_TMO_412
         {
             get
@@ -182,6 +191,7 @@ namespace it.dratefen.controls.RKEYPHW3 {
             }
         }
 
+        [DisplayName("Tipo Endian"), Category("Command"), Description("Tipo_Endian_412")]
         public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_412
         {
             get
@@ -201,6 +211,7 @@ namespace it.dratefen.controls.RKEYPHW3 {
         /// The category "Environment" groups this command with the origin id below, not with the
         /// master number and image address that follow.
         /// </summary>
+        [DisplayName("Comando Agent Master"), Category("Environment"), Description("Comando_Agent_Master_412")]
         public AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_412
         {
             get
@@ -220,6 +231,7 @@ namespace it.dratefen.controls.RKEYPHW3 {
         /// Like the zone address, this number is a char code shown as a float: always a whole value
         /// in 0 to 65535.
         /// </summary>
+        [DisplayName("NR Master"), Category("Comando Agent Master "), Description("Num_Master_Request_412")]
         public float COMMAND_AGENT_MASTER_MB_NR_412
         {
             get
@@ -237,6 +249,7 @@ namespace it.dratefen.controls.RKEYPHW3 {
         /// Same char-to-float read as the other float settings; the display name "NA" is shared by
         /// every entry.
         /// </summary>
+        [DisplayName("NA"), Category("Comando Agent Master "), Description("NA_412")]
         public float COMMAND_FREE1_412
         {
             get
@@ -249,6 +262,7 @@ namespace it.dratefen.controls.RKEYPHW3 {
                 base.raiseEvent("COMMAND_FREE1_412");
             }
         }
+        [DisplayName("Indirizzo partenza Image"), Category("Comando Agent Master "), Description("Indirizzo partenza Image_412")]
         public int COMMAND_AGENT_MASTER_MAP_ADDR_412
         {
             get
@@ -266,6 +280,7 @@ namespace it.dratefen.controls.RKEYPHW3 {
 
 
 
+        [DisplayName("Id Ogget. Funz. - Orig "), Category("Environment"), Description("Id_Ogget__Funz___Orig1_412")]
         public int COMMAND_ID_ORIG_412
         {
             get
@@ -290,6 +305,7 @@ namespace it.dratefen.controls.RKEYPHW3 {
         /// copied line that keeps another suffix would read or announce the wrong entry. All rules
         /// noted for entry 412 apply unchanged.
         /// </summary>
+        [DisplayName("Nome Comando"), Category("Command"), Description("Name")]
         public string COMMAND_NOME_413
         {
             get
@@ -310,6 +326,7 @@ namespace it.dratefen.controls.RKEYPHW3 {
         /// The device identifier is read as a char code and shown as float: a whole number from 0
         /// to 65535. A one-character string yields its character code, as with the zone address.
         /// </summary>
+        [DisplayName("Device_Id"), Category("1drx"), Description("Device_Id_413")]
         public float COMMAND_RS485_DEVICE_ID_413
         {
             get
@@ -325,6 +342,7 @@ namespace it.dratefen.controls.RKEYPHW3 {
         /// <summary>
         /// Same char-code conversion as Device_Id, with the same 0 to 65535 range.
         /// </summary>
+        [DisplayName("Resource_Id"), Category("1drx"), Description("Resource_Id_413")]
         public float COMMAND_RS485_RESOURCE_ID_413
         {
             get
@@ -337,6 +355,7 @@ namespace it.dratefen.controls.RKEYPHW3 {
                 base.raiseEvent("COMMAND_RS485_RESOURCE_ID_413");
             }
         }
+        [DisplayName("Tipo Comando Lettura"), Category("1drx"), Description("Tipo_Comando_Lettura_413")]
         public TARGET_MODBUS_REQUEST_TYPE COMMAND_TCP_MB_TYPE_413
         {
             get
@@ -350,6 +369,7 @@ namespace it.dratefen.controls.RKEYPHW3 {
                 base.raiseEvent("COMMAND_TCP_MB_TYPE_413");
             }
         }
+        [DisplayName("Indirizzo Lettura Registro"), Category("1drx"), Description("Indirizzo_Lettura_HO_413")]
         public int COMMAND_TCP_REG_ADDR_413
         {
             get
@@ -363,6 +383,7 @@ namespace it.dratefen.controls.RKEYPHW3 {
                 base.raiseEvent("COMMAND_TCP_REG_ADDR_413");
             }
         }
+        [DisplayName("Connesso a"), Category("1drx"), Description("Connesso_a_413")]
         public TARGET_CONNECTED_TO COMMAND_RS485_413
         {
             get
@@ -375,6 +396,7 @@ namespace it.dratefen.controls.RKEYPHW3 {
                 base.raiseEvent("COMMAND_RS485_413");
             }
         }
+        [DisplayName("Tipo Dato"), Category("immagine485"), Description("Tipo_Dato_413")]
         public TARGET_REGISTER_DATA_TYPE COMMAND_RS485_DATA_TYPE_413
         {
             get
@@ -388,6 +410,7 @@ namespace it.dratefen.controls.RKEYPHW3 {
                 base.raiseEvent("COMMAND_RS485_DATA_TYPE_413");
             }
         }
+        [DisplayName("Indirizzo Lettura Registro 485"), Category("1drx"), Description("1drx")]
         public int COMMAND_RS485_REG_ADDR_413
         {
             get
@@ -400,6 +423,7 @@ namespace it.dratefen.controls.RKEYPHW3 {
                 base.raiseEvent("COMMAND_RS485_REG_ADDR_413");
             }
         }
+        [DisplayName("Indirizzo Zona RS485"), Category("1drx"), Description("Indirizzo_Zona_RS485_413")]
         public float COMMAND_RS485_ADDR_413
         {
             get
@@ -416,6 +440,7 @@ namespace it.dratefen.controls.RKEYPHW3 {
         /// The category again carries the entry number, so this write mode sits in a group separate
         /// from the one for entry 412.
         /// </summary>
+        [DisplayName("Modalita di scrittura"), Category("COMMAND_WRITE_MODE_413"), Description("COMMAND_WRITE_MODE_413 ")]
         public TARGET_PROFINET_WRITE_MODE COMMAND_WRITE_MODE_413
         {
             get
@@ -428,6 +453,7 @@ namespace it.dratefen.controls.RKEYPHW3 {
                 base.raiseEvent("COMMAND_WRITE_MODE_413");
             }
         }
+        [DisplayName("SLOT ID"), Category("COMMAND_SLOT_ID_413"), Description("COMMAND_SLOT_ID")]
         public uint COMMAND_SLOT_ID_413
         {
             get
@@ -441,6 +467,7 @@ namespace it.dratefen.controls.RKEYPHW3 {
                 base.raiseEvent("COMMAND_SLOT_ID_413");
             }
         }
+        [DisplayName("Parameters_WriteTmo "), Category("SELMODBUSREQUEST.WRITE_TMO"), Description("Logic_HO_Timeout_Timing")]
         public int COMMAND_WRITE_TMO_413
         {
             get
@@ -454,6 +481,7 @@ namespace it.dratefen.controls.RKEYPHW3 {
             }
         }
 
+        [DisplayName("Tipo Endian"), Category("Command"), Description("Tipo_Endian_413")]
         public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_413
         {
             get
@@ -467,6 +495,7 @@ namespace it.dratefen.controls.RKEYPHW3 {
             }
 
         }
+        [DisplayName("Comando Agent Master"), Category("Environment"), Description("Comando_Agent_Master_413")]
         public AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_413
         {
             get
@@ -480,6 +509,7 @@ namespace it.dratefen.controls.RKEYPHW3 {
             }
         }
 
+        [DisplayName("NR Master"), Category("Comando Agent Master "), Description("Num_Master_Request_413")]
         public float COMMAND_AGENT_MASTER_MB_NR_413
         {
             get
@@ -493,6 +523,7 @@ namespace it.dratefen.controls.RKEYPHW3 {
             }
         }
 
+        [DisplayName("NA"), Category("Comando Agent Master "), Description("NA_413")]
         public float COMMAND_FREE1_413
         {
             get
@@ -505,6 +536,7 @@ namespace it.dratefen.controls.RKEYPHW3 {
                 base.raiseEvent("COMMAND_FREE1_413");
             }
         }
+        [DisplayName("Indirizzo partenza Image"), Category("Comando Agent Master "), Description("Indirizzo partenza Image_413")]
         public int COMMAND_AGENT_MASTER_MAP_ADDR_413
         {
             get
@@ -520,6 +552,7 @@ namespace it.dratefen.controls.RKEYPHW3 {
 
 
 
+        [DisplayName("Id Ogget. Funz. - Orig "), Category("Environment"), Description("Id_Ogget__Funz___Orig1_413")]
         public int COMMAND_ID_ORIG_413
         {
             get
@@ -540,6 +573,7 @@ namespace it.dratefen.controls.RKEYPHW3 {
         /// Entry 414: the same layout and conversions as entry 413. Every key and raiseEvent
         /// argument here must end in _414.
         /// </summary>
+        [DisplayName("Nome Comando"), Category("Command"), Description("Name")]
         public string COMMAND_NOME_414
         {
             get
@@ -552,6 +586,7 @@ namespace it.dratefen.controls.RKEYPHW3 {
                 base.raiseEvent("COMMAND_NOME_414");
             }
         }
+        [DisplayName("Device_Id"), Category("1drx"), Description("Device_Id_414")]
         public float COMMAND_RS485_DEVICE_ID_414
         {
             get
@@ -565,6 +600,7 @@ namespace it.dratefen.controls.RKEYPHW3 {
                 base.raiseEvent("COMMAND_RS485_DEVICE_ID_414");
             }
         }
+        [DisplayName("Resource_Id"), Category("1drx"), Description("Resource_Id_414")]
         public float COMMAND_RS485_RESOURCE_ID_414
         {
             get
@@ -577,6 +613,7 @@ namespace it.dratefen.controls.RKEYPHW3 {
                 base.raiseEvent("COMMAND_RS485_RESOURCE_ID_414");
             }
         }
+        [DisplayName("Tipo Comando Lettura"), Category("1drx"), Description("Tipo_Comando_Lettura_414")]
         public TARGET_MODBUS_REQUEST_TYPE COMMAND_TCP_MB_TYPE_414
         {
             get
@@ -590,6 +627,7 @@ namespace it.dratefen.controls.RKEYPHW3 {
                 base.raiseEvent("COMMAND_TCP_MB_TYPE_414");
             }
         }
+        [DisplayName("Indirizzo Lettura Registro"), Category("1drx"), Description("Indirizzo_Lettura_HO_414")]
         public int COMMAND_TCP_REG_ADDR_414
         {
             get
@@ -602,6 +640,7 @@ namespace it.dratefen.controls.RKEYPHW3 {
                 base.raiseEvent("COMMAND_TCP_REG_ADDR_414");
             }
         }
+        [DisplayName("Connesso a"), Category("1drx"), Description("Connesso_a_414")]
         public TARGET_CONNECTED_TO COMMAND_RS485_414
         {
             get
@@ -614,6 +653,7 @@ namespace it.dratefen.controls.RKEYPHW3 {
                 base.raiseEvent("COMMAND_RS485_414");
             }
         }
+        [DisplayName("Tipo Dato"), Category("immagine485"), Description("Tipo_Dato_414")]
         public TARGET_REGISTER_DATA_TYPE COMMAND_RS485_DATA_TYPE_414
         {
             get
@@ -627,6 +667,7 @@ namespace it.dratefen.controls.RKEYPHW3 {
                 base.raiseEvent("COMMAND_RS485_DATA_TYPE_414");
             }
         }
+        [DisplayName("Indirizzo Lettura Registro 485"), Category("1drx"), Description("1drx")]
         public int COMMAND_RS485_REG_ADDR_414
         {
             get
@@ -639,6 +680,7 @@ namespace it.dratefen.controls.RKEYPHW3 {
                 base.raiseEvent("COMMAND_RS485_REG_ADDR_414");
             }
         }
+        [DisplayName("Indirizzo Zona RS485"), Category("1drx"), Description("Indirizzo_Zona_RS485_414")]
         public float COMMAND_RS485_ADDR_414
         {
             get
@@ -651,6 +693,7 @@ namespace it.dratefen.controls.RKEYPHW3 {
                 base.raiseEvent("COMMAND_RS485_ADDR_414");
             }
         }
+        [DisplayName("Modalita di scrittura"), Category("COMMAND_WRITE_MODE_414"), Description("COMMAND_WRITE_MODE_414 ")]
         public TARGET_PROFINET_WRITE_MODE COMMAND_WRITE_MODE_414
         {
             get
@@ -663,6 +706,7 @@ namespace it.dratefen.controls.RKEYPHW3 {
                 base.raiseEvent("COMMAND_WRITE_MODE_414");
             }
         }
+        [DisplayName("SLOT ID"), Category("COMMAND_SLOT_ID_414"), Description("COMMAND_SLOT_ID")]
         public uint COMMAND_SLOT_ID_414
         {
             get
@@ -675,6 +719,7 @@ namespace it.dratefen.controls.RKEYPHW3 {
                 base.raiseEvent("COMMAND_SLOT_ID_414");
             }
         }
+        [DisplayName("Parameters_WriteTmo "), Category("SELMODBUSREQUEST.WRITE_TMO"), Description("Logic_HO_Timeout_Timing")]
         public int COMMAND_WRITE_TMO_414
         {
             get
@@ -688,6 +733,7 @@ namespace it.dratefen.controls.RKEYPHW3 {
             }
         }
 
+        [DisplayName("Tipo Endian"), Category("Command"), Description("Tipo_Endian_414")]
         public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_414
         {
             get
@@ -701,6 +747,7 @@ namespace it.dratefen.controls.RKEYPHW3 {
             }
 
         }
+        [DisplayName("Comando Agent Master"), Category("Environment"), Description("Comando_Agent_Master_414")]
         public AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_414
         {
             get
@@ -714,6 +761,7 @@ namespace it.dratefen.controls.RKEYPHW3 {
             }
         }
 
+        [DisplayName("NR Master"), Category("Comando Agent Master "), Description("Num_Master_Request_414")]
         public float COMMAND_AGENT_MASTER_MB_NR_414
         {
             get
@@ -727,6 +775,7 @@ namespace it.dratefen.controls.RKEYPHW3 {
             }
         }
 
+        [DisplayName("NA"), Category("Comando Agent Master "), Description("NA_414")]
         public float COMMAND_FREE1_414
         {
             get
@@ -739,6 +788,7 @@ namespace it.dratefen.controls.RKEYPHW3 {
                 base.raiseEvent("COMMAND_FREE1_414");
             }
         }
+        [DisplayName("Indirizzo partenza Image"), Category("Comando Agent Master "), Description("Indirizzo partenza Image_414")]
         public int COMMAND_AGENT_MASTER_MAP_ADDR_414
         {
             get
@@ -754,6 +804,7 @@ namespace it.dratefen.controls.RKEYPHW3 {
 
 
 
+        [DisplayName("Id Ogget. Funz. - Orig "), Category("Environment"), Description("Id_Ogget__Funz___Orig1_414")]
         public int COMMAND_ID_ORIG_414
         {
             get
@@ -774,6 +825,7 @@ namespace it.dratefen.controls.RKEYPHW3 {
         /// Entry 415: the same layout and conversions as entry 413. Every key and raiseEvent
         /// argument here must end in _415.
         /// </summary>
+        [DisplayName("Nome Comando"), Category("Command"), Description("Name")]
         public string COMMAND_NOME_415
         {
             get
@@ -786,6 +838,7 @@ namespace it.dratefen.controls.RKEYPHW3 {
                 base.raiseEvent("COMMAND_NOME_415");
             }
         }
+        [DisplayName("Device_Id"), Category("1drx"), Description("Device_Id_415")]
         public float COMMAND_RS485_DEVICE_ID_415
         {
             get
@@ -799,6 +852,7 @@ namespace it.dratefen.controls.RKEYPHW3 {
                 base.raiseEvent("COMMAND_RS485_DEVICE_ID_415");
             }
         }
+        [DisplayName("Resource_Id"), Category("1drx"), Description("Resource_Id_415")]
         public float COMMAND_RS485_RESOURCE_ID_415
         {
             get
@@ -811,6 +865,7 @@ namespace it.dratefen.controls.RKEYPHW3 {
                 base.raiseEvent("COMMAND_RS485_RESOURCE_ID_415");
             }
         }
+        [DisplayName("Tipo Comando Lettura"), Category("1drx"), Description("Tipo_Comando_Lettura_415")]
         public TARGET_MODBUS_REQUEST_TYPE COMMAND_TCP_MB_TYPE_415
         {
             get
@@ -824,6 +879,7 @@ namespace it.dratefen.controls.RKEYPHW3 {
                 base.raiseEvent("COMMAND_TCP_MB_TYPE_415");
             }
         }
+        [DisplayName("Indirizzo Lettura Registro"), Category("1drx"), Description("Indirizzo_Lettura_HO_415")]
         public int COMMAND_TCP_REG_ADDR_415
         {
             get
@@ -836,6 +892,7 @@ namespace it.dratefen.controls.RKEYPHW3 {
                 base.raiseEvent("COMMAND_TCP_REG_ADDR_415");
             }
         }
+        [DisplayName("Connesso a"), Category("1drx"), Description("Connesso_a_415")]
         public TARGET_CONNECTED_TO COMMAND_RS485_415
         {
             get
@@ -848,6 +905,7 @@ namespace it.dratefen.controls.RKEYPHW3 {
                 base.raiseEvent("COMMAND_RS485_415");
             }
         }
+        [DisplayName("Tipo Dato"), Category("immagine485"), Description("Tipo_Dato_415")]
         public TARGET_REGISTER_DATA_TYPE COMMAND_RS485_DATA_TYPE_415
         {
             get
@@ -861,6 +919,7 @@ namespace it.dratefen.controls.RKEYPHW3 {
                 base.raiseEvent("COMMAND_RS485_DATA_TYPE_415");
             }
         }
+        [DisplayName("Indirizzo Lettura Registro 485"), Category("1drx"), Description("1drx")]
         public int COMMAND_RS485_REG_ADDR_415
         {
             get
@@ -873,6 +932,7 @@ namespace it.dratefen.controls.RKEYPHW3 {
                 base.raiseEvent("COMMAND_RS485_REG_ADDR_415");
             }
         }
+        [DisplayName("Indirizzo Zona RS485"), Category("1drx"), Description("Indirizzo_Zona_RS485_415")]
         public float COMMAND_RS485_ADDR_415
         {
             get
@@ -885,6 +945,7 @@ namespace it.dratefen.controls.RKEYPHW3 {
                 base.raiseEvent("COMMAND_RS485_ADDR_415");
             }
         }
+        [DisplayName("Modalita di scrittura"), Category("COMMAND_WRITE_MODE_415"), Description("COMMAND_WRITE_MODE_415 ")]
         public TARGET_PROFINET_WRITE_MODE COMMAND_WRITE_MODE_415
         {
             get
@@ -897,6 +958,7 @@ namespace it.dratefen.controls.RKEYPHW3 {
                 base.raiseEvent("COMMAND_WRITE_MODE_415");
             }
         }
+        [DisplayName("SLOT ID"), Category("COMMAND_SLOT_ID_415"), Description("COMMAND_SLOT_ID")]
         public uint COMMAND_SLOT_ID_415
         {
             get
@@ -909,6 +971,7 @@ namespace it.dratefen.controls.RKEYPHW3 {
                 base.raiseEvent("COMMAND_SLOT_ID_415");
             }
         }
+        [DisplayName("Parameters_WriteTmo "), Category("SELMODBUSREQUEST.WRITE_TMO"), Description("Logic_HO_Timeout_Timing")]
         public int COMMAND_WRITE_TMO_415
         {
             get
@@ -922,6 +985,7 @@ namespace it.dratefen.controls.RKEYPHW3 {
             }
         }
 
+        [DisplayName("Tipo Endian"), Category("Command"), Description("Tipo_Endian_415")]
         public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_415
         {
             get
@@ -935,6 +999,7 @@ namespace it.dratefen.controls.RKEYPHW3 {
             }
 
         }
+        [DisplayName("Comando Agent Master"), Category("Environment"), Description("Comando_Agent_Master_415")]
         public AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_415
         {
             get
@@ -948,6 +1013,7 @@ namespace it.dratefen.controls.RKEYPHW3 {
             }
         }
 
+        [DisplayName("NR Master"), Category("Comando Agent Master "), Description("Num_Master_Request_415")]
         public float COMMAND_AGENT_MASTER_MB_NR_415
         {
             get
@@ -961,6 +1027,7 @@ namespace it.dratefen.controls.RKEYPHW3 {
             }
         }
 
+        [DisplayName("NA"), Category("Comando Agent Master "), Description("NA_415")]
         public float COMMAND_FREE1_415
         {
             get
@@ -973,6 +1040,7 @@ namespace it.dratefen.controls.RKEYPHW3 {
                 base.raiseEvent("COMMAND_FREE1_415");
             }
         }
+        [DisplayName("Indirizzo partenza Image"), Category("Comando Agent Master "), Description("Indirizzo partenza Image_415")]
         public int COMMAND_AGENT_MASTER_MAP_ADDR_415
         {
             get
@@ -988,6 +1056,7 @@ namespace it.dratefen.controls.RKEYPHW3 {
 
 
 
+        [DisplayName("Id Ogget. Funz. - Orig "), Category("Environment"), Description("Id_Ogget__Funz___Orig1_415")]
         public int COMMAND_ID_ORIG_415
         {
             get
@@ -1009,6 +1078,7 @@ namespace it.dratefen.controls.RKEYPHW3 {
         /// link and the data type, using the same conversions as the earlier entries. Every key and
         /// raiseEvent argument here must end in _416.
         /// </summary>
+        [DisplayName("Nome Comando"), Category("Command"), Description("Name")]
         public string COMMAND_NOME_416
         {
             get
@@ -1021,6 +1091,7 @@ namespace it.dratefen.controls.RKEYPHW3 {
                 base.raiseEvent("COMMAND_NOME_416");
             }
         }
+        [DisplayName("Device_Id"), Category("1drx"), Description("Device_Id_416")]
         public float COMMAND_RS485_DEVICE_ID_416
         {
             get
@@ -1034,6 +1105,7 @@ namespace it.dratefen.controls.RKEYPHW3 {
                 base.raiseEvent("COMMAND_RS485_DEVICE_ID_416");
             }
         }
+        [DisplayName("Resource_Id"), Category("1drx"), Description("Resource_Id_416")]
         public float COMMAND_RS485_RESOURCE_ID_416
         {
             get
@@ -1046,6 +1118,7 @@ namespace it.dratefen.controls.RKEYPHW3 {
                 base.raiseEvent("COMMAND_RS485_RESOURCE_ID_416");
             }
         }
+        [DisplayName("Tipo Comando Lettura"), Category("1drx"), Description("Tipo_Comando_Lettura_416")]
         public TARGET_MODBUS_REQUEST_TYPE COMMAND_TCP_MB_TYPE_416
         {
             get
@@ -1059,6 +1132,7 @@ namespace it.dratefen.controls.RKEYPHW3 {
                 base.raiseEvent("COMMAND_TCP_MB_TYPE_416");
             }
         }
+        [DisplayName("Indirizzo Lettura Registro"), Category("1drx"), Description("Indirizzo_Lettura_HO_416")]
         public int COMMAND_TCP_REG_ADDR_416
         {
             get
@@ -1071,6 +1145,7 @@ namespace it.dratefen.controls.RKEYPHW3 {
                 base.raiseEvent("COMMAND_TCP_REG_ADDR_416");
             }
         }
+        [DisplayName("Connesso a"), Category("1drx"), Description("Connesso_a_416")]
         public TARGET_CONNECTED_TO COMMAND_RS485_416
         {
             get
@@ -1083,6 +1158,7 @@ namespace it.dratefen.controls.RKEYPHW3 {
                 base.raiseEvent("COMMAND_RS485_416");
             }
         }
+        [DisplayName("Tipo Dato"), Category("immagine485"), Description("Tipo_Dato_416")]
         public TARGET_REGISTER_DATA_TYPE COMMAND_RS485_DATA_TYPE_416
         {
             get
@@ -1096,6 +1172,7 @@ namespace it.dratefen.controls.RKEYPHW3 {
                 base.raiseEvent("COMMAND_RS485_DATA_TYPE_416");
             }
         }
+        [DisplayName("Indirizzo Lettura Registro 485"), Category("1drx"), Description("1drx")]
         public int COMMAND_RS485_REG_ADDR_416
         {
             get
@@ -1108,6 +1185,7 @@ namespace it.dratefen.controls.RKEYPHW3 {
                 base.raiseEvent("COMMAND_RS485_REG_ADDR_416");
             }
         }
+        [DisplayName("Indirizzo Zona RS485"), Category("1drx"), Description("Indirizzo_Zona_RS485_416")]
         public float COMMAND_RS485_ADDR_416
         {
             get

@@ -13,6 +13,7 @@ namespace it.dratefen.controls.ZKEY2ETH
 		/// table by key. The setter writes it back and then announces the change. XmlIgnore keeps
 		/// these values out of XmlSerializer output, so the parameter table is their only store.
 		/// </summary>
+		[XmlIgnore]
 		public TARGET_REGISTER_DATA_TYPE TAG_RS485_DATA_TYPE_257
 		{
 			// The (byte) cast unboxes the object that Read returns. It succeeds only when that
@@ -33,6 +34,7 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
+		[XmlIgnore]
 		public int TAG_RS485_REG_ADDR_257
 		{
 			// Convert.ToUInt16 accepts only 0 to 65535 and throws OverflowException outside that
@@ -49,6 +51,7 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
+		[XmlIgnore]
 		public float TAG_RS485_ADDR_257
 		{
 			// Convert.ToChar yields a UTF-16 code unit, and C# widens char to float implicitly. A
@@ -67,6 +70,7 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
+		[XmlIgnore]
 		public TARGET_WRITE_MODE COMMAND_WRITE_MODE_257
 		{
 			// Same byte unboxing as the other enum getters. The stored write mode must come back
@@ -80,6 +84,7 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
+		[XmlIgnore]
 		public UInt32 COMMAND_SLOT_ID_257
 		{
 			// Slot ids are the one setting read as UInt32, so values up to 4294967295 pass.
@@ -94,6 +99,7 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
+		[XmlIgnore]
 		public int COMMAND_WRITE_TMO_257
 		{
 			// The timeout reads like the address fields: 0 to 65535, widened to int. Nothing here
@@ -107,6 +113,7 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
+		[XmlIgnore]
 		public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_257
 		{
 			// The swap setting goes through the same byte unboxing. Changing its storage type to
@@ -120,6 +127,7 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
+		[XmlIgnore]
 		public AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_257
 		{
 			// The master command is read through a byte as well. Any enum member above 255 could
@@ -133,6 +141,7 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
+		[XmlIgnore]
 		public float COMMAND_AGENT_MASTER_MB_NR_257
 		{
 			// MB_NR reads through Convert.ToChar, like the RS485 address. A stored 3 surfaces as
@@ -146,6 +155,7 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
+		[XmlIgnore]
 		public float COMMAND_FREE1_257
 		{
 			// FREE1 has the same char-to-float read path as the other float fields, with the same
@@ -159,6 +169,7 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
+		[XmlIgnore]
 		public int COMMAND_AGENT_MASTER_MAP_ADDR_257
 		{
 			// The map address is limited to 0 to 65535 on read, even though the property type is
@@ -172,6 +183,7 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
+		[XmlIgnore]
 		public int TAG_ID_ORIG_257
 		{
 			// TAG_ID_ORIG reads as a 16-bit unsigned value widened to int. A negative value
@@ -190,6 +202,7 @@ namespace it.dratefen.controls.ZKEY2ETH
 		/// must match its RawReadble name exactly, because both the indexer and the event use that
 		/// string.
 		/// </summary>
+		[XmlIgnore]
 		public string TAG_NOME_258
 		{
 			// Convert.ToString formats non-string values with the current culture, so the text
@@ -205,6 +218,7 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
+		[XmlIgnore]
 		public float TAG_RS485_DEVICE_ID_258
 		{
 			// The device id uses the char-to-float path. For example, a stored byte 5 reads as
@@ -218,6 +232,7 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
+		[XmlIgnore]
 		public float TAG_RS485_RESOURCE_ID_258
 		{
 			// The resource id also widens through char, with the same 0 to 65535 range and
@@ -231,6 +246,7 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
+		[XmlIgnore]
 		public TARGET_MODBUS_REQUEST_TYPE TAG_TCP_MB_TYPE_258
 		{
 			// The Modbus request type must be stored as a byte for this unboxing to succeed.
@@ -243,6 +259,7 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
+		[XmlIgnore]
 		public int TAG_TCP_REG_ADDR_258
 		{
 			// The TCP register address covers the full 16-bit range. Out-of-range stored values
@@ -256,6 +273,7 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
+		[XmlIgnore]
 		public TARGET_CONNECTED_TO TAG_RS485_258
 		{
 			// TAG_RS485 holds a TARGET_CONNECTED_TO value, not an address. It follows the byte
@@ -271,6 +289,7 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
+		[XmlIgnore]
 		public TARGET_REGISTER_DATA_TYPE TAG_RS485_DATA_TYPE_258
 		{
 			get => model.ConvertToEnum<TARGET_REGISTER_DATA_TYPE>( (UInt16)(byte) model.Parameters["TAG_RS485_DATA_TYPE_258"].Read());
@@ -282,6 +301,7 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
+		[XmlIgnore]
 		public int TAG_RS485_REG_ADDR_258
 		{
 			get => Convert.ToUInt16(model.Parameters["TAG_RS485_REG_ADDR_258"].Read());
@@ -293,6 +313,7 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
+		[XmlIgnore]
 		public float TAG_RS485_ADDR_258
 		{
 			get => Convert.ToChar(model.Parameters["TAG_RS485_ADDR_258"].Read());
@@ -304,6 +325,7 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
+		[XmlIgnore]
 		public TARGET_WRITE_MODE COMMAND_WRITE_MODE_258
 		{
 			get => model.ConvertToEnum<TARGET_WRITE_MODE>( (UInt16)(byte) model.Parameters["COMMAND_WRITE_MODE_258"].Read());
@@ -315,6 +337,7 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
+		[XmlIgnore]
 		public UInt32 COMMAND_SLOT_ID_258
 		{
 			// UInt32 read, as for slot 257. The 32-bit range applies to every COMMAND_SLOT_ID key.
@@ -327,6 +350,7 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
+		[XmlIgnore]
 		public int COMMAND_WRITE_TMO_258
 		{
 			get => Convert.ToUInt16(model.Parameters["COMMAND_WRITE_TMO_258"].Read());
@@ -338,6 +362,7 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
+		[XmlIgnore]
 		public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_258
 		{
 			get => model.ConvertToEnum<ENDIAN_SWAP>( (UInt16)(byte) model.Parameters["COMMAND_ENDIAN_SWAP_258"].Read());
@@ -349,6 +374,7 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
+		[XmlIgnore]
 		public AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_258
 		{
 			get => model.ConvertToEnum<AGENT_MASTER_COMMAND>( (UInt16)(byte) model.Parameters["COMMAND_AGENT_MASTER_COMMAND_258"].Read());
@@ -360,6 +386,7 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
+		[XmlIgnore]
 		public float COMMAND_AGENT_MASTER_MB_NR_258
 		{
 			get => Convert.ToChar(model.Parameters["COMMAND_AGENT_MASTER_MB_NR_258"].Read());
@@ -371,6 +398,7 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
+		[XmlIgnore]
 		public float COMMAND_FREE1_258
 		{
 			get => Convert.ToChar(model.Parameters["COMMAND_FREE1_258"].Read());
@@ -382,6 +410,7 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
+		[XmlIgnore]
 		public int COMMAND_AGENT_MASTER_MAP_ADDR_258
 		{
 			get => Convert.ToUInt16(model.Parameters["COMMAND_AGENT_MASTER_MAP_ADDR_258"].Read());
@@ -393,6 +422,7 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
+		[XmlIgnore]
 		public int TAG_ID_ORIG_258
 		{
 			get => Convert.ToUInt16(model.Parameters["TAG_ID_ORIG_258"].Read());
@@ -408,6 +438,7 @@ namespace it.dratefen.controls.ZKEY2ETH
 		/// Index 259 repeats the block layout. When adding a setting, add it to every index so the
 		/// blocks stay aligned.
 		/// </summary>
+		[XmlIgnore]
 		public string TAG_NOME_259
 		{
 			get => Convert.ToString(model.Parameters["TAG_NOME_259"].Read());
@@ -419,6 +450,7 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
+		[XmlIgnore]
 		public float TAG_RS485_DEVICE_ID_259
 		{
 			get => Convert.ToChar(model.Parameters["TAG_RS485_DEVICE_ID_259"].Read());
@@ -430,6 +462,7 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
+		[XmlIgnore]
 		public float TAG_RS485_RESOURCE_ID_259
 		{
 			get => Convert.ToChar(model.Parameters["TAG_RS485_RESOURCE_ID_259"].Read());
@@ -441,6 +474,7 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
+		[XmlIgnore]
 		public TARGET_MODBUS_REQUEST_TYPE TAG_TCP_MB_TYPE_259
 		{
 			get => model.ConvertToEnum<TARGET_MODBUS_REQUEST_TYPE>( (UInt16)(byte) model.Parameters["TAG_TCP_MB_TYPE_259"].Read());
@@ -452,6 +486,7 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
+		[XmlIgnore]
 		public int TAG_TCP_REG_ADDR_259
 		{
 			get => Convert.ToUInt16(model.Parameters["TAG_TCP_REG_ADDR_259"].Read());
@@ -463,6 +498,7 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
+		[XmlIgnore]
 		public TARGET_CONNECTED_TO TAG_RS485_259
 		{
 			get => model.ConvertToEnum<TARGET_CONNECTED_TO>( (UInt16)(byte) model.Parameters["TAG_RS485_259"].Read());
@@ -474,6 +510,7 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
+		[XmlIgnore]
 		public TARGET_REGISTER_DATA_TYPE TAG_RS485_DATA_TYPE_259
 		{
 			get => model.ConvertToEnum<TARGET_REGISTER_DATA_TYPE>( (UInt16)(byte) model.Parameters["TAG_RS485_DATA_TYPE_259"].Read());
@@ -485,6 +522,7 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
+		[XmlIgnore]
 		public int TAG_RS485_REG_ADDR_259
 		{
 			get => Convert.ToUInt16(model.Parameters["TAG_RS485_REG_ADDR_259"].Read());
@@ -496,6 +534,7 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
+		[XmlIgnore]
 		public float TAG_RS485_ADDR_259
 		{
 			get => Convert.ToChar(model.Parameters["TAG_RS485_ADDR_259"].Read());
@@ -507,6 +546,7 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
+		[XmlIgnore]
 		public TARGET_WRITE_MODE COMMAND_WRITE_MODE_259
 		{
 			get => model.ConvertToEnum<TARGET_WRITE_MODE>( (UInt16)(byte) model.Parameters["COMMAND_WRITE_MODE_259"].Read());
@@ -518,6 +558,7 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
+		[XmlIgnore]
 		public UInt32 COMMAND_SLOT_ID_259
 		{
 			get => Convert.ToUInt32(model.Parameters["COMMAND_SLOT_ID_259"].Read());
@@ -529,6 +570,7 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
+		[XmlIgnore]
 		public int COMMAND_WRITE_TMO_259
 		{
 			get => Convert.ToUInt16(model.Parameters["COMMAND_WRITE_TMO_259"].Read());
@@ -540,6 +582,7 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
+		[XmlIgnore]
 		public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_259
 		{
 			get => model.ConvertToEnum<ENDIAN_SWAP>( (UInt16)(byte) model.Parameters["COMMAND_ENDIAN_SWAP_259"].Read());
@@ -551,6 +594,7 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
+		[XmlIgnore]
 		public AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_259
 		{
 			get => model.ConvertToEnum<AGENT_MASTER_COMMAND>( (UInt16)(byte) model.Parameters["COMMAND_AGENT_MASTER_COMMAND_259"].Read());
@@ -562,6 +606,7 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
+		[XmlIgnore]
 		public float COMMAND_AGENT_MASTER_MB_NR_259
 		{
 			get => Convert.ToChar(model.Parameters["COMMAND_AGENT_MASTER_MB_NR_259"].Read());
@@ -573,6 +618,7 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
+		[XmlIgnore]
 		public float COMMAND_FREE1_259
 		{
 			get => Convert.ToChar(model.Parameters["COMMAND_FREE1_259"].Read());
@@ -584,6 +630,7 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
+		[XmlIgnore]
 		public int COMMAND_AGENT_MASTER_MAP_ADDR_259
 		{
 			get => Convert.ToUInt16(model.Parameters["COMMAND_AGENT_MASTER_MAP_ADDR_259"].Read());
@@ -595,6 +642,7 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
+		[XmlIgnore]
 		public int TAG_ID_ORIG_259
 		{
 			get => Convert.ToUInt16(model.Parameters["TAG_ID_ORIG_259"].Read());
@@ -610,6 +658,7 @@ namespace it.dratefen.controls.ZKEY2ETH
 		/// Index 260 uses the same conversions per field. Changing one field's type means changing
 		/// it in every block.
 		/// </summary>
+		[XmlIgnore]
 		public string TAG_NOME_260
 		{
 			get => Convert.ToString(model.Parameters["TAG_NOME_260"].Read());
@@ -621,6 +670,7 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
+		[XmlIgnore]
 		public float TAG_RS485_DEVICE_ID_260
 		{
 			get => Convert.ToChar(model.Parameters["TAG_RS485_DEVICE_ID_260"].Read());
@@ -632,6 +682,7 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
+		[XmlIgnore]
 		public float TAG_RS485_RESOURCE_ID_260
 		{
 			get => Convert.ToChar(model.Parameters["TAG_RS485_RESOURCE_ID_260"].Read());
@@ -643,6 +694,7 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
+		[XmlIgnore]
 		public TARGET_MODBUS_REQUEST_TYPE TAG_TCP_MB_TYPE_260
 		{
 			get => model.ConvertToEnum<TARGET_MODBUS_REQUEST_TYPE>( (UInt16)(byte) model.Parameters["TAG_TCP_MB_TYPE_260"].Read());
@@ -654,6 +706,7 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
+		[XmlIgnore]
 		public int TAG_TCP_REG_ADDR_260
 		{
 			get => Convert.ToUInt16(model.Parameters["TAG_TCP_REG_ADDR_260"].Read());
@@ -665,6 +718,7 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
+		[XmlIgnore]
 		public TARGET_CONNECTED_TO TAG_RS485_260
 		{
 			get => model.ConvertToEnum<TARGET_CONNECTED_TO>( (UInt16)(byte) model.Parameters["TAG_RS485_260"].Read());
@@ -676,6 +730,7 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
+		[XmlIgnore]
 		public TARGET_REGISTER_DATA_TYPE TAG_RS485_DATA_TYPE_260
 		{
 			get => model.ConvertToEnum<TARGET_REGISTER_DATA_TYPE>( (UInt16)(byte) model.Parameters["TAG_RS485_DATA_TYPE_260"].Read());
@@ -687,6 +742,7 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
+		[XmlIgnore]
 		public int TAG_RS485_REG_ADDR_260
 		{
 			get => Convert.ToUInt16(model.Parameters["TAG_RS485_REG_ADDR_260"].Read());
@@ -698,6 +754,7 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
+		[XmlIgnore]
 		public float TAG_RS485_ADDR_260
 		{
 			get => Convert.ToChar(model.Parameters["TAG_RS485_ADDR_260"].Read());
@@ -709,6 +766,7 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
+		[XmlIgnore]
 		public TARGET_WRITE_MODE COMMAND_WRITE_MODE_260
 		{
 			get => model.ConvertToEnum<TARGET_WRITE_MODE>( (UInt16)(byte) model.Parameters["COMMAND_WRITE_MODE_260"].Read());
@@ -720,6 +778,7 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
+		[XmlIgnore]
 		public UInt32 COMMAND_SLOT_ID_260
 		{
 			get => Convert.ToUInt32(model.Parameters["COMMAND_SLOT_ID_260"].Read());
@@ -731,6 +790,7 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
+		[XmlIgnore]
 		public int COMMAND_WRITE_TMO_260
 		{
 			get => Convert.ToUInt16(model.Parameters["COMMAND_WRITE_TMO_260"].Read());
@@ -742,6 +802,7 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
+		[XmlIgnore]
 		public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_260
 		{
 			get => model.ConvertToEnum<ENDIAN_SWAP>( (UInt16)(byte) model.Parameters["COMMAND_ENDIAN_SWAP_260"].Read());
@@ -753,6 +814,7 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
+		[XmlIgnore]
 		public AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_260
 		{
 			get => model.ConvertToEnum<AGENT_MASTER_COMMAND>( (UInt16)(byte) model.Parameters["COMMAND_AGENT_MASTER_COMMAND_260"].Read());
@@ -764,6 +826,7 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
+		[XmlIgnore]
 		public float COMMAND_AGENT_MASTER_MB_NR_260
 		{
 			get => Convert.ToChar(model.Parameters["COMMAND_AGENT_MASTER_MB_NR_260"].Read());
@@ -775,6 +838,7 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
+		[XmlIgnore]
 		public float COMMAND_FREE1_260
 		{
 			get => Convert.ToChar(model.Parameters["COMMAND_FREE1_260"].Read());
@@ -786,6 +850,7 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
+		[XmlIgnore]
 		public int COMMAND_AGENT_MASTER_MAP_ADDR_260
 		{
 			get => Convert.ToUInt16(model.Parameters["COMMAND_AGENT_MASTER_MAP_ADDR_260"].Read());
@@ -797,6 +862,7 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
+		[XmlIgnore]
 		public int TAG_ID_ORIG_260
 		{
 			get => Convert.ToUInt16(model.Parameters["TAG_ID_ORIG_260"].Read());
@@ -811,6 +877,7 @@ namespace it.dratefen.controls.ZKEY2ETH
 		/// <summary>
 		/// Index 261 follows the same layout, but this file ends at COMMAND_AGENT_MASTER_MB_NR_261.
 		/// </summary>
+		[XmlIgnore]
 		public string TAG_NOME_261
 		{
 			get => Convert.ToString(model.Parameters["TAG_NOME_261"].Read());
@@ -822,6 +889,7 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
+		[XmlIgnore]
 		public float TAG_RS485_DEVICE_ID_261
 		{
 			get => Convert.ToChar(model.Parameters["TAG_RS485_DEVICE_ID_261"].Read());
@@ -833,6 +901,7 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
+		[XmlIgnore]
 		public float TAG_RS485_RESOURCE_ID_261
 		{
 			get => Convert.ToChar(model.Parameters["TAG_RS485_RESOURCE_ID_261"].Read());
@@ -844,6 +913,7 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
+		[XmlIgnore]
 		public TARGET_MODBUS_REQUEST_TYPE TAG_TCP_MB_TYPE_261
 		{
 			get => model.ConvertToEnum<TARGET_MODBUS_REQUEST_TYPE>( (UInt16)(byte) model.Parameters["TAG_TCP_MB_TYPE_261"].Read());
@@ -855,6 +925,7 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
+		[XmlIgnore]
 		public int TAG_TCP_REG_ADDR_261
 		{
 			get => Convert.ToUInt16(model.Parameters["TAG_TCP_REG_ADDR_261"].Read());
@@ -866,6 +937,7 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
+		[XmlIgnore]
 		public TARGET_CONNECTED_TO TAG_RS485_261
 		{
 			get => model.ConvertToEnum<TARGET_CONNECTED_TO>( (UInt16)(byte) model.Parameters["TAG_RS485_261"].Read());
@@ -877,6 +949,7 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
+		[XmlIgnore]
 		public TARGET_REGISTER_DATA_TYPE TAG_RS485_DATA_TYPE_261
 		{
 			get => model.ConvertToEnum<TARGET_REGISTER_DATA_TYPE>( (UInt16)(byte) model.Parameters["TAG_RS485_DATA_TYPE_261"].Read());
@@ -888,6 +961,7 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
+		[XmlIgnore]
 		public int TAG_RS485_REG_ADDR_261
 		{
 			get => Convert.ToUInt16(model.Parameters["TAG_RS485_REG_ADDR_261"].Read());
@@ -899,6 +973,7 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
+		[XmlIgnore]
 		public float TAG_RS485_ADDR_261
 		{
 			get => Convert.ToChar(model.Parameters["TAG_RS485_ADDR_261"].Read());
@@ -910,6 +985,7 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
+		[XmlIgnore]
 		public TARGET_WRITE_MODE COMMAND_WRITE_MODE_261
 		{
 			get => model.ConvertToEnum<TARGET_WRITE_MODE>( (UInt16)(byte) model.Parameters["COMMAND_WRITE_MODE_261"].Read());
@@ -921,6 +997,7 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
+		[XmlIgnore]
 		public UInt32 COMMAND_SLOT_ID_261
 		{
 			get => Convert.ToUInt32(model.Parameters["COMMAND_SLOT_ID_261"].Read());
@@ -932,6 +1009,7 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
+		[XmlIgnore]
 		public int COMMAND_WRITE_TMO_261
 		{
 			get => Convert.ToUInt16(model.Parameters["COMMAND_WRITE_TMO_261"].Read());
@@ -943,6 +1021,7 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
+		[XmlIgnore]
 		public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_261
 		{
 			get => model.ConvertToEnum<ENDIAN_SWAP>( (UInt16)(byte) model.Parameters["COMMAND_ENDIAN_SWAP_261"].Read());
@@ -954,6 +1033,7 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
+		[XmlIgnore]
 		public AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_261
 		{
 			get => model.ConvertToEnum<AGENT_MASTER_COMMAND>( (UInt16)(byte) model.Parameters["COMMAND_AGENT_MASTER_COMMAND_261"].Read());
@@ -965,6 +1045,7 @@ namespace it.dratefen.controls.ZKEY2ETH
 		}
 
 
+		[XmlIgnore]
 		public float COMMAND_AGENT_MASTER_MB_NR_261
 		{
 			// Last property of the file. It has the same char-to-float read and unchecked float

@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Runtime.Serialization;
 using System.Windows.Forms;
 using it.dratefen.modules;
 using it.dratefen.modules.modbus;
@@ -14,6 +15,7 @@ public partial class ZKEYHW3Model : AModel
     /// first and then calls raiseEvent with the same key. Listeners that read the property back
     /// from the event therefore already see the new value. If Write throws, no event is raised.
     /// </summary>
+    [DataMember, Category("COMMAND"), DisplayName("COMMAND_AGENT_MASTER_MAP_ADDR_369")]
     public Int32 COMMAND_AGENT_MASTER_MAP_ADDR_369
     {
         // Convert.ToUInt16 throws OverflowException for a stored value outside 0..65535, even
@@ -27,6 +29,7 @@ public partial class ZKEYHW3Model : AModel
         set { this.model.Parameters["COMMAND_AGENT_MASTER_MAP_ADDR_369"].Write(value); this.raiseEvent("COMMAND_AGENT_MASTER_MAP_ADDR_369"); }
     }
 
+    [DataMember, Category("TAG"), DisplayName("TAG_ID_ORIG_369")]
     public Int32 TAG_ID_ORIG_369
     {
         // The stored value must stay within 0..65535, or Convert.ToUInt16 throws here. A value
@@ -35,6 +38,7 @@ public partial class ZKEYHW3Model : AModel
         set { this.model.Parameters["TAG_ID_ORIG_369"].Write(value); this.raiseEvent("TAG_ID_ORIG_369"); }
     }
 
+    [DataMember, Category("TAG"), DisplayName("TAG_NOME_370")]
     public String TAG_NOME_370
     {
         // Convert.ToString returns an empty string for a null stored value, so this getter never
@@ -44,6 +48,7 @@ public partial class ZKEYHW3Model : AModel
         set { this.model.Parameters["TAG_NOME_370"].Write(value); this.raiseEvent("TAG_NOME_370"); }
     }
 
+    [DataMember, Category("TAG"), DisplayName("TAG_RS485_DEVICE_ID_370")]
     public float TAG_RS485_DEVICE_ID_370
     {
         // Convert.ToChar turns the stored value into a UTF-16 code unit, and the implicit
@@ -55,6 +60,7 @@ public partial class ZKEYHW3Model : AModel
         set { this.model.Parameters["TAG_RS485_DEVICE_ID_370"].Write(value); this.raiseEvent("TAG_RS485_DEVICE_ID_370"); }
     }
 
+    [DataMember, Category("TAG"), DisplayName("TAG_RS485_RESOURCE_ID_370")]
     public float TAG_RS485_RESOURCE_ID_370
     {
         // This has the same char-based read as the device id above. The result is always a whole
@@ -63,6 +69,7 @@ public partial class ZKEYHW3Model : AModel
         set { this.model.Parameters["TAG_RS485_RESOURCE_ID_370"].Write(value); this.raiseEvent("TAG_RS485_RESOURCE_ID_370"); }
     }
 
+    [DataMember, Category("TAG"), DisplayName("TAG_TCP_MB_TYPE_370")]
     public TARGET_MODBUS_REQUEST_TYPE TAG_TCP_MB_TYPE_370
     {
         // The stored object is unboxed with (byte). This succeeds only if the table holds a boxed
@@ -75,6 +82,7 @@ public partial class ZKEYHW3Model : AModel
         set { this.model.Parameters["TAG_TCP_MB_TYPE_370"].Write(value); this.raiseEvent("TAG_TCP_MB_TYPE_370"); }
     }
 
+    [DataMember, Category("TAG"), DisplayName("TAG_TCP_REG_ADDR_370")]
     public Int32 TAG_TCP_REG_ADDR_370
     {
         // This uses the same 0..65535 rule as the other Int32 addresses. A register address of
@@ -83,6 +91,7 @@ public partial class ZKEYHW3Model : AModel
         set { this.model.Parameters["TAG_TCP_REG_ADDR_370"].Write(value); this.raiseEvent("TAG_TCP_REG_ADDR_370"); }
     }
 
+    [DataMember, Category("TAG"), DisplayName("TAG_RS485_370")]
     public TARGET_CONNECTED_TO TAG_RS485_370
     {
         // The value needs the same boxed-byte unboxing as the request type above. Any stored code
@@ -92,6 +101,7 @@ public partial class ZKEYHW3Model : AModel
         set { this.model.Parameters["TAG_RS485_370"].Write(value); this.raiseEvent("TAG_RS485_370"); }
     }
 
+    [DataMember, Category("TAG"), DisplayName("TAG_RS485_DATA_TYPE_370")]
     public TARGET_REGISTER_DATA_TYPE TAG_RS485_DATA_TYPE_370
     {
         // The boxed byte rule applies here too. Only codes 0..255 can be represented, so a data
@@ -100,6 +110,7 @@ public partial class ZKEYHW3Model : AModel
         set { this.model.Parameters["TAG_RS485_DATA_TYPE_370"].Write(value); this.raiseEvent("TAG_RS485_DATA_TYPE_370"); }
     }
 
+    [DataMember, Category("TAG"), DisplayName("TAG_RS485_REG_ADDR_370")]
     public Int32 TAG_RS485_REG_ADDR_370
     {
         // Convert.ToUInt16 bounds the address to 0..65535 on read, which makes this the effective
@@ -108,6 +119,7 @@ public partial class ZKEYHW3Model : AModel
         set { this.model.Parameters["TAG_RS485_REG_ADDR_370"].Write(value); this.raiseEvent("TAG_RS485_REG_ADDR_370"); }
     }
 
+    [DataMember, Category("TAG"), DisplayName("TAG_RS485_ADDR_370")]
     public float TAG_RS485_ADDR_370
     {
         // This returns the numeric code of a char as a float. For example, a stored 247 reads back
@@ -116,6 +128,7 @@ public partial class ZKEYHW3Model : AModel
         set { this.model.Parameters["TAG_RS485_ADDR_370"].Write(value); this.raiseEvent("TAG_RS485_ADDR_370"); }
     }
 
+    [DataMember, Category("COMMAND"), DisplayName("COMMAND_WRITE_MODE_370")]
     public TARGET_WRITE_MODE COMMAND_WRITE_MODE_370
     {
         // The write mode is stored as a single byte code and unboxed exactly as byte before the
@@ -124,6 +137,7 @@ public partial class ZKEYHW3Model : AModel
         set { this.model.Parameters["COMMAND_WRITE_MODE_370"].Write(value); this.raiseEvent("COMMAND_WRITE_MODE_370"); }
     }
 
+    [DataMember, Category("COMMAND"), DisplayName("COMMAND_SLOT_ID_370")]
     public UInt32 COMMAND_SLOT_ID_370
     {
         // This is the only UInt32 property in each group. Convert.ToUInt32 accepts 0..4294967295
@@ -132,6 +146,7 @@ public partial class ZKEYHW3Model : AModel
         set { this.model.Parameters["COMMAND_SLOT_ID_370"].Write(value); this.raiseEvent("COMMAND_SLOT_ID_370"); }
     }
 
+    [DataMember, Category("COMMAND"), DisplayName("COMMAND_WRITE_TMO_370")]
     public Int32 COMMAND_WRITE_TMO_370
     {
         // The timeout shares the 0..65535 read range. A value such as 100000 can be written but
@@ -140,6 +155,7 @@ public partial class ZKEYHW3Model : AModel
         set { this.model.Parameters["COMMAND_WRITE_TMO_370"].Write(value); this.raiseEvent("COMMAND_WRITE_TMO_370"); }
     }
 
+    [DataMember, Category("COMMAND"), DisplayName("COMMAND_ENDIAN_SWAP_370")]
     public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_370
     {
         // The byte order setting follows the same boxed-byte read as every enum property here.
@@ -148,6 +164,7 @@ public partial class ZKEYHW3Model : AModel
         set { this.model.Parameters["COMMAND_ENDIAN_SWAP_370"].Write(value); this.raiseEvent("COMMAND_ENDIAN_SWAP_370"); }
     }
 
+    [DataMember, Category("COMMAND"), DisplayName("COMMAND_AGENT_MASTER_COMMAND_370")]
     public AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_370
     {
         // The master command must be a boxed byte in the table, or this unboxing cast throws
@@ -156,6 +173,7 @@ public partial class ZKEYHW3Model : AModel
         set { this.model.Parameters["COMMAND_AGENT_MASTER_COMMAND_370"].Write(value); this.raiseEvent("COMMAND_AGENT_MASTER_COMMAND_370"); }
     }
 
+    [DataMember, Category("COMMAND"), DisplayName("COMMAND_AGENT_MASTER_MB_NR_370")]
     public float COMMAND_AGENT_MASTER_MB_NR_370
     {
         // This uses the char-based read. The returned float is the UTF-16 code of the stored
@@ -164,6 +182,7 @@ public partial class ZKEYHW3Model : AModel
         set { this.model.Parameters["COMMAND_AGENT_MASTER_MB_NR_370"].Write(value); this.raiseEvent("COMMAND_AGENT_MASTER_MB_NR_370"); }
     }
 
+    [DataMember, Category("COMMAND"), DisplayName("COMMAND_FREE1_370")]
     public float COMMAND_FREE1_370
     {
         // Even this spare field goes through Convert.ToChar. An empty stored string or a string
@@ -172,6 +191,7 @@ public partial class ZKEYHW3Model : AModel
         set { this.model.Parameters["COMMAND_FREE1_370"].Write(value); this.raiseEvent("COMMAND_FREE1_370"); }
     }
 
+    [DataMember, Category("COMMAND"), DisplayName("COMMAND_AGENT_MASTER_MAP_ADDR_370")]
     public Int32 COMMAND_AGENT_MASTER_MAP_ADDR_370
     {
         // The map address is read through Convert.ToUInt16, so it must stay in 0..65535.
@@ -179,6 +199,7 @@ public partial class ZKEYHW3Model : AModel
         set { this.model.Parameters["COMMAND_AGENT_MASTER_MAP_ADDR_370"].Write(value); this.raiseEvent("COMMAND_AGENT_MASTER_MAP_ADDR_370"); }
     }
 
+    [DataMember, Category("TAG"), DisplayName("TAG_ID_ORIG_370")]
     public Int32 TAG_ID_ORIG_370
     {
         // The index suffix belongs to the table key. Each numbered group reads and writes only its
@@ -187,6 +208,7 @@ public partial class ZKEYHW3Model : AModel
         set { this.model.Parameters["TAG_ID_ORIG_370"].Write(value); this.raiseEvent("TAG_ID_ORIG_370"); }
     }
 
+    [DataMember, Category("TAG"), DisplayName("TAG_NOME_371")]
     public String TAG_NOME_371
     {
         // A null name in the table comes back as an empty string.
@@ -194,6 +216,7 @@ public partial class ZKEYHW3Model : AModel
         set { this.model.Parameters["TAG_NOME_371"].Write(value); this.raiseEvent("TAG_NOME_371"); }
     }
 
+    [DataMember, Category("TAG"), DisplayName("TAG_RS485_DEVICE_ID_371")]
     public float TAG_RS485_DEVICE_ID_371
     {
         // This reads a char code and returns it as a float, for example 1 becomes 1f.
@@ -201,12 +224,14 @@ public partial class ZKEYHW3Model : AModel
         set { this.model.Parameters["TAG_RS485_DEVICE_ID_371"].Write(value); this.raiseEvent("TAG_RS485_DEVICE_ID_371"); }
     }
 
+    [DataMember, Category("TAG"), DisplayName("TAG_RS485_RESOURCE_ID_371")]
     public float TAG_RS485_RESOURCE_ID_371
     {
         get { return Convert.ToChar(this.model.Parameters["TAG_RS485_RESOURCE_ID_371"].Read()); }
         set { this.model.Parameters["TAG_RS485_RESOURCE_ID_371"].Write(value); this.raiseEvent("TAG_RS485_RESOURCE_ID_371"); }
     }
 
+    [DataMember, Category("TAG"), DisplayName("TAG_TCP_MB_TYPE_371")]
     public TARGET_MODBUS_REQUEST_TYPE TAG_TCP_MB_TYPE_371
     {
         // The request type must be stored as a boxed byte.
@@ -214,6 +239,7 @@ public partial class ZKEYHW3Model : AModel
         set { this.model.Parameters["TAG_TCP_MB_TYPE_371"].Write(value); this.raiseEvent("TAG_TCP_MB_TYPE_371"); }
     }
 
+    [DataMember, Category("TAG"), DisplayName("TAG_TCP_REG_ADDR_371")]
     public Int32 TAG_TCP_REG_ADDR_371
     {
         // The stored value must be in 0..65535 for this getter to return.
@@ -221,6 +247,7 @@ public partial class ZKEYHW3Model : AModel
         set { this.model.Parameters["TAG_TCP_REG_ADDR_371"].Write(value); this.raiseEvent("TAG_TCP_REG_ADDR_371"); }
     }
 
+    [DataMember, Category("TAG"), DisplayName("TAG_RS485_371")]
     public TARGET_CONNECTED_TO TAG_RS485_371
     {
         // The value must be a boxed byte, or the unboxing cast throws.
@@ -228,6 +255,7 @@ public partial class ZKEYHW3Model : AModel
         set { this.model.Parameters["TAG_RS485_371"].Write(value); this.raiseEvent("TAG_RS485_371"); }
     }
 
+    [DataMember, Category("TAG"), DisplayName("TAG_RS485_DATA_TYPE_371")]
     public TARGET_REGISTER_DATA_TYPE TAG_RS485_DATA_TYPE_371
     {
         // Only byte codes 0..255 can be read back through this cast chain.
@@ -235,6 +263,7 @@ public partial class ZKEYHW3Model : AModel
         set { this.model.Parameters["TAG_RS485_DATA_TYPE_371"].Write(value); this.raiseEvent("TAG_RS485_DATA_TYPE_371"); }
     }
 
+    [DataMember, Category("TAG"), DisplayName("TAG_RS485_REG_ADDR_371")]
     public Int32 TAG_RS485_REG_ADDR_371
     {
         // The serial register address is limited to 0..65535 on read.
@@ -242,6 +271,7 @@ public partial class ZKEYHW3Model : AModel
         set { this.model.Parameters["TAG_RS485_REG_ADDR_371"].Write(value); this.raiseEvent("TAG_RS485_REG_ADDR_371"); }
     }
 
+    [DataMember, Category("TAG"), DisplayName("TAG_RS485_ADDR_371")]
     public float TAG_RS485_ADDR_371
     {
         // This returns the numeric char code as a float.
@@ -249,6 +279,7 @@ public partial class ZKEYHW3Model : AModel
         set { this.model.Parameters["TAG_RS485_ADDR_371"].Write(value); this.raiseEvent("TAG_RS485_ADDR_371"); }
     }
 
+    [DataMember, Category("COMMAND"), DisplayName("COMMAND_WRITE_MODE_371")]
     public TARGET_WRITE_MODE COMMAND_WRITE_MODE_371
     {
         // The write mode must be a boxed byte.
@@ -256,6 +287,7 @@ public partial class ZKEYHW3Model : AModel
         set { this.model.Parameters["COMMAND_WRITE_MODE_371"].Write(value); this.raiseEvent("COMMAND_WRITE_MODE_371"); }
     }
 
+    [DataMember, Category("COMMAND"), DisplayName("COMMAND_SLOT_ID_371")]
     public UInt32 COMMAND_SLOT_ID_371
     {
         // The slot id is read as UInt32, and negative stored values throw OverflowException.
@@ -263,6 +295,7 @@ public partial class ZKEYHW3Model : AModel
         set { this.model.Parameters["COMMAND_SLOT_ID_371"].Write(value); this.raiseEvent("COMMAND_SLOT_ID_371"); }
     }
 
+    [DataMember, Category("COMMAND"), DisplayName("COMMAND_WRITE_TMO_371")]
     public Int32 COMMAND_WRITE_TMO_371
     {
         // The timeout is read through Convert.ToUInt16, so it must be 0..65535.
@@ -270,6 +303,7 @@ public partial class ZKEYHW3Model : AModel
         set { this.model.Parameters["COMMAND_WRITE_TMO_371"].Write(value); this.raiseEvent("COMMAND_WRITE_TMO_371"); }
     }
 
+    [DataMember, Category("COMMAND"), DisplayName("COMMAND_ENDIAN_SWAP_371")]
     public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_371
     {
         // The byte order code must be a boxed byte.
@@ -277,6 +311,7 @@ public partial class ZKEYHW3Model : AModel
         set { this.model.Parameters["COMMAND_ENDIAN_SWAP_371"].Write(value); this.raiseEvent("COMMAND_ENDIAN_SWAP_371"); }
     }
 
+    [DataMember, Category("COMMAND"), DisplayName("COMMAND_AGENT_MASTER_COMMAND_371")]
     public AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_371
     {
         // The master command code must be a boxed byte.
@@ -284,6 +319,7 @@ public partial class ZKEYHW3Model : AModel
         set { this.model.Parameters["COMMAND_AGENT_MASTER_COMMAND_371"].Write(value); this.raiseEvent("COMMAND_AGENT_MASTER_COMMAND_371"); }
     }
 
+    [DataMember, Category("COMMAND"), DisplayName("COMMAND_AGENT_MASTER_MB_NR_371")]
     public float COMMAND_AGENT_MASTER_MB_NR_371
     {
         // This reads a char code, so the value lies in 0..65535 as a float.
@@ -291,6 +327,7 @@ public partial class ZKEYHW3Model : AModel
         set { this.model.Parameters["COMMAND_AGENT_MASTER_MB_NR_371"].Write(value); this.raiseEvent("COMMAND_AGENT_MASTER_MB_NR_371"); }
     }
 
+    [DataMember, Category("COMMAND"), DisplayName("COMMAND_FREE1_371")]
     public float COMMAND_FREE1_371
     {
         // A stored string must be exactly one character long.
@@ -298,6 +335,7 @@ public partial class ZKEYHW3Model : AModel
         set { this.model.Parameters["COMMAND_FREE1_371"].Write(value); this.raiseEvent("COMMAND_FREE1_371"); }
     }
 
+    [DataMember, Category("COMMAND"), DisplayName("COMMAND_AGENT_MASTER_MAP_ADDR_371")]
     public Int32 COMMAND_AGENT_MASTER_MAP_ADDR_371
     {
         // The map address must be 0..65535.
@@ -305,6 +343,7 @@ public partial class ZKEYHW3Model : AModel
         set { this.model.Parameters["COMMAND_AGENT_MASTER_MAP_ADDR_371"].Write(value); this.raiseEvent("COMMAND_AGENT_MASTER_MAP_ADDR_371"); }
     }
 
+    [DataMember, Category("TAG"), DisplayName("TAG_ID_ORIG_371")]
     public Int32 TAG_ID_ORIG_371
     {
         // The id must be 0..65535 to be readable.
@@ -312,6 +351,7 @@ public partial class ZKEYHW3Model : AModel
         set { this.model.Parameters["TAG_ID_ORIG_371"].Write(value); this.raiseEvent("TAG_ID_ORIG_371"); }
     }
 
+    [DataMember, Category("TAG"), DisplayName("TAG_NOME_372")]
     public String TAG_NOME_372
     {
         // Null is read back as an empty string.
@@ -319,18 +359,21 @@ public partial class ZKEYHW3Model : AModel
         set { this.model.Parameters["TAG_NOME_372"].Write(value); this.raiseEvent("TAG_NOME_372"); }
     }
 
+    [DataMember, Category("TAG"), DisplayName("TAG_RS485_DEVICE_ID_372")]
     public float TAG_RS485_DEVICE_ID_372
     {
         get { return Convert.ToChar(this.model.Parameters["TAG_RS485_DEVICE_ID_372"].Read()); }
         set { this.model.Parameters["TAG_RS485_DEVICE_ID_372"].Write(value); this.raiseEvent("TAG_RS485_DEVICE_ID_372"); }
     }
 
+    [DataMember, Category("TAG"), DisplayName("TAG_RS485_RESOURCE_ID_372")]
     public float TAG_RS485_RESOURCE_ID_372
     {
         get { return Convert.ToChar(this.model.Parameters["TAG_RS485_RESOURCE_ID_372"].Read()); }
         set { this.model.Parameters["TAG_RS485_RESOURCE_ID_372"].Write(value); this.raiseEvent("TAG_RS485_RESOURCE_ID_372"); }
     }
 
+    [DataMember, Category("TAG"), DisplayName("TAG_TCP_MB_TYPE_372")]
     public TARGET_MODBUS_REQUEST_TYPE TAG_TCP_MB_TYPE_372
     {
         // The stored code must be a boxed byte.
@@ -338,6 +381,7 @@ public partial class ZKEYHW3Model : AModel
         set { this.model.Parameters["TAG_TCP_MB_TYPE_372"].Write(value); this.raiseEvent("TAG_TCP_MB_TYPE_372"); }
     }
 
+    [DataMember, Category("TAG"), DisplayName("TAG_TCP_REG_ADDR_372")]
     public Int32 TAG_TCP_REG_ADDR_372
     {
         // The TCP register address is limited to 0..65535 on read.
@@ -345,6 +389,7 @@ public partial class ZKEYHW3Model : AModel
         set { this.model.Parameters["TAG_TCP_REG_ADDR_372"].Write(value); this.raiseEvent("TAG_TCP_REG_ADDR_372"); }
     }
 
+    [DataMember, Category("TAG"), DisplayName("TAG_RS485_372")]
     public TARGET_CONNECTED_TO TAG_RS485_372
     {
         // The value must be a boxed byte.
@@ -352,24 +397,28 @@ public partial class ZKEYHW3Model : AModel
         set { this.model.Parameters["TAG_RS485_372"].Write(value); this.raiseEvent("TAG_RS485_372"); }
     }
 
+    [DataMember, Category("TAG"), DisplayName("TAG_RS485_DATA_TYPE_372")]
     public TARGET_REGISTER_DATA_TYPE TAG_RS485_DATA_TYPE_372
     {
         get { return model.ConvertToEnum<TARGET_REGISTER_DATA_TYPE>((UInt16)(byte)this.model.Parameters["TAG_RS485_DATA_TYPE_372"].Read()); }
         set { this.model.Parameters["TAG_RS485_DATA_TYPE_372"].Write(value); this.raiseEvent("TAG_RS485_DATA_TYPE_372"); }
     }
 
+    [DataMember, Category("TAG"), DisplayName("TAG_RS485_REG_ADDR_372")]
     public Int32 TAG_RS485_REG_ADDR_372
     {
         get { return Convert.ToUInt16(this.model.Parameters["TAG_RS485_REG_ADDR_372"].Read()); }
         set { this.model.Parameters["TAG_RS485_REG_ADDR_372"].Write(value); this.raiseEvent("TAG_RS485_REG_ADDR_372"); }
     }
 
+    [DataMember, Category("TAG"), DisplayName("TAG_RS485_ADDR_372")]
     public float TAG_RS485_ADDR_372
     {
         get { return Convert.ToChar(this.model.Parameters["TAG_RS485_ADDR_372"].Read()); }
         set { this.model.Parameters["TAG_RS485_ADDR_372"].Write(value); this.raiseEvent("TAG_RS485_ADDR_372"); }
     }
 
+    [DataMember, Category("COMMAND"), DisplayName("COMMAND_WRITE_MODE_372")]
     public TARGET_WRITE_MODE COMMAND_WRITE_MODE_372
     {
         // The value must be a boxed byte.
@@ -377,6 +426,7 @@ public partial class ZKEYHW3Model : AModel
         set { this.model.Parameters["COMMAND_WRITE_MODE_372"].Write(value); this.raiseEvent("COMMAND_WRITE_MODE_372"); }
     }
 
+    [DataMember, Category("COMMAND"), DisplayName("COMMAND_SLOT_ID_372")]
     public UInt32 COMMAND_SLOT_ID_372
     {
         // The value is read as UInt32 in 0..4294967295.
@@ -384,6 +434,7 @@ public partial class ZKEYHW3Model : AModel
         set { this.model.Parameters["COMMAND_SLOT_ID_372"].Write(value); this.raiseEvent("COMMAND_SLOT_ID_372"); }
     }
 
+    [DataMember, Category("COMMAND"), DisplayName("COMMAND_WRITE_TMO_372")]
     public Int32 COMMAND_WRITE_TMO_372
     {
         // The value is read in 0..65535.
@@ -391,12 +442,14 @@ public partial class ZKEYHW3Model : AModel
         set { this.model.Parameters["COMMAND_WRITE_TMO_372"].Write(value); this.raiseEvent("COMMAND_WRITE_TMO_372"); }
     }
 
+    [DataMember, Category("COMMAND"), DisplayName("COMMAND_ENDIAN_SWAP_372")]
     public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_372
     {
         get { return model.ConvertToEnum<ENDIAN_SWAP>((UInt16)(byte)this.model.Parameters["COMMAND_ENDIAN_SWAP_372"].Read()); }
         set { this.model.Parameters["COMMAND_ENDIAN_SWAP_372"].Write(value); this.raiseEvent("COMMAND_ENDIAN_SWAP_372"); }
     }
 
+    [DataMember, Category("COMMAND"), DisplayName("COMMAND_AGENT_MASTER_COMMAND_372")]
     public AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_372
     {
         // The value must be a boxed byte.
@@ -404,48 +457,56 @@ public partial class ZKEYHW3Model : AModel
         set { this.model.Parameters["COMMAND_AGENT_MASTER_COMMAND_372"].Write(value); this.raiseEvent("COMMAND_AGENT_MASTER_COMMAND_372"); }
     }
 
+    [DataMember, Category("COMMAND"), DisplayName("COMMAND_AGENT_MASTER_MB_NR_372")]
     public float COMMAND_AGENT_MASTER_MB_NR_372
     {
         get { return Convert.ToChar(this.model.Parameters["COMMAND_AGENT_MASTER_MB_NR_372"].Read()); }
         set { this.model.Parameters["COMMAND_AGENT_MASTER_MB_NR_372"].Write(value); this.raiseEvent("COMMAND_AGENT_MASTER_MB_NR_372"); }
     }
 
+    [DataMember, Category("COMMAND"), DisplayName("COMMAND_FREE1_372")]
     public float COMMAND_FREE1_372
     {
         get { return Convert.ToChar(this.model.Parameters["COMMAND_FREE1_372"].Read()); }
         set { this.model.Parameters["COMMAND_FREE1_372"].Write(value); this.raiseEvent("COMMAND_FREE1_372"); }
     }
 
+    [DataMember, Category("COMMAND"), DisplayName("COMMAND_AGENT_MASTER_MAP_ADDR_372")]
     public Int32 COMMAND_AGENT_MASTER_MAP_ADDR_372
     {
         get { return Convert.ToUInt16(this.model.Parameters["COMMAND_AGENT_MASTER_MAP_ADDR_372"].Read()); }
         set { this.model.Parameters["COMMAND_AGENT_MASTER_MAP_ADDR_372"].Write(value); this.raiseEvent("COMMAND_AGENT_MASTER_MAP_ADDR_372"); }
     }
 
+    [DataMember, Category("TAG"), DisplayName("TAG_ID_ORIG_372")]
     public Int32 TAG_ID_ORIG_372
     {
         get { return Convert.ToUInt16(this.model.Parameters["TAG_ID_ORIG_372"].Read()); }
         set { this.model.Parameters["TAG_ID_ORIG_372"].Write(value); this.raiseEvent("TAG_ID_ORIG_372"); }
     }
 
+    [DataMember, Category("TAG"), DisplayName("TAG_NOME_373")]
     public String TAG_NOME_373
     {
         get { return Convert.ToString(this.model.Parameters["TAG_NOME_373"].Read()); }
         set { this.model.Parameters["TAG_NOME_373"].Write(value); this.raiseEvent("TAG_NOME_373"); }
     }
 
+    [DataMember, Category("TAG"), DisplayName("TAG_RS485_DEVICE_ID_373")]
     public float TAG_RS485_DEVICE_ID_373
     {
         get { return Convert.ToChar(this.model.Parameters["TAG_RS485_DEVICE_ID_373"].Read()); }
         set { this.model.Parameters["TAG_RS485_DEVICE_ID_373"].Write(value); this.raiseEvent("TAG_RS485_DEVICE_ID_373"); }
     }
 
+    [DataMember, Category("TAG"), DisplayName("TAG_RS485_RESOURCE_ID_373")]
     public float TAG_RS485_RESOURCE_ID_373
     {
         get { return Convert.ToChar(this.model.Parameters["TAG_RS485_RESOURCE_ID_373"].Read()); }
         set { this.model.Parameters["TAG_RS485_RESOURCE_ID_373"].Write(value); this.raiseEvent("TAG_RS485_RESOURCE_ID_373"); }
     }
 
+    [DataMember, Category("TAG"), DisplayName("TAG_TCP_MB_TYPE_373")]
     public TARGET_MODBUS_REQUEST_TYPE TAG_TCP_MB_TYPE_373
     {
         // The value must be a boxed byte.
@@ -453,6 +514,7 @@ public partial class ZKEYHW3Model : AModel
         set { this.model.Parameters["TAG_TCP_MB_TYPE_373"].Write(value); this.raiseEvent("TAG_TCP_MB_TYPE_373"); }
     }
 
+    [DataMember, Category("TAG"), DisplayName("TAG_TCP_REG_ADDR_373")]
     public Int32 TAG_TCP_REG_ADDR_373
     {
         // The value is read in 0..65535.
@@ -460,36 +522,42 @@ public partial class ZKEYHW3Model : AModel
         set { this.model.Parameters["TAG_TCP_REG_ADDR_373"].Write(value); this.raiseEvent("TAG_TCP_REG_ADDR_373"); }
     }
 
+    [DataMember, Category("TAG"), DisplayName("TAG_RS485_373")]
     public TARGET_CONNECTED_TO TAG_RS485_373
     {
         get { return model.ConvertToEnum<TARGET_CONNECTED_TO>((UInt16)(byte)this.model.Parameters["TAG_RS485_373"].Read()); }
         set { this.model.Parameters["TAG_RS485_373"].Write(value); this.raiseEvent("TAG_RS485_373"); }
     }
 
+    [DataMember, Category("TAG"), DisplayName("TAG_RS485_DATA_TYPE_373")]
     public TARGET_REGISTER_DATA_TYPE TAG_RS485_DATA_TYPE_373
     {
         get { return model.ConvertToEnum<TARGET_REGISTER_DATA_TYPE>((UInt16)(byte)this.model.Parameters["TAG_RS485_DATA_TYPE_373"].Read()); }
         set { this.model.Parameters["TAG_RS485_DATA_TYPE_373"].Write(value); this.raiseEvent("TAG_RS485_DATA_TYPE_373"); }
     }
 
+    [DataMember, Category("TAG"), DisplayName("TAG_RS485_REG_ADDR_373")]
     public Int32 TAG_RS485_REG_ADDR_373
     {
         get { return Convert.ToUInt16(this.model.Parameters["TAG_RS485_REG_ADDR_373"].Read()); }
         set { this.model.Parameters["TAG_RS485_REG_ADDR_373"].Write(value); this.raiseEvent("TAG_RS485_REG_ADDR_373"); }
     }
 
+    [DataMember, Category("TAG"), DisplayName("TAG_RS485_ADDR_373")]
     public float TAG_RS485_ADDR_373
     {
         get { return Convert.ToChar(this.model.Parameters["TAG_RS485_ADDR_373"].Read()); }
         set { this.model.Parameters["TAG_RS485_ADDR_373"].Write(value); this.raiseEvent("TAG_RS485_ADDR_373"); }
     }
 
+    [DataMember, Category("COMMAND"), DisplayName("COMMAND_WRITE_MODE_373")]
     public TARGET_WRITE_MODE COMMAND_WRITE_MODE_373
     {
         get { return model.ConvertToEnum<TARGET_WRITE_MODE>((UInt16)(byte)this.model.Parameters["COMMAND_WRITE_MODE_373"].Read()); }
         set { this.model.Parameters["COMMAND_WRITE_MODE_373"].Write(value); this.raiseEvent("COMMAND_WRITE_MODE_373"); }
     }
 
+    [DataMember, Category("COMMAND"), DisplayName("COMMAND_SLOT_ID_373")]
     public UInt32 COMMAND_SLOT_ID_373
     {
         // The value is read as UInt32, and negative stored values throw.
@@ -497,66 +565,77 @@ public partial class ZKEYHW3Model : AModel
         set { this.model.Parameters["COMMAND_SLOT_ID_373"].Write(value); this.raiseEvent("COMMAND_SLOT_ID_373"); }
     }
 
+    [DataMember, Category("COMMAND"), DisplayName("COMMAND_WRITE_TMO_373")]
     public Int32 COMMAND_WRITE_TMO_373
     {
         get { return Convert.ToUInt16(this.model.Parameters["COMMAND_WRITE_TMO_373"].Read()); }
         set { this.model.Parameters["COMMAND_WRITE_TMO_373"].Write(value); this.raiseEvent("COMMAND_WRITE_TMO_373"); }
     }
 
+    [DataMember, Category("COMMAND"), DisplayName("COMMAND_ENDIAN_SWAP_373")]
     public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_373
     {
         get { return model.ConvertToEnum<ENDIAN_SWAP>((UInt16)(byte)this.model.Parameters["COMMAND_ENDIAN_SWAP_373"].Read()); }
         set { this.model.Parameters["COMMAND_ENDIAN_SWAP_373"].Write(value); this.raiseEvent("COMMAND_ENDIAN_SWAP_373"); }
     }
 
+    [DataMember, Category("COMMAND"), DisplayName("COMMAND_AGENT_MASTER_COMMAND_373")]
     public AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_373
     {
         get { return model.ConvertToEnum<AGENT_MASTER_COMMAND>((UInt16)(byte)this.model.Parameters["COMMAND_AGENT_MASTER_COMMAND_373"].Read()); }
         set { this.model.Parameters["COMMAND_AGENT_MASTER_COMMAND_373"].Write(value); this.raiseEvent("COMMAND_AGENT_MASTER_COMMAND_373"); }
     }
 
+    [DataMember, Category("COMMAND"), DisplayName("COMMAND_AGENT_MASTER_MB_NR_373")]
     public float COMMAND_AGENT_MASTER_MB_NR_373
     {
         get { return Convert.ToChar(this.model.Parameters["COMMAND_AGENT_MASTER_MB_NR_373"].Read()); }
         set { this.model.Parameters["COMMAND_AGENT_MASTER_MB_NR_373"].Write(value); this.raiseEvent("COMMAND_AGENT_MASTER_MB_NR_373"); }
     }
 
+    [DataMember, Category("COMMAND"), DisplayName("COMMAND_FREE1_373")]
     public float COMMAND_FREE1_373
     {
         get { return Convert.ToChar(this.model.Parameters["COMMAND_FREE1_373"].Read()); }
         set { this.model.Parameters["COMMAND_FREE1_373"].Write(value); this.raiseEvent("COMMAND_FREE1_373"); }
     }
 
+    [DataMember, Category("COMMAND"), DisplayName("COMMAND_AGENT_MASTER_MAP_ADDR_373")]
     public Int32 COMMAND_AGENT_MASTER_MAP_ADDR_373
     {
         get { return Convert.ToUInt16(this.model.Parameters["COMMAND_AGENT_MASTER_MAP_ADDR_373"].Read()); }
         set { this.model.Parameters["COMMAND_AGENT_MASTER_MAP_ADDR_373"].Write(value); this.raiseEvent("COMMAND_AGENT_MASTER_MAP_ADDR_373"); }
     }
 
+    [DataMember, Category("TAG"), DisplayName("TAG_ID_ORIG_373")]
     public Int32 TAG_ID_ORIG_373
     {
         get { return Convert.ToUInt16(this.model.Parameters["TAG_ID_ORIG_373"].Read()); }
         set { this.model.Parameters["TAG_ID_ORIG_373"].Write(value); this.raiseEvent("TAG_ID_ORIG_373"); }
     }
 
+    [DataMember, Category("TAG"), DisplayName("TAG_NOME_374")]
     public String TAG_NOME_374
     {
         get { return Convert.ToString(this.model.Parameters["TAG_NOME_374"].Read()); }
         set { this.model.Parameters["TAG_NOME_374"].Write(value); this.raiseEvent("TAG_NOME_374"); }
     }
 
+    [DataMember, Category("TAG"), DisplayName("TAG_RS485_DEVICE_ID_374")]
     public float TAG_RS485_DEVICE_ID_374
     {
         get { return Convert.ToChar(this.model.Parameters["TAG_RS485_DEVICE_ID_374"].Read()); }
         set { this.model.Parameters["TAG_RS485_DEVICE_ID_374"].Write(value); this.raiseEvent("TAG_RS485_DEVICE_ID_374"); }
     }
 
+    [DataMember, Category("TAG"), DisplayName("TAG_RS485_RESOURCE_ID_374")]
     public float TAG_RS485_RESOURCE_ID_374
     {
         get { return Convert.ToChar(this.model.Parameters["TAG_RS485_RESOURCE_ID_374"].Read()); }
         set { this.model.Parameters["TAG_RS485_RESOURCE_ID_374"].Write(value); this.raiseEvent("TAG_RS485_RESOURCE_ID_374"); }
     }
 
+    [DataMember, Category("TAG"), DisplayName("TAG_TCP_MB_TYPE_374")]
     public TARGET_MODBUS_REQUEST_TYPE TAG_TCP_MB_TYPE_374
     {
         // The value must be a boxed byte.
@@ -564,6 +643,7 @@ public partial class ZKEYHW3Model : AModel
         set { this.model.Parameters["TAG_TCP_MB_TYPE_374"].Write(value); this.raiseEvent("TAG_TCP_MB_TYPE_374"); }
     }
 
+    [DataMember, Category("TAG"), DisplayName("TAG_TCP_REG_ADDR_374")]
     public Int32 TAG_TCP_REG_ADDR_374
     {
         // The value is read in 0..65535.
@@ -571,12 +651,14 @@ public partial class ZKEYHW3Model : AModel
         set { this.model.Parameters["TAG_TCP_REG_ADDR_374"].Write(value); this.raiseEvent("TAG_TCP_REG_ADDR_374"); }
     }
 
+    [DataMember, Category("TAG"), DisplayName("TAG_RS485_374")]
     public TARGET_CONNECTED_TO TAG_RS485_374
     {
         get { return model.ConvertToEnum<TARGET_CONNECTED_TO>((UInt16)(byte)this.model.Parameters["TAG_RS485_374"].Read()); }
         set { this.model.Parameters["TAG_RS485_374"].Write(value); this.raiseEvent("TAG_RS485_374"); }
     }
 
+    [DataMember, Category("TAG"), DisplayName("TAG_RS485_DATA_TYPE_374")]
     public TARGET_REGISTER_DATA_TYPE TAG_RS485_DATA_TYPE_374
     {
         // The value must be a boxed byte with a code in 0..255.

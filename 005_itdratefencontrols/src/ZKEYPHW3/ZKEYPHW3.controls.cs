@@ -19,6 +19,7 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="31 | 3.1-CfgPort-482">TCP master communication type selection</para>
         /// </summary>
+        [DisplayName("Select type of request")]
         public TARGET_MODBUS_REQUEST_TYPE COMMAND_TCP_MB_TYPE_482 {
             // The unboxing cast (byte) requires the table to hold a boxed byte exactly; any other
             // boxed type throws InvalidCastException before ConvertToEnum runs. The value is then
@@ -43,6 +44,8 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="31 | 3.1-CfgPort-482">Register/Bit address when TCP is selected</para>
         /// </summary>
+        [DisplayName("Specify register address")]
+        [DefaultValue(40002)]
         public int COMMAND_TCP_REG_ADDR_482 {
             // Convert.ToUInt16 accepts stored values from 0 to 65535 and throws OverflowException
             // above that. For example, 40002 reads back as 40002, while 70000 would throw. The
@@ -62,6 +65,7 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="31 | 3.1-CfgPort-482">RS485 communication interface type</para>
         /// </summary>
+        [DisplayName("Outgoing command interface")]
         public TARGET_CONNECTED_TO COMMAND_RS485_482 {
             // This uses the same byte unbox as the request type. The default NOTHING is applied by
             // the property grid only through DefaultValue, not by this getter.
@@ -80,6 +84,7 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="31 | 3.1-CfgPort-482">Register data type when RS485 is selected</para>
         /// </summary>
+        [DisplayName("Select register data type")]
         public TARGET_REGISTER_DATA_TYPE COMMAND_RS485_DATA_TYPE_482 {
             // The stored data type must be a boxed byte; widening to UInt16 only feeds
             // ConvertToEnum.
@@ -98,6 +103,8 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="31 | 3.1-CfgPort-482">Register/Bit address when RS485 is selected</para>
         /// </summary>
+        [DisplayName("Specify register address")]
+        [DefaultValue(40002)]
         public int COMMAND_RS485_REG_ADDR_482 {
             // This has the same 0..65535 limit as the TCP register address, even though the editor
             // range goes to 99999.
@@ -115,6 +122,8 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="31 | 3.1-CfgPort-482">Slave address when RS485 is selected</para>
         /// </summary>
+        [DisplayName("Specify slave address")]
+        [DefaultValue(1)]
         public float COMMAND_RS485_ADDR_482 {
             // The stored number goes through Convert.ToChar and is then implicitly widened to
             // float, so only whole values come back. For example, a stored 247 reads as 247.0f,
@@ -133,6 +142,7 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="31 | 3.1-CfgPort-482">Profinet write mode selection</para>
         /// </summary>
+        [DisplayName("Select profinet write mode")]
         public TARGET_PROFINET_WRITE_MODE COMMAND_WRITE_MODE_482 {
             // The write mode is read as a boxed byte. The default AUTO comes from the attribute,
             // not from the table.
@@ -151,6 +161,8 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="31 | 3.1-CfgPort-482">SlotID</para>
         /// </summary>
+        [DisplayName("Specify SlotID")]
+        [DefaultValue(0)]
         public uint COMMAND_SLOT_ID_482 {
             // Convert.ToUInt32 throws OverflowException for a stored negative number and returns
             // the value for anything from 0 to 4294967295. The default 0 is valid.
@@ -169,6 +181,8 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="31 | 3.1-CfgPort-482">Write timeout</para>
         /// </summary>
+        [DisplayName("Specify Write TMO [sec]")]
+        [DefaultValue(2)]
         public int COMMAND_WRITE_TMO_482 {
             // The timeout is in seconds, as the display name says. Reading goes through UInt16, so
             // a stored value above 65535 throws instead of wrapping.
@@ -186,6 +200,7 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="31 | 3.1-CfgPort-482">Byte swap selection</para>
         /// </summary>
+        [DisplayName("Select byte swap")]
         public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_482 {
             // The byte-swap selection must be stored as a boxed byte. ENDIAN_SWAP_NONE is only the
             // grid default.
@@ -215,6 +230,7 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="31 | 3.1-CfgPort-482">If the Modbus gateway mode is set via TCP</para>
         /// </summary>
+        [DisplayName("Select Master command")]
         public AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_482 {
             // The MGate master command is read through the same byte unbox and enum conversion as
             // the other selectors.
@@ -233,6 +249,8 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="31 | 3.1-CfgPort-482">Modbus slave number when MGate mode is enabled</para>
         /// </summary>
+        [DisplayName("Specify Master number")]
+        [DefaultValue(1)]
         public float COMMAND_AGENT_MASTER_MB_NR_482 {
             // This is the char-then-float read path. The displayed "Master number" comes back as a
             // whole number, with a default of 1.
@@ -249,6 +267,8 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="31 | 3.1-CfgPort-482">Free</para>
         /// </summary>
+        [DisplayName("Free")]
+        [DefaultValue(15)]
         public float COMMAND_FREE1_482 {
             // This uses the char-to-float read path. The default shown in the grid is 15.
             get { return Convert.ToChar(model.Parameters["COMMAND_FREE1_482"].Read()); }
@@ -265,6 +285,8 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="31 | 3.1-CfgPort-482">Reference command mapping address when Modbus gateway TCP is enabled</para>
         /// </summary>
+        [DisplayName("Specify register address")]
+        [DefaultValue(40002)]
         public int COMMAND_AGENT_MASTER_MAP_ADDR_482 {
             // The mapping address is limited on read to 0..65535 by Convert.ToUInt16, while the
             // editor allows 1..99999.
@@ -287,6 +309,8 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="31 | 3.1-CfgPort-482">TAG to measure once the command has been sent from the SYSTEM</para>
         /// </summary>
+        [DisplayName("Specify Orig-SUB { ID address } ")]
+        [DefaultValue(1)]
         public int COMMAND_ID_ORIG_482 {
             // The tag ID reads through UInt16. The editor range of 1..10000 fits inside that.
             get { return Convert.ToUInt16(model.Parameters["COMMAND_ID_ORIG_482"].Read()); }
@@ -304,6 +328,7 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="31 | 3.1-CfgPort-482">Measurement name</para>
         /// </summary>
+        [DisplayName("Specity Measure name")]
         public string COMMAND_NOME_483 {
             // Convert.ToString on the stored object gives the text form used by the file-name
             // editor.
@@ -325,6 +350,8 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="31 | 3.1-CfgPort-482">Command Device ID when RS485 is selected</para>
         /// </summary>
+        [DisplayName("Specify Device ID")]
+        [DefaultValue(100)]
         public float COMMAND_RS485_DEVICE_ID_483 {
             // The device ID uses the char-to-float read path, with a default of 100. Its key
             // suffix 483 belongs to this block, not to the next port's common block.
@@ -341,6 +368,8 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="31 | 3.1-CfgPort-482">Command RESOURCE ID when RS485 is selected</para>
         /// </summary>
+        [DisplayName("Specify Resource ID")]
+        [DefaultValue(15)]
         public float COMMAND_RS485_RESOURCE_ID_483 {
             // The resource ID uses the same read path as the device ID, with a default of 15.
             get { return Convert.ToChar(model.Parameters["COMMAND_RS485_RESOURCE_ID_483"].Read()); }
@@ -361,6 +390,7 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="32 | 3.1-CfgPort-483">TCP master communication type selection</para>
         /// </summary>
+        [DisplayName("Select type of request")]
         public TARGET_MODBUS_REQUEST_TYPE COMMAND_TCP_MB_TYPE_483 {
             // The port 483 block repeats the 482 block with keys ending in 483. The byte unbox
             // rule holds here too.
@@ -378,6 +408,8 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="32 | 3.1-CfgPort-483">Register/Bit address when TCP is selected</para>
         /// </summary>
+        [DisplayName("Specify register address")]
+        [DefaultValue(40002)]
         public int COMMAND_TCP_REG_ADDR_483 {
             // The 0..65535 read limit applies.
             get { return Convert.ToUInt16(model.Parameters["COMMAND_TCP_REG_ADDR_483"].Read()); }
@@ -393,6 +425,7 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="32 | 3.1-CfgPort-483">RS485 communication interface type</para>
         /// </summary>
+        [DisplayName("Outgoing command interface")]
         public TARGET_CONNECTED_TO COMMAND_RS485_483 {
             // This is a byte unbox into TARGET_CONNECTED_TO.
             get { return model.ConvertToEnum<TARGET_CONNECTED_TO>(
@@ -408,6 +441,7 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="32 | 3.1-CfgPort-483">Register data type when RS485 is selected</para>
         /// </summary>
+        [DisplayName("Select register data type")]
         public TARGET_REGISTER_DATA_TYPE COMMAND_RS485_DATA_TYPE_483 {
             // This is a byte unbox into TARGET_REGISTER_DATA_TYPE.
             get { return model.ConvertToEnum<TARGET_REGISTER_DATA_TYPE>(
@@ -423,6 +457,8 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="32 | 3.1-CfgPort-483">Register/Bit address when RS485 is selected</para>
         /// </summary>
+        [DisplayName("Specify register address")]
+        [DefaultValue(40002)]
         public int COMMAND_RS485_REG_ADDR_483 {
             // The 0..65535 read limit applies.
             get { return Convert.ToUInt16(model.Parameters["COMMAND_RS485_REG_ADDR_483"].Read()); }
@@ -437,6 +473,8 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="32 | 3.1-CfgPort-483">Slave address when RS485 is selected</para>
         /// </summary>
+        [DisplayName("Specify slave address")]
+        [DefaultValue(1)]
         public float COMMAND_RS485_ADDR_483 {
             // The value is read via char and widened to float, so whole numbers come back.
             get { return Convert.ToChar(model.Parameters["COMMAND_RS485_ADDR_483"].Read()); }
@@ -451,6 +489,7 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="32 | 3.1-CfgPort-483">Profinet write mode selection</para>
         /// </summary>
+        [DisplayName("Select profinet write mode")]
         public TARGET_PROFINET_WRITE_MODE COMMAND_WRITE_MODE_483 {
             // This is a byte unbox into TARGET_PROFINET_WRITE_MODE.
             get { return model.ConvertToEnum<TARGET_PROFINET_WRITE_MODE>(
@@ -466,6 +505,8 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="32 | 3.1-CfgPort-483">SlotID</para>
         /// </summary>
+        [DisplayName("Specify SlotID")]
+        [DefaultValue(0)]
         public uint COMMAND_SLOT_ID_483 {
             // A negative stored value throws OverflowException in Convert.ToUInt32.
             get { return Convert.ToUInt32(model.Parameters["COMMAND_SLOT_ID_483"].Read()); }
@@ -481,6 +522,8 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="32 | 3.1-CfgPort-483">Write timeout</para>
         /// </summary>
+        [DisplayName("Specify Write TMO [sec]")]
+        [DefaultValue(2)]
         public int COMMAND_WRITE_TMO_483 {
             // The timeout is in seconds and read through UInt16.
             get { return Convert.ToUInt16(model.Parameters["COMMAND_WRITE_TMO_483"].Read()); }
@@ -495,6 +538,7 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="32 | 3.1-CfgPort-483">Byte swap selection</para>
         /// </summary>
+        [DisplayName("Select byte swap")]
         public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_483 {
             // This is a byte unbox into ENDIAN_SWAP.
             get { return model.ConvertToEnum<ENDIAN_SWAP>(
@@ -518,6 +562,7 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="32 | 3.1-CfgPort-483">If the Modbus gateway mode is set via TCP</para>
         /// </summary>
+        [DisplayName("Select Master command")]
         public AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_483 {
             // This is a byte unbox into AGENT_MASTER_COMMAND.
             get { return model.ConvertToEnum<AGENT_MASTER_COMMAND>(
@@ -533,6 +578,8 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="32 | 3.1-CfgPort-483">Modbus slave number when MGate mode is enabled</para>
         /// </summary>
+        [DisplayName("Specify Master number")]
+        [DefaultValue(1)]
         public float COMMAND_AGENT_MASTER_MB_NR_483 {
             // This uses the char-to-float read path.
             get { return Convert.ToChar(model.Parameters["COMMAND_AGENT_MASTER_MB_NR_483"].Read()); }
@@ -547,6 +594,8 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="32 | 3.1-CfgPort-483">Free</para>
         /// </summary>
+        [DisplayName("Free")]
+        [DefaultValue(15)]
         public float COMMAND_FREE1_483 {
             // This uses the char-to-float read path.
             get { return Convert.ToChar(model.Parameters["COMMAND_FREE1_483"].Read()); }
@@ -561,6 +610,8 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="32 | 3.1-CfgPort-483">Reference command mapping address when Modbus gateway TCP is enabled</para>
         /// </summary>
+        [DisplayName("Specify register address")]
+        [DefaultValue(40002)]
         public int COMMAND_AGENT_MASTER_MAP_ADDR_483 {
             // The 0..65535 read limit applies.
             get { return Convert.ToUInt16(model.Parameters["COMMAND_AGENT_MASTER_MAP_ADDR_483"].Read()); }
@@ -582,6 +633,8 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="32 | 3.1-CfgPort-483">TAG to measure once the command has been sent from the SYSTEM</para>
         /// </summary>
+        [DisplayName("Specify Orig-SUB { ID address } ")]
+        [DefaultValue(1)]
         public int COMMAND_ID_ORIG_483 {
             // UInt16 read, with an editor range of 1..10000.
             get { return Convert.ToUInt16(model.Parameters["COMMAND_ID_ORIG_483"].Read()); }
@@ -597,6 +650,7 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="32 | 3.1-CfgPort-483">Measurement name</para>
         /// </summary>
+        [DisplayName("Specity Measure name")]
         public string COMMAND_NOME_484 {
             // The key suffix 484 is one above this block's port number. Keep the key as it is when
             // moving code between regions.
@@ -614,6 +668,8 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="32 | 3.1-CfgPort-483">Command Device ID when RS485 is selected</para>
         /// </summary>
+        [DisplayName("Specify Device ID")]
+        [DefaultValue(100)]
         public float COMMAND_RS485_DEVICE_ID_484 {
             // This uses the char-to-float read path, and the key ends in 484.
             get { return Convert.ToChar(model.Parameters["COMMAND_RS485_DEVICE_ID_484"].Read()); }
@@ -628,6 +684,8 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="32 | 3.1-CfgPort-483">Command RESOURCE ID when RS485 is selected</para>
         /// </summary>
+        [DisplayName("Specify Resource ID")]
+        [DefaultValue(15)]
         public float COMMAND_RS485_RESOURCE_ID_484 {
             // This uses the char-to-float read path, and the key ends in 484.
             get { return Convert.ToChar(model.Parameters["COMMAND_RS485_RESOURCE_ID_484"].Read()); }
@@ -647,6 +705,7 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="33 | 3.1-CfgPort-484">TCP master communication type selection</para>
         /// </summary>
+        [DisplayName("Select type of request")]
         public TARGET_MODBUS_REQUEST_TYPE COMMAND_TCP_MB_TYPE_484 {
             // The port 484 block repeats the same pattern with keys ending in 484.
             get { return model.ConvertToEnum<TARGET_MODBUS_REQUEST_TYPE>(
@@ -662,6 +721,8 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="33 | 3.1-CfgPort-484">Register/Bit address when TCP is selected</para>
         /// </summary>
+        [DisplayName("Specify register address")]
+        [DefaultValue(40002)]
         public int COMMAND_TCP_REG_ADDR_484 {
             // The 0..65535 read limit applies.
             get { return Convert.ToUInt16(model.Parameters["COMMAND_TCP_REG_ADDR_484"].Read()); }
@@ -677,6 +738,7 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="33 | 3.1-CfgPort-484">RS485 communication interface type</para>
         /// </summary>
+        [DisplayName("Outgoing command interface")]
         public TARGET_CONNECTED_TO COMMAND_RS485_484 {
             // This is a byte unbox into TARGET_CONNECTED_TO.
             get { return model.ConvertToEnum<TARGET_CONNECTED_TO>(
@@ -692,6 +754,7 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="33 | 3.1-CfgPort-484">Register data type when RS485 is selected</para>
         /// </summary>
+        [DisplayName("Select register data type")]
         public TARGET_REGISTER_DATA_TYPE COMMAND_RS485_DATA_TYPE_484 {
             // This is a byte unbox into TARGET_REGISTER_DATA_TYPE.
             get { return model.ConvertToEnum<TARGET_REGISTER_DATA_TYPE>(
@@ -707,6 +770,8 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="33 | 3.1-CfgPort-484">Register/Bit address when RS485 is selected</para>
         /// </summary>
+        [DisplayName("Specify register address")]
+        [DefaultValue(40002)]
         public int COMMAND_RS485_REG_ADDR_484 {
             // The 0..65535 read limit applies.
             get { return Convert.ToUInt16(model.Parameters["COMMAND_RS485_REG_ADDR_484"].Read()); }
@@ -721,6 +786,8 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="33 | 3.1-CfgPort-484">Slave address when RS485 is selected</para>
         /// </summary>
+        [DisplayName("Specify slave address")]
+        [DefaultValue(1)]
         public float COMMAND_RS485_ADDR_484 {
             // This uses the char-to-float read path.
             get { return Convert.ToChar(model.Parameters["COMMAND_RS485_ADDR_484"].Read()); }
@@ -735,6 +802,7 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="33 | 3.1-CfgPort-484">Profinet write mode selection</para>
         /// </summary>
+        [DisplayName("Select profinet write mode")]
         public TARGET_PROFINET_WRITE_MODE COMMAND_WRITE_MODE_484 {
             // This is a byte unbox into TARGET_PROFINET_WRITE_MODE.
             get { return model.ConvertToEnum<TARGET_PROFINET_WRITE_MODE>(
@@ -750,6 +818,8 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="33 | 3.1-CfgPort-484">SlotID</para>
         /// </summary>
+        [DisplayName("Specify SlotID")]
+        [DefaultValue(0)]
         public uint COMMAND_SLOT_ID_484 {
             // A negative stored value throws in Convert.ToUInt32.
             get { return Convert.ToUInt32(model.Parameters["COMMAND_SLOT_ID_484"].Read()); }
@@ -765,6 +835,8 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="33 | 3.1-CfgPort-484">Write timeout</para>
         /// </summary>
+        [DisplayName("Specify Write TMO [sec]")]
+        [DefaultValue(2)]
         public int COMMAND_WRITE_TMO_484 {
             // The timeout is in seconds and read through UInt16.
             get { return Convert.ToUInt16(model.Parameters["COMMAND_WRITE_TMO_484"].Read()); }
@@ -779,6 +851,7 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="33 | 3.1-CfgPort-484">Byte swap selection</para>
         /// </summary>
+        [DisplayName("Select byte swap")]
         public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_484 {
             // This is a byte unbox into ENDIAN_SWAP.
             get { return model.ConvertToEnum<ENDIAN_SWAP>(
@@ -802,6 +875,7 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="33 | 3.1-CfgPort-484">If the Modbus gateway mode is set via TCP</para>
         /// </summary>
+        [DisplayName("Select Master command")]
         public AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_484 {
             // This is a byte unbox into AGENT_MASTER_COMMAND.
             get { return model.ConvertToEnum<AGENT_MASTER_COMMAND>(
@@ -817,6 +891,8 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="33 | 3.1-CfgPort-484">Modbus slave number when MGate mode is enabled</para>
         /// </summary>
+        [DisplayName("Specify Master number")]
+        [DefaultValue(1)]
         public float COMMAND_AGENT_MASTER_MB_NR_484 {
             // This uses the char-to-float read path.
             get { return Convert.ToChar(model.Parameters["COMMAND_AGENT_MASTER_MB_NR_484"].Read()); }
@@ -831,6 +907,8 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="33 | 3.1-CfgPort-484">Free</para>
         /// </summary>
+        [DisplayName("Free")]
+        [DefaultValue(15)]
         public float COMMAND_FREE1_484 {
             // This uses the char-to-float read path.
             get { return Convert.ToChar(model.Parameters["COMMAND_FREE1_484"].Read()); }
@@ -845,6 +923,8 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="33 | 3.1-CfgPort-484">Reference command mapping address when Modbus gateway TCP is enabled</para>
         /// </summary>
+        [DisplayName("Specify register address")]
+        [DefaultValue(40002)]
         public int COMMAND_AGENT_MASTER_MAP_ADDR_484 {
             // The 0..65535 read limit applies.
             get { return Convert.ToUInt16(model.Parameters["COMMAND_AGENT_MASTER_MAP_ADDR_484"].Read()); }
@@ -865,6 +945,8 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="33 | 3.1-CfgPort-484">TAG to measure once the command has been sent from the SYSTEM</para>
         /// </summary>
+        [DisplayName("Specify Orig-SUB { ID address } ")]
+        [DefaultValue(1)]
         public int COMMAND_ID_ORIG_484 {
             // UInt16 read, with an editor range of 1..10000.
             get { return Convert.ToUInt16(model.Parameters["COMMAND_ID_ORIG_484"].Read()); }
@@ -880,6 +962,7 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="33 | 3.1-CfgPort-484">Measurement name</para>
         /// </summary>
+        [DisplayName("Specity Measure name")]
         public string COMMAND_NOME_485 {
             // The key ends in 485 inside the port 484 category.
             get { return Convert.ToString(model.Parameters["COMMAND_NOME_485"].Read()); }
@@ -896,6 +979,8 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="33 | 3.1-CfgPort-484">Command Device ID when RS485 is selected</para>
         /// </summary>
+        [DisplayName("Specify Device ID")]
+        [DefaultValue(100)]
         public float COMMAND_RS485_DEVICE_ID_485 {
             // This uses the char-to-float read path, and the key ends in 485.
             get { return Convert.ToChar(model.Parameters["COMMAND_RS485_DEVICE_ID_485"].Read()); }
@@ -910,6 +995,8 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="33 | 3.1-CfgPort-484">Command RESOURCE ID when RS485 is selected</para>
         /// </summary>
+        [DisplayName("Specify Resource ID")]
+        [DefaultValue(15)]
         public float COMMAND_RS485_RESOURCE_ID_485 {
             // This uses the char-to-float read path, and the key ends in 485.
             get { return Convert.ToChar(model.Parameters["COMMAND_RS485_RESOURCE_ID_485"].Read()); }
@@ -929,6 +1016,7 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="34 | 3.1-CfgPort-485">TCP master communication type selection</para>
         /// </summary>
+        [DisplayName("Select type of request")]
         public TARGET_MODBUS_REQUEST_TYPE COMMAND_TCP_MB_TYPE_485 {
             // The port 485 block repeats the same pattern with keys ending in 485.
             get { return model.ConvertToEnum<TARGET_MODBUS_REQUEST_TYPE>(
@@ -944,6 +1032,8 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="34 | 3.1-CfgPort-485">Register/Bit address when TCP is selected</para>
         /// </summary>
+        [DisplayName("Specify register address")]
+        [DefaultValue(40002)]
         public int COMMAND_TCP_REG_ADDR_485 {
             // The 0..65535 read limit applies.
             get { return Convert.ToUInt16(model.Parameters["COMMAND_TCP_REG_ADDR_485"].Read()); }
@@ -959,6 +1049,7 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="34 | 3.1-CfgPort-485">RS485 communication interface type</para>
         /// </summary>
+        [DisplayName("Outgoing command interface")]
         public TARGET_CONNECTED_TO COMMAND_RS485_485 {
             // This is a byte unbox into TARGET_CONNECTED_TO.
             get { return model.ConvertToEnum<TARGET_CONNECTED_TO>(
@@ -974,6 +1065,7 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="34 | 3.1-CfgPort-485">Register data type when RS485 is selected</para>
         /// </summary>
+        [DisplayName("Select register data type")]
         public TARGET_REGISTER_DATA_TYPE COMMAND_RS485_DATA_TYPE_485 {
             // This is a byte unbox into TARGET_REGISTER_DATA_TYPE.
             get { return model.ConvertToEnum<TARGET_REGISTER_DATA_TYPE>(
@@ -989,6 +1081,8 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="34 | 3.1-CfgPort-485">Register/Bit address when RS485 is selected</para>
         /// </summary>
+        [DisplayName("Specify register address")]
+        [DefaultValue(40002)]
         public int COMMAND_RS485_REG_ADDR_485 {
             // The 0..65535 read limit applies.
             get { return Convert.ToUInt16(model.Parameters["COMMAND_RS485_REG_ADDR_485"].Read()); }
@@ -1003,6 +1097,8 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="34 | 3.1-CfgPort-485">Slave address when RS485 is selected</para>
         /// </summary>
+        [DisplayName("Specify slave address")]
+        [DefaultValue(1)]
         public float COMMAND_RS485_ADDR_485 {
             // This uses the char-to-float read path.
             get { return Convert.ToChar(model.Parameters["COMMAND_RS485_ADDR_485"].Read()); }
@@ -1017,6 +1113,7 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="34 | 3.1-CfgPort-485">Profinet write mode selection</para>
         /// </summary>
+        [DisplayName("Select profinet write mode")]
         public TARGET_PROFINET_WRITE_MODE COMMAND_WRITE_MODE_485 {
             // This is a byte unbox into TARGET_PROFINET_WRITE_MODE.
             get { return model.ConvertToEnum<TARGET_PROFINET_WRITE_MODE>(
@@ -1032,6 +1129,8 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="34 | 3.1-CfgPort-485">SlotID</para>
         /// </summary>
+        [DisplayName("Specify SlotID")]
+        [DefaultValue(0)]
         public uint COMMAND_SLOT_ID_485 {
             // A negative stored value throws in Convert.ToUInt32.
             get { return Convert.ToUInt32(model.Parameters["COMMAND_SLOT_ID_485"].Read()); }
@@ -1047,6 +1146,8 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="34 | 3.1-CfgPort-485">Write timeout</para>
         /// </summary>
+        [DisplayName("Specify Write TMO [sec]")]
+        [DefaultValue(2)]
         public int COMMAND_WRITE_TMO_485 {
             // The timeout is in seconds and read through UInt16.
             get { return Convert.ToUInt16(model.Parameters["COMMAND_WRITE_TMO_485"].Read()); }
@@ -1061,6 +1162,7 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="34 | 3.1-CfgPort-485">Byte swap selection</para>
         /// </summary>
+        [DisplayName("Select byte swap")]
         public ENDIAN_SWAP COMMAND_ENDIAN_SWAP_485 {
             // This is a byte unbox into ENDIAN_SWAP.
             get { return model.ConvertToEnum<ENDIAN_SWAP>(
@@ -1084,6 +1186,7 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="34 | 3.1-CfgPort-485">If the Modbus gateway mode is set via TCP</para>
         /// </summary>
+        [DisplayName("Select Master command")]
         public AGENT_MASTER_COMMAND COMMAND_AGENT_MASTER_COMMAND_485 {
             // This is a byte unbox into AGENT_MASTER_COMMAND.
             get { return model.ConvertToEnum<AGENT_MASTER_COMMAND>(
@@ -1099,6 +1202,8 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="34 | 3.1-CfgPort-485">Modbus slave number when MGate mode is enabled</para>
         /// </summary>
+        [DisplayName("Specify Master number")]
+        [DefaultValue(1)]
         public float COMMAND_AGENT_MASTER_MB_NR_485 {
             // This uses the char-to-float read path.
             get { return Convert.ToChar(model.Parameters["COMMAND_AGENT_MASTER_MB_NR_485"].Read()); }
@@ -1113,6 +1218,8 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="34 | 3.1-CfgPort-485">Free</para>
         /// </summary>
+        [DisplayName("Free")]
+        [DefaultValue(15)]
         public float COMMAND_FREE1_485 {
             // This uses the char-to-float read path.
             get { return Convert.ToChar(model.Parameters["COMMAND_FREE1_485"].Read()); }
@@ -1127,6 +1234,8 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="34 | 3.1-CfgPort-485">Reference command mapping address when Modbus gateway TCP is enabled</para>
         /// </summary>
+        [DisplayName("Specify register address")]
+        [DefaultValue(40002)]
         public int COMMAND_AGENT_MASTER_MAP_ADDR_485 {
             // The 0..65535 read limit applies.
             get { return Convert.ToUInt16(model.Parameters["COMMAND_AGENT_MASTER_MAP_ADDR_485"].Read()); }
@@ -1148,6 +1257,8 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="34 | 3.1-CfgPort-485">TAG to measure once the command has been sent from the SYSTEM</para>
         /// </summary>
+        [DisplayName("Specify Orig-SUB { ID address } ")]
+        [DefaultValue(1)]
         public int COMMAND_ID_ORIG_485 {
             // UInt16 read, with an editor range of 1..10000.
             get { return Convert.ToUInt16(model.Parameters["COMMAND_ID_ORIG_485"].Read()); }
@@ -1163,6 +1274,7 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="34 | 3.1-CfgPort-485">Measurement name</para>
         /// </summary>
+        [DisplayName("Specity Measure name")]
         public string COMMAND_NOME_486 {
             // The key ends in 486 inside the port 485 category.
             get { return Convert.ToString(model.Parameters["COMMAND_NOME_486"].Read()); }
@@ -1179,6 +1291,8 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="34 | 3.1-CfgPort-485">Command Device ID when RS485 is selected</para>
         /// </summary>
+        [DisplayName("Specify Device ID")]
+        [DefaultValue(100)]
         public float COMMAND_RS485_DEVICE_ID_486 {
             // This uses the char-to-float read path, and the key ends in 486.
             get { return Convert.ToChar(model.Parameters["COMMAND_RS485_DEVICE_ID_486"].Read()); }
@@ -1193,6 +1307,8 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="34 | 3.1-CfgPort-485">Command RESOURCE ID when RS485 is selected</para>
         /// </summary>
+        [DisplayName("Specify Resource ID")]
+        [DefaultValue(15)]
         public float COMMAND_RS485_RESOURCE_ID_486 {
             // This uses the char-to-float read path, and the key ends in 486.
             get { return Convert.ToChar(model.Parameters["COMMAND_RS485_RESOURCE_ID_486"].Read()); }
@@ -1212,6 +1328,7 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="34 | 3.1-CfgPort-486">TCP master communication type selection</para>
         /// </summary>
+        [DisplayName("Select type of request")]
         public TARGET_MODBUS_REQUEST_TYPE COMMAND_TCP_MB_TYPE_486 {
             // The keys ending in 486 start another block of the same shape. Its category text
             // reuses the number 34.
@@ -1228,6 +1345,8 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="34 | 3.1-CfgPort-486">Register/Bit address when TCP is selected</para>
         /// </summary>
+        [DisplayName("Specify register address")]
+        [DefaultValue(40002)]
         public int COMMAND_TCP_REG_ADDR_486 {
             // The 0..65535 read limit applies.
             get { return Convert.ToUInt16(model.Parameters["COMMAND_TCP_REG_ADDR_486"].Read()); }
@@ -1243,6 +1362,7 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="34 | 3.1-CfgPort-486">RS485 communication interface type</para>
         /// </summary>
+        [DisplayName("Outgoing command interface")]
         public TARGET_CONNECTED_TO COMMAND_RS485_486 {
             // This is a byte unbox into TARGET_CONNECTED_TO.
             get { return model.ConvertToEnum<TARGET_CONNECTED_TO>(
@@ -1258,6 +1378,7 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="34 | 3.1-CfgPort-486">Register data type when RS485 is selected</para>
         /// </summary>
+        [DisplayName("Select register data type")]
         public TARGET_REGISTER_DATA_TYPE COMMAND_RS485_DATA_TYPE_486 {
             // This is a byte unbox into TARGET_REGISTER_DATA_TYPE.
             get { return model.ConvertToEnum<TARGET_REGISTER_DATA_TYPE>(
@@ -1273,6 +1394,8 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="34 | 3.1-CfgPort-486">Register/Bit address when RS485 is selected</para>
         /// </summary>
+        [DisplayName("Specify register address")]
+        [DefaultValue(40002)]
         public int COMMAND_RS485_REG_ADDR_486 {
             // The 0..65535 read limit applies.
             get { return Convert.ToUInt16(model.Parameters["COMMAND_RS485_REG_ADDR_486"].Read()); }
@@ -1287,6 +1410,8 @@ namespace it.dratefen.controls.ZKEYPHW3 {
         /// <summary>
         ///    <para category="34 | 3.1-CfgPort-486">Slave address when RS485 is selected</para>
         /// </summary>
+        [DisplayName("Specify slave address")]
+        [DefaultValue(1)]
         public float COMMAND_RS485_ADDR_486 {
             // This uses the char-to-float read path, so only whole numbers come back.
             get { return Convert.ToChar(model.Parameters["COMMAND_RS485_ADDR_486"].Read()); }

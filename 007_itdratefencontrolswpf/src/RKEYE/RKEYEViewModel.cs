@@ -1208,18 +1208,13 @@ namespace it.dratefen.controls.wpf.RKEYE
 
         public bool IsInsideByteLimits(string s, bool hex = false)
         {
-            // Decimal parsing runs first even in hex mode, so hex text with letters (such as "ff")
-            // fails here.
-            if (!Int32.TryParse(s, out int v))
+            // Hex text (such as "ff") is parsed as hex directly; only decimal text must parse as an int.
+            if (string.IsNullOrEmpty(s) || (!hex && !Int32.TryParse(s, out int v)))
             {
                 return false;
             }
 
-            int tempVal = Int32.Parse(s);
-            if (hex)
-            {
-                tempVal = FromHexToDec(s);
-            }
+            int tempVal = hex ? FromHexToDec(s) : Int32.Parse(s);
 
             if (!IsInsideByteLimits(tempVal))
             {

@@ -25,15 +25,17 @@ namespace it.dratefen.controls.wpf.RKEYHW3
         private void TimeoutResponseMode_Loaded(object sender, System.Windows.RoutedEventArgs e)
         {
             var cbx = sender as ComboBox;
-			// Forces the first option on every load, overwriting any selection made before the
-			// combo was reloaded.
-			cbx.SelectedIndex = 0;
+			// The first option is chosen only when the bound setting selects none, so a reload
+			// keeps the value read from the device.
+			if (cbx.SelectedIndex < 0)
+				cbx.SelectedIndex = 0;
 		}
 		
 		private void ResponseMode_Loaded(object sender, System.Windows.RoutedEventArgs e)
         {
             var cbx = sender as ComboBox;
-			cbx.SelectedIndex = 0;
+			if (cbx.SelectedIndex < 0)
+				cbx.SelectedIndex = 0;
 		}
 
         private void WorkingMode_SelectionChanged(object sender, System.Windows.Controls.SelectionChangedEventArgs e)

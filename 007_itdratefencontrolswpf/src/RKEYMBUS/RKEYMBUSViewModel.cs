@@ -1123,7 +1123,8 @@ namespace it.dratefen.controls.wpf.RKEYMBUS {
                 // The whole response body is copied to the temp file in 1024-byte chunks. Only a
                 // WebException is handled below; it deletes the partial file and returns an empty
                 // path.
-                Stream outStream = ((System.Net.HttpWebResponse)request.GetResponse()).GetResponseStream();
+                using var response = (System.Net.HttpWebResponse)request.GetResponse();
+                Stream outStream = response.GetResponseStream();
                 while ((bytesRead = outStream.Read(buffer, 0, BUFFER_SIZE)) != 0) {
                     fileStream.Write(buffer, 0, bytesRead);
                 }
@@ -1275,7 +1276,7 @@ namespace it.dratefen.controls.wpf.RKEYMBUS {
                 Console.WriteLine("File destinazione prodotto: " + dstProductFilePath);
                 (adapter as ModbusZKEY).Percent = 40;
 
-                SendConfigurationFileToDevice(dstProductFilePath, settings);
+                bool sent = SendConfigurationFileToDevice(dstProductFilePath, settings);
 
                 // In auto mode the produced file is deleted and an empty path is returned. A
                 // failure also returns an empty string.
@@ -1284,7 +1285,7 @@ namespace it.dratefen.controls.wpf.RKEYMBUS {
                     dstProductFilePath = "";
                 }
 
-                Ready = true;
+                Ready = sent;
                 (adapter as ModbusZKEY).IsConnected = Ready;
                 (adapter as ModbusZKEY).Percent = 100;
                 raiseEvent("Ready");

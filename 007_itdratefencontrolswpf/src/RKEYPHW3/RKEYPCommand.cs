@@ -27,20 +27,23 @@ namespace it.dratefen.controls.wpf.RKEYPHW3
             } 
         }
         public byte Rs485ResourceId { get; set; }
-        private TARGET_MODBUS_REQUEST_TYPE _TcpMbType = TARGET_MODBUS_REQUEST_TYPE.HOLDING_REGISTER;
+        private TARGET_MODBUS_REQUEST_TYPE _TcpMbType = TARGET_MODBUS_REQUEST_TYPE.READ_HOLDING;
         public TARGET_MODBUS_REQUEST_TYPE TcpMbType {
             get
             {
                 return _TcpMbType;
             }
             // The address label's prefix depends on the request type, so the label is rebuilt and
-            // re-announced here too.
+            // re-announced here too. AgentDirection and ByteSizeProfinetArray are derived from the
+            // request type, so they are re-announced with it.
             set
             {
                 _TcpMbType = value;
                 Rs485RegAddrConvention = _Rs485RegAddr.ToString() + FormatRegAddr(_Rs485RegAddr);
                 RaiseEvent("Rs485RegAddr");
                 RaiseEvent("Rs485RegAddrConvention");
+                RaiseEvent("AgentDirection");
+                RaiseEvent("ByteSizeProfinetArray");
             }
         }
 
@@ -68,7 +71,7 @@ namespace it.dratefen.controls.wpf.RKEYPHW3
 
         public UInt16 WriteTimeout { get; set; } = 1000;
         public string Rs485RegAddrConvention { get; set; } = "1 (4x 00001)";
-        public AGENT_MASTER_COMMAND _AgentMasterCommand = AGENT_MASTER_COMMAND.READ_HOLDING_REGISTER;
+        public AGENT_MASTER_COMMAND _AgentMasterCommand = AGENT_MASTER_COMMAND.READ_DT;
         public AGENT_MASTER_COMMAND AgentMasterCommand
         {
             get
@@ -77,14 +80,10 @@ namespace it.dratefen.controls.wpf.RKEYPHW3
             }
             set
             {
-                // AgentDirection and ByteSizeProfinetArray are derived from the command, so they
-                // are re-announced with it.
                 _AgentMasterCommand = value;
                 Rs485RegAddrConvention = _Rs485RegAddr.ToString() + FormatRegAddr(_Rs485RegAddr);
                 RaiseEvent("Rs485RegAddr");
                 RaiseEvent("Rs485RegAddrConvention");
-                RaiseEvent("AgentDirection");
-                RaiseEvent("ByteSizeProfinetArray");
             }
         }
         public UInt16 _AgentMasterMbNr = 1;
@@ -111,23 +110,23 @@ namespace it.dratefen.controls.wpf.RKEYPHW3
         {
             get
             {
-                switch (AgentMasterCommand)
+                switch (TcpMbType)
                 {
-                    case AGENT_MASTER_COMMAND.READ_COILS:
+                    case TARGET_MODBUS_REQUEST_TYPE.READ_COIL:
                         return Convert.ToUInt16(AgentMasterMbNr % 8 == 0 ? AgentMasterMbNr / 8 : AgentMasterMbNr / 8 + 1);
-                    case AGENT_MASTER_COMMAND.READ_INPUT_REGISTER:
+                    case TARGET_MODBUS_REQUEST_TYPE.READ_INPUT:
                         return Convert.ToUInt16(AgentMasterMbNr * 2);
-                    case AGENT_MASTER_COMMAND.READ_DISCRETE_INPUTS:
+                    case TARGET_MODBUS_REQUEST_TYPE.READ_DISCRETE:
                         return Convert.ToUInt16(AgentMasterMbNr % 8 == 0 ? AgentMasterMbNr / 8 : AgentMasterMbNr / 8 + 1);
-                    case AGENT_MASTER_COMMAND.READ_HOLDING_REGISTER:
+                    case TARGET_MODBUS_REQUEST_TYPE.READ_HOLDING:
                         return Convert.ToUInt16(AgentMasterMbNr * 2);
-                    case AGENT_MASTER_COMMAND.WRITE_SINGLE_COIL:
+                    case TARGET_MODBUS_REQUEST_TYPE.FORCE_COIL:
                         return 1;
-                    case AGENT_MASTER_COMMAND.WRITE_MULTIPLE_COILS:
+                    case TARGET_MODBUS_REQUEST_TYPE.WRITE_COIL:
                         return Convert.ToUInt16(AgentMasterMbNr % 8 == 0 ? AgentMasterMbNr / 8 : AgentMasterMbNr / 8 + 1);
-                    case AGENT_MASTER_COMMAND.WRITE_SINGLE_HOLDING_REGISTER:
+                    case TARGET_MODBUS_REQUEST_TYPE.WRITE_HOLDING:
                         return 2; //Un input register è di un word
-                    case AGENT_MASTER_COMMAND.WRITE_MULTIPLE_HOLDING_REGISTER:
+                    case TARGET_MODBUS_REQUEST_TYPE.WRITE_HOLDING_GROUP:
                         return Convert.ToUInt16(AgentMasterMbNr * 2);
                     default:
                         return AgentMasterMbNr;
@@ -139,12 +138,12 @@ namespace it.dratefen.controls.wpf.RKEYPHW3
         {
             get
             {
-                // Only the four READ_ commands give "R"; every other command, including unknown
+                // Only the four READ_ request types give "R"; every other type, including unknown
                 // values, gives "W".
-                if (AgentMasterCommand == AGENT_MASTER_COMMAND.READ_COILS ||
-                    AgentMasterCommand == AGENT_MASTER_COMMAND.READ_DISCRETE_INPUTS ||
-                    AgentMasterCommand == AGENT_MASTER_COMMAND.READ_HOLDING_REGISTER ||
-                    AgentMasterCommand == AGENT_MASTER_COMMAND.READ_INPUT_REGISTER)
+                if (TcpMbType == TARGET_MODBUS_REQUEST_TYPE.READ_COIL ||
+                    TcpMbType == TARGET_MODBUS_REQUEST_TYPE.READ_DISCRETE ||
+                    TcpMbType == TARGET_MODBUS_REQUEST_TYPE.READ_HOLDING ||
+                    TcpMbType == TARGET_MODBUS_REQUEST_TYPE.READ_INPUT)
                     return "R";
                 else
                     return "W";
@@ -264,10 +263,10 @@ namespace it.dratefen.controls.wpf.RKEYPHW3
             // 00123)". Unknown types fall back to 4x.
             switch (_TcpMbType)
             {
-                case TARGET_MODBUS_REQUEST_TYPE.COIL: return " (0x " + regaddr.ToString().PadLeft(5, '0') + ")";
-                case TARGET_MODBUS_REQUEST_TYPE.DISCRETE_INPUT: return " (1x " + regaddr.ToString().PadLeft(5, '0') + ")";
-                case TARGET_MODBUS_REQUEST_TYPE.INPUT_REGISTER: return " (3x " + regaddr.ToString().PadLeft(5, '0') + ")";
-                case TARGET_MODBUS_REQUEST_TYPE.HOLDING_REGISTER: return " (4x " + regaddr.ToString().PadLeft(5, '0') + ")";
+                case TARGET_MODBUS_REQUEST_TYPE.READ_COIL: case TARGET_MODBUS_REQUEST_TYPE.FORCE_COIL: case TARGET_MODBUS_REQUEST_TYPE.WRITE_COIL: return " (0x " + regaddr.ToString().PadLeft(5, '0') + ")";
+                case TARGET_MODBUS_REQUEST_TYPE.READ_DISCRETE: return " (1x " + regaddr.ToString().PadLeft(5, '0') + ")";
+                case TARGET_MODBUS_REQUEST_TYPE.READ_INPUT: return " (3x " + regaddr.ToString().PadLeft(5, '0') + ")";
+                case TARGET_MODBUS_REQUEST_TYPE.READ_HOLDING: case TARGET_MODBUS_REQUEST_TYPE.WRITE_HOLDING: case TARGET_MODBUS_REQUEST_TYPE.WRITE_HOLDING_GROUP: return " (4x " + regaddr.ToString().PadLeft(5, '0') + ")";
                 default: return " (4x " + regaddr.ToString().PadLeft(5, '0') + ")";
             }
 
@@ -277,10 +276,10 @@ namespace it.dratefen.controls.wpf.RKEYPHW3
         {
             switch (TcpMbType)
             {
-                case TARGET_MODBUS_REQUEST_TYPE.COIL: return fulladdr - MB_COIL_START;
-                case TARGET_MODBUS_REQUEST_TYPE.DISCRETE_INPUT: return fulladdr - MB_DISCRETE_INPUT_START;
-                case TARGET_MODBUS_REQUEST_TYPE.INPUT_REGISTER: return fulladdr - MB_INPUT_REG_START;
-                case TARGET_MODBUS_REQUEST_TYPE.HOLDING_REGISTER: return fulladdr - MB_HOLDING_REG_START;
+                case TARGET_MODBUS_REQUEST_TYPE.READ_COIL: case TARGET_MODBUS_REQUEST_TYPE.FORCE_COIL: case TARGET_MODBUS_REQUEST_TYPE.WRITE_COIL: return fulladdr - MB_COIL_START;
+                case TARGET_MODBUS_REQUEST_TYPE.READ_DISCRETE: return fulladdr - MB_DISCRETE_INPUT_START;
+                case TARGET_MODBUS_REQUEST_TYPE.READ_INPUT: return fulladdr - MB_INPUT_REG_START;
+                case TARGET_MODBUS_REQUEST_TYPE.READ_HOLDING: case TARGET_MODBUS_REQUEST_TYPE.WRITE_HOLDING: case TARGET_MODBUS_REQUEST_TYPE.WRITE_HOLDING_GROUP: return fulladdr - MB_HOLDING_REG_START;
                 // Unknown request types give offset 0.
                 default: return 0;
             }

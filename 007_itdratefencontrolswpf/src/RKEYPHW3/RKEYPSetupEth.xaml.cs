@@ -35,7 +35,8 @@ namespace it.dratefen.controls.wpf.RKEYPHW3
             Console.WriteLine("WORKING MODE selected value: {0}", combo.SelectedValue);
             // Changing the working mode alters which fields are shown, so the visibility rules are
             // raised again.
-            VM.RaiseVisibilityRulesEvents();
+            // VM is null while the editor resets its DataContext, which also changes the selection.
+            VM?.RaiseVisibilityRulesEvents();
         }
 
         private void DeviceMode_SelectionChanged(object sender, SelectionChangedEventArgs e)

@@ -576,8 +576,9 @@ namespace it.dratefen.controls.wpf.RKEYPHW3
 
         /// <summary>
         /// Picks the request type from which address range the resource's absolute address falls
-        /// in, checked from holding registers down to coils. An address below the coil start leaves
-        /// the type unchanged, and an empty address changes nothing at all.
+        /// in, checked from holding registers down to coils; a write command stays a write for holding
+        /// registers and coils. An address below the coil start leaves the type unchanged, and an
+        /// empty address changes nothing at all.
         /// </summary>
         public void UpdateCommandTargetInfo(RKEYPCommand command, XmlRegistry reg)
         {
@@ -597,22 +598,22 @@ namespace it.dratefen.controls.wpf.RKEYPHW3
 
             if (registry_addr >= command.MB_HOLDING_REG_START)
             {
-                command.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.HOLDING_REGISTER;
+                command.TcpMbType = command.AgentDirection == "R" ? TARGET_MODBUS_REQUEST_TYPE.READ_HOLDING : TARGET_MODBUS_REQUEST_TYPE.WRITE_HOLDING_GROUP;
             }
 
             if (registry_addr < command.MB_HOLDING_REG_START && registry_addr >= command.MB_INPUT_REG_START)
             {
-                command.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.INPUT_REGISTER;
+                command.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.READ_INPUT;
             }
 
             if (registry_addr < command.MB_INPUT_REG_START && registry_addr >= command.MB_DISCRETE_INPUT_START)
             {
-                command.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.DISCRETE_INPUT;
+                command.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.READ_DISCRETE;
             }
 
             if (registry_addr < command.MB_DISCRETE_INPUT_START && registry_addr >= command.MB_COIL_START)
             {
-                command.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.COIL;
+                command.TcpMbType = command.AgentDirection == "R" ? TARGET_MODBUS_REQUEST_TYPE.READ_COIL : TARGET_MODBUS_REQUEST_TYPE.WRITE_COIL;
             }
 
             command.RaiseEvent("TcpMbType");
@@ -668,10 +669,10 @@ namespace it.dratefen.controls.wpf.RKEYPHW3
 
             // Without a template, only holding-register reads are considered. With one, only
             // commands of the same type, port and slave are considered.
-            List<RKEYPCommand> cl = this.Commands.ToList().FindAll(t => t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_HOLDING_REGISTER);
+            List<RKEYPCommand> cl = this.Commands.ToList().FindAll(t => t.TcpMbType == TARGET_MODBUS_REQUEST_TYPE.READ_HOLDING);
             if (command != null)
             {
-                cl = this.Commands.ToList().FindAll(t => t.AgentMasterCommand == command.AgentMasterCommand &&
+                cl = this.Commands.ToList().FindAll(t => t.TcpMbType == command.TcpMbType &&
                                                           t.Rs485 == command.Rs485 &&
                                                           t.Rs485Addr == command.Rs485Addr);
             }
@@ -715,7 +716,7 @@ namespace it.dratefen.controls.wpf.RKEYPHW3
         /// </summary>
         public void AddCommand(RKEYPCommand tcommand = null, bool keepNames = false)
         {
-            AGENT_MASTER_COMMAND amc = tcommand == null ? AGENT_MASTER_COMMAND.READ_COILS : tcommand.AgentMasterCommand;
+            AGENT_MASTER_COMMAND amc = tcommand == null ? AGENT_MASTER_COMMAND.READ_DT : tcommand.AgentMasterCommand;
 
             int newId = this.Commands.Count > 0 ? this.Commands.Last().IdOrig + 1 : 0;
             // With a template, this computed address is later replaced by the template's own
@@ -740,6 +741,7 @@ namespace it.dratefen.controls.wpf.RKEYPHW3
                 command.Rs485DeviceId = tcommand.Rs485DeviceId;
                 command.TargetResources = new ObservableCollection<XmlRegistry>(this.devices.RegistryList[tcommand.Rs485DeviceId]);
                 command.Rs485ResourceId = tcommand.Rs485ResourceId;
+                command.TcpMbType = tcommand.TcpMbType;
                 command.Rs485 = tcommand.Rs485;
                 command.Rs485Addr = tcommand.Rs485Addr;
                 command.Rs485RegAddr = tcommand.Rs485RegAddr;
@@ -812,22 +814,22 @@ namespace it.dratefen.controls.wpf.RKEYPHW3
 
                 // Risali all'ID della risorsa
                 int resAddress = 0;
-                switch (command.AgentMasterCommand)
+                switch (command.TcpMbType)
                 {
-                    case AGENT_MASTER_COMMAND.WRITE_SINGLE_COIL:
-                    case AGENT_MASTER_COMMAND.READ_COILS:
-                    case AGENT_MASTER_COMMAND.WRITE_MULTIPLE_COILS:
+                    case TARGET_MODBUS_REQUEST_TYPE.FORCE_COIL:
+                    case TARGET_MODBUS_REQUEST_TYPE.READ_COIL:
+                    case TARGET_MODBUS_REQUEST_TYPE.WRITE_COIL:
                         resAddress = command.MB_COIL_START + command.Rs485RegAddr;
                         break;
-                    case AGENT_MASTER_COMMAND.READ_DISCRETE_INPUTS:
+                    case TARGET_MODBUS_REQUEST_TYPE.READ_DISCRETE:
                         resAddress = command.MB_DISCRETE_INPUT_START + command.Rs485RegAddr;
                         break;
-                    case AGENT_MASTER_COMMAND.READ_INPUT_REGISTER:
+                    case TARGET_MODBUS_REQUEST_TYPE.READ_INPUT:
                         resAddress = command.MB_INPUT_REG_START + command.Rs485RegAddr;
                         break;
-                    case AGENT_MASTER_COMMAND.WRITE_SINGLE_HOLDING_REGISTER:
-                    case AGENT_MASTER_COMMAND.READ_HOLDING_REGISTER:
-                    case AGENT_MASTER_COMMAND.WRITE_MULTIPLE_HOLDING_REGISTER:
+                    case TARGET_MODBUS_REQUEST_TYPE.WRITE_HOLDING:
+                    case TARGET_MODBUS_REQUEST_TYPE.READ_HOLDING:
+                    case TARGET_MODBUS_REQUEST_TYPE.WRITE_HOLDING_GROUP:
                         resAddress = command.MB_HOLDING_REG_START + command.Rs485RegAddr;
                         break;
                     default:
@@ -1016,10 +1018,10 @@ namespace it.dratefen.controls.wpf.RKEYPHW3
         /// </summary>
         public bool HasBeenMappedProfinetReadMemory()
         {
-            return new List<RKEYPCommand>(this.Commands).FindAll(t => t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_COILS
-                                                                || t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_INPUT_REGISTER
-                                                                || t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_DISCRETE_INPUTS
-                                                                || t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_HOLDING_REGISTER)
+            return new List<RKEYPCommand>(this.Commands).FindAll(t => t.TcpMbType == TARGET_MODBUS_REQUEST_TYPE.READ_COIL
+                                                                || t.TcpMbType == TARGET_MODBUS_REQUEST_TYPE.READ_INPUT
+                                                                || t.TcpMbType == TARGET_MODBUS_REQUEST_TYPE.READ_DISCRETE
+                                                                || t.TcpMbType == TARGET_MODBUS_REQUEST_TYPE.READ_HOLDING)
                 .Select(t => (int)t.AgentMasterMapAddr).Sum() > 0;
         }
 
@@ -1028,10 +1030,10 @@ namespace it.dratefen.controls.wpf.RKEYPHW3
         /// </summary>
         public bool HasBeenMappedProfinetWriteMemory()
         {
-            return new List<RKEYPCommand>(this.Commands).FindAll(t => t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_SINGLE_COIL
-                                                                || t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_MULTIPLE_COILS
-                                                                || t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_SINGLE_HOLDING_REGISTER
-                                                                || t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_MULTIPLE_HOLDING_REGISTER)
+            return new List<RKEYPCommand>(this.Commands).FindAll(t => t.TcpMbType == TARGET_MODBUS_REQUEST_TYPE.FORCE_COIL
+                                                                || t.TcpMbType == TARGET_MODBUS_REQUEST_TYPE.WRITE_COIL
+                                                                || t.TcpMbType == TARGET_MODBUS_REQUEST_TYPE.WRITE_HOLDING
+                                                                || t.TcpMbType == TARGET_MODBUS_REQUEST_TYPE.WRITE_HOLDING_GROUP)
                 .Select(t => (int)t.AgentMasterMapAddr).Sum() > 0;
         }
 
@@ -1067,10 +1069,10 @@ namespace it.dratefen.controls.wpf.RKEYPHW3
         private void CalculateReadAddresses(int baseAddress)
         {
             int currentAddr = baseAddress;
-            foreach (var command in new List<RKEYPCommand>(this.Commands).FindAll(t => t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_COILS
-                                                                || t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_INPUT_REGISTER
-                                                                || t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_DISCRETE_INPUTS
-                                                                || t.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_HOLDING_REGISTER))
+            foreach (var command in new List<RKEYPCommand>(this.Commands).FindAll(t => t.TcpMbType == TARGET_MODBUS_REQUEST_TYPE.READ_COIL
+                                                                || t.TcpMbType == TARGET_MODBUS_REQUEST_TYPE.READ_INPUT
+                                                                || t.TcpMbType == TARGET_MODBUS_REQUEST_TYPE.READ_DISCRETE
+                                                                || t.TcpMbType == TARGET_MODBUS_REQUEST_TYPE.READ_HOLDING))
             {
                 command.AgentMasterMapAddr = Convert.ToUInt16(currentAddr);
 
@@ -1098,10 +1100,10 @@ namespace it.dratefen.controls.wpf.RKEYPHW3
         private void CalculateWriteAddresses(int baseAddress)
         {
             int currentAddr = baseAddress;
-            foreach (var command in new List<RKEYPCommand>(this.Commands).FindAll(t => t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_SINGLE_COIL
-                                                                || t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_MULTIPLE_COILS
-                                                                || t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_SINGLE_HOLDING_REGISTER
-                                                                || t.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_MULTIPLE_HOLDING_REGISTER))
+            foreach (var command in new List<RKEYPCommand>(this.Commands).FindAll(t => t.TcpMbType == TARGET_MODBUS_REQUEST_TYPE.FORCE_COIL
+                                                                || t.TcpMbType == TARGET_MODBUS_REQUEST_TYPE.WRITE_COIL
+                                                                || t.TcpMbType == TARGET_MODBUS_REQUEST_TYPE.WRITE_HOLDING
+                                                                || t.TcpMbType == TARGET_MODBUS_REQUEST_TYPE.WRITE_HOLDING_GROUP))
             {
                 command.AgentMasterMapAddr = Convert.ToUInt16(currentAddr);
 

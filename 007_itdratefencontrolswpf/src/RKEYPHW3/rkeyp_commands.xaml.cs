@@ -272,29 +272,19 @@ namespace it.dratefen.controls.wpf.RKEYPHW3
             }
 
             command.AgentMasterCommand = (AGENT_MASTER_COMMAND)comboBox.SelectedItem;
-            // The selected command type sets the request type. Coil and discrete-input commands
-            // map to COIL, input-register reads map to INPUT_REGISTER, and everything else,
-            // including types not listed, falls back to HOLDING_REGISTER.
+            // The selected command sets the request type: the three write commands map to
+            // WRITE_HOLDING_GROUP, and everything else, including commands not listed, falls back
+            // to READ_HOLDING. A target resource chosen afterwards picks the register range.
             switch (command.AgentMasterCommand)
             {
-                case AGENT_MASTER_COMMAND.READ_COILS:
-                case AGENT_MASTER_COMMAND.READ_DISCRETE_INPUTS:
-                case AGENT_MASTER_COMMAND.WRITE_SINGLE_COIL: // -- Discrete
-                    command.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.COIL; // 0
-                    break;
-
-                case AGENT_MASTER_COMMAND.READ_INPUT_REGISTER:
-                    command.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.INPUT_REGISTER;
-                    break;
-
-                case AGENT_MASTER_COMMAND.WRITE_SINGLE_HOLDING_REGISTER:
-                case AGENT_MASTER_COMMAND.READ_HOLDING_REGISTER:
-                case AGENT_MASTER_COMMAND.WRITE_MULTIPLE_HOLDING_REGISTER: // -- Holdig
-                    command.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.HOLDING_REGISTER;
+                case AGENT_MASTER_COMMAND.WRITE_DT:
+                case AGENT_MASTER_COMMAND.WRITE_REGULAR_DT:
+                case AGENT_MASTER_COMMAND.WRITE_TRIGGERED_DT: // -- Write
+                    command.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.WRITE_HOLDING_GROUP;
                     break;
 
                 default:
-                    command.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.HOLDING_REGISTER;
+                    command.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.READ_HOLDING;
                     break;
             }
 
@@ -310,13 +300,13 @@ namespace it.dratefen.controls.wpf.RKEYPHW3
                 return;
             }
 
-            // Endian swap is kept only for the three holding-register commands. For any other type
-            // both the combo and the command are forced back to NONE, and the row is not
+            // Endian swap is kept only for the three holding-register request types. For any other
+            // type both the combo and the command are forced back to BIG_BIG, and the row is not
             // marked modified.
-            if ((command.AgentMasterCommand != AGENT_MASTER_COMMAND.READ_HOLDING_REGISTER) && (command.AgentMasterCommand != AGENT_MASTER_COMMAND.WRITE_MULTIPLE_HOLDING_REGISTER) && (command.AgentMasterCommand != AGENT_MASTER_COMMAND.WRITE_SINGLE_HOLDING_REGISTER))
+            if ((command.TcpMbType != TARGET_MODBUS_REQUEST_TYPE.READ_HOLDING) && (command.TcpMbType != TARGET_MODBUS_REQUEST_TYPE.WRITE_HOLDING_GROUP) && (command.TcpMbType != TARGET_MODBUS_REQUEST_TYPE.WRITE_HOLDING))
             {
-                comboBox.SelectedItem = ENDIAN_SWAP.NONE;
-                command.EndianSwap = ENDIAN_SWAP.NONE;
+                comboBox.SelectedItem = ENDIAN_SWAP.BIG_BIG;
+                command.EndianSwap = ENDIAN_SWAP.BIG_BIG;
                 return;
             }
 
@@ -338,10 +328,10 @@ namespace it.dratefen.controls.wpf.RKEYPHW3
                 return;
             }
 
-            // For these two command types the write mode is not editable. A selection is ignored
+            // For these two request types the write mode is not editable. A selection is ignored
             // and the stored value stays as it was.
-            if ((command.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_COILS) ||
-                (command.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_HOLDING_REGISTER))
+            if ((command.TcpMbType == TARGET_MODBUS_REQUEST_TYPE.READ_COIL) ||
+                (command.TcpMbType == TARGET_MODBUS_REQUEST_TYPE.READ_HOLDING))
             {
                 return;
             }
@@ -369,11 +359,11 @@ namespace it.dratefen.controls.wpf.RKEYPHW3
             var fgColor = comboBox.Foreground;
             var bgColor = comboBox.Background;
 
-            // These are the same two command types that WriteMode_SelectionChanged ignores. The
+            // These are the same two request types that WriteMode_SelectionChanged ignores. The
             // combo is disabled, made unclickable and unfocusable, and greyed out so it looks read
             // only.
-            if ((command.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_COILS) ||
-                (command.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_HOLDING_REGISTER))
+            if ((command.TcpMbType == TARGET_MODBUS_REQUEST_TYPE.READ_COIL) ||
+                (command.TcpMbType == TARGET_MODBUS_REQUEST_TYPE.READ_HOLDING))
             {
                 comboBox.IsEnabled = false;
                 comboBox.IsHitTestVisible = false;

@@ -26,15 +26,15 @@ namespace it.dratefen.controls.wpf.ZKEY2ETH
         private void TimeoutResponseMode_Loaded(object sender, RoutedEventArgs e)
         {
             ComboBox cb = sender as ComboBox;
-            // Every load resets the selection to the first entry, overriding whatever was chosen
-            // before the tab was shown again.
-            cb.SelectedIndex = 0;
+            // Only an empty selection takes the first entry; a value bound from the view model is
+            // kept when the tab is shown again.
+            if (cb.SelectedIndex < 0) cb.SelectedIndex = 0;
         }
 
         private void ResponseMode_Loaded(object sender, RoutedEventArgs e)
         {
             ComboBox cb = sender as ComboBox;
-            cb.SelectedIndex = 0;
+            if (cb.SelectedIndex < 0) cb.SelectedIndex = 0;
         }
 
         private void WorkingMode_SelectionChanged(object sender, SelectionChangedEventArgs e)

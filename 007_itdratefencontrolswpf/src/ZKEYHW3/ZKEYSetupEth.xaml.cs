@@ -19,14 +19,16 @@ namespace it.dratefen.controls.wpf.ZKEYHW3 {
         }
 
         /// <summary>
-        /// Each load resets the combo to its first entry, whatever the bound value was.
+        /// A combo with no selection starts at its first entry; a bound value is kept.
         /// </summary>
         private void TimeoutResponseMode_Loaded( object sender, RoutedEventArgs e ) {
-            ( sender as ComboBox ).SelectedIndex = 0;
+            if(( sender as ComboBox ).SelectedIndex < 0)
+                ( sender as ComboBox ).SelectedIndex = 0;
         }
 
         private void ResponseMode_Loaded( object sender, RoutedEventArgs e ) {
-            ( sender as ComboBox ).SelectedIndex = 0;
+            if(( sender as ComboBox ).SelectedIndex < 0)
+                ( sender as ComboBox ).SelectedIndex = 0;
         }
 
         private void WorkingMode_SelectionChanged( object sender, SelectionChangedEventArgs e ) {

@@ -1156,7 +1156,7 @@ namespace it.dratefen.controls.wpf.ZKEYMBUS
                 request.Headers.Add("Authorization", "Basic " + Base64Encode(string.Format("{0}:{1}", settings.Username, settings.Password)));
                 request.Timeout = 1000;
 
-                var response = (HttpWebResponse)request.GetResponse();
+                using var response = (HttpWebResponse)request.GetResponse();
                 Stream responseStream = response.GetResponseStream();
                 while ((read = responseStream.Read(buffer, 0, chunkSize)) != 0)
                 {
@@ -1345,7 +1345,7 @@ namespace it.dratefen.controls.wpf.ZKEYMBUS
                 (adapter as ModbusZKEY).Percent = 40;
 
                 //invio file e conda web server
-                SendConfigurationFileToDevice(fullPathConfFile, settings);
+                bool sent = SendConfigurationFileToDevice(fullPathConfFile, settings);
 
                 if (auto)
                 {
@@ -1353,7 +1353,7 @@ namespace it.dratefen.controls.wpf.ZKEYMBUS
                     fullPathConfFile = "";
                 }
 
-                Ready = true;
+                Ready = sent;
                 (adapter as ModbusZKEY).IsConnected = Ready;
 
                 (adapter as ModbusZKEY).Percent = 100;

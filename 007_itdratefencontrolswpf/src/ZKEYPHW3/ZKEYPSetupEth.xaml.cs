@@ -32,7 +32,8 @@ namespace it.dratefen.controls.wpf.ZKEYPHW3
 
             // Visibility rules depend on the working mode, so they are re-evaluated after every
             // change.
-            VM.RaiseVisibilityRulesEvents();
+            // VM is null while the editor resets its DataContext, which also changes the selection.
+            VM?.RaiseVisibilityRulesEvents();
 
         }
 

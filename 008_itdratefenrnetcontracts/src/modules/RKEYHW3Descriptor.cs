@@ -11,6 +11,7 @@ namespace it.dratefen.rnet.contracts.modules
     public class RKEYHW3Descriptor : ResourceItem, IRtu
     {
         public new string Name { get; protected set; } = "R-KEY-LT-HW3";
+        public string DisplayName { get; protected set; } = "R-KEY-LT-HW3";
         public new string Category { get; protected set; } = "NETWORKING";
         public new string Img { get; protected set; } = "img\\r-key-lt.jpg";
         /// <summary>
@@ -24,6 +25,7 @@ namespace it.dratefen.rnet.contracts.modules
         /// 0..255.
         /// </summary>
         public new int SerialID { get; protected set; } = 153;
+        public byte Slave { get; } = 255;
         public new string EthernetID { get; protected set; } ="R-KEY-LT-HW3";
         /// <summary>
         /// Assembly-qualified type name, in the form "namespace.Type, assembly", that is used to

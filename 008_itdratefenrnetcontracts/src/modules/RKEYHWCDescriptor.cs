@@ -15,6 +15,7 @@ namespace it.dratefen.rnet.contracts.modules
         /// Nome del modulo
         /// </summary>
         public string Name { get; protected set; } = "R-KEY-LT-HWC";
+        public string DisplayName { get; protected set; } = "R-KEY-LT-HWC";
         /// <summary>
         /// Categoria
         /// </summary>
@@ -148,6 +149,7 @@ namespace it.dratefen.rnet.contracts.modules
         /// ID Seriale
         /// </summary>
         public int SerialID { get; protected set; } = 153;
+        public byte Slave { get; } = 255;
         /// <summary>
         /// Codice Ethernet
         /// </summary>

@@ -11,6 +11,7 @@ namespace it.dratefen.rnet.contracts.modules
     public class RKEYPHW3Descriptor : ResourceItem, IRtu
     {
         public new string Name { get; protected set; } = "R-KEY-P-HW3";
+        public string DisplayName { get; protected set; } = "R-KEY-P-HW3";
         public new string Category { get; protected set; } = "NETWORKING";
         public new string Img { get; protected set; } = "img\\r-key-lt.jpg";
         /// <summary>
@@ -23,6 +24,7 @@ namespace it.dratefen.rnet.contracts.modules
         /// Shared with RKEYPHWDDescriptor, so Scan matches both on the same device.
         /// </summary>
         public new int SerialID { get; protected set; } = 157;
+        public byte Slave { get; } = 255;
         /// <summary>
         /// Differs from Name ("R-KEY-P-HW3"), so code that uses one must not assume it equals the
         /// other.

@@ -11,6 +11,7 @@ namespace it.dratefen.rnet.contracts.modules
     public class RKEYPHWDDescriptor : ResourceItem, IRtu
     {
         public new string Name { get; protected set; } = "R-KEY-LT-P-HWD";
+        public string DisplayName { get; protected set; } = "R-KEY-LT-P-HWD";
         public new string Category { get; protected set; } = "NETWORKING";
         public new string Img { get; protected set; } = "img\\r-key-lt.jpg";
         /// <summary>
@@ -23,6 +24,7 @@ namespace it.dratefen.rnet.contracts.modules
         /// Matched against the high byte of ID register 0. RKEYPHW3Descriptor uses the same value.
         /// </summary>
         public new int SerialID { get; protected set; } = 157;
+        public byte Slave { get; } = 255;
         public new string EthernetID { get; protected set; } ="R-KEY-P-HWD";
         /// <summary>
         /// Opens the same editor as RKEYPHW3Descriptor, so both settings documents must fit that

@@ -6,52 +6,69 @@ using System.Collections.ObjectModel;
 namespace it.dratefen.rnet.contracts.modules
 {
     /// <summary>
-    /// Descriptor for the Z-KEY-0 gateway, edited by the Z-KEY control. Its identity, defaults
-    /// and Scan follow the Z-KEY-HW3/HWE descriptors of the same control; like the other current
-    /// gateways it is a HOST with the standard buses.
+    /// Descriptor for the Z-KEY-HW3 gateway. Unlike the R-KEY-LT variant, its settings include a
+    /// second serial port, with keys prefixed ZE_PARAM_4852.
     /// </summary>
     public class ZKEY0Descriptor : ResourceItem, IRtu
     {
-        public string Name { get; protected set; } = "Z-KEY-0";
-        public string DisplayName { get; protected set; } = "Z-KEY-0";
+        public string Name { get; protected set; } = "Z-KEY-HW3";
+        public string DisplayName { get; protected set; } = "Z-KEY-HW3";
         public string Category { get; protected set; } = "NETWORKING";
         public string Img { get; protected set; } = "img\\z-key.jpg";
+        /// <summary>
+        /// Default settings document in JSON. The 4852 keys mirror the 4851 ones, except that the
+        /// station address defaults to 2 instead of 1. Adding a key for one port usually needs its
+        /// counterpart for the other.
+        /// </summary>
         public string DefaultConfiguration { get; } = "{\"ZE_PARAM_IP_DHCP\":0,\r\n \"ZE_PARAM_IP_ADDR\":\"192.168.90.101\",\r\n \"ZE_PARAM_IP_MASK\":\"255.255.255.0\",\r\n \"ZE_PARAM_IP_GATEWAY\":\"192.168.90.1\",\r\n \"ZE_PARAM_WORKING_MODE\":0,\r\n \"ZE_PARAM_TCP_PORT\":502,\r\n \"ZE_PARAM_TCP_TMO\":512,\r\n \"ZE_PARAM_4851_BAUDRATE\":3840,\r\n \"ZE_PARAM_4851_PARITY\":0,\r\n \"ZE_PARAM_4851_STOPBITS\":0,\r\n \"ZE_PARAM_4851_DATABITS\":0,\r\n \"ZE_PARAM_4851_TMO\":500,\r\n \"ZE_PARAM_4852_BAUDRATE\":3840,\r\n \"ZE_PARAM_4852_PARITY\":0,\r\n \"ZE_PARAM_4852_STOPBITS\":0,\r\n \"ZE_PARAM_4852_DATABITS\":0,\r\n \"ZE_PARAM_4852_TMO\":500,\r\n \"ZE_PARAM_4851_NRETRY\":3,\r\n \"ZE_PARAM_4852_NRETRY\":3,\r\n \"ZE_PARAM_4851_DELAY\":100,\r\n \"ZE_PARAM_4852_DELAY\":100,\r\n \"ZE_PARAM_4851_SADDR\":1,\r\n \"ZE_PARAM_4852_SADDR\":2,\r\n \"ZE_PARAM_WEBSRV_PORT\":80,\r\n \"ZE_PARAM_WEBSRV_USER\":\"admin\",\r\n \"ZE_PARAM_WEBSRV_PSW\":\"admin\",\r\n \"ZE_PARAM_TAGS_LEN\":0,\r\n \"ZE_PARAM_Z107E_DELAY\":0,\r\n \"ZE_PARAM_ZGAT_RSP_MODE\":0,\r\n \"ZE_PARAM_4851_MAX_READ\":16,\r\n \"ZE_PARAM_4851_MAX_WRITE\":16,\r\n \"ZE_PARAM_4852_MAX_READ\":16,\r\n \"ZE_PARAM_4852_MAX_WRITE\":16,\r\n \"ZE_PARAM_DISC_IP_CHANGE_ENABLE\":true,\r\n \"ZE_PARAM_WEBSRV_ONOFF\":true,\r\n \"ZE_PARAM_MB_EXCEPTION_EN\":0,\r\n \"ZE_PARAM_MB_CLIENT_EN\":0,\r\n \"ZE_PARAM_DIAGN_HOLDING_MODE\":0,\r\n \"ZE_PARAM_DIAGN_START_ADDR\":9000,\r\n \"ZE_PARAM_FAIL_DELAY_PORT1\":60,\r\n \"ZE_PARAM_FAIL_DELAY_PORT2\":60,\r\n \"ZE_PARAM_MB_CLIENT1_PORT\":502,\r\n \"ZE_PARAM_MB_CLIENT1_SERVER\":\"\",\r\n \"ZE_PARAM_MB_CLIENT2_PORT\":502,\r\n \"ZE_PARAM_MB_CLIENT2_SERVER\":\"\",\r\n \"ZE_PARAM_MB_CLIENT3_PORT\":502,\r\n \"ZE_PARAM_MB_CLIENT3_SERVER\":\"\",\r\n \"ZE_PARAM_MB_CLIENT4_PORT\":502,\r\n \"ZE_PARAM_MB_CLIENT4_SERVER\":\"\",\r\n \"ZE_PARAM_MB_CLIENT5_PORT\":502,\r\n \"ZE_PARAM_MB_CLIENT5_SERVER\":\"\",\r\n \"ZE_PARAM_MB_CLIENT6_PORT\":502,\r\n \"ZE_PARAM_MB_CLIENT6_SERVER\":\"\",\r\n \"ZE_PARAM_MB_CLIENT7_PORT\":502,\r\n \"ZE_PARAM_MB_CLIENT7_SERVER\":\"\",\r\n \"ZE_PARAM_MB_CLIENT8_PORT\":502,\r\n \"ZE_PARAM_MB_CLIENT8_SERVER\":\"\",\r\n \"ZE_PARAM_MB_CLIENT9_PORT\":502,\r\n \"ZE_PARAM_MB_CLIENT9_SERVER\":\"\",\r\n \"ZE_PARAM_MB_CLIENT10_PORT\":502,\r\n \"ZE_PARAM_MB_CLIENT10_SERVER\":\"\",\r\n \"ZE_PARAM_MB_CLIENT1_EN\":0,\r\n \"ZE_PARAM_MB_CLIENT2_EN\":0,\r\n \"ZE_PARAM_MB_CLIENT3_EN\":0,\r\n \"ZE_PARAM_MB_CLIENT4_EN\":0,\r\n \"ZE_PARAM_MB_CLIENT5_EN\":0,\r\n \"ZE_PARAM_MB_CLIENT6_EN\":0,\r\n \"ZE_PARAM_MB_CLIENT7_EN\":0,\r\n \"ZE_PARAM_MB_CLIENT8_EN\":0,\r\n \"ZE_PARAM_MB_CLIENT9_EN\":0,\r\n \"ZE_PARAM_MB_CLIENT10_EN\":0,\r\n \"ZE_PARAM_MB_CLIENT_TMO\":5000,\r\n \"ZE_PARAM_MB_CLIENT_DELAY\":100,\r\n \"ZE_PARAM_MB_CLIENT_NRETRY\":3,\r\n \"ZE_PARAM_MB_CLIENT_MAX_READ\":16,\r\n \"ZE_PARAM_MB_CLIENT_MAX_WRITE\":16,\r\n \"ZE_PARAM_REVERSE_BRIDGE_RANGE1_START\":1,\r\n \"ZE_PARAM_REVERSE_BRIDGE_RANGE1_END\":1,\r\n \"ZE_PARAM_REVERSE_BRIDGE_RANGE2_START\":2,\r\n \"ZE_PARAM_REVERSE_BRIDGE_RANGE2_END\":2,\r\n \"ZE_PARAM_REVERSE_BRIDGE_RANGE3_START\":3,\r\n \"ZE_PARAM_REVERSE_BRIDGE_RANGE3_END\":3,\r\n \"ZE_PARAM_REVERSE_BRIDGE_RANGE4_START\":4,\r\n \"ZE_PARAM_REVERSE_BRIDGE_RANGE4_END\":4,\r\n \"ZE_PARAM_REVERSE_BRIDGE_RANGE5_START\":5,\r\n \"ZE_PARAM_REVERSE_BRIDGE_RANGE5_END\":5,\r\n \"ZE_PARAM_REVERSE_BRIDGE_RANGE6_START\":6,\r\n \"ZE_PARAM_REVERSE_BRIDGE_RANGE6_END\":6,\r\n \"ZE_PARAM_REVERSE_BRIDGE_RANGE7_START\":7,\r\n \"ZE_PARAM_REVERSE_BRIDGE_RANGE7_END\":7,\r\n \"ZE_PARAM_REVERSE_BRIDGE_RANGE8_START\":8,\r\n \"ZE_PARAM_REVERSE_BRIDGE_RANGE8_END\":8,\r\n \"ZE_PARAM_REVERSE_BRIDGE_RANGE9_START\":9,\r\n \"ZE_PARAM_REVERSE_BRIDGE_RANGE9_END\":9,\r\n \"ZE_PARAM_REVERSE_BRIDGE_RANGE10_START\":10,\r\n \"ZE_PARAM_REVERSE_BRIDGE_RANGE10_END\":10,\r\n \"ZE_PARAM_FAIL_DELAY_MBC\":60,\r\n \"ZE_PARAM_4851_MODBUS_MODE\":0,\r\n \"ZE_PARAM_4852_MODBUS_MODE\":0,\r\n \"ZE_PARAM_WATCHDOG_ENABLE\":0,\r\n \"ZE_PARAM_WATCHDOG_TIME\":10\r\n}";
         public int Version { get; protected set; } = 130;
         /// <summary>
-        /// Type code compared with the high byte of ID register 0.
+        /// Type code compared with the high byte of ID register 0, so it must be a value from 0 to
+        /// 255.
         /// </summary>
         public int SerialID { get; protected set; } = 104;
         public byte Slave { get; } = 255;
-        public string EthernetID { get; protected set; } = "Z-KEY-0";
-        public string EditorClass { get; protected set; } = "it.dratefen.controls.wpf.ZKEYHW3.ZKEY, it.dratefen.controls.wpf";
+        /// <summary>
+        /// The id the Ethernet discovery reports for this gateway (the scan's "Z-KEY-0" capability).
+        /// </summary>
+        public string EthernetID { get; protected set; } ="Z-KEY-0";
+        /// <summary>
+        /// Assembly-qualified editor type name. It is resolved only at run time, so a typo shows up
+        /// only when the editor opens.
+        /// </summary>
+        public string EditorClass { get; protected set; } ="it.dratefen.controls.wpf.ZKEYHW3.ZKEY, it.dratefen.controls.wpf";
         public ObservableCollection<Variable> EmbeddedVariables { get; protected set; } = new ObservableCollection<Variable>();
-        public int DigitalOutputs { get; protected set; } = 0;
-        public int DigitalInputs { get; protected set; } = 0;
-        public int AnalogInputs { get; protected set; } = 0;
-        public int AnalogOutputs { get; protected set; } = 0;
-        public int ServerRuleCount { get; protected set; } = 0;
-        public int ClientRuleCount { get; protected set; } = 0;
         public bool CanEthernet { get; private set; } = true;
-        public bool CanSerial { get; private set; } = false;
 
+        /// <summary>
+        /// Marks this descriptor as a HOST resource with the standard gateway buses.
+        /// </summary>
         public ZKEY0Descriptor(string name) : base(name)
         {
             Type = ResourceType.HOST;
             GatewayBuses.AddStandard(this);
         }
+        public int DigitalOutputs { get; protected set; }
+        public int DigitalInputs { get; protected set; }
+        public int AnalogInputs { get; protected set; }
+        public int AnalogOutputs { get; protected set; }
+        public int ServerRuleCount { get; protected set; }
+        public int ClientRuleCount { get; protected set; }
+        public bool CanSerial { get; private set; }
 
         /// <summary>
-        /// Returns "hw.fw" (register 3, then register 1) when the high byte of register 0 is
-        /// SerialID, and null for another device.
+        /// Returns "hw.fw" for a matching type code, and null when the device is of another type.
         /// </summary>
         public string Scan(IModbusAdapter adapter)
         {
+            // For example, 0x6800 >> 8 gives 104, which matches this class.
             int devtype = adapter.ReadID(0) >> 8;
             ushort fwId = adapter.ReadID(1);
+            // Read unconditionally, before the type check.
             ushort hwId = adapter.ReadID(3);
-            if (SerialID == devtype)
+            if (this.SerialID == devtype)
             {
+                // Hardware first, then firmware. For example, hwId 3 and fwId 130 give "3.130".
                 return string.Format("{0}.{1}", hwId, fwId);
             }
             return null;

@@ -15,6 +15,7 @@ namespace it.dratefen.rnet.contracts.modules
         /// Nome del modulo
         /// </summary>
         public string Name { get; protected set; } = "Z-KEY-HWE";
+        public string DisplayName { get; protected set; } = "Z-KEY-HWE";
         /// <summary>
         /// Categoria
         /// </summary>
@@ -160,6 +161,7 @@ namespace it.dratefen.rnet.contracts.modules
         /// ID Seriale
         /// </summary>
         public int SerialID { get; protected set; } = 104;
+        public byte Slave { get; } = 255;
         /// <summary>
         /// Codice Ethernet
         /// </summary>

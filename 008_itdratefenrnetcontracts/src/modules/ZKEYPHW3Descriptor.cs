@@ -3,7 +3,6 @@ using it.dratefen.modules;
 using it.dratefen.rnet.contracts.Items;
 using it.dratefen.rnet.contracts.modules;
 using System.Collections.ObjectModel;
-using it.dratefen.modules.DataClasses.Modbus;
 
 
 namespace it.dratefen.rnet.contracts.modules
@@ -17,6 +16,7 @@ namespace it.dratefen.rnet.contracts.modules
     {
 
         public string Name { get; protected set; } = "Z-KEY-P-HW3";
+        public string DisplayName { get; protected set; } = "Z-KEY-P-HW3";
 
         public string Category { get; protected set; } = "NETWORKING";
 
@@ -110,6 +110,7 @@ namespace it.dratefen.rnet.contracts.modules
         /// </summary>
         public int Version { get; protected set; } = 130;
         public int SerialID { get; protected set; } = 156;
+        public byte Slave { get; } = 255;
 
         /// <summary>
         /// Ethernet identity string for this revision. It is "Z-KEY-P" without the revision suffix,

@@ -3,7 +3,6 @@ using it.dratefen.modules;
 using it.dratefen.rnet.contracts.Items;
 using it.dratefen.rnet.contracts.modules;
 using System.Collections.ObjectModel;
-using it.dratefen.modules.DataClasses.Modbus;
 
 
 namespace it.dratefen.rnet.contracts.modules
@@ -18,6 +17,7 @@ namespace it.dratefen.rnet.contracts.modules
     {
 
         public string Name { get; protected set; } = "Z-KEY-P-HWF";
+        public string DisplayName { get; protected set; } = "Z-KEY-P-HWF";
 
         public string Category { get; protected set; } = "NETWORKING";
 
@@ -116,6 +116,7 @@ namespace it.dratefen.rnet.contracts.modules
         /// within 0 to 255 to be able to match at all.
         /// </summary>
         public int SerialID { get; protected set; } = 156;
+        public byte Slave { get; } = 255;
 
         /// <summary>
         /// Ethernet identity string for this revision. Unlike the HW3 descriptor, it carries the

@@ -85,6 +85,40 @@ namespace it.dratefen.tests.Editors
         }
 
         [Fact]
+        public void ConfigurationReadsInARowAllSucceed()
+        {
+            ZKEYMBUSViewModel vm = Connect();
+            RKEYMBUSViewModel rkey = new RKEYMBUSViewModel(null);
+            rkey.Adapter(new ModbusZKEY("127.0.0.1", (ushort)port, "admin"));
+
+            for (int i = 0; i < 3; i++)
+            {
+                Assert.Equal("OK", vm.LoadFromFile(Settings("secret")));
+            }
+            for (int i = 0; i < 3; i++)
+            {
+                Assert.Equal("OK", rkey.LoadFromFile(Settings("secret")));
+            }
+        }
+
+        [Fact]
+        public void ConfigurationWriteTheGatewayRefusesIsReportedAsFailed()
+        {
+            ZKEYMBUSViewModel vm = Connect();
+            Assert.Equal("OK", vm.LoadFromFile(Settings("secret")));
+            RKEYMBUSViewModel rkey = new RKEYMBUSViewModel(null);
+            rkey.Adapter(new ModbusZKEY("127.0.0.1", (ushort)port, "admin"));
+            Assert.Equal("OK", rkey.LoadFromFile(Settings("secret")));
+
+            vm.WriteToFile(Settings("wrong"), true);
+            rkey.WriteToFile(Settings("wrong"), true);
+
+            Assert.False(vm.Ready);
+            Assert.False(rkey.Ready);
+            Assert.Null(gateway.Received);
+        }
+
+        [Fact]
         public void WrongPasswordIsRefused()
         {
             ZKEYMBUSViewModel vm = Connect();

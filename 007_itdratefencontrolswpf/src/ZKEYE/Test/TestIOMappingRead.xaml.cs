@@ -23,7 +23,7 @@ namespace it.dratefen.controls.wpf.ZKEYE.Test
         }
 
         /// <summary>
-        /// The style's EventSetter attaches this to every TextBox in this control.
+        /// The style's EventSetter attaches this to the memory cells' text boxes.
         /// </summary>
         private void TextBox_LostFocus(object sender, RoutedEventArgs e)
         {

@@ -40,6 +40,13 @@ namespace it.dratefen.tests.Editors
             return vm;
         }
 
+        private RKEYMBUSViewModel ConnectRkey()
+        {
+            RKEYMBUSViewModel vm = new RKEYMBUSViewModel(null);
+            vm.Adapter(new ModbusZKEY("127.0.0.1", (ushort)port, "admin"));
+            return vm;
+        }
+
         private WebServerSettings Settings(string password)
         {
             return new WebServerSettings { Ip = "127.0.0.1", Port = port, Username = "admin", Password = password };
@@ -72,8 +79,7 @@ namespace it.dratefen.tests.Editors
         public void RkeyMbusConfigurationFileReadWritesBackTheSameBytes()
         {
             byte[] original = gateway.ConfigFile;
-            RKEYMBUSViewModel vm = new RKEYMBUSViewModel(null);
-            vm.Adapter(new ModbusZKEY("127.0.0.1", (ushort)port, "admin"));
+            RKEYMBUSViewModel vm = ConnectRkey();
 
             Assert.Equal("OK", vm.LoadFromFile(Settings("secret")));
             Assert.Single(vm.MBusDevs);
@@ -88,8 +94,7 @@ namespace it.dratefen.tests.Editors
         public void ConfigurationReadsInARowAllSucceed()
         {
             ZKEYMBUSViewModel vm = Connect();
-            RKEYMBUSViewModel rkey = new RKEYMBUSViewModel(null);
-            rkey.Adapter(new ModbusZKEY("127.0.0.1", (ushort)port, "admin"));
+            RKEYMBUSViewModel rkey = ConnectRkey();
 
             for (int i = 0; i < 3; i++)
             {
@@ -106,8 +111,7 @@ namespace it.dratefen.tests.Editors
         {
             ZKEYMBUSViewModel vm = Connect();
             Assert.Equal("OK", vm.LoadFromFile(Settings("secret")));
-            RKEYMBUSViewModel rkey = new RKEYMBUSViewModel(null);
-            rkey.Adapter(new ModbusZKEY("127.0.0.1", (ushort)port, "admin"));
+            RKEYMBUSViewModel rkey = ConnectRkey();
             Assert.Equal("OK", rkey.LoadFromFile(Settings("secret")));
 
             vm.WriteToFile(Settings("wrong"), true);

@@ -248,7 +248,7 @@ namespace it.dratefen.rnet.automodel.Controls {
                 if (result == null) 
                     continue;
 
-                var relation = field.type.ui_relations.Where(elem => elem.source.Contains(sourceItem.Name)).Distinct().First();
+                var relation = field.type.ui_relations.Where(elem => elem.source.Equals(sourceItem.Name)).Distinct().First();
 
                 switch (relation.type) {
                     case RelationTypeEnum.value:
@@ -374,10 +374,11 @@ namespace it.dratefen.rnet.automodel.Controls {
         }
 
         private void WriteConfiguration(string data) {
-            // Empty data falls back to the model Preset. This recurses through the Configuration
-            // setter, and stops only when the Preset is not empty.
+            // Empty data falls back to the model Preset through the Configuration setter; when the
+            // Preset is also empty, nothing is applied.
             if (string.IsNullOrEmpty(data)) {
-                this.Configuration = this.compiler.Preset;
+                if (!string.IsNullOrEmpty(this.compiler.Preset))
+                    this.Configuration = this.compiler.Preset;
                 return;
             };
             Dictionary<string, string> source = Serializer.fromString<Dictionary<string, string>>(data, false);

@@ -256,18 +256,18 @@ namespace it.dratefen.rnet.automodel.Controls
 
         private bool FwRevCheck()
         {
-            // Revisions compare as strings with String.CompareTo, not as numbers. Version() gives
-            // the register value in decimal, so a device reporting "10" sorts before a minimum of
-            // "9". If Version() fails it returns an empty string, which every non-empty FwRevMin
-            // exceeds, so the check fails. Each Version() call connects and closes the adapter.
-            if (!String.IsNullOrEmpty(this.compiler.FwRevMin) && this.compiler.FwRevMin.CompareTo(this.Version()) > 0)
+            // Revisions compare as numbers when both are decimal integers, otherwise as strings
+            // with String.CompareTo. If Version() fails it returns an empty string, which every
+            // non-empty FwRevMin exceeds, so the check fails. Each Version() call connects and
+            // closes the adapter.
+            if (!String.IsNullOrEmpty(this.compiler.FwRevMin) && CompareRevisions(this.compiler.FwRevMin, this.Version()) > 0)
             {
                 Logs.Error("The minimum compatible FW revision " + this.compiler.FwRevMin + " is greater than the device one (" + this.Version() + ")");
 
                 return false;
             }
 
-            if (!String.IsNullOrEmpty(this.compiler.FwRevMax) && this.compiler.FwRevMax.CompareTo(this.Version()) < 0)
+            if (!String.IsNullOrEmpty(this.compiler.FwRevMax) && CompareRevisions(this.compiler.FwRevMax, this.Version()) < 0)
             {
                 Logs.Error("The maximum compatible FW revision " + this.compiler.FwRevMax + " is lesser than the device one (" + this.Version() + ")");
 
@@ -275,6 +275,14 @@ namespace it.dratefen.rnet.automodel.Controls
             }
 
             return true;
+        }
+
+        private static int CompareRevisions(string a, string b)
+        {
+            int x, y;
+            if (Int32.TryParse(a, out x) && Int32.TryParse(b, out y))
+                return x.CompareTo(y);
+            return a.CompareTo(b);
         }
 
         /// <summary>
@@ -382,13 +390,14 @@ namespace it.dratefen.rnet.automodel.Controls
                 Parameter p = (Parameter)ip;
                 // A single-register address already collected is skipped, so parameters sharing
                 // one address produce one Register entry. A parameter longer than one register is
-                // always expanded, and if any of its addresses is already present Dictionary.Add
-                // throws. That error is logged with the parameter name and rethrown with the
-                // message only.
+                // always expanded, and addresses already present are skipped. An Add error is
+                // logged with the parameter name and rethrown with the message only.
                 if (!registers.ContainsKey(p.Address) || p.Length > 1)
                 {
                     for (int j = 0; j < p.Length; j++)
                     {
+                        if (registers.ContainsKey(Convert.ToUInt16(p.Address + j)))
+                            continue;
                         try
                         {
                             registers.Add(Convert.ToUInt16(p.Address + j), new Register
@@ -509,14 +518,16 @@ namespace it.dratefen.rnet.automodel.Controls
             {
                 Parameter p = (Parameter)ip;
                 // This uses the same merge rule as BuildRegistersFromParameters, without its
-                // logging: a multi-register parameter overlapping a collected address throws out
-                // of this method before the lock is taken. Each parameter then writes its value
+                // logging: a multi-register parameter skips addresses already collected. Each
+                // parameter then writes its value
                 // into the shared dictionary, so parameters on one address all write into the same
                 // Register.
                 if (!registers.ContainsKey(p.Address) || (registers.ContainsKey(p.Address) && p.Length > 1))
                 {
                     for (int j = 0; j < p.Length; j++)
                     {
+                        if (registers.ContainsKey(Convert.ToUInt16(p.Address + j)))
+                            continue;
                         registers.Add(Convert.ToUInt16(p.Address + j), new Register
                         {
                             Address = Convert.ToUInt16(p.Address + j),
@@ -533,9 +544,9 @@ namespace it.dratefen.rnet.automodel.Controls
                 //Save only if correct model code...
                 if (!ModelCodeCheck())
                 {
-                    // On a mismatch nothing is written, Ready keeps its previous value and no
-                    // Ready event is raised; ModelCodeError is the only signal. The register
-                    // values were already built above.
+                    // On a mismatch nothing is written, Ready is cleared and no Ready event is
+                    // raised. The register values were already built above.
+                    Ready = false;
                     return;
                 }
 
@@ -661,20 +672,23 @@ namespace it.dratefen.rnet.automodel.Controls
                 });
             }
 
-            try
+            lock (this.adapterLock)
             {
-                // Open adapter
-                if (!Adapter.Connected())
-                    Adapter.Open();
+                try
+                {
+                    // Open adapter
+                    if (!Adapter.Connected())
+                        Adapter.Open();
 
-                registers = Adapter.ReadRegisters(registers);
-            }
-            catch (Exception)
-            {
-                Adapter.Close();
-                // A failed read returns the field's "default" ui option instead of a device value.
-                // That option must exist, or the lookup throws KeyNotFoundException.
-                return targetControl.type.ui_options["default"];
+                    registers = Adapter.ReadRegisters(registers);
+                }
+                catch (Exception)
+                {
+                    Adapter.Close();
+                    // A failed read returns the field's "default" ui option instead of a device value.
+                    // That option must exist, or the lookup throws KeyNotFoundException.
+                    return targetControl.type.ui_options["default"];
+                }
             }
 
             (parameters as IParameter).ReadFromRegisters(registers);
@@ -703,11 +717,10 @@ namespace it.dratefen.rnet.automodel.Controls
                     ItemContainer c = container.Find(i.id);
                     if (c != null)
                     {
-                        // Contains is a substring test, so the first relation whose source
-                        // contains the name is taken; for example the name "mode" also matches a
-                        // source "mode_2". Only that first relation is applied, even when a field
-                        // has several relations on one source.
-                        RelationType rel = i.type.ui_relations.Where(elem => elem.source.Contains(targetItemRelSource)).Distinct().First();
+                        // The first relation whose source equals the name is taken. Only that
+                        // first relation is applied, even when a field has several relations on
+                        // one source.
+                        RelationType rel = i.type.ui_relations.Where(elem => elem.source == targetItemRelSource).Distinct().First();
 
                         ItemContainer szr = container.Find(rel.source);
                         switch (rel.type)
@@ -763,9 +776,8 @@ namespace it.dratefen.rnet.automodel.Controls
                     ItemContainer c = container.Find(i.id);
                     if (c != null)
                     {
-                        // The outer test requires an exact source name, but the relation applied
-                        // is the first whose source merely contains the item name.
-                        RelationType type = i.type.ui_relations.Where(elem => elem.source.Contains(sourceItem.Name)).Distinct().First();
+                        // The relation applied is the first whose source equals the item name.
+                        RelationType type = i.type.ui_relations.Where(elem => elem.source == sourceItem.Name).Distinct().First();
                         switch (type.type)
                         {
                             //SET RELATED VALUE

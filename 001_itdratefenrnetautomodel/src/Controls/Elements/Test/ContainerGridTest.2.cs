@@ -40,6 +40,7 @@ namespace it.dratefen.rnet.automodel.Controls.Elements.Test
         private LanguageResolver language;
         private ComboBox sampleTimeCombo;
         private DataloggerContainerTest dataloggerContainerTest;
+        private string lastStatus;
 
         /// <summary>
         /// Builds a two-column layout: a control panel of fixed width on the left and the parameter
@@ -111,14 +112,16 @@ namespace it.dratefen.rnet.automodel.Controls.Elements.Test
             delegate (object s, EventArgs e)
             {
                 Tester t1 = s as Tester;
+                bool newError = t1.Status == "STATUS_ERROR" && lastStatus != "STATUS_ERROR";
+                lastStatus = t1.Status;
                 ((controlPanelTest.Control.Children[0]) as ItemLabel).Content = this.language.L(t1.Status);
                 switch (t1.Status)
                 {
                     case "STATUS_ERROR":
                         (controlPanelTest.Control.Children[0] as ItemLabel).SetBackgroundFromArgb(255, 255, 0, 0);
-                        // On error a modal box is shown on every updater tick that still reports
-                        // the error.
-                        MessageBox.Show(t1.ErrorMessage, this.language.L(t1.Status));
+                        // On error a modal box is shown once, when the status turns to error.
+                        if (newError)
+                            MessageBox.Show(t1.ErrorMessage, this.language.L(t1.Status));
                         break;
                     case "STATUS_RUNNING":
                         (controlPanelTest.Control.Children[0] as ItemLabel).SetBackgroundFromArgb(255, 25, 25, 112);
@@ -251,6 +254,7 @@ namespace it.dratefen.rnet.automodel.Controls.Elements.Test
             sampleTimeCombo.SelectedValuePath = "Key";
             // Selects the first entry, so a sample time is always chosen when Run is pressed.
             sampleTimeCombo.SelectedIndex = 0;
+            this.SampleTimeSeconds = Convert.ToInt32(sampleTimeCombo.SelectedValue);
 
             sampleTimeCombo.SelectionChanged += handler;
             sampleTimeCombo.SetValue(Grid.RowProperty, 1);

@@ -204,12 +204,12 @@ namespace it.dratefen.rnet.automodel.Controls
         }
 
         public bool contain(string needle) {
-            // description must be non-null, since it is tested before the empty-needle case. An
-            // empty needle matches every item. Otherwise the raw key or its translation must
-            // contain the needle.
-            if (this.configuration.description.Contains(needle) || needle == string.Empty)
+            // An empty needle matches every item. A heading or a field with no description
+            // matches no other needle. Otherwise the raw key or its translation must contain the
+            // needle.
+            if (needle == string.Empty || (this.configuration?.description != null && this.configuration.description.Contains(needle)))
                 return true;
-            else if (this.manager.LanguageManager.L(this.configuration.description).Contains(needle))
+            else if (this.configuration?.description != null && this.manager.LanguageManager.L(this.configuration.description).Contains(needle))
                 return true;
             else
                 return false;

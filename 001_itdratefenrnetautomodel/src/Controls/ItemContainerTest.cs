@@ -225,7 +225,13 @@ namespace it.dratefen.rnet.automodel.Controls
         /// </summary>
         public bool contain(string needle)
         {
-            if (configuration.description.Contains(needle) || string.IsNullOrEmpty(needle))
+            if (string.IsNullOrEmpty(needle))
+                return true;
+
+            if (configuration?.description == null)
+                return false;
+
+            if (configuration.description.Contains(needle))
                 return true;
 
             if (manager.LanguageManager.L(configuration.description).Contains(needle))

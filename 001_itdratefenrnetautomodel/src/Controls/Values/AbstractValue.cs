@@ -74,7 +74,7 @@ namespace it.dratefen.rnet.automodel.Controls.Values
         /// </summary>
         protected double DoubleOption(string key, double missing = 0.0)
         {
-            return Convert.ToDouble(StringOption(key, missing.ToString()), System.Globalization.CultureInfo.InvariantCulture);
+            return Convert.ToDouble(StringOption(key, missing.ToString(System.Globalization.CultureInfo.InvariantCulture)), System.Globalization.CultureInfo.InvariantCulture);
         }
         protected bool BoolOption(string key, bool missing = false)
         {

@@ -130,7 +130,7 @@ namespace it.dratefen.rnet.automodel.Controls.Values
             // Any decimal part makes the result a double, joined with "." so invariant parsing
             // works whatever the UI separator, e.g. "12,5" with "," gives 12.5.
             if (!string.IsNullOrEmpty(decimalPart))
-                return Convert.ToDouble(integerPart + "." + decimalPart, System.Globalization.CultureInfo.InvariantCulture);
+                return double.TryParse(integerPart + "." + decimalPart, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out double dbl) ? (object)dbl : null;
 
             // Whole numbers try Int64 first, then UInt64 for values above Int64.MaxValue; neither
             // parsing gives null.
@@ -184,11 +184,12 @@ namespace it.dratefen.rnet.automodel.Controls.Values
         }
 
         /// <summary>
-        /// Any "u" or "U" in the register type name makes it unsigned, as does the unsigned option.
+        /// Any "u" or "U" in a non floating point register type name makes it unsigned, as does the
+        /// unsigned option.
         /// </summary>
         public bool IsUnsigned()
         {
-            if (BoolOption("unsigned") || (numberType.Contains("u") || numberType.Contains("U")))
+            if (BoolOption("unsigned") || (!IsFloatingPoint() && (numberType.Contains("u") || numberType.Contains("U"))))
                 return true;
 
             return false;

@@ -107,7 +107,19 @@ namespace it.dratefen.rnet.automodel.Controls.Values.Test
         /// </summary>
         public override bool Valid()
         {
-            uint value = Convert.ToUInt32(Value());
+            uint value;
+            try
+            {
+                value = Convert.ToUInt32(Value());
+            }
+            catch (FormatException)
+            {
+                return false;
+            }
+            catch (OverflowException)
+            {
+                return false;
+            }
             int max = IntOption("max", 100);
             int min = IntOption("min", 0);
             if (value < min)

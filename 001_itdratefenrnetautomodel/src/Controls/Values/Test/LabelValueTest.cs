@@ -49,7 +49,7 @@ namespace it.dratefen.rnet.automodel.Controls.Values.Test
                 },
             };
 
-            GridApply(0, 1);
+            GridApply(Row, Column);
 
             return value;
         }

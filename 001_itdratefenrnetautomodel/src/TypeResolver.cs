@@ -36,9 +36,9 @@ namespace it.dratefen.rnet.automodel
         }
         private object convert(object data, Type type)
         {
-            // ChangeType parses strings with the current culture, so a decimal separator in an
-            // option follows the machine's settings.
-            return Convert.ChangeType(data, type);
+            // ChangeType parses strings with the invariant culture, so a decimal separator in an
+            // option does not follow the machine's settings.
+            return Convert.ChangeType(data, type, System.Globalization.CultureInfo.InvariantCulture);
         }
     }
 }

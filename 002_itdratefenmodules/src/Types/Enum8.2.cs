@@ -70,7 +70,7 @@ namespace it.dratefen.modules.Types
                 Description = String.Format("REG {0}", NormalizeName()),
                 Name = String.Format("{0}", NormalizeName()),
                 Type = ZVarTypes.ENUM,
-                Mode = Readonly ? ZVarMode.READ : ZVarMode.READWRITE
+                Mode = Readonly ? ZVarMode.R : ZVarMode.RW
             };
         }
     }

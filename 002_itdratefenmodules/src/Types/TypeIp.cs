@@ -58,6 +58,8 @@ namespace it.dratefen.modules.Types
             string[] strArray = this.Value.ToString().Split('.');
             if (strArray.Length == 1)
                 return registers;
+            if (this.Inverted)
+                Array.Reverse((Array)strArray);
             if (this.Length == (byte)2)
             {
                 // Octets 0 and 2 go to the high byte (offset 8) of Address and Address+1, and

@@ -415,9 +415,9 @@ namespace it.dratefen.modules.modbus
                 while (index < addresses.Keys.Count)
                 {
 
-                    // Keys are walked in dictionary order, not sorted. Blocks are found only when
-                    // consecutive addresses sit next to each other in that order.
-                    ushort address = addresses.Keys.ToList()[index];
+                    // Keys are walked in ascending order, so the keys of a block are always the
+                    // next entries in that order.
+                    ushort address = addresses.Keys.OrderBy(k => k).ToList()[index];
 
                     // PROBE RBLOCK 
 
@@ -612,10 +612,10 @@ namespace it.dratefen.modules.modbus
                 while (index < addresses.Keys.Count)
                 {
 
-                    ushort address = addresses.Keys.ToList()[index];
+                    ushort address = addresses.Keys.OrderBy(k => k).ToList()[index];
 
-                    // A read-only start address is skipped, but a read-only register inside a
-                    // block is still written with its value.
+                    // A read-only start address is skipped, and a block containing a read-only
+                    // register is not written as a block.
                     if(addresses[address].ReadOnly)
                     {
 
@@ -634,7 +634,7 @@ namespace it.dratefen.modules.modbus
 
                     // WRITE WRITE BLOCK STARTING FROM FIRST ADDRESS FOUND
 
-                    if (aKeys.Intersect(aBlock).ToList().Count == wBlock)
+                    if (aKeys.Intersect(aBlock).ToList().Count == wBlock && aBlock.All(a => !addresses[a].ReadOnly))
                     {
 
                         // WRITE WBLOCK

@@ -249,8 +249,8 @@ namespace it.dratefen.modules.modbus
         }
 
         /// <summary>
-        /// Same block logic as the RTU adapter: a block is used only if all rBlock consecutive
-        /// addresses are keys.
+        /// A block is used only if the next rBlock keys are consecutive addresses starting at the
+        /// current one.
         /// </summary>
         public Dictionary<ushort, Register> ReadRegisters(Dictionary<ushort, Register> addresses, ushort rBlock)
         {
@@ -285,7 +285,7 @@ namespace it.dratefen.modules.modbus
                     ushort[] aKeys = addresses.Keys.ToArray<ushort>();
                     ushort[] aBlock = Enumerable.Range(address, rBlock).Select(x => (ushort)x).ToArray();
 
-                    if (aKeys.Intersect(aBlock).ToList().Count == rBlock)
+                    if (aKeys.Skip(index).Take(rBlock).SequenceEqual(aBlock))
                     {
 
                         // READ RBLOCK
@@ -325,7 +325,7 @@ namespace it.dratefen.modules.modbus
                         }
 
                         // Progress jumps ahead by a whole block; the index advances by rBlock,
-                        // assuming the next keys are that block.
+                        // past the keys of that block.
                         this.Percent = (index + rBlock) * 100 / addresses.Keys.Count;
 
                         index += rBlock;

@@ -309,6 +309,16 @@ namespace it.dratefen.rnet.Controls
                                         throw VM.Host.Control.ErrorEx;
                                     }
                                 }
+                                else
+                                {
+                                    Logs.Warning(L.T("Errore non previsto in scrittura"));
+                                    HelperDialog.WarningDialog(L.T("Errore non previsto in scrittura"));
+                                }
+                            }
+                            else
+                            {
+                                Logs.Warning(L.T("Errore non previsto in scrittura"));
+                                HelperDialog.WarningDialog(L.T("Errore non previsto in scrittura"));
                             }
                         }
                     }
@@ -517,6 +527,8 @@ namespace it.dratefen.rnet.Controls
 
         private void Defaults_Click(object sender, RoutedEventArgs e)
         {
+            if (VM.Host == null)
+                return;
 
             if (HelperDialog.YesNoDialog(L.T("Verranno cancellati tutti i dati non salvati di questo dispositivo, caricare le impostazioni di default?")))
             {

@@ -241,6 +241,7 @@ namespace it.dratefen.rnet.Controls
                     }
                     catch (Exception ex)
                     {
+                        success = false;
                         Logs.Error(ex.Message);
                         Logs.Debug(ex.StackTrace);
                         // The match is by exact full type name. Subclasses such as

@@ -39,8 +39,8 @@ public partial class AddDevice : Window
             {
                 HelperDialog.WarningDialog(i18n.get("Unknown Communication Type"));
                 Logs.Error("AddDevice: unknown communication type");
-                // The constructor closes the window and stops here, leaving _interf unset.
-                this.Close();
+                // The window closes as soon as it is loaded; the constructor stops here, leaving _interf unset.
+                this.Loaded += (s, e) => this.Close();
 
                 return;
             }

@@ -59,12 +59,13 @@ namespace it.dratefen.rnet.Forms.Scan
             }
 
             // e.g. "11.58.6.REL-SG" -> "58"
-            int.TryParse(dev.version.Split(new char[] { '.' }, System.StringSplitOptions.RemoveEmptyEntries).Last(), out int fwNumberScanned);
+            string[] fwParts = dev.version.Split(new char[] { '.' }, System.StringSplitOptions.RemoveEmptyEntries);
+            int.TryParse(fwParts.Length > 1 ? fwParts[1] : fwParts.Last(), out int fwNumberScanned);
 
             // e.g "58" -> 58
             int.TryParse(cataloged.version, out int fwNumberCataloged);
 
-            // Only the last dot-separated part of version is compared. A part that fails to parse
+            // Only the second dot-separated part of the scanned version, or its only part, is compared. A part that fails to parse
             // counts as 0, so an unparsable cataloged version only flags negative scanned numbers.
             // A version with no non-dot characters leaves no parts, and Last() throws.
             if (fwNumberScanned < fwNumberCataloged)

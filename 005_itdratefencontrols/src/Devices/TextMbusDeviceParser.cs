@@ -155,7 +155,7 @@ namespace it.dratefen.controls.Devices
         }
 
         /// <summary>
-        /// Uses the same stop rule as ParseDevices. An empty device 0 under manufacturer 0 is
+        /// Reads every remaining row to the end of the content. An empty device 0 under manufacturer 0 is
         /// always created for custom devices. Any parse error ends reading but keeps the points
         /// already added.
         /// </summary>
@@ -179,7 +179,7 @@ namespace it.dratefen.controls.Devices
 
                 var dbEnumerator = content.GetEnumerator();
                 int count = 1;
-                while ((manufacturerIndex < manufacturerCount) && dbEnumerator.MoveNext())
+                while (dbEnumerator.MoveNext())
                 {
                     var row = (string)dbEnumerator.Current.ToString();
                     var tmpFields = row.Split(',');

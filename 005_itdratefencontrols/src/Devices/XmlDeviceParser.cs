@@ -155,9 +155,9 @@ namespace it.dratefen.controls.Devices
                                 regId = 0;
 
                                 // Registers are stored only when DEVICE closes; a device without
-                                // REGS reuses the previous list, which then throws on a duplicate
-                                // id only if the id repeats.
+                                // REGS gets an empty list, and a repeated id throws.
                                 RegistryList.Add(DeviceList.Last().DeviceId, xRegistries);
+                                xRegistries = new List<XmlRegistry>();
                             }
 
                             break;

@@ -35,7 +35,8 @@ namespace it.dratefen.controls.Forms
         {
             // worked runs first, then any error dialog, then the form closes.
             if (worked != null) worked();
-            if(e.Result != null) HelperDialog.ErrorDialog(string.Format("{0}", e.Result as string), null);
+            if (e.Error != null) HelperDialog.ErrorDialog(string.Format("{0}", e.Error.Message), null);
+            else if(e.Result != null) HelperDialog.ErrorDialog(string.Format("{0}", e.Result as string), null);
             Close();
         }
     }

@@ -34,6 +34,8 @@ namespace it.dratefen.controls.Z8NTC
             // index must be 0..7 and maps to one-based property names; index 2 reads CH3_CONFIG,
             // CH3_COEF_A and so on. An index of -1 would name CH0_..., for which the property
             // lookup finds nothing.
+            bool wasLoading = loading;
+            loading = true;
             this.SetCombo(this.comboChRes, (int)GetPropValue(mod, string.Format("CH{0}_CONFIG",index + 1)));
             var A = GetPropValue(mod, string.Format("CH{0}_COEF_A", index + 1));
             var B = GetPropValue(mod, string.Format("CH{0}_COEF_B", index + 1));
@@ -41,11 +43,12 @@ namespace it.dratefen.controls.Z8NTC
             this.numericUpDown_CoefficienteA.Value = Convert.ToDecimal( A);
             this.numericUpDown_CoefficienteB.Value = Convert.ToDecimal( B);
             this.numericUpDown_CoefficienteC.Value = Convert.ToDecimal( C);
+            loading = wasLoading;
         }
 
         void WriteChannel(int index)
         {
-            SetPropValue(mod, string.Format("CH{0}_CONFIG", index + 1), this.GetComboValue<Z8NTCModel.CONFIG_BAUD_ENUM>(this.comboChRes));
+            SetPropValue(mod, string.Format("CH{0}_CONFIG", index + 1), this.GetComboValue<Z8NTCModel.CHANNEL_CONFIG_ENUM>(this.comboChRes));
             // float keeps about seven significant digits, so digits typed beyond that into the
             // 32-decimal fields do not survive a round trip through the model.
             SetPropValue(mod, string.Format("CH{0}_COEF_A", index +1), (float)this.numericUpDown_CoefficienteA.Value);
@@ -188,8 +191,7 @@ namespace it.dratefen.controls.Z8NTC
 
         private void comboChRes_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (loading) return;
-            this.WriteChannel(this.comboChannels.SelectedIndex);
+            if (!loading) this.WriteChannel(this.comboChannels.SelectedIndex);
             // Entry 3 disables the coefficient group. The coefficients already written by
             // WriteChannel above stay in the model.
             if (comboChRes.SelectedIndex == 3)

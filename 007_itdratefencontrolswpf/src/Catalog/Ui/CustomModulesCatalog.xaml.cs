@@ -21,7 +21,7 @@ namespace it.dratefen.controls.wpf.Catalog.Ui
          InitializeComponent();
          this.DataContext = viewmodel;
          viewmodel.Load(this.filename);
-         // Only adding or deleting a device turns Save on. Edits to fields or registers leave it
+         // Adding or deleting a device or a register turns Save on. Edits to fields leave it
          // as it is.
          this.Save.IsEnabled = false;
       }
@@ -51,6 +51,7 @@ namespace it.dratefen.controls.wpf.Catalog.Ui
       private void Add_Register_Click(object sender, RoutedEventArgs e)
       {
          viewmodel.AddRow();
+         this.Save.IsEnabled = true;
       }
 
       private void Delete_Register_Click(object sender, RoutedEventArgs e)
@@ -58,6 +59,7 @@ namespace it.dratefen.controls.wpf.Catalog.Ui
          if (it.dratefen.ui.HelperDialog.YesNoDialog(lang.L.T("Delete this register?")))
          {
             viewmodel.DeleteRow();
+            this.Save.IsEnabled = true;
          }
       }
 

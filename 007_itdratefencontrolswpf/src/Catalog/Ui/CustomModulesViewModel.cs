@@ -45,10 +45,12 @@ namespace it.dratefen.controls.wpf.Catalog.Ui
       public void Add()
       {
          int next = devices.Count + 1;
-         // The id is 100 plus count plus one, so three devices give 104. Convert.ToByte throws
-         // once the count reaches 155, and ids can repeat after deletes.
+         while (devices.Exists(d => d.DeviceId == 100 + next))
+            next++;
+         // The id is 100 plus count plus one, so three devices give 104, moving past ids already
+         // in use. Convert.ToByte throws once the id passes 255.
          var device = new Device { DeviceId = Convert.ToByte(100 + next), Label = $"New Device Label {next}", Name = $"New Device Name {next}" };
-         this.devices.Add(device);
+         this.devices = new List<Device>(this.devices) { device };
          this.selected = device;
          changed("Devices", "Selected");
       }
@@ -58,7 +60,7 @@ namespace it.dratefen.controls.wpf.Catalog.Ui
          if (this.selected == null)
             return;
 
-         this.devices.Remove(Selected);
+         this.devices = this.devices.FindAll(d => d != this.selected);
          // After a delete, the first remaining device is selected, or nothing when the list is
          // empty.
          if (this.devices.Count > 0)

@@ -45,13 +45,12 @@ namespace it.dratefen.controls.wpf.R16DI8DO
 
         public List<string> AvailableIP => _available;
         /// <summary>
-        /// Refills the same list instance, so bindings keep their reference. A null list throws
-        /// inside AddRange.
+        /// Replaces the list with a new instance, so bindings see a changed reference. A null list
+        /// throws inside the list constructor.
         /// </summary>
         public void UpdateAvailabeIP(List<string> list)
         {
-            _available.Clear();
-            _available.AddRange(list);
+            _available = new List<string>(list);
             RaiseEvent(nameof(AvailableIP));
         }
     }

@@ -48,8 +48,7 @@ namespace it.dratefen.controls.wpf.R16DI8DO
             public bool Stopped => !running;            
 
             /// <summary>
-            /// busy covers only the start of a poll. The reads run on a task that may still be
-            /// working after busy is cleared.
+            /// busy covers a whole poll. It is cleared when the reads on the worker task finish.
             /// </summary>
             private bool busy = false;
             public string Status { get; private set; } = "Stopped";
@@ -102,7 +101,12 @@ namespace it.dratefen.controls.wpf.R16DI8DO
                                 Status = exx.Message;
                                 Raise("Status");
                             }
+                            finally
+                            {
+                                busy = false;
+                            }
                         });
+                        return;
                     }
                 }
                 catch( Exception ex )

@@ -316,14 +316,17 @@ namespace it.dratefen.controls.wpf.RKEYE
                 return;
             var row = textBox.DataContext as RKEYECommand;
             // Rs485RegAddr_TextChanged skips text equal to the stored value and blank text, so
-            // clearing the box keeps the last value. Convert.ToUInt16 throws on non-digits or
-            // values above 65535.
+            // clearing the box keeps the last value. Text with non-digits or values above 65535
+            // is ignored.
             if (textBox.Text == row.Rs485RegAddr.ToString()
                 || string.IsNullOrEmpty(textBox.Text.Trim()))
             {
                 return;
             }
-            row.Rs485RegAddr = Convert.ToUInt16(textBox.Text);
+            ushort regAddr;
+            if (!ushort.TryParse(textBox.Text, out regAddr))
+                return;
+            row.Rs485RegAddr = regAddr;
             row.Modified();
         }
  
@@ -355,9 +358,11 @@ namespace it.dratefen.controls.wpf.RKEYE
             {
                 return;
             }
-            // Convert.ToByte accepts 0 to 255 only. Any other text throws instead of being
-            // rejected.
-            row.Rs485Addr = Convert.ToByte(textBox.Text);
+            // Only 0 to 255 is accepted. Any other text is rejected.
+            byte rs485Addr;
+            if (!byte.TryParse(textBox.Text, out rs485Addr))
+                return;
+            row.Rs485Addr = rs485Addr;
             row.Modified();
         }
 
@@ -372,9 +377,12 @@ namespace it.dratefen.controls.wpf.RKEYE
             {
                 return;
             }
-            // The count is limited to 0 to 65535 by Convert.ToUInt16. Text outside that range or
-            // with non-digits throws.
-            row.AgentMasterMbNr = Convert.ToUInt16(textBox.Text);
+            // The count is limited to 0 to 65535. Text outside that range or with non-digits is
+            // ignored.
+            ushort mbNr;
+            if (!ushort.TryParse(textBox.Text, out mbNr))
+                return;
+            row.AgentMasterMbNr = mbNr;
             row.Modified();
         }
 
@@ -389,9 +397,12 @@ namespace it.dratefen.controls.wpf.RKEYE
             {
                 return;
             }
-            // The timeout is limited to 0 to 65535 by Convert.ToUInt16. Text outside that range or
-            // with non-digits throws.
-            row.WriteTimeout = Convert.ToUInt16(textBox.Text);
+            // The timeout is limited to 0 to 65535. Text outside that range or with non-digits is
+            // ignored.
+            ushort writeTimeout;
+            if (!ushort.TryParse(textBox.Text, out writeTimeout))
+                return;
+            row.WriteTimeout = writeTimeout;
             row.Modified();
         }
     }

@@ -40,11 +40,12 @@ namespace it.dratefen.controls.wpf.RKEYE
         /// </summary>
         private void IOMappingGrid_PreviewKeyDown(object sender, KeyEventArgs e)
         {
-            if (e.Key == Key.Delete)
+            if (e.Key == Key.Delete && !(e.OriginalSource is TextBox))
             {
                 int selectedItems = IOMappingGrid.SelectedItems.Count;
                 if (selectedItems > 0)
                 {
+                    e.Handled = true;
                     MessageBoxResult result = MessageBox.Show(i18n.get("RemoveCommandConfirm"), i18n.get("RemoveCommand"), MessageBoxButton.YesNo);
                     if (result == MessageBoxResult.Yes)
                     {

@@ -266,7 +266,8 @@ namespace it.dratefen.controls.wpf.RKEYHW3
         private void TcpRegAddr_LostFocus(object sender, RoutedEventArgs e)
         {
             TextBox tb = sender as TextBox;
-            if (Convert.ToInt32(tb.Text) <= 0)
+            int addr;
+            if (!int.TryParse(tb.Text, out addr) || addr <= 0)
                 tb.Text = RKEYTag.DefaultAddressConvention;
         }
 
@@ -277,7 +278,8 @@ namespace it.dratefen.controls.wpf.RKEYHW3
         private void RS485RegAddr_LostFocus(object sender, RoutedEventArgs e)
         {
             TextBox tb = sender as TextBox;
-            if (Convert.ToInt32(tb.Text) <= 0)
+            int addr;
+            if (!int.TryParse(tb.Text, out addr) || addr <= 0)
                 tb.Text = RKEYTag.DefaultAddressConvention;
         }
 

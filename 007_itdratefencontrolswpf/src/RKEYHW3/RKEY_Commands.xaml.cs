@@ -389,7 +389,8 @@ namespace it.dratefen.controls.wpf.RKEYHW3
             if (sourceTxtBox.Text == row.Rs485RegAddr.ToString() || string.IsNullOrEmpty(sourceTxtBox.Text.Trim()) )
                 return;
 
-            rs485RegAddr = Convert.ToUInt16(sourceTxtBox.Text);
+            if (!ushort.TryParse(sourceTxtBox.Text, out rs485RegAddr))
+                return;
             row.Rs485RegAddr = rs485RegAddr;
             row.Modified();
         }
@@ -416,7 +417,10 @@ namespace it.dratefen.controls.wpf.RKEYHW3
                 return;
 
             // The address is stored as a byte, so only 0 to 255 is accepted.
-            row.Rs485Addr = Convert.ToByte(sourceTxtBox.Text);
+            byte rs485Addr;
+            if (!byte.TryParse(sourceTxtBox.Text, out rs485Addr))
+                return;
+            row.Rs485Addr = rs485Addr;
             row.Modified();
         }
 
@@ -435,7 +439,8 @@ namespace it.dratefen.controls.wpf.RKEYHW3
                 return;
 
             // The count is stored as a ushort, from 0 to 65535.
-            agentMasterMbNr = Convert.ToUInt16(sourceTxtBox.Text);
+            if (!ushort.TryParse(sourceTxtBox.Text, out agentMasterMbNr))
+                return;
             row.AgentMasterMbNr = agentMasterMbNr;
             row.Modified();
         }

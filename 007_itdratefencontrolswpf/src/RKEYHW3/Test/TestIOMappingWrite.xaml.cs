@@ -33,9 +33,15 @@ namespace it.dratefen.controls.wpf.RKEYHW3.Test
                 return;
             }
 
-            // Parsing follows the current format choice; in decimal mode non-numeric text makes
-            // int.Parse throw.
-            int value  = (VM.IsHexFormat) ? VM.FromHexToDec(tb.Text) : int.Parse(tb.Text);
+            // Parsing follows the current format choice; in decimal mode non-numeric text is
+            // replaced by zero.
+            int value;
+            if (VM.IsHexFormat) {
+                value = VM.FromHexToDec(tb.Text);
+            } else if (!int.TryParse(tb.Text, out value)) {
+                tb.Text = "0";
+                return;
+            }
             
             if(!VM.IsInsideByteLimits(value)){
                 // Out-of-range values are replaced by zero written in the active format.

@@ -86,7 +86,7 @@ namespace it.dratefen.controls.wpf.RKEYMBUS.AddDev
                     List<ScannedDataPoint> dataPoints = rrp.ParseDataPoints();
                     // Status 1 marks a finished scan; the collections are replaced only then and
                     // are announced to the view in Complete, not here.
-                    if (devices[0].Status == 1)
+                    if (devices.Count > 0 && devices[0].Status == 1)
                     {
                         this.DeviceStatus = new ObservableCollection<MeterbusDeviceData>(devices);
                         this.DataPoints = new ObservableCollection<ScannedDataPoint>(dataPoints);

@@ -133,6 +133,8 @@ namespace it.dratefen.controls.wpf.RKEYPHW3
                         return (ushort)(AgentMasterMbNr % 8 == 0 ? AgentMasterMbNr / 8 : (AgentMasterMbNr / 8) + 1);
                     case AGENT_MASTER_COMMAND.SEL_AGENT_MASTER_COMMAND_READ_INPUT_REG_MULTIPLE:
                         return Convert.ToUInt16(AgentMasterMbNr * 2);
+                    case AGENT_MASTER_COMMAND.SEL_AGENT_MASTER_COMMAND_READ_HOLDING_REG_MULTIPLE:
+                        return Convert.ToUInt16(AgentMasterMbNr * 2);
                     case AGENT_MASTER_COMMAND.SEL_AGENT_MASTER_COMMAND_READ_DI_MULTIPLE:
                         return (ushort)(AgentMasterMbNr % 8 == 0 ? AgentMasterMbNr / 8 : (AgentMasterMbNr / 8) + 1);
                     case AGENT_MASTER_COMMAND.SEL_AGENT_MASTER_COMMAND_READ_INPUT_REG_MULTIPLE_UINT32:
@@ -154,14 +156,15 @@ namespace it.dratefen.controls.wpf.RKEYPHW3
         public ushort AgentMasterMapAddr { get; set; } = 0;
 
         /// <summary>
-        /// Only the four listed read commands give "R". Any other value, including an unknown one,
+        /// Only the five listed read commands give "R". Any other value, including an unknown one,
         /// gives "W".
         /// </summary>
         public string AgentDirection { get {
                 if (AgentMasterCommand == AGENT_MASTER_COMMAND.SEL_AGENT_MASTER_COMMAND_READ_COIL_MULTIPLE ||
                 AgentMasterCommand == AGENT_MASTER_COMMAND.SEL_AGENT_MASTER_COMMAND_READ_DI_MULTIPLE ||
                 AgentMasterCommand == AGENT_MASTER_COMMAND.SEL_AGENT_MASTER_COMMAND_READ_INPUT_REG_MULTIPLE ||
-                AgentMasterCommand == AGENT_MASTER_COMMAND.SEL_AGENT_MASTER_COMMAND_READ_INPUT_REG_MULTIPLE_UINT32
+                AgentMasterCommand == AGENT_MASTER_COMMAND.SEL_AGENT_MASTER_COMMAND_READ_INPUT_REG_MULTIPLE_UINT32 ||
+                AgentMasterCommand == AGENT_MASTER_COMMAND.SEL_AGENT_MASTER_COMMAND_READ_HOLDING_REG_MULTIPLE
                 )
                     return "R";
                 return "W";

@@ -215,7 +215,7 @@ namespace it.dratefen.controls.wpf.RKEYPHW3
                         OnTimerTick?.Invoke(this, null);
 
                         // The read runs on a thread-pool thread, so the UI thread stays free
-                        // during ReadTest; busy is cleared as soon as the read is queued.
+                        // during ReadTest; busy is cleared once the read has finished.
                         Task.Run(() =>
                         {
                             try
@@ -246,7 +246,9 @@ namespace it.dratefen.controls.wpf.RKEYPHW3
 
                             Raise("Status");
                             Raise("StatusString");
+                            busy = false;
                         });
+                        return;
                         
                         
                     }

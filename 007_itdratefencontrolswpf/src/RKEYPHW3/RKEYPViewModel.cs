@@ -309,7 +309,7 @@ namespace it.dratefen.controls.wpf.RKEYPHW3
             this.ReadSingleParam("FW_REVISION");
             this.RaiseEvent("Version");
 
-            this.CurrFwVersion = this.FwVersions.Where(item => item.Id <= Convert.ToInt16(Version)).Last();
+            this.CurrFwVersion = this.FwVersions.Where(item => item.Id <= Convert.ToInt16(this.FW_REVISION)).Last();
         }
 
         /// <summary>
@@ -319,7 +319,7 @@ namespace it.dratefen.controls.wpf.RKEYPHW3
         {
             this.Read(mode, RKEYP_RW_ADDRESS_BLOCK_SIZE);
 
-            this.CurrFwVersion = this.FwVersions.Where(item => item.Id <= Convert.ToInt16(Version)).Last();
+            this.CurrFwVersion = this.FwVersions.Where(item => item.Id <= Convert.ToInt16(this.FW_REVISION)).Last();
 
             this.ZE_PARAM_WORKING_MODE = this.ZE_PARAM_WORKING_MODE == 0 ? CONFIG_WORKINGMODE_ENUM.GATEWAY_PROFINET_IO_DEVICE_MODBUS_MASTER : this.ZE_PARAM_WORKING_MODE;
 
@@ -1141,8 +1141,8 @@ namespace it.dratefen.controls.wpf.RKEYPHW3
             sb.Append(gs1[gs1.Length - 1]);
 
             // readRes ends up as the highest end offset (map address plus byte size) among read
-            // commands, not the sum of their sizes. The slot count is readRes / 128 + 1 and the
-            // last slot holds readRes % 128 bytes. With readRes = 300 that gives 3 slots of 128,
+            // commands, not the sum of their sizes. The slot count is readRes / 128 rounded up and
+            // the last slot holds the remaining 1 to 128 bytes. With readRes = 300 that gives 3 slots of 128,
             // 128 and 44 bytes.
             int readSlot = 0, modReadSlot = 0, readRes = 0;
             // calcolo lettura
@@ -1158,8 +1158,8 @@ namespace it.dratefen.controls.wpf.RKEYPHW3
             // When no read command is mapped, readRes stays 0 and no read slot is generated.
             if (readRes > 0)
             {
-                readSlot = (readRes / 128) + 1;
-                modReadSlot = readRes % 128;
+                readSlot = ((readRes - 1) / 128) + 1;
+                modReadSlot = ((readRes - 1) % 128) + 1;
             }
 
             // Same calculation as for reads, using the highest end offset among write commands.
@@ -1176,8 +1176,8 @@ namespace it.dratefen.controls.wpf.RKEYPHW3
             }
             if (writeRes > 0)
             {
-                writeSlot = (writeRes / 128) + 1;
-                modWriteSlot = writeRes % 128;
+                writeSlot = ((writeRes - 1) / 128) + 1;
+                modWriteSlot = ((writeRes - 1) % 128) + 1;
             }
 
             // Rconf

@@ -39,10 +39,11 @@ namespace it.dratefen.controls.wpf.RKEYPHW3.Test
                 return;
 
             // Text is parsed as hex or decimal following the view model's display format.
-            int? valToCheck = VM.IsHexFormat ? VM.FromHexToDec(textbox.Text) : int.Parse(textbox.Text);
+            int parsed;
+            int? valToCheck = (VM.IsHexFormat ? int.TryParse(textbox.Text.Replace("0x", ""), System.Globalization.NumberStyles.HexNumber, null, out parsed) : int.TryParse(textbox.Text, out parsed)) ? parsed : (int?)null;
 
-            // A value outside the byte limits is reset to zero in the current format.
-            if (!VM.IsInsideByteLimits(valToCheck.Value))
+            // A value that cannot be read or lies outside the byte limits is reset to zero in the current format.
+            if (!valToCheck.HasValue || !VM.IsInsideByteLimits(valToCheck.Value))
             {
                 textbox.Text = VM.IsHexFormat ? "0x00" : "0";
             }

@@ -24,6 +24,8 @@ namespace it.dratefen.controls.wpf.ZKEY2ETH.Test
         {
             var obj = sender as TextBox;
             if (string.IsNullOrEmpty(obj.Text)) return;
+            int parsed;
+            if (!VM.IsHexFormat && !int.TryParse(obj.Text, out parsed)) { obj.Text = "0"; return; }
             var value = VM.IsHexFormat ? VM.FromHexToDec(obj.Text) : int.Parse(obj.Text);
             if (!VM.IsInsideByteLimits(value)) obj.Text = VM.IsHexFormat ? "0x00" : "0";
         }

@@ -374,9 +374,10 @@ namespace it.dratefen.controls.wpf.ZKEY2ETH
             if (tb.Text == command.Rs485RegAddr.ToString() || String.IsNullOrEmpty(tb.Text.Trim()))
                 return;
 
-            // Throws for text that is not a number or lies outside 0 to 65535; nothing here
-            // catches it.
-            command.Rs485RegAddr = Convert.ToUInt16(tb.Text);
+            // Text that is not a number or lies outside 0 to 65535 is ignored.
+            if (!ushort.TryParse(tb.Text, out ushort regAddr))
+                return;
+            command.Rs485RegAddr = regAddr;
             command.Modified();
         }
 
@@ -405,8 +406,10 @@ namespace it.dratefen.controls.wpf.ZKEY2ETH
             if (tb.Text == command.Rs485Addr.ToString() || String.IsNullOrEmpty(tb.Text.Trim()))
                 return;
 
-            // Rs485Addr is a byte, so only 0 to 255 converts; anything else throws.
-            command.Rs485Addr = Convert.ToByte(tb.Text);
+            // Rs485Addr is a byte, so only 0 to 255 converts; anything else is ignored.
+            if (!byte.TryParse(tb.Text, out byte addr))
+                return;
+            command.Rs485Addr = addr;
             command.Modified();
         }
 
@@ -420,7 +423,9 @@ namespace it.dratefen.controls.wpf.ZKEY2ETH
             if (tb.Text == command.AgentMasterMbNr.ToString() || String.IsNullOrEmpty(tb.Text.Trim()))
                 return;
 
-            command.AgentMasterMbNr = Convert.ToUInt16(tb.Text);
+            if (!ushort.TryParse(tb.Text, out ushort mbNr))
+                return;
+            command.AgentMasterMbNr = mbNr;
             command.Modified();
         }
 

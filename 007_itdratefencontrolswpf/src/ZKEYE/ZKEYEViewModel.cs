@@ -194,7 +194,7 @@ namespace it.dratefen.controls.wpf.ZKEYE {
 			{ 44, "R203" },
 			{ 47, "R-32DIDO" },
 			{ 48, "R-8AI-8DIDO" },
-			{ 45, "R-GWR" },
+			{ 45, "RGWR" },
 			{ 16, "S203T" },
 			{ 17, "S203TA" },
 			{ 21, "S203TARC-D" },
@@ -282,13 +282,13 @@ namespace it.dratefen.controls.wpf.ZKEYE {
 			RaiseEvent("Version");
 			// This picks the highest listed version not above the revision, so revision 115
 			// selects 109 and anything below 109 selects the entry with Id 0.
-			CurrFwVersion = FwVersions.Where(item => item.Id <= Convert.ToInt16(Version)).Last();
+			CurrFwVersion = FwVersions.Where(item => item.Id <= (String.IsNullOrEmpty(Version) ? 0 : Convert.ToInt16(Version))).Last();
 		}
 
 		public void ReadData(WriteMode mode = WriteMode.Parameters) {
 			// 21 equals ZKEYE_RW_ADDRESS_BLOCK_SIZE.
 			Read(mode, 21);
-			CurrFwVersion = FwVersions.Where(item => item.Id <= Convert.ToInt16(Version)).Last();
+			CurrFwVersion = FwVersions.Where(item => item.Id <= (String.IsNullOrEmpty(Version) ? 0 : Convert.ToInt16(Version))).Last();
 			RaiseEvents();
 			CommandsToView();
 		}
@@ -313,6 +313,7 @@ namespace it.dratefen.controls.wpf.ZKEYE {
 					}).ContinueWith((task) => {
 						// ContinueWith runs whether the task succeeded or faulted, so the running
 						// flag is always cleared.
+						if (task.IsFaulted) Logs.Error(String.Format("EtherNet/IP write failed: {0}", task.Exception.GetBaseException().Message));
 						WriteEthernetIpRunningStatus = false; RaiseEvent("WriteEthernetIpRunningStatus");
 					});
 				}
@@ -612,12 +613,12 @@ namespace it.dratefen.controls.wpf.ZKEYE {
 		}
 
 		/// <summary>
-		/// This appends a new row, or a copy of tcommand. The id is one past the last row's IdOrig.
+		/// This appends a new row, or a copy of tcommand. The id is one past the highest IdOrig.
 		/// keepNames drops the _id suffix, so a fresh row is then named plain COMMAND.
 		/// </summary>
 		public void AddCommand(ZKEYECommand tcommand = null, bool keepNames = false) {
 			AGENT_MASTER_COMMAND regType = (tcommand == null) ? AGENT_MASTER_COMMAND.READ_COILS : tcommand.AgentMasterCommand;
-			int idOrig = Commands.Count > 0 ? Commands.Last().IdOrig + 1 : 0;
+			int idOrig = Commands.Count > 0 ? Commands.Max(c => c.IdOrig) + 1 : 0;
 
 			UInt16 firstAvailableAddr = GetNewAvailableTargetAddress(tcommand);
 
@@ -1121,7 +1122,7 @@ namespace it.dratefen.controls.wpf.ZKEYE {
 			foreach (var row in this.EthernetIpReadMemory) {
 				for(int j = 0; j < row.EthIpRow.Length; j++) {
 					var strVal = IsHexFormat ? row.EthIpRowHexString[j].Replace("0x", "") : row.EthIpRowString[j];
-					var intVal = IsHexFormat ? FromHexToDec(strVal) : int.Parse(strVal);
+					var intVal = IsHexFormat ? FromHexToDec(strVal) : (IsInsideByteLimits(strVal) ? int.Parse(strVal) : 0);
 
 					row.EthIpRow[j] = 0;
 					if (IsInsideByteLimits(strVal, IsHexFormat)) {
@@ -1163,7 +1164,7 @@ namespace it.dratefen.controls.wpf.ZKEYE {
 			foreach (var row in this.EthernetIpWriteMemory) {
 				for (int j = 0; j < row.EthIpRow.Length; j++) {
 					var strVal = IsHexFormat ? row.EthIpRowHexString[j].Replace("0x", "") : row.EthIpRowString[j];
-					var intVal = IsHexFormat ? FromHexToDec(strVal) : int.Parse(strVal);
+					var intVal = IsHexFormat ? FromHexToDec(strVal) : (IsInsideByteLimits(strVal) ? int.Parse(strVal) : 0);
 
 					row.EthIpRow[j] = 0;
 					if (IsInsideByteLimits(strVal, IsHexFormat)) {

@@ -298,10 +298,8 @@ namespace it.dratefen.controls.wpf.ZKEYE
             if (command == null)
                 return;
 
-            // The colours are captured before any change so the else branch can put them back as
-            // they were.
-            var oldForeground = comboBox.Foreground;
-            var oldBackground = comboBox.Background;
+            // The else branch clears the local colours so the editor shows its styled colours
+            // again.
             var grayBrush = new System.Windows.Media.SolidColorBrush(System.Windows.Media.Colors.DarkGray);
             // The editor is greyed and made unreachable for READ_HOLDING_REGISTER; the else branch
             // restores it because the same editing element can be reused for another row whose
@@ -313,15 +311,32 @@ namespace it.dratefen.controls.wpf.ZKEYE
                 comboBox.Focusable = false;
                 comboBox.Background = grayBrush;
                 comboBox.Foreground = grayBrush;
+                comboBox.DataContextChanged -= WriteMode_DataContextChanged;
+                comboBox.DataContextChanged += WriteMode_DataContextChanged;
             }
             else
             {
                 comboBox.IsEnabled = true;
                 comboBox.IsHitTestVisible = true;
                 comboBox.Focusable = true;
-                comboBox.Background = oldBackground;
-                comboBox.Foreground = oldForeground;
+                comboBox.ClearValue(Control.BackgroundProperty);
+                comboBox.ClearValue(Control.ForegroundProperty);
             }
+        }
+
+        private void WriteMode_DataContextChanged(object sender, DependencyPropertyChangedEventArgs e)
+        {
+            ComboBox comboBox = sender as ComboBox;
+            ZKEYECommand command = e.NewValue as ZKEYECommand;
+            if (comboBox == null || command == null || command.AgentMasterCommand == AGENT_MASTER_COMMAND.READ_HOLDING_REGISTER)
+                return;
+
+            comboBox.DataContextChanged -= WriteMode_DataContextChanged;
+            comboBox.IsEnabled = true;
+            comboBox.IsHitTestVisible = true;
+            comboBox.Focusable = true;
+            comboBox.ClearValue(Control.BackgroundProperty);
+            comboBox.ClearValue(Control.ForegroundProperty);
         }
 
         private void RS485RegAddr_LostFocus(object sender, RoutedEventArgs e)

@@ -35,9 +35,11 @@ namespace it.dratefen.controls.wpf.ZKEYHW3.Test
             TextBox textBox = sender as TextBox;
             // Empty text is left as it is; only entered values are checked.
             if (string.IsNullOrEmpty(textBox.Text)) return;
-            int value = VM.IsHexFormat ? VM.FromHexToDec(textBox.Text) : int.Parse(textBox.Text);
-            // An out-of-range value is reset to zero, written in the current format.
-            if (!VM.IsInsideByteLimits(value)) textBox.Text = VM.IsHexFormat ? "0x00" : "0";
+            int parsed = 0;
+            bool valid = VM.IsHexFormat || int.TryParse(textBox.Text, out parsed);
+            int value = VM.IsHexFormat ? VM.FromHexToDec(textBox.Text) : parsed;
+            // An out-of-range or non-numeric value is reset to zero, written in the current format.
+            if (!valid || !VM.IsInsideByteLimits(value)) textBox.Text = VM.IsHexFormat ? "0x00" : "0";
         }
     }   
 }

@@ -34,6 +34,7 @@ namespace it.dratefen.controls.wpf.ZKEYHW3.Test
             TextBox textBox = sender as TextBox;
             // Empty text is left as it is; only entered values are checked.
             if (string.IsNullOrEmpty(textBox.Text)) return;
+            if (!VM.IsHexFormat && !int.TryParse(textBox.Text, out _)) { textBox.Text = "0"; return; }
             int value = VM.IsHexFormat ? VM.FromHexToDec(textBox.Text) : int.Parse(textBox.Text);
             // An out-of-range value is reset to zero, written in the current format.
             if (!VM.IsInsideByteLimits(value)) textBox.Text = VM.IsHexFormat ? "0x00" : "0";

@@ -368,14 +368,14 @@ namespace it.dratefen.controls.wpf.ZKEYHW3
             ReadSingleParam("FW_REVISION");
             RaiseEvent("Version");
             // This picks the highest known firmware that does not exceed the device version. An
-            // empty Version makes Convert.ToInt16 throw.
-            CurrFwVersion = FwVersions.Where(item => item.Id <= Convert.ToInt16(Version)).Last();
+            // empty Version picks the entry with Id 0.
+            CurrFwVersion = FwVersions.Where(item => item.Id <= (String.IsNullOrEmpty(Version) ? 0 : Convert.ToInt16(Version))).Last();
         }
 
         public void ReadData(WriteMode mode = WriteMode.Parameters)
         {
             this.Read(mode, 16);
-            CurrFwVersion = FwVersions.Where(item => item.Id <= Convert.ToInt16(Version)).Last();
+            CurrFwVersion = FwVersions.Where(item => item.Id <= (String.IsNullOrEmpty(Version) ? 0 : Convert.ToInt16(Version))).Last();
             RaiseEvents();
             CommandsToView();
         }
@@ -407,6 +407,7 @@ namespace it.dratefen.controls.wpf.ZKEYHW3
                     this.Write(mode, 16);
                 }).ContinueWith(t =>
                 {
+                    if (t.IsFaulted) Logs.Error(string.Format("Modbus memory write failed: {0}", t.Exception.GetBaseException().Message));
                     WriteModbusRunningStatus = false;
                     RaiseEvent("WriteModbusRunningStatus");
                 });
@@ -902,9 +903,9 @@ namespace it.dratefen.controls.wpf.ZKEYHW3
         public void AddCommand(ZKEYCommand tcommand = null, bool keepNames = false)
         {
             AGENT_MASTER_COMMAND regType = (tcommand == null) ? AGENT_MASTER_COMMAND.READ_COILS : tcommand.AgentMasterCommand;
-            // The new id follows the id of the last row and not the largest id, so after the rows
-            // are reordered it can repeat an existing IdOrig.
-            int newId = (Commands.Count > 0) ? Commands.Last().IdOrig + 1 : 0;
+            // The new id follows the largest existing id, so it stays unique after the rows are
+            // reordered.
+            int newId = (Commands.Count > 0) ? Commands.Max(c => c.IdOrig) + 1 : 0;
             // This address is replaced below when a template is given, because the template's own
             // register address is copied.
             ushort address = GetNewAvailableTargetAddress(tcommand);
@@ -1301,10 +1302,10 @@ namespace it.dratefen.controls.wpf.ZKEYHW3
                 for (int i = 0; i < row.MbRow.Length; i++)
                 {
                     // Hex cells drop their "0x" prefix. In both formats a cell that is out of
-                    // range or unparsable is written as 0. A "-" cell would throw in Int32.Parse
-                    // when decimal format is selected.
+                    // range or unparsable, including a "-" cell, is written as 0.
                     String curVal = (IsHexFormat) ? row.MbRowHexString[i].Replace("0x", "") : row.MbRowString[i];
-                    int val = (IsHexFormat) ? FromHexToDec(curVal) : Int32.Parse(curVal);
+                    int val = (IsHexFormat) ? FromHexToDec(curVal) : 0;
+                    if (!IsHexFormat) Int32.TryParse(curVal, out val);
                     row.MbRow[i] = 0;
                     if (IsInsideByteLimits(curVal, IsHexFormat))
                     {
@@ -1360,7 +1361,8 @@ namespace it.dratefen.controls.wpf.ZKEYHW3
                     // This uses the same conversion rules as the read area. Cells that are not
                     // valid bytes are saved as 0.
                     String curVal = (IsHexFormat) ? row.MbRowHexString[i].Replace("0x", "") : row.MbRowString[i];
-                    int val = (IsHexFormat) ? FromHexToDec(curVal) : Int32.Parse(curVal);
+                    int val = (IsHexFormat) ? FromHexToDec(curVal) : 0;
+                    if (!IsHexFormat) Int32.TryParse(curVal, out val);
                     row.MbRow[i] = 0;
                     if(IsInsideByteLimits(curVal, IsHexFormat))
                     {

@@ -106,6 +106,7 @@ namespace it.dratefen.controls.wpf.ZKEYHW3
             ZKEYTag tag = (e.Source as ComboBox).DataContext as ZKEYTag;
 
             var cell = sender as DataGridCell;
+            if (tag == null || cell == null) return;
 
             var cmbres = cell.Content as ComboBox;
             var selgreg = (XmlRegistry)cmbres.SelectedItem;
@@ -127,6 +128,7 @@ namespace it.dratefen.controls.wpf.ZKEYHW3
             if (cell == null) return;
 
             var cmbdev = cell.Content as ComboBox;
+            if (cmbdev.SelectedItem == null) return;
             TARGET_CONNECTED_TO sel = (TARGET_CONNECTED_TO)cmbdev.SelectedItem;
             tag.Rs485 = sel;
             // A tag is shared only when its port is PORT_1 and SharedPort1 is set, or PORT_2 and

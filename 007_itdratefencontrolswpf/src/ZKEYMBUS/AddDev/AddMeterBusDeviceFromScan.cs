@@ -92,7 +92,7 @@ namespace it.dratefen.controls.wpf.ZKEYMBUS.AddDev
 
             try
             {
-                while (i < AddMeterBusDeviceFromScan.TIMEOUT)
+                while (i < AddMeterBusDeviceFromScan.TIMEOUT && !worker.CancellationPending)
                 {
                     string response = client.Get("gscan", true);
                     System.Console.WriteLine(response);
@@ -140,6 +140,8 @@ namespace it.dratefen.controls.wpf.ZKEYMBUS.AddDev
 
         public void Close()
         {
+            worker.WorkerSupportsCancellation = true;
+            worker.CancelAsync();
             worker.Dispose();
         }
     }

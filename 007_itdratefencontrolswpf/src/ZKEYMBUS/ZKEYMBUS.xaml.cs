@@ -207,7 +207,7 @@ namespace it.dratefen.controls.wpf.ZKEYMBUS
             Ready = VM.Ready;
 
             // check fw version compatibility
-            if(Convert.ToUInt16(VM.Version) > VM.MaxAllowedFwVersion.Id)
+            if(UInt16.TryParse(VM.Version, out UInt16 fwVersion) && fwVersion > VM.MaxAllowedFwVersion.Id)
             {
                 MessageBox.Show(Localizer.T("Versione FW troppo alta per HW corrente"), Localizer.T("error").ToUpper());
                 Ready = false;

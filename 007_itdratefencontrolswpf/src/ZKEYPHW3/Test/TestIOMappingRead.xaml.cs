@@ -32,7 +32,14 @@ namespace it.dratefen.controls.wpf.ZKEYPHW3.Test
             if (string.IsNullOrEmpty(tb.Text)) return;
             // The text is parsed according to the current display format, so a hex value is only
             // accepted while IsHexFormat is set.
-            int number = VM.IsHexFormat ? VM.FromHexToDec(tb.Text) : int.Parse(tb.Text);
+            int number;
+            if (VM.IsHexFormat)
+                number = VM.FromHexToDec(tb.Text);
+            else if (!int.TryParse(tb.Text, out number))
+            {
+                tb.Text = "0";
+                return;
+            }
             if (!VM.IsInsideByteLimits(number))
                 tb.Text = VM.IsHexFormat ? "0x00" : "0";
         }

@@ -33,7 +33,13 @@ namespace it.dratefen.controls.wpf.ZKEYPHW3.Test
             if (string.IsNullOrEmpty(tb.Text)) return;
             // Same parsing rule as the read screen: the value is read as hex or decimal according
             // to IsHexFormat.
-            int number = VM.IsHexFormat ? VM.FromHexToDec(tb.Text) : int.Parse(tb.Text);
+            int number;
+            if (!VM.IsHexFormat && !int.TryParse(tb.Text, out number))
+            {
+                tb.Text = "0";
+                return;
+            }
+            number = VM.IsHexFormat ? VM.FromHexToDec(tb.Text) : int.Parse(tb.Text);
             // Any value outside the byte limits is replaced with zero, written in the format
             // currently selected.
             if (!VM.IsInsideByteLimits(number))

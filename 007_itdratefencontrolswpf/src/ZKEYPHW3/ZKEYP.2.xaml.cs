@@ -199,7 +199,7 @@ namespace it.dratefen.controls.wpf.ZKEYPHW3
            { 44,   "R203" },
            { 47,   "R-32DIDO" },
            { 48,   "R-8AI-8DIDO" },
-           { 45,   "R-GWR" },
+           { 45,   "RGWR" },
            { 16,   "S203T" },
            { 17,   "S203TA" },
            { 21,   "S203TARC-D" },
@@ -319,7 +319,7 @@ namespace it.dratefen.controls.wpf.ZKEYPHW3
             // Chooses the newest list entry that is not newer than the device revision. For
             // example, revision 303 selects "301" and revision 400 selects "309". The list must
             // stay sorted by Id for Last() to give this result.
-            CurrFwVersion = FwVersions.Where(d => d.Id <= Convert.ToInt16(this.Version)).Last();
+            CurrFwVersion = FwVersions.Where(d => d.Id <= (string.IsNullOrEmpty(this.Version) ? 0 : Convert.ToInt16(this.Version))).Last();
         }
 
         /// <summary>
@@ -329,7 +329,7 @@ namespace it.dratefen.controls.wpf.ZKEYPHW3
         public void ReadData(WriteMode mode = WriteMode.Parameters)
         {
             Read(mode, ZKEYP_RW_ADDRESS_BLOCK_SIZE);
-            CurrFwVersion = FwVersions.Where(d => d.Id <= Convert.ToInt16(this.Version)).Last();
+            CurrFwVersion = FwVersions.Where(d => d.Id <= (string.IsNullOrEmpty(this.Version) ? 0 : Convert.ToInt16(this.Version))).Last();
 
             ZE_PARAM_WORKING_MODE = (ZE_PARAM_WORKING_MODE == 0) ? CONFIG_WORKINGMODE_ENUM.GATEWAY_PROFINET_IO_DEVICE_MODBUS_MASTER : ZE_PARAM_WORKING_MODE;
             RaiseEvents();
@@ -365,6 +365,8 @@ namespace it.dratefen.controls.wpf.ZKEYPHW3
 
                 }).ContinueWith(t =>
                 {
+                    if (t.IsFaulted)
+                        Logs.Error(String.Format("Profinet write failed: {0}", t.Exception.GetBaseException().Message));
                     WriteProfinetRunningStatus = false;
                     RaiseEvent(nameof(WriteProfinetRunningStatus));
                 });
@@ -722,7 +724,7 @@ namespace it.dratefen.controls.wpf.ZKEYPHW3
         /// <summary>
         /// Without a template, this adds a coil read on the first catalog device at the next free
         /// register. With a template, it copies the template's target, mapping and write settings,
-        /// including its register address. The new IdOrig is the last row's IdOrig plus 1, so after
+        /// including its register address. The new IdOrig is the highest IdOrig plus 1, so after
         /// rows are moved or removed it can differ from the row count.
         /// </summary>
         public void AddCommand(ZKEYPCommand tcommand = null, bool keepNames = false)
@@ -732,7 +734,7 @@ namespace it.dratefen.controls.wpf.ZKEYPHW3
                 : tcommand.AgentMasterCommand;
             // IdOrig is the key RemoveCommands uses to delete rows, so new rows need an Id that is
             // not yet in use.
-            int idCommand = Commands.Count > 0 ? Commands.Last().IdOrig + 1 : 0;
+            int idCommand = Commands.Count > 0 ? Commands.Max(c => c.IdOrig) + 1 : 0;
             ushort availableAddress = GetNewAvailableTargetAddress(tcommand);
 
             var newCmd = new ZKEYPCommand(idCommand)
@@ -1136,8 +1138,8 @@ namespace it.dratefen.controls.wpf.ZKEYPHW3
                 // The area is split into 128-byte submodules, and the last one holds the
                 // remainder. For example, maxR = 300 gives subR = 3 and restR = 44, that is,
                 // submodules of 128, 128 and 44 bytes.
-                subR = (maxR / 128) + 1;
-                restR = maxR % 128;
+                subR = ((maxR - 1) / 128) + 1;
+                restR = ((maxR - 1) % 128) + 1;
             }
 
             subW = 0;
@@ -1152,8 +1154,8 @@ namespace it.dratefen.controls.wpf.ZKEYPHW3
 
             if (maxW > 0)
             {
-                subW = (maxW / 128) + 1;
-                restW = maxW % 128;
+                subW = ((maxW - 1) / 128) + 1;
+                restW = ((maxW - 1) % 128) + 1;
             }
 
             // One slot per data submodule, plus the diagnostic slot and the command slot added
@@ -1385,9 +1387,9 @@ namespace it.dratefen.controls.wpf.ZKEYPHW3
                 for (int i = 0; i < r.PfRow.Length; i++)
                 {
                     string strVal = (IsHexFormat) ? r.PfRowHexString[i].Replace("0x", "") : r.PfRowString[i];
-                    // This parse runs before the range check, so non-numeric decimal text,
-                    // including the "-" placeholders, throws here.
-                    int val = IsHexFormat ? FromHexToDec(strVal) : int.Parse(strVal);
+                    // Text that fails the range check, including the "-" placeholders,
+                    // gives 0.
+                    int val = IsInsideByteLimits(strVal, IsHexFormat) ? (IsHexFormat ? FromHexToDec(strVal) : int.Parse(strVal)) : 0;
                     r.PfRow[i] = 0;
                     if (IsInsideByteLimits(strVal, IsHexFormat))
                     {
@@ -1445,7 +1447,7 @@ namespace it.dratefen.controls.wpf.ZKEYPHW3
                 for (int i = 0; i < r.PfRow.Length; i++)
                 {
                     string strVal = (IsHexFormat) ? r.PfRowHexString[i].Replace("0x", "") : r.PfRowString[i];
-                    int val = IsHexFormat ? FromHexToDec(strVal) : int.Parse(strVal);
+                    int val = IsInsideByteLimits(strVal, IsHexFormat) ? (IsHexFormat ? FromHexToDec(strVal) : int.Parse(strVal)) : 0;
                     r.PfRow[i] = 0;
                     if (IsInsideByteLimits(strVal, IsHexFormat))
                     {

@@ -112,7 +112,14 @@ namespace it.dratefen.controls.wpf.ZKEYPHW3
             // the chosen path is overwritten.
             if (!string.IsNullOrEmpty(gsdmlPath))
             {
-                File.WriteAllText(gsdmlPath, gsdmlData);
+                try
+                {
+                    File.WriteAllText(gsdmlPath, gsdmlData);
+                }
+                catch (Exception ex)
+                {
+                    HelperDialog.ErrorDialog(ex.Message);
+                }
             }
         }
     }

@@ -351,10 +351,12 @@ namespace it.dratefen.controls.wpf.ZKEYPHW3
             if (txb == null) return;
             ZKEYPCommand DataGridRow = txb.DataContext as ZKEYPCommand;
             // Blank text is skipped so clearing the box before typing does not throw. Non-numeric
-            // text or values above 65535 make Convert.ToUInt16 throw here.
+            // text or values above 65535 are ignored below.
             if (txb.Text == DataGridRow.Rs485RegAddr.ToString() || String.IsNullOrEmpty(txb.Text.Trim())) return;
 
-            DataGridRow.Rs485RegAddr = Convert.ToUInt16(txb.Text);
+            ushort regAddr;
+            if (!ushort.TryParse(txb.Text, out regAddr)) return;
+            DataGridRow.Rs485RegAddr = regAddr;
             DataGridRow.Modified();
         }
 
@@ -384,8 +386,10 @@ namespace it.dratefen.controls.wpf.ZKEYPHW3
 
             if (txb.Text == DataGridRow.Rs485Addr.ToString() || String.IsNullOrEmpty(txb.Text.Trim())) return;
 
-            // Rs485Addr is a byte, so any text outside 0..255 throws from Convert.ToByte.
-            DataGridRow.Rs485Addr = Convert.ToByte(txb.Text);
+            // Rs485Addr is a byte, so any text outside 0..255 is ignored.
+            byte rs485Addr;
+            if (!byte.TryParse(txb.Text, out rs485Addr)) return;
+            DataGridRow.Rs485Addr = rs485Addr;
             DataGridRow.Modified();
         }
 
@@ -397,7 +401,9 @@ namespace it.dratefen.controls.wpf.ZKEYPHW3
             ZKEYPCommand DataGridRow = txb.DataContext as ZKEYPCommand;
             if (txb.Text == DataGridRow.AgentMasterMbNr.ToString() || String.IsNullOrEmpty(txb.Text.Trim())) return;
 
-            DataGridRow.AgentMasterMbNr = Convert.ToUInt16(txb.Text);
+            ushort mbNr;
+            if (!ushort.TryParse(txb.Text, out mbNr)) return;
+            DataGridRow.AgentMasterMbNr = mbNr;
             DataGridRow.Modified();
         }
 

@@ -199,10 +199,9 @@ namespace it.dratefen.rnet.automodel.Controls {
                     if (result == null) 
                         continue;
 
-                    // First() takes the first relation whose source contains this name as a
-                    // substring, so a source such as "speed" also matches "speed_max". Only one
+                    // First() takes the first relation whose source equals this name. Only one
                     // relation per source is applied even when several are defined.
-                    RelationType relation = field.type.ui_relations.Where(elem => elem.source.Contains(targetItemRelSource)).Distinct().First();
+                    RelationType relation = field.type.ui_relations.Where(elem => elem.source.Equals(targetItemRelSource)).Distinct().First();
                     ItemContainer itemContainer = container.Find(relation.source);
                     switch (relation.type) {
                         case RelationTypeEnum.value:
@@ -307,10 +306,11 @@ namespace it.dratefen.rnet.automodel.Controls {
             Dictionary<ushort, Register> Result = new Dictionary<ushort, Register>();
             foreach (Parameter parameter in arg.Values.Cast<Parameter>()) {
                 // A single-register parameter whose address is already taken shares that register
-                // and is skipped; a multi-register parameter is always added, so any overlap makes
-                // Add throw, which is logged with the name and address and rethrown.
+                // and is skipped; a multi-register parameter is always added, skipping addresses
+                // already taken. An Add error is logged with the name and address and rethrown.
                 if (!Result.ContainsKey(parameter.Address) || parameter.Length > 1) {
                     for (var i = 0; i < parameter.Length; i++) {
+                        if (Result.ContainsKey(Convert.ToUInt16(parameter.Address + i))) continue;
                         try {
                             Result.Add(Convert.ToUInt16(parameter.Address + i), new Register() {
                                 Address = Convert.ToUInt16(parameter.Address + i),
@@ -413,11 +413,12 @@ namespace it.dratefen.rnet.automodel.Controls {
             Dictionary<UInt16, Register> Registers = new Dictionary<ushort, Register>();
             foreach (IParameter parameter in parameters.Values) {
                 Parameter Pa = (Parameter) parameter;
-                // A register already present is added again only when Pa.Length > 1;
-                // Dictionary.Add then throws on the repeated key, so two multi-register parameters
-                // that overlap stop the whole write before any register reaches the device.
+                // A register already present is expanded again only when Pa.Length > 1, and
+                // then the addresses already present are skipped, so overlapping parameters
+                // share their registers.
                 if (!Registers.ContainsKey(Pa.Address) || (Registers.ContainsKey(Pa.Address) && Pa.Length > 1)) {
                     for (var i = 0; i < Pa.Length; i++) {
+                        if (Registers.ContainsKey(Convert.ToUInt16(Pa.Address + i))) continue;
                         Registers.Add(Convert.ToUInt16(Pa.Address + i), new Register() {
                             Address = Convert.ToUInt16(Pa.Address + i),
                             ReadOnly = Pa.Readonly
@@ -428,9 +429,11 @@ namespace it.dratefen.rnet.automodel.Controls {
             }
 
             // The model code check runs after the registers are built but before the port is
-            // opened, so a mismatch leaves Ready unchanged, raises no Ready event and writes
-            // nothing.
-            if (!ModelCodeCheck()) return;
+            // opened, so a mismatch clears Ready, raises no Ready event and writes nothing.
+            if (!ModelCodeCheck()) {
+                Ready = false;
+                return;
+            }
 
             try{
                 if (!this.Adapter.Connected()) this.Adapter.Open();

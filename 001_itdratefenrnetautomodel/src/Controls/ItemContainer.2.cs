@@ -16,8 +16,8 @@ namespace it.dratefen.rnet.automodel.Controls
 
     /// <summary>
     /// Wraps one form field, or a group header when built from a name alone. In the group case
-    /// configuration and Value stay null, so only IsGroup, Id, Type and group(...) can be used on
-    /// it.
+    /// configuration and Value stay null, so only IsGroup, Id, Type, contain(...) and group(...)
+    /// can be used on it.
     /// </summary>
     public class ItemContainer : UserControl
     {
@@ -164,15 +164,15 @@ namespace it.dratefen.rnet.automodel.Controls
         }
         /// <summary>
         /// An empty needle matches every field. Otherwise both the raw description key and its
-        /// translation are searched, and a field with no description never matches.
+        /// translation are searched, and a header or a field with no description never matches.
         /// </summary>
         public bool contain(string needle)
         {
-            if (String.IsNullOrEmpty(needle) || (configuration.description != null && configuration.description.Contains(needle)))
+            if (String.IsNullOrEmpty(needle) || (configuration?.description != null && configuration.description.Contains(needle)))
             {
                 return true;
             }
-            if (configuration.description != null && manager.LanguageManager.L(configuration.description).Contains(needle))
+            if (configuration?.description != null && manager.LanguageManager.L(configuration.description).Contains(needle))
             {
                 return true;
             }

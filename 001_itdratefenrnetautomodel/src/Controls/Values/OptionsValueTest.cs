@@ -58,7 +58,7 @@ namespace it.dratefen.rnet.automodel.Controls.Values
             // The "default" option is the key, not an index.
             hiddenValue = IntOption("default", 0);
             select.Text = EnumOption(hiddenValue);
-            GridApply(0, 1);
+            GridApply(this.Row, this.Column);
 
             return value;
         }

@@ -51,8 +51,7 @@ namespace it.dratefen.rnet.automodel.Controls.Values
                 IsReadOnly = true
             };
 
-            // Fixed at row 0, column 1; the Row and Column properties are not used here.
-            GridApply(0, 1);
+            GridApply(this.Row, this.Column);
 
             return value;
         }

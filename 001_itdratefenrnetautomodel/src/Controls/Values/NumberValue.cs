@@ -64,14 +64,14 @@ namespace it.dratefen.rnet.automodel.Controls.Values
 
         /// <summary>
         /// Both bounds must be given to override; with either empty the type defaults apply again.
-        /// Overrides are parsed with the current culture.
+        /// Overrides are parsed with the invariant culture.
         /// </summary>
         public void SetRange(string newMin = "", string newMax = "")
         { 
             if (!string.IsNullOrEmpty(newMin) && !string.IsNullOrEmpty(newMax))
             {
-                Min = Convert.ToDouble(newMin);
-                Max = Convert.ToDouble(newMax);
+                Min = Convert.ToDouble(newMin, System.Globalization.CultureInfo.InvariantCulture);
+                Max = Convert.ToDouble(newMax, System.Globalization.CultureInfo.InvariantCulture);
                 return;
             }
 

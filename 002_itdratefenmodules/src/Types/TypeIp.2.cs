@@ -68,6 +68,7 @@ namespace it.dratefen.modules.Types
                 // A value without any dot, including the empty default, leaves the registers
                 // untouched.
                 if (data.Length == 1) { return registers; }
+                if (this.Inverted) { Array.Reverse(data); }
                
                 // Packed mode reads data[0..3], so the value needs at least four octets; each must
                 // parse as a byte.
@@ -81,8 +82,7 @@ namespace it.dratefen.modules.Types
                     return registers;
                 }
 
-                // Unpacked mode writes as many registers as there are dot-separated parts and
-                // ignores Inverted.
+                // Unpacked mode writes as many registers as there are dot-separated parts.
                 for (ushort i = 0; i < data.Length; i++)
                 {
                     registers[((ushort)(this.Address + i))].Value = Convert.ToUInt16(data[i]);

@@ -481,7 +481,7 @@ namespace it.dratefen.modules.modbus
 
 
         /// <summary>
-        /// A read-only register is skipped only when it starts a candidate block.
+        /// A read-only register is skipped, and a block containing one is not written as a block.
         /// </summary>
         public void WriteRegisters(Dictionary<ushort, Register> addresses, ushort wBlock)
         {
@@ -520,7 +520,7 @@ namespace it.dratefen.modules.modbus
                     ushort[] aKeys = addresses.Keys.ToArray<ushort>();
                     ushort[] aBlock = Enumerable.Range(address, wBlock).Select(x => (ushort)x).ToArray();
 
-                    if (aKeys.Intersect(aBlock).ToList().Count == wBlock)
+                    if (aKeys.Skip(index).Take(wBlock).SequenceEqual(aBlock) && aBlock.All(a => !addresses[a].ReadOnly))
                     {
 
                         // WRITE WBLOCK
@@ -532,7 +532,7 @@ namespace it.dratefen.modules.modbus
                         for (int i = 0; i < wBlock; i++)
                         {
 
-                            // Unreachable once the intersect check passes, since every address in
+                            // Unreachable once the block check passes, since every address in
                             // the block is a key.
                             if (!addresses.ContainsKey((ushort)(address + i)))
                             {

@@ -13,8 +13,8 @@ namespace it.dratefen.controls.wpf.R16DI8DO
         public bool Enabled { get; set; }
         public string IP { get; set; }
         /// <summary>
-        /// Starts with the loopback address only. UpdateAvailabeIP refills the same list, so the
-        /// bound reference never changes.
+        /// Starts with the loopback address only. UpdateAvailabeIP replaces the list with a new
+        /// instance, so bindings see a changed reference.
         /// </summary>
         private List<string> _available = new List<string>() { "127.0.0.1" };
         public event PropertyChangedEventHandler PropertyChanged;
@@ -39,8 +39,7 @@ namespace it.dratefen.controls.wpf.R16DI8DO
         }
         public void UpdateAvailabeIP(List<string> list)
         {
-            _available.Clear();
-            _available.AddRange(list);
+            _available = new List<string>(list);
             RaiseEvent("AvailableIP");
         }
     }

@@ -16,15 +16,14 @@ namespace it.dratefen.rnet.contracts.Configuration
         }
 
         /// <summary>
-        /// This is the same instance as the internal list. Passing it to UpdateAvailabeIP empties
-        /// it, since it is cleared first.
+        /// This is the same instance as the internal list until UpdateAvailabeIP replaces it with
+        /// a new one.
         /// </summary>
         public List<string> AvailableIP => _available;
 
         public void UpdateAvailabeIP(List<string> list)
         {
-            _available.Clear();
-            _available.AddRange(list);
+            _available = new List<string>(list);
 
             RaiseEvent("AvailableIP");
         }

@@ -82,7 +82,7 @@ namespace it.dratefen.controls.wpf.R16DI8DO
             }
             private void Tick()
             {
-                // busy is cleared as soon as the read task is started, not when the task finishes.
+                // busy is cleared when the read task finishes.
                 if (busy) return;
                 try
                 {
@@ -108,7 +108,12 @@ namespace it.dratefen.controls.wpf.R16DI8DO
                                 Status = e2.Message;
                                 Raise("Status");
                             }
+                            finally
+                            {
+                                busy = false;
+                            }
                         });
+                        return;
                     }
                 }
                 catch (Exception e1)

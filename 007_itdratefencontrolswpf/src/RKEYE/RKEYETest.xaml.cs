@@ -129,8 +129,7 @@ namespace it.dratefen.controls.wpf.RKEYE
 
             private void Tick()
             {
-                // busy covers only the synchronous part. It is cleared once the background read is
-                // queued, not when the read ends.
+                // busy covers the whole read. It is cleared when the background read ends.
                 if (busy) return;
 
                 try
@@ -169,7 +168,9 @@ namespace it.dratefen.controls.wpf.RKEYE
                             if (!running) Status = "Stopped";
                             Raise("Status");
                             Raise("StatusString");
+                            busy = false;
                         });
+                        return;
                     }
                 }
                 catch (Exception ex)

@@ -61,8 +61,7 @@ namespace it.dratefen.controls.wpf.RKEYHW3
 
             private void Tick()
             {
-                // busy only covers dispatching the read, not the background read itself, because
-                // it is cleared as soon as the task has been queued.
+                // busy covers the background read too; it is cleared when the read has finished.
                 if (busy) return;
                 try
                 {
@@ -103,7 +102,9 @@ namespace it.dratefen.controls.wpf.RKEYHW3
                                 Status = "Stopped";
                             Raise(nameof(Status));
                             Raise(nameof(StatusString));
+                            busy = false;
                         });
+                        return;
                     }
                 }
                 catch(Exception ex)

@@ -81,9 +81,8 @@ namespace it.dratefen.controls.wpf.ZKEY2ETH
 
             private void Tick()
             {
-                // The busy flag only covers starting the task, since it is cleared before the
-                // background read finishes. A tick can therefore start a new read while the
-                // previous one is still going.
+                // The busy flag covers the background read too, since it is cleared when the read
+                // finishes. A tick therefore starts no new read while the previous one is going.
                 if (busy)
                     return;
                 try
@@ -120,7 +119,9 @@ namespace it.dratefen.controls.wpf.ZKEY2ETH
                                 Status = "Stopped";
                             Raise("Status");
                             Raise("StatusString");
+                            busy = false;
                         });
+                        return;
                     }
                 }
                 catch (Exception ex)

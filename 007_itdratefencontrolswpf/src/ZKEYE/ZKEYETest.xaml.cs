@@ -87,8 +87,8 @@ namespace it.dratefen.controls.wpf.ZKEYE
 
             void Tick()
             {
-                // This guard only blocks re-entry while the read is being scheduled. busy is
-                // cleared before the background read finishes.
+                // This guard blocks re-entry until the background read has finished, when busy is
+                // cleared.
                 if (busy)
                     return;
                 try
@@ -125,8 +125,10 @@ namespace it.dratefen.controls.wpf.ZKEYE
                                 // pressed during the read replaces "Idle" with "Stopped".
                                 if(!running) { Status = "Stopped"; }
                                 Raise("Status"); Raise("StatusString");
+                                busy = false;
                             }
                         );
+                        return;
                     }
                 }
                 catch (Exception ex)

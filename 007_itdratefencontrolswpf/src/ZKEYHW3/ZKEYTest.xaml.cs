@@ -93,8 +93,8 @@ namespace it.dratefen.controls.wpf.ZKEYHW3
 
             private void Tick()
             {
-                // Guards against re-entry on the UI thread. It is cleared as soon as the task is
-                // queued, so it does not cover the background read itself.
+                // Guards against re-entry on the UI thread. It is cleared when the task has
+                // finished, so it covers the background read itself.
                 if (busy) return;
 
                 try
@@ -131,7 +131,9 @@ namespace it.dratefen.controls.wpf.ZKEYHW3
                             if (!running) Status = "Stopped";
                             Raise("Status");
                             Raise("StatusString");
+                            busy = false;
                         });
+                        return;
                     }
                 }
                 catch (Exception e)

@@ -50,8 +50,8 @@ namespace it.dratefen.controls.wpf.ZKEYPHW3
             }
 
             /// <summary>
-            /// busy is cleared as soon as the read is handed to Task.Run. It therefore blocks
-            /// re-entry only during this method, not while the read itself runs.
+            /// busy is cleared when the read handed to Task.Run has finished. It therefore blocks
+            /// re-entry while the read itself runs.
             /// </summary>
             private void Tick()
             {
@@ -94,7 +94,9 @@ namespace it.dratefen.controls.wpf.ZKEYPHW3
                             }
                             Raise("Status");
                             Raise("StatusString");
+                            busy = false;
                         });
+                        return;
                     }
 
                 }

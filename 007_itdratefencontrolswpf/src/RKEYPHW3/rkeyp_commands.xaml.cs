@@ -426,8 +426,11 @@ namespace it.dratefen.controls.wpf.RKEYPHW3
                 return;
             }
 
-            // Convert.ToUInt16 throws on text that is not a number or is outside 0 to 65535.
-            command.Rs485RegAddr = Convert.ToUInt16(textBox.Text);
+            // Text that is not a number or is outside 0 to 65535 is ignored.
+            ushort rs485RegAddr;
+            if (!ushort.TryParse(textBox.Text, out rs485RegAddr))
+                return;
+            command.Rs485RegAddr = rs485RegAddr;
             command.Modified();
         }
 
@@ -465,8 +468,11 @@ namespace it.dratefen.controls.wpf.RKEYPHW3
                 return;
             }
 
-            // Convert.ToByte accepts only 0 to 255 and throws on any other text.
-            command.Rs485Addr = Convert.ToByte(textBox.Text);
+            // Only 0 to 255 is accepted; any other text is ignored.
+            byte rs485Addr;
+            if (!byte.TryParse(textBox.Text, out rs485Addr))
+                return;
+            command.Rs485Addr = rs485Addr;
             command.Modified();
         }
 
@@ -485,7 +491,10 @@ namespace it.dratefen.controls.wpf.RKEYPHW3
                 return;
             }
 
-            command.AgentMasterMbNr = Convert.ToUInt16(textBox.Text);
+            ushort agentMasterMbNr;
+            if (!ushort.TryParse(textBox.Text, out agentMasterMbNr))
+                return;
+            command.AgentMasterMbNr = agentMasterMbNr;
             command.Modified();
         }
 

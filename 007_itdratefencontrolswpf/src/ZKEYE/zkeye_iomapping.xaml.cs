@@ -41,11 +41,14 @@ namespace it.dratefen.controls.wpf.ZKEYE
 
         private void IOMappingGrid_PreviewKeyDown(object sender, KeyEventArgs e)
         {
-            // Delete asks for confirmation first and only acts when at least one row is selected;
-            // answering No leaves the grid unchanged.
-            if (e.Key == Key.Delete && IOMappingGrid.SelectedItems.Count > 0 &&
-                MessageBox.Show(i18n.get("RemoveCommandConfirm"), i18n.get("RemoveCommand"), MessageBoxButton.YesNo) == MessageBoxResult.Yes)
-                VM.RemoveCommands(IOMappingGrid.SelectedItems);
+            // Delete asks for confirmation first and only acts when at least one row is selected
+            // and no cell text is being edited; answering No leaves the grid unchanged.
+            if (e.Key == Key.Delete && IOMappingGrid.SelectedItems.Count > 0 && !(e.OriginalSource is TextBox))
+            {
+                e.Handled = true;
+                if (MessageBox.Show(i18n.get("RemoveCommandConfirm"), i18n.get("RemoveCommand"), MessageBoxButton.YesNo) == MessageBoxResult.Yes)
+                    VM.RemoveCommands(IOMappingGrid.SelectedItems);
+            }
         }
         private void IOMappingGrid_LoadingRow(object sender, DataGridRowEventArgs e)
         {

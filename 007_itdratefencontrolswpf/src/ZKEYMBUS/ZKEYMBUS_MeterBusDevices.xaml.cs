@@ -144,9 +144,10 @@ namespace it.dratefen.controls.wpf.ZKEYMBUS
         /// </summary>
         private void DevsGrid_PreviewKeyDown(object sender, KeyEventArgs e)
         {
-            if (e.Key == Key.Delete)
+            if (e.Key == Key.Delete && !(e.OriginalSource is TextBox))
             {
                 if (DevsGrid.SelectedItems.Count == 0) return;
+                e.Handled = true;
                 var result = MessageBox.Show(i18n.get("RemoveDevConfirm"), i18n.get("RemoveDev"), MessageBoxButton.YesNo);
                 if (result == MessageBoxResult.Yes)
                     VM.RemoveDevs(DevsGrid.SelectedItems);

@@ -1326,9 +1326,9 @@ namespace it.dratefen.controls.wpf.RKEYMBUS {
 
         public bool IsGatewayAddressAvailable(string strAddr, TARGET_MODBUS_REQUEST_TYPE regType = TARGET_MODBUS_REQUEST_TYPE.INPUT_REGISTER) {
             if (string.IsNullOrEmpty(strAddr)) return false;
-            // Throws FormatException on non-digits and OverflowException above 65535; neither is
-            // caught here.
-            ushort addr = Convert.ToUInt16(strAddr);
+            // Non-digits and values above 65535 count as not available.
+            ushort addr;
+            if (!ushort.TryParse(strAddr, out addr)) return false;
             List<ushort> addrListFull = new List<ushort>();
             List<RKEYMBUSTag> ltag = new List<RKEYMBUSTag>(Tags).FindAll(t => t.TcpMbType == regType);
 

@@ -1433,7 +1433,11 @@ namespace it.dratefen.controls.wpf.ZKEYMBUS
                 return false;
             }
 
-            ushort addr = Convert.ToUInt16(strAddr);
+            ushort addr;
+            if (!ushort.TryParse(strAddr, out addr))
+            {
+                return false;
+            }
 
             /*
              Lista di tag dello stesso mbType

@@ -32,11 +32,12 @@ namespace it.dratefen.controls.wpf.RKEYE.Test
             TextBox value = sender as TextBox;
             if (!(string.IsNullOrEmpty(value.Text)))
             {
-                // In decimal mode int.Parse throws on non-numeric or overflowing text.
-                int dataInt = VM.IsHexFormat ? VM.FromHexToDec(value.Text) : int.Parse(value.Text);
-                if (!VM.IsInsideByteLimits(dataInt))
+                // In decimal mode non-numeric or overflowing text gives no value.
+                int parsed;
+                int? dataInt = VM.IsHexFormat ? VM.FromHexToDec(value.Text) : (int.TryParse(value.Text, out parsed) ? parsed : (int?)null);
+                if (!dataInt.HasValue || !VM.IsInsideByteLimits(dataInt.Value))
                 {
-                    // An out-of-range value is reset to zero in the current display format.
+                    // A missing or out-of-range value is reset to zero in the current display format.
                     value.Text = VM.IsHexFormat ? "0x00" : "0";
                 }
             }

@@ -314,15 +314,15 @@ namespace it.dratefen.controls.wpf.RKEYE
             ReadSingleParam("FW_REVISION");
             RaiseEvent("Version");
 
-            // Picks the highest known firmware entry not above the device revision. An empty
-            // Version (revision 0) makes Convert.ToInt16 throw.
-            CurrFwVersion = FwVersions.Where(item => item.Id <= Convert.ToInt16(this.Version)).Last();
+            // Picks the highest known firmware entry not above the device revision; revision 0
+            // picks the "----" entry.
+            CurrFwVersion = FwVersions.Where(item => item.Id <= Convert.ToInt16(this.FW_REVISION)).Last();
         }
 
         public void ReadData(WriteMode mode = WriteMode.Parameters)
         {
             Read(mode, RKEYE_RW_ADDRESS_BLOCK_SIZE);
-            CurrFwVersion = FwVersions.Where(item => item.Id <= Convert.ToInt16(this.Version)).Last();
+            CurrFwVersion = FwVersions.Where(item => item.Id <= Convert.ToInt16(this.FW_REVISION)).Last();
 
             RaiseEvents();
             CommandsToView();

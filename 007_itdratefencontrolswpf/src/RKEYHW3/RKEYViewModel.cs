@@ -294,16 +294,16 @@ namespace it.dratefen.controls.wpf.RKEYHW3
         {
             ReadSingleParam("FW_REVISION");
             RaiseEvent("Version");
-            // Picks the highest listed firmware not above the device revision. Convert.ToInt16
-            // throws when Version is empty, which happens when the revision is 0.
-            CurrFwVersion = FwVersions.Where(item => item.Id <= Convert.ToInt16(Version)).Last();
+            // Picks the highest listed firmware not above the device revision; revision 0 picks
+            // the "----" entry.
+            CurrFwVersion = FwVersions.Where(item => item.Id <= Convert.ToInt16(FW_REVISION)).Last();
         }
 
         //base methods
         public void ReadData(WriteMode mode = WriteMode.Parameters)
         {
             Read(mode, RKEY_READ_ADDRESS_BLOCK_SIZE);
-            CurrFwVersion = FwVersions.Where(item => item.Id <= Convert.ToInt16(Version)).Last();
+            CurrFwVersion = FwVersions.Where(item => item.Id <= Convert.ToInt16(FW_REVISION)).Last();
 
             RaiseEvents();
             CommandsToView();

@@ -329,7 +329,7 @@ namespace it.dratefen.controls.wpf.ZKEY2ETH
 
             // Selects the highest known firmware entry not above the device's revision. For
             // example, revision 230 selects 228.
-            CurrFwVersion = FwVersions.Where(item => item.Id <= Convert.ToInt16(Version)).Last();
+            CurrFwVersion = FwVersions.Where(item => item.Id <= Convert.ToInt16(FW_REVISION)).Last();
         }
 
         /*
@@ -342,7 +342,7 @@ namespace it.dratefen.controls.wpf.ZKEY2ETH
             Read(mode, 16);
 
             // Same selection as in ReadFwVersion, applied after a full read.
-            CurrFwVersion = FwVersions.Where(item => item.Id <= Convert.ToInt16(Version)).Last();
+            CurrFwVersion = FwVersions.Where(item => item.Id <= Convert.ToInt16(FW_REVISION)).Last();
 
             RaiseEvents();
 

@@ -200,7 +200,7 @@ namespace it.dratefen.controls.wpf.RKEYE
             { 0, "CUSTOM" },
             { 43, "R16DI8DO" },
             { 44, "R203" },
-            { 45, "R-GWR" },
+            { 45, "RGWR" },
             { 16, "S203T" },
             { 17, "S203TA" },
             { 21, "S203TA/RC-D" },
@@ -354,6 +354,7 @@ namespace it.dratefen.controls.wpf.RKEYE
                         Write(mode, RKEYE_ETHIP_RW_ADDRESS_BLOCK_SIZE);
                     }).ContinueWith(t =>
                     {
+                        if (t.IsFaulted) Logs.Error(string.Format("EtherNet/IP write failed: {0}", t.Exception.GetBaseException().Message));
                         WriteEthernetIpRunningStatus = false;
                         RaiseEvent("WriteEthernetIpRunningStatus");
                     });
@@ -663,7 +664,7 @@ namespace it.dratefen.controls.wpf.RKEYE
             AGENT_MASTER_COMMAND tACmd = tcommand == null ? AGENT_MASTER_COMMAND.READ_COILS : tcommand.AgentMasterCommand;
 
             //  IdOrig automatico: progressivo a partire dall'ultimo comando
-            int IdOrig = Commands.Count > 0 ? Commands.Last().IdOrig + 1 : 0;
+            int IdOrig = Commands.Count > 0 ? Commands.Max(c => c.IdOrig) + 1 : 0;
             ushort newAddr = GetNewAvailableTargetAddress(tcommand);
             RKEYECommand c = new RKEYECommand(IdOrig) { Name = $"COMMAND{(keepNames ? "" : "_" + IdOrig)}",
                                                         AgentMasterCommand = tACmd,
@@ -1294,9 +1295,9 @@ namespace it.dratefen.controls.wpf.RKEYE
                     // Only the text field for the current format is parsed, so edits made in the
                     // other format's column are ignored.
                     string parsableString = IsHexFormat ? row.EthIpRowHexString[i].Replace("0x", "") : row.EthIpRowString[i];
-                    // In decimal mode Int32.Parse throws on empty or non-numeric text before the
-                    // range check is reached.
-                    int parsedString = IsHexFormat ? FromHexToDec(parsableString) : Int32.Parse(parsableString);
+                    // In decimal mode empty or non-numeric text, such as the "-" placeholder,
+                    // gives 0.
+                    int parsedString = IsHexFormat ? FromHexToDec(parsableString) : (IsInsideByteLimits(parsableString) ? Int32.Parse(parsableString) : 0);
 
                     // Values that fail the range check are stored as 0 rather than rejected.
                     row.EthIpRow[i] = 0;
@@ -1362,7 +1363,7 @@ namespace it.dratefen.controls.wpf.RKEYE
                     // Same parsing as for the read memory, applied to the write area and written
                     // under the PFWRITE_ keys.
                     string parsableString = IsHexFormat ? row.EthIpRowHexString[i].Replace("0x", "") : row.EthIpRowString[i];
-                    int parsedString = IsHexFormat ? FromHexToDec(parsableString) : Int32.Parse(parsableString);
+                    int parsedString = IsHexFormat ? FromHexToDec(parsableString) : (IsInsideByteLimits(parsableString) ? Int32.Parse(parsableString) : 0);
 
                     row.EthIpRow[i] = 0;
                     //  Controllo se la stringa è un numero intero (decimale o esadecimale)

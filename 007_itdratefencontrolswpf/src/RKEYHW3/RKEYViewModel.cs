@@ -721,9 +721,8 @@ namespace it.dratefen.controls.wpf.RKEYHW3
         public void AddCommand(RKEYCommand tcommand = null, bool keepNames = false)
         {
             var cmdType = (tcommand == null) ? AGENT_MASTER_COMMAND.READ_COILS : tcommand.AgentMasterCommand;
-            // The new id is one past the last row's id, not the largest id, so reordering rows can
-            // produce duplicate ids.
-            var id = (Commands.Count > 0) ? Commands.Last().IdOrig + 1 : 0;
+            // The new id is one past the largest id, so it stays unique after rows are reordered.
+            var id = (Commands.Count > 0) ? Commands.Max(c => c.IdOrig) + 1 : 0;
             var addr = GetNewAvailableTargetAddress(tcommand);
 
             var command = new RKEYCommand(id)
@@ -1159,10 +1158,10 @@ namespace it.dratefen.controls.wpf.RKEYHW3
                     // format, not from MbRow. Switching format between editing and writing makes
                     // the other text column the source.
                     var thisModbusMemoryString = ((IsHexFormat) ? mbMemoryRow.MbRowHexString[i].Replace("0x", "") : mbMemoryRow.MbRowString[i]);
-                    // In decimal mode int.Parse throws on text that is not a number, including the
-                    // "-" placeholder of cells past the 512-byte limit. In hex mode bad text
-                    // becomes 0 through FromHexToDec.
-                    var thisModbusMemoryDecimalVal = (IsHexFormat) ? FromHexToDec(thisModbusMemoryString) : int.Parse(thisModbusMemoryString);
+                    // In decimal mode text that is not a number, including the "-" placeholder of
+                    // cells past the 512-byte limit, gives 0. In hex mode bad text becomes 0
+                    // through FromHexToDec.
+                    var thisModbusMemoryDecimalVal = (IsHexFormat) ? FromHexToDec(thisModbusMemoryString) : (IsInsideByteLimits(thisModbusMemoryString) ? int.Parse(thisModbusMemoryString) : 0);
                     
                     // A value outside 0..255 is written as 0 rather than being truncated to a
                     // byte.
@@ -1221,7 +1220,7 @@ namespace it.dratefen.controls.wpf.RKEYHW3
                 for (int i = 0; i < mbMemoryRow.MbRow.Length; i++)
                 {
                     var thisModbusMemoryString = ((IsHexFormat) ? mbMemoryRow.MbRowHexString[i].Replace("0x", "") : mbMemoryRow.MbRowString[i]);
-                    var thisModbusMemoryDecimalVal = (IsHexFormat) ? FromHexToDec(thisModbusMemoryString) : int.Parse(thisModbusMemoryString);
+                    var thisModbusMemoryDecimalVal = (IsHexFormat) ? FromHexToDec(thisModbusMemoryString) : (IsInsideByteLimits(thisModbusMemoryString) ? int.Parse(thisModbusMemoryString) : 0);
                     mbMemoryRow.MbRow[i] = 0;
                     if (IsInsideByteLimits(thisModbusMemoryString, IsHexFormat))
                         mbMemoryRow.MbRow[i] = Convert.ToByte(thisModbusMemoryDecimalVal);

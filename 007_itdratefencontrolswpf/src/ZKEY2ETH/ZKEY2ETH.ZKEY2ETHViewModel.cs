@@ -388,6 +388,7 @@ namespace it.dratefen.controls.wpf.ZKEY2ETH
                     return;
                 }).ContinueWith(t =>
                 {
+                    if (t.IsFaulted) Logs.Error(string.Format("Modbus memory write failed: {0}", t.Exception.GetBaseException().Message));
                     WriteModbusRunningStatus = false;
                     RaiseEvent("WriteModbusRunningStatus");
                 });
@@ -896,7 +897,7 @@ namespace it.dratefen.controls.wpf.ZKEY2ETH
             AGENT_MASTER_COMMAND regType = tcommand == null ? AGENT_MASTER_COMMAND.READ_COILS : tcommand.AgentMasterCommand;
 
             // ID incremental
-            int CommandId = Commands.Count > 0 ? Commands.Last().IdOrig + 1 : 0;
+            int CommandId = Commands.Count > 0 ? Commands.Max(c => c.IdOrig) + 1 : 0;
             ushort Rs485RegAddr = GetNewAvailableTargetAddress(tcommand);
 
             // Defaults use device 0 and its first resource. The register address is the next free
@@ -1415,7 +1416,7 @@ namespace it.dratefen.controls.wpf.ZKEY2ETH
                     // In HEX view the "0x" prefix is removed before parsing, and in DEC view the
                     // decimal text is used.
                     string hexCell = IsHexFormat ? row.MbRowHexString[rowPosCnt].Replace("0x", "") : row.MbRowString[rowPosCnt];
-                    int value = IsHexFormat ? FromHexToDec(hexCell) : Int32.Parse(hexCell);
+                    int value = IsHexFormat ? FromHexToDec(hexCell) : (IsInsideByteLimits(hexCell) ? Int32.Parse(hexCell) : 0);
 
                     // A cell whose text is outside 0..255 is stored as 0.
                     row.MbRow[rowPosCnt] = 0;
@@ -1492,7 +1493,7 @@ namespace it.dratefen.controls.wpf.ZKEY2ETH
                 {
                     // Same conversion as the read table, applied to the write area.
                     string hexCell = IsHexFormat ? row.MbRowHexString[rowPosCnt].Replace("0x", "") : row.MbRowString[rowPosCnt];
-                    int value = IsHexFormat ? FromHexToDec(hexCell) : Int32.Parse(hexCell);
+                    int value = IsHexFormat ? FromHexToDec(hexCell) : (IsInsideByteLimits(hexCell) ? Int32.Parse(hexCell) : 0);
 
                     row.MbRow[rowPosCnt] = 0;
                     if (IsInsideByteLimits(hexCell, IsHexFormat))

@@ -77,7 +77,7 @@ namespace it.dratefen.controls.wpf.RKEYMBUS.AddDev
             int count = 0;
             try
             {
-                while (count < TIMEOUT)
+                while (count < TIMEOUT && (worker == null || !worker.CancellationPending))
                 {
                     string payload = client.Get("gscan", true);
                     Console.WriteLine(payload);
@@ -110,6 +110,8 @@ namespace it.dratefen.controls.wpf.RKEYMBUS.AddDev
 
         public void Close()
         {
+            worker.WorkerSupportsCancellation = true;
+            worker.CancelAsync();
             worker.Dispose();
         }
     }

@@ -268,9 +268,9 @@ namespace it.dratefen.controls.wpf.RKEYE
             password = VM.ZE_PARAM_WEBSRV_PSW;
             Ready = true;
 
-            // Convert.ToUInt16 throws on a non-numeric version and turns a null string into 0. A
-            // version above the maximum clears Ready after it was set.
-            if (Convert.ToUInt16(Version()) > VM.MaxAllowedFwVersion.Id)
+            // A non-numeric, empty or null version is not compared. A version above the maximum
+            // clears Ready after it was set.
+            if (UInt16.TryParse(Version(), out UInt16 fwVersion) && fwVersion > VM.MaxAllowedFwVersion.Id)
             {
                 MessageBox.Show(Localizer.T("Versione FW troppo alta per HW corrente"), Localizer.T("error").ToUpper());
                 Ready = false;

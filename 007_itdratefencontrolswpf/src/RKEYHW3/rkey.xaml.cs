@@ -201,9 +201,9 @@ namespace it.dratefen.controls.wpf.RKEYHW3
             
             Ready = true;
             
-            // Version must be a plain integer string here; anything else makes Convert throw.
+            // Only a Version that is a plain integer string is compared.
             // Firmware newer than this hardware allows marks the device not ready.
-            if (Convert.ToUInt16(VM.Version) > VM.MaxAllowedFwVersion.Id)
+            if (UInt16.TryParse(VM.Version, out UInt16 fwVersion) && fwVersion > VM.MaxAllowedFwVersion.Id)
             {
                 System.Windows.MessageBox.Show(L.T("Versione FW troppo alta per HW corrente"), L.T("error").ToUpper());
                 Ready = false;

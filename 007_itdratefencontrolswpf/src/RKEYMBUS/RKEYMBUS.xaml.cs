@@ -229,7 +229,7 @@ namespace it.dratefen.controls.wpf.RKEYMBUS
             Ready = VM.Ready;
 
             //Version > MaxAllowedFwVersion
-            if (Convert.ToUInt16(VM.Version) > VM.MaxAllowedFwVersion.Id)
+            if (UInt16.TryParse(VM.Version, out UInt16 fwVersion) && fwVersion > VM.MaxAllowedFwVersion.Id)
             {
                 MessageBox.Show(L.T("Versione FW troppo alta per HW corrente"), L.T("error").ToUpper());
                 Ready = false;

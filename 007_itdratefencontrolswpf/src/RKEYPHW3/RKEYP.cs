@@ -216,9 +216,9 @@ namespace it.dratefen.controls.wpf.RKEYPHW3
 
             Ready = true;
             // Ready is set first and cleared only on a too-new firmware. For example, a version of
-            // 120 against a maximum Id of 110 gives false. Convert throws if Version is not a
-            // number in 0..65535.
-            if(Convert.ToUInt16(VM.Version) > VM.MaxAllowedFwVersion.Id)
+            // 120 against a maximum Id of 110 gives false. A Version that is not a number in
+            // 0..65535 is not compared.
+            if(UInt16.TryParse(VM.Version, out UInt16 fwVersion) && fwVersion > VM.MaxAllowedFwVersion.Id)
             {
                 MessageBox.Show(L.T("Versione FW troppo alta per HW corrente"), L.T("error").ToUpper());
                 Ready = false;

@@ -274,14 +274,14 @@ namespace it.dratefen.controls.wpf.RKEYPHW3
 
         /// <summary>
         /// Ready becomes false when the device firmware is newer than the maximum allowed.
-        /// Convert.ToUInt16 throws if Version is empty or not numeric.
+        /// An empty or non-numeric Version is not compared.
         /// </summary>
         public bool ReadFromModbus()
         {
             VM.ReadData(WriteMode.Parameters);
             password = VM.ZE_PARAM_WEBSRV_PSW;
             Ready = true;
-            if (Convert.ToUInt16(VM.Version) > VM.MaxAllowedFwVersion.Id)
+            if (UInt16.TryParse(VM.Version, out UInt16 fwVersion) && fwVersion > VM.MaxAllowedFwVersion.Id)
             {
                 MessageBox.Show(Localizer.T("Versione FW troppo alta per HW corrente"), Localizer.T("error").ToUpper());
                 Ready = false;

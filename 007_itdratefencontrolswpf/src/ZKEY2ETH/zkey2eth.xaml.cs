@@ -234,9 +234,9 @@ namespace it.dratefen.controls.wpf.ZKEY2ETH
             Ready = true;
 
 
-            // Version must parse as a whole number to compare with the version Id; a dotted or
-            // empty string throws here.
-            if (Convert.ToUInt16(VM.Version) > VM.MaxAllowedFwVersion.Id)
+            // Only a Version that parses as a whole number is compared with the version Id; a
+            // dotted or empty string is skipped.
+            if (UInt16.TryParse(VM.Version, out UInt16 fwVersion) && fwVersion > VM.MaxAllowedFwVersion.Id)
             {
                 MessageBox.Show(L.T("Versione FW troppo alta per HW corrente"), L.T("error").ToUpper());
                 Ready = false;

@@ -237,8 +237,8 @@ namespace it.dratefen.controls.wpf.ZKEYE
             password = VM.ZE_PARAM_WEBSRV_PSW;
             Ready = true;
 
-            // Version must parse as an unsigned 16-bit number, otherwise Convert throws.
-            if (Convert.ToUInt16(VM.Version) > VM.MaxAllowedFwVersion.Id)
+            // Only a Version that parses as an unsigned 16-bit number is compared.
+            if (UInt16.TryParse(VM.Version, out UInt16 fwVersion) && fwVersion > VM.MaxAllowedFwVersion.Id)
             {
                 MessageBox.Show(L.T(@"Versione FW troppo alta per HW corrente"), L.T("error").ToUpper());
                 Ready = false;

@@ -209,8 +209,8 @@ namespace it.dratefen.controls.wpf.ZKEYHW3 {
             password = VM.ZE_PARAM_WEBSRV_PSW;
             Ready = true;
 
-            // Version must be a plain unsigned number; a non-numeric string makes Convert throw.
-            if(Convert.ToUInt16(VM.Version) > VM.MaxAllowedFwVersion.Id) {
+            // Only a Version that is a plain unsigned number is compared.
+            if(UInt16.TryParse(VM.Version, out UInt16 fwVersion) && fwVersion > VM.MaxAllowedFwVersion.Id) {
                 MessageBox.Show( it.dratefen.lang.L.T( "Versione FW troppo alta per HW corrente" ), it.dratefen.lang.L.T( "error" ).ToUpper() );
                 // A firmware newer than the hardware allows leaves the panel not Ready, even
                 // though the data was read.

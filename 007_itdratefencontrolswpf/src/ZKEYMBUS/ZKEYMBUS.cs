@@ -155,7 +155,7 @@ namespace it.dratefen.controls.wpf.ZKEYMBUS
             Ready = VM.Ready;
             
             // we need Firmware version to support target HW in order to get/set an allowed configuration
-            if (Convert.ToUInt16(VM.Version) > VM.MaxAllowedFwVersion.Id)
+            if (UInt16.TryParse(VM.Version, out UInt16 fwVersion) && fwVersion > VM.MaxAllowedFwVersion.Id)
             {
                 MessageBox.Show(L.T("Versione FW troppo alta per HW corrente"), L.T("error").ToUpper());
                 Ready = false;

@@ -318,9 +318,9 @@ namespace it.dratefen.controls.wpf.ZKEYPHW3
             password = VM.ZE_PARAM_WEBSRV_PSW;
             Ready = true;
 
-            // Convert.ToUInt16 throws if Version is not numeric. A version above the maximum
+            // A Version that is not numeric is not compared. A version above the maximum
             // supported by this hardware clears Ready.
-            if (Convert.ToUInt16(VM.Version) > VM.MaxAllowedFwVersion.Id)
+            if (UInt16.TryParse(VM.Version, out UInt16 fwVersion) && fwVersion > VM.MaxAllowedFwVersion.Id)
             {
                 MessageBox.Show(L.T("Versione FW troppo alta per HW corrente"), L.T("error").ToUpper());
                 Ready = false;

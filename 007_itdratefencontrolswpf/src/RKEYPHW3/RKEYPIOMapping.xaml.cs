@@ -119,7 +119,14 @@ namespace it.dratefen.controls.wpf.RKEYPHW3
             // An empty path means the dialog was cancelled and nothing is written.
             if (!string.IsNullOrEmpty(filepath))
             {
-                File.WriteAllText(filepath, settings);
+                try
+                {
+                    File.WriteAllText(filepath, settings);
+                }
+                catch (Exception ex)
+                {
+                    HelperDialog.ErrorDialog(ex.Message);
+                }
             }
         }
     }

@@ -106,7 +106,14 @@ namespace it.dratefen.controls.wpf.ZKEYE
             // the chosen path is overwritten.
             if (!String.IsNullOrEmpty(filepath))
             {
-                System.IO.File.WriteAllText(filepath, result);
+                try
+                {
+                    System.IO.File.WriteAllText(filepath, result);
+                }
+                catch (Exception ex)
+                {
+                    HelperDialog.ErrorDialog(ex.Message);
+                }
             }
         }
     }

@@ -44,6 +44,13 @@ namespace it.dratefen.tests
         }
 
         [Fact]
+        public void ADeviceWithoutRegistersGetsNone()
+        {
+            XmlDeviceParser devices = Parse("Database_dratefen.xml", Devices + "<DEVICE Name=\"IO\" Label=\"I/O\"></DEVICE></DEVICES>", () => new XmlDeviceParser());
+            Assert.Empty(devices.RegistryList[2]);
+        }
+
+        [Fact]
         public void BrokenCatalogsKeepOnlyWhatPrecedesTheFault()
         {
             // a second device of the same name stops the parse before its registers

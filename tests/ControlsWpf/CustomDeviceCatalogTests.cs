@@ -42,6 +42,22 @@ namespace it.dratefen.tests.ControlsWpf
         }
 
         [Fact]
+        public void ADeviceAddedAfterADeleteGetsAnUnusedId()
+        {
+            var vm = new it.dratefen.controls.wpf.Catalog.Ui.CustomModulesViewModel();
+            vm.Load(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName()));
+            vm.Add();
+            vm.Add();
+            vm.Add();
+            vm.Selected = vm.Devices[1];
+            vm.Delete();
+
+            vm.Add();
+
+            Assert.Equal(new byte[] { 101, 103, 104 }, vm.Devices.ConvertAll(d => d.DeviceId));
+        }
+
+        [Fact]
         public void MissingFileGivesAnEmptyCatalog()
         {
             Assert.Empty(new CustomDeviceParser(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).Load());

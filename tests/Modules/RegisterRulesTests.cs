@@ -105,6 +105,20 @@ namespace it.dratefen.tests
         }
 
         [Fact]
+        public void InvertedIpReadsBackAsWritten()
+        {
+            foreach (byte length in new byte[] { 2, 4 })
+            {
+                Dictionary<ushort, Register> regs = Regs(4);
+                TypeIp ip = new TypeIp { Address = 0, Length = length, Inverted = true };
+                ip.Write("10.1.2.254");
+                ip.WriteToRegisters(regs);
+                ip.ReadFromRegisters(regs);
+                Assert.Equal("10.1.2.254", ip.Read());
+            }
+        }
+
+        [Fact]
         public void SixteenBitValuesAboveSignedRange()
         {
             Dictionary<ushort, Register> regs = Regs(1);

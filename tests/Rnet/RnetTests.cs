@@ -176,5 +176,12 @@ namespace it.dratefen.tests
                 modbus.Stop();
             }
         }
+
+        [Fact]
+        public void ScannedVersionWithSuffixComparesItsFirmwareNumber()
+        {
+            // "11.58.6.REL-SG" carries firmware 58, as the catalog entry does.
+            Assert.True(ScanUtilities.IsFwVersionUpdated(new ScannedDevice { version = "11.58.6.REL-SG" }, new EasyApp { version = "58" }));
+        }
     }
 }

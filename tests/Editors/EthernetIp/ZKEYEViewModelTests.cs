@@ -92,6 +92,25 @@ namespace it.dratefen.tests.Editors
         }
 
         [Fact]
+        public void DeviceWithFirmwareRevisionZeroReadsWithoutAVersion()
+        {
+            var blank = new ModbusSlave(0xB1, 0);
+            ushort blankPort = (ushort)blank.StartTcp(0);
+            try
+            {
+                var vm = new ZKEYEViewModel(null);
+                vm.Adapter(new ModbusTCP("127.0.0.1", blankPort));
+                vm.ReadData(WriteMode.Parameters);
+                Assert.Equal("", vm.Version);
+                Assert.Equal(0, vm.CurrFwVersion.Id);
+            }
+            finally
+            {
+                blank.Stop();
+            }
+        }
+
+        [Fact]
         public void CommandsArePackedIntoTheReadAndWriteAreas()
         {
             var vm = new ZKEYEViewModel(null);

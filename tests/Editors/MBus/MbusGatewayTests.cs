@@ -123,6 +123,13 @@ namespace it.dratefen.tests.Editors
         }
 
         [Fact]
+        public void ATagAddressThatIsNoNumberIsNotAvailable()
+        {
+            Assert.False(new ZKEYMBUSViewModel(null).IsGatewayAddressAvailable("abc"));
+            Assert.False(new RKEYMBUSViewModel(null).IsGatewayAddressAvailable("abc"));
+        }
+
+        [Fact]
         public void WrongPasswordIsRefused()
         {
             ZKEYMBUSViewModel vm = Connect();

@@ -78,5 +78,37 @@ namespace it.dratefen.tests.Editors
             Assert.Equal("W", back.AgentDirection);
             Assert.Equal(12, back.ByteSizeProfinetArray);
         }
+
+        [Fact]
+        public void ADeviceReportingRevisionZeroIsReadWithTheFloorVersion()
+        {
+            var blank = new ModbusSlave(157, 0);
+            try
+            {
+                var vm = new RKEYPViewModel(null);
+                vm.Adapter(new ModbusTCP("127.0.0.1", (ushort)blank.StartTcp(0)));
+
+                vm.ReadData(WriteMode.Parameters);
+
+                Assert.Equal(0, vm.CurrFwVersion.Id);
+            }
+            finally { blank.Stop(); }
+        }
+
+        [Fact]
+        public void AReadAreaOfExactly128BytesTakesOneGsdmlSlot()
+        {
+            var vm = new RKEYPViewModel(null);
+            vm.AddCommand();
+            RKEYPCommand row = vm.Commands.Last();
+            row.TcpMbType = TARGET_MODBUS_REQUEST_TYPE.READ_HOLDING;
+            row.AgentMasterMbNr = 64;
+            row.AgentMasterMapAddr = 0;
+
+            string gsdml = vm.GenerateGSDML();
+
+            Assert.Contains("IDM_MODULE_1\"", gsdml);
+            Assert.DoesNotContain("IDM_MODULE_2\"", gsdml);
+        }
     }
 }

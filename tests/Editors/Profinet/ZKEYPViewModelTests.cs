@@ -91,6 +91,21 @@ namespace it.dratefen.tests.Editors
         }
 
         [Fact]
+        public void CommandAddedAfterAMoveGetsItsOwnIdAndRemovesOnlyItself()
+        {
+            var vm = new ZKEYPViewModel(null);
+            Add(vm, AGENT_MASTER_COMMAND.READ_COILS, 1, "A");
+            Add(vm, AGENT_MASTER_COMMAND.READ_COILS, 1, "B");
+            Add(vm, AGENT_MASTER_COMMAND.READ_COILS, 1, "C");
+            vm.MoveCommandRowUp(2);                                  // A, C, B
+            ZKEYPCommand added = Add(vm, AGENT_MASTER_COMMAND.READ_COILS, 1, "D");
+
+            vm.RemoveCommands(new[] { added });
+
+            Assert.Equal(new[] { "A", "C", "B" }, vm.Commands.Select(c => c.Name));
+        }
+
+        [Fact]
         public void GsdmlExportWritesTheSubmodulesOfTheMappedAreas()
         {
             var vm = new ZKEYPViewModel(null);
@@ -116,6 +131,18 @@ namespace it.dratefen.tests.Editors
             {
                 File.Delete(file);
             }
+        }
+
+        [Fact]
+        public void GsdmlExportOfAFullSubmoduleHasNoEmptyOne()
+        {
+            var vm = new ZKEYPViewModel(null);
+            Add(vm, AGENT_MASTER_COMMAND.READ_HOLDING_REGISTER, 64, "LEVELS");             // input: 128 bytes
+            vm.Apply();
+
+            XDocument gsdml = XDocument.Parse(vm.GenerateGSDML());
+            XNamespace ns = gsdml.Root.Name.Namespace;
+            Assert.Equal(new[] { "128" }, gsdml.Descendants(ns + "SubmoduleItem").Descendants(ns + "DataItem").Select(d => d.Attribute("Length").Value));
         }
     }
 }

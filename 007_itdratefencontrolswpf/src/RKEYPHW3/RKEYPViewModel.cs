@@ -133,8 +133,7 @@ namespace it.dratefen.controls.wpf.RKEYPHW3
         public readonly string CustomDeviceFilename = $"{Environment.GetFolderPath(Environment.SpecialFolder.Personal)}\\{"Dratefen\\CustomDeviceCatalog"}\\{"custom_devices.json"}";
         /// <summary>
         /// Catalog device name to the index the device stores. The two tables are not exact
-        /// inverses: "RGWR" here pairs with "R-GWR" in devWebToXml, and "ZDIN HW2" maps to 0, which
-        /// reads back as CUSTOM.
+        /// inverses: "ZDIN HW2" maps to 0, which reads back as CUSTOM.
         /// </summary>
         public readonly Dictionary<string, int> devXmlToWeb = new Dictionary<string, int>()
         {
@@ -196,7 +195,7 @@ namespace it.dratefen.controls.wpf.RKEYPHW3
             {0 , "CUSTOM" },
             {43 , "R16DI8DO" },
             {44 , "R203" },
-            {45 , "R-GWR" },
+            {45 , "RGWR" },
             {16,"S203T" },
             {17,"S203TA" },
             {21 , "S203TA/RC-D" },
@@ -352,6 +351,8 @@ namespace it.dratefen.controls.wpf.RKEYPHW3
                         this.Write(mode, RKEYP_PF_RW_ADDRESS_BLOCK_SIZE);
                     }).ContinueWith(t =>
                     {
+                        if (t.IsFaulted)
+                            Logs.Error(String.Format("Profinet write failed: {0}", t.Exception.GetBaseException().Message));
                         this.WriteProfinetRunningStatus = false;
                         this.RaiseEvent("WriteProfinetRunningStatus");
                     });
@@ -712,13 +713,13 @@ namespace it.dratefen.controls.wpf.RKEYPHW3
         }
 
         /// <summary>
-        /// The new id is the last command's IdOrig plus one, not the largest id in the table.
+        /// The new id is the largest IdOrig in the table plus one.
         /// </summary>
         public void AddCommand(RKEYPCommand tcommand = null, bool keepNames = false)
         {
             AGENT_MASTER_COMMAND amc = tcommand == null ? AGENT_MASTER_COMMAND.READ_DT : tcommand.AgentMasterCommand;
 
-            int newId = this.Commands.Count > 0 ? this.Commands.Last().IdOrig + 1 : 0;
+            int newId = this.Commands.Count > 0 ? this.Commands.Max(c => c.IdOrig) + 1 : 0;
             // With a template, this computed address is later replaced by the template's own
             // register address.
             var addr = GetNewAvailableTargetAddress(tcommand);
@@ -1387,7 +1388,11 @@ namespace it.dratefen.controls.wpf.RKEYPHW3
 
         public bool IsInsideByteLimits(string s, bool hex = false)
         {
-            // Text that does not parse throws instead of returning false.
+            // Decimal text that does not parse, such as the "-" placeholder, is outside the limits.
+            if (!hex && !int.TryParse(s, out _))
+            {
+                return false;
+            }
             int nValue = hex ? this.FromHexToDec(s) : int.Parse(s);
 
             if (!this.IsInsideByteLimits(nValue))
@@ -1466,7 +1471,7 @@ namespace it.dratefen.controls.wpf.RKEYPHW3
                         nval = row.PfRowString[i];
                     }
                     
-                    int nvald = this.IsHexFormat ? FromHexToDec(nval) : int.Parse(nval);
+                    int nvald = this.IsInsideByteLimits(nval, this.IsHexFormat) ? (this.IsHexFormat ? FromHexToDec(nval) : int.Parse(nval)) : 0;
 
                     row.PfRow[i] = 0;
                     if (this.IsInsideByteLimits(nval, this.IsHexFormat))
@@ -1532,7 +1537,7 @@ namespace it.dratefen.controls.wpf.RKEYPHW3
                         nval = row.PfRowString[i];
                     }
 
-                    int nvald = this.IsHexFormat ? FromHexToDec(nval) : int.Parse(nval);
+                    int nvald = this.IsInsideByteLimits(nval, this.IsHexFormat) ? (this.IsHexFormat ? FromHexToDec(nval) : int.Parse(nval)) : 0;
 
                     row.PfRow[i] = 0;
                     if (this.IsInsideByteLimits(nval, this.IsHexFormat))

@@ -102,8 +102,8 @@ namespace it.dratefen.controls.wpf.ZKEYMBUS.AddDev
                     List<ScannedDataPoint> dpList = parser.ParseDataPoints();
 
                     // Status 1 marks a finished scan; only then are results copied. A reply with
-                    // no device lines makes this index throw and ends polling through the catch.
-                    if (devStatusList[0].Status == 1)
+                    // no device lines is polled again.
+                    if (devStatusList.Count > 0 && devStatusList[0].Status == 1)
                     {
                         // New collections are assigned instead of filled, so bindings see them
                         // only when Complete raises the change events.

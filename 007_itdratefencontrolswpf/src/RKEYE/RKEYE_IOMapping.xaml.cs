@@ -115,7 +115,14 @@ namespace it.dratefen.controls.wpf.RKEYE
             // A cancelled dialog returns an empty path and nothing is written.
             if (!string.IsNullOrEmpty(folderPath))
             {
-                System.IO.File.WriteAllText(folderPath, eds_generated);
+                try
+                {
+                    System.IO.File.WriteAllText(folderPath, eds_generated);
+                }
+                catch (Exception ex)
+                {
+                    HelperDialog.ErrorDialog(ex.Message);
+                }
             }
 
         }

@@ -90,6 +90,7 @@ namespace it.dratefen.controls.wpf.RKEYHW3
             RKEYTag tag = (e.Source as ComboBox).DataContext as RKEYTag;
 
             DataGridCell cell = sender as DataGridCell;
+            if (tag == null || cell == null) return;
             if ((XmlRegistry)((ComboBox)(cell.Content)).SelectedItem == null) return;
 
             byte resId = ((XmlRegistry)((ComboBox)(cell.Content)).SelectedItem).RegistryId;
@@ -113,6 +114,7 @@ namespace it.dratefen.controls.wpf.RKEYHW3
             if (cell == null) return;
 
             // extract working connector
+            if ((cell.Content as ComboBox).SelectedItem == null) return;
             TARGET_CONNECTED_TO connId = (TARGET_CONNECTED_TO)(cell.Content as ComboBox).SelectedItem;
             tag.Rs485 = connId;
             // A tag is shared only on the internal-targets port, and only when VM.SharedPort1 is

@@ -24,7 +24,7 @@ namespace it.dratefen.rnet
             Workspace.Init();
 
             DataContext = ProjectService.Context.Project;
-            LogHost.Content = Controls.LogForm.Istance();
+            LogHost.Content = Controls.LogForm.Instance();
             // The editor of the selected device is shown beside the tree.
             ProjectService.Context.PropertyChanged += (sender, e) =>
             {

@@ -85,7 +85,7 @@ namespace it.dratefen.rnet
         {
             // Drivers are registered before the first Logs.Info, so the "INIT" entry already
             // reaches them.
-            Logs.Setup(new System.Collections.Generic.List<ILogDriver> { new DebugOutputDriver(), Controls.LogForm.Istance() }, true);
+            Logs.Setup(new System.Collections.Generic.List<ILogDriver> { new DebugOutputDriver(), Controls.LogForm.Instance() }, true);
             Logs.Info("INIT");
 
             HelperDialog.DialogTitle = "DRATEFEN Easy Setup 2";

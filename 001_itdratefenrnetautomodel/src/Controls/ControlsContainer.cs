@@ -722,24 +722,24 @@ namespace it.dratefen.rnet.automodel.Controls
                         // one source.
                         RelationType rel = i.type.ui_relations.Where(elem => elem.source == targetItemRelSource).Distinct().First();
 
-                        ItemContainer szr = container.Find(rel.source);
+                        ItemContainer sourceItem = container.Find(rel.source);
                         switch (rel.type)
                         {
                             //      SET RELATED VALUE
                             case RelationTypeEnum.value:
                                 if (i.type.ui_type != FieldTypeEnum.option_related)
                                     continue;
-                                c.SetRelatedValues(rel, szr.Value.Value());
+                                c.SetRelatedValues(rel, sourceItem.Value.Value());
                                 break;
 
                             //      SET VISIBILITY
                             case RelationTypeEnum.visibility:
-                                c.SetRelatedVisibility(rel, szr.Value.Value());
+                                c.SetRelatedVisibility(rel, sourceItem.Value.Value());
                                 break;
 
                             //      SET UNIT OF MEASURE
                             case RelationTypeEnum.um:
-                                c.SetRelatedUnitOfMeasure(rel, szr.Value.Value());
+                                c.SetRelatedUnitOfMeasure(rel, sourceItem.Value.Value());
                                 break;
 
                             //      SET RANGE
@@ -748,7 +748,7 @@ namespace it.dratefen.rnet.automodel.Controls
                                     continue;
                                 // ModelCode reads the device on each call when an Adapter is set,
                                 // so every range relation costs a connect, a read and a close.
-                                c.SetRelatedRange(rel, szr.Value.Value(), this.ModelCode);
+                                c.SetRelatedRange(rel, sourceItem.Value.Value(), this.ModelCode);
                                 break;
                         }
                     }

@@ -158,9 +158,9 @@ namespace it.dratefen.rnet.automodel.Controls
         public void addLastLogFeature()
         {
             if (!LastLog) return;
-            var thismy = new FeatureButtonTest("last_log", manager.LanguageManager.L("show_last_log"));
-            thismy.Click += LastLogFeature_Click;
-            panel.Children.Add(thismy);
+            var lastLogBtn = new FeatureButtonTest("last_log", manager.LanguageManager.L("show_last_log"));
+            lastLogBtn.Click += LastLogFeature_Click;
+            panel.Children.Add(lastLogBtn);
         }
         private void LastLogFeature_Click(object sender, RoutedEventArgs e)
         {
@@ -170,9 +170,9 @@ namespace it.dratefen.rnet.automodel.Controls
         public void addLogFolderFeature()
         {
             if (!LogFolder) return;
-            var thismy = new FeatureButtonTest("log_folder", manager.LanguageManager.L("show_log_folder"));
-            thismy.Click += LogFolderFeature_Click;
-            panel.Children.Add(thismy);
+            var logFolderBtn = new FeatureButtonTest("log_folder", manager.LanguageManager.L("show_log_folder"));
+            logFolderBtn.Click += LogFolderFeature_Click;
+            panel.Children.Add(logFolderBtn);
         }
         private void LogFolderFeature_Click(object sender, RoutedEventArgs e)
         {

@@ -145,9 +145,9 @@ namespace it.dratefen.rnet.automodel.Controls
                 return;
             }
 
-            FeatureButtonTest lastLogBtn = new FeatureButtonTest("log_folder", manager.LanguageManager.L("show_log_folder"));
-            lastLogBtn.Click += LogFolderFeature_Click;
-            panel.Children.Add(lastLogBtn);
+            FeatureButtonTest logFolderBtn = new FeatureButtonTest("log_folder", manager.LanguageManager.L("show_log_folder"));
+            logFolderBtn.Click += LogFolderFeature_Click;
+            panel.Children.Add(logFolderBtn);
         }
 
         /// <summary>

@@ -14,21 +14,21 @@ namespace it.dratefen.rnet.Controls
     /// </summary>
     public partial class LogForm : UserControl, ILogDriver
     {
-        private static LogForm _istance = null;
+        private static LogForm _instance = null;
 
         private readonly ObservableCollection<string> _lines = new ObservableCollection<string>();
 
         /// <summary>
         /// Created on the first call, which must come from the UI thread.
         /// </summary>
-        public static LogForm Istance()
+        public static LogForm Instance()
         {
-            if (_istance == null)
+            if (_instance == null)
             {
-                _istance = new LogForm();
+                _instance = new LogForm();
             }
 
-            return _istance;
+            return _instance;
         }
 
         public LogForm()

@@ -152,12 +152,12 @@ namespace it.dratefen.controls.wpf.RKEYE
 
             // Device ids are narrowed to a byte here. The same value then indexes RegistryList, so
             // that list must have an entry for every id the combo offers.
-            var XddDevId = (byte)dev.DeviceId;
+            var deviceId = (byte)dev.DeviceId;
             // Rebuilding the command's resource only when the device really changes keeps the
             // resource chosen for the current device when SelectionChanged fires again.
-            if (row.Rs485DeviceId == XddDevId) return;
-            row.Rs485DeviceId = XddDevId;
-            VM.UpdateCommandTargetResource(row, VM.devices.RegistryList[XddDevId]);
+            if (row.Rs485DeviceId == deviceId) return;
+            row.Rs485DeviceId = deviceId;
+            VM.UpdateCommandTargetResource(row, VM.devices.RegistryList[deviceId]);
         }
 
         private void DataGridTargetResourceColumn_SelectionChanged(object sender, SelectionChangedEventArgs e)

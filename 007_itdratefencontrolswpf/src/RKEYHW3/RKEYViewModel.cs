@@ -1237,7 +1237,7 @@ namespace it.dratefen.controls.wpf.RKEYHW3
         {
             // New records are appended to the entries already shown, so repeated reads build up
             // the log rather than replacing it.
-            var serialTrasferLogItems = new List<RS485LogItem>(SerialQueue);
+            var serialTransferLogItems = new List<RS485LogItem>(SerialQueue);
             byte[] _stm_dataContent = (byte[])GetProperty("STM_DATACONTENT");
 
             if (_stm_dataContent == null) return;
@@ -1297,10 +1297,10 @@ namespace it.dratefen.controls.wpf.RKEYHW3
                 var logItem = new RS485LogItem(timestamp, rs485dest, rs485datalen, rs485data);
                 if ((logItem != null) && (logItem.DataLength > 0))
                 {
-                    serialTrasferLogItems.Add(logItem);
+                    serialTransferLogItems.Add(logItem);
                     // The collection is rebuilt after each record so bindings see a new instance.
                     // Each record already shown is passed again when it is rebuilt.
-                    SerialQueue = new ObservableCollection<RS485LogItem>(serialTrasferLogItems);
+                    SerialQueue = new ObservableCollection<RS485LogItem>(serialTransferLogItems);
                     RaiseEventSerialTrafficMonitor();
                 }
             }

@@ -109,8 +109,8 @@ namespace it.dratefen.controls.wpf.ZKEYHW3
             if (tag == null || cell == null) return;
 
             var cmbres = cell.Content as ComboBox;
-            var selgreg = (XmlRegistry)cmbres.SelectedItem;
-            if (selgreg == null) return;
+            var selectedRegistry = (XmlRegistry)cmbres.SelectedItem;
+            if (selectedRegistry == null) return;
             byte SelGlobalResource = ((XmlRegistry)cmbres.SelectedItem).RegistryId;
 
             if (tag.Rs485ResourceId == SelGlobalResource) return;

@@ -14,8 +14,8 @@ namespace it.dratefen.rnet.contracts.Items
         /// </summary>
         public void RaiseEvents(params string[] names)
         {
-            foreach (var nam in names)
-                PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nam));
+            foreach (var name in names)
+                PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(name));
         }
     }
 }

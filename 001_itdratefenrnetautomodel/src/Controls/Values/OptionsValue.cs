@@ -112,11 +112,11 @@ namespace it.dratefen.rnet.automodel.Controls.Values
         /// </summary>
         public override void Set(object value)
         {
-            List<KeyValuePair<string, string>> intemsource = 
+            List<KeyValuePair<string, string>> matching = 
                 (((this.value as ComboBox)).ItemsSource).Cast<KeyValuePair<string, string>>().Where(i => i.Key.Equals(value.ToString())).ToList();
-            if (intemsource.Count > 0)
+            if (matching.Count > 0)
             {
-                ((this.value as ComboBox)).SelectedIndex = Convert.ToInt16(((this.value as ComboBox)).Items.IndexOf(intemsource.First()));
+                ((this.value as ComboBox)).SelectedIndex = Convert.ToInt16(((this.value as ComboBox)).Items.IndexOf(matching.First()));
                 return;
             }
             ((this.value as ComboBox)).SelectedIndex = IntOption("default", 0);

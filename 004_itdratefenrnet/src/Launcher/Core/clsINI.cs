@@ -12,13 +12,13 @@ namespace it.dratefen.rnet.Launcher.Core {
         /// order and with duplicates. A missing section or file gives an empty array.
         /// </summary>
         public static string[] INIRead(string INIpath, string SectionName) {
-            string[] dimensioneSpazio = { };
+            string[] chiavi = { };
             try {
                 string[] lines = File.ReadAllLines(INIpath);
                 bool trovata = false;  // trovato la sezione corretta, se non la trovo esco
-                int iESR = 0;
-                for (iESR = 0; iESR < lines.Length; iESR++) {
-                    string Temp = lines[iESR].Trim();
+                int iSezione = 0;
+                for (iSezione = 0; iSezione < lines.Length; iSezione++) {
+                    string Temp = lines[iSezione].Trim();
                     // The comment is cut before testing for '[', so "[Rete] ; note" still counts
                     // as a header.
                     if (Temp.IndexOf(";") != -1) Temp = Temp.Substring(0, Temp.IndexOf(";"));
@@ -28,29 +28,29 @@ namespace it.dratefen.rnet.Launcher.Core {
                         break;
                     }
                 }
-                for (int i = iESR + 1; i < lines.Length; i++) {
+                for (int i = iSezione + 1; i < lines.Length; i++) {
                     // verifica se la sezione è quella corretta
                     if (trovata) {
                         string Chiave = lines[i].Trim();
                         if (Chiave.IndexOf(";") != -1) Chiave = Chiave.Substring(0, Chiave.IndexOf(";"));
 
                         // verifica se si è arrivati alla sezione successiva
-                        if (Chiave.StartsWith("[")) return dimensioneSpazio;
+                        if (Chiave.StartsWith("[")) return chiavi;
                         if (Chiave.IndexOf("=") != -1) {
-                            string SeriachiverConf = getKey(Chiave); ;
+                            string nomeChiave = getKey(Chiave); ;
                             // The array grows by one slot per key. On a read error the keys
                             // gathered so far are returned.
-                            string[] mtChiaveArr = new string[dimensioneSpazio.Length + 1];
-                            Array.Copy(dimensioneSpazio, mtChiaveArr, dimensioneSpazio.Length);
-                            dimensioneSpazio = mtChiaveArr;
-                            dimensioneSpazio[dimensioneSpazio.Length - 1] = SeriachiverConf;
+                            string[] mtChiaveArr = new string[chiavi.Length + 1];
+                            Array.Copy(chiavi, mtChiaveArr, chiavi.Length);
+                            chiavi = mtChiaveArr;
+                            chiavi[chiavi.Length - 1] = nomeChiave;
                         }
                     }
                 }
-                return dimensioneSpazio;
+                return chiavi;
             } catch (Exception) {
                 // errore nelle operazione di lettura, in ogni caso si ritornano le chiavi lette finora
-                return dimensioneSpazio;
+                return chiavi;
             }
 
         }
@@ -139,10 +139,10 @@ namespace it.dratefen.rnet.Launcher.Core {
 
                 lines = System.IO.File.ReadAllLines(INIPath);
                 bool SectionFound = false;
-                int iESR = 0;
+                int iSezione = 0;
                 // Verifico se la entry è presente nella sezione desiderata
-                for (iESR = 0; iESR < lines.Length; iESR++) {
-                    String Temp = lines[iESR].Trim();
+                for (iSezione = 0; iSezione < lines.Length; iSezione++) {
+                    String Temp = lines[iSezione].Trim();
                     if (Temp.IndexOf(";") != -1) Temp = Temp.Substring(0, Temp.IndexOf(";"));
 
                     if (Temp.StartsWith("[") && getSezione(Temp).Equals(SectionName)) {
@@ -153,7 +153,7 @@ namespace it.dratefen.rnet.Launcher.Core {
 
                 if (SectionFound) {
                     // si cerca la chiave nella sezione.
-                    for (int i = iESR + 1; i < lines.Length; i++) {
+                    for (int i = iSezione + 1; i < lines.Length; i++) {
                         String Temp = lines[i].Trim();
                         if (Temp.IndexOf(";") != -1) Temp = Temp.Substring(0, Temp.IndexOf(";"));
 

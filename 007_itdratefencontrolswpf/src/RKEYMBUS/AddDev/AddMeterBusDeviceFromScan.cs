@@ -81,9 +81,9 @@ namespace it.dratefen.controls.wpf.RKEYMBUS.AddDev
                 {
                     string payload = client.Get("gscan", true);
                     Console.WriteLine(payload);
-                    AddMeterBusDeviceFromParser rrp = new AddMeterBusDeviceFromParser(payload);
-                    List<MeterbusDeviceData> devices = rrp.DeviceDataStatus();
-                    List<ScannedDataPoint> dataPoints = rrp.ParseDataPoints();
+                    AddMeterBusDeviceFromParser parser = new AddMeterBusDeviceFromParser(payload);
+                    List<MeterbusDeviceData> devices = parser.DeviceDataStatus();
+                    List<ScannedDataPoint> dataPoints = parser.ParseDataPoints();
                     // Status 1 marks a finished scan; the collections are replaced only then and
                     // are announced to the view in Complete, not here.
                     if (devices.Count > 0 && devices[0].Status == 1)

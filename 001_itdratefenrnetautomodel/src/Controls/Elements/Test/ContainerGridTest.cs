@@ -215,7 +215,7 @@ namespace it.dratefen.rnet.automodel.Controls.Elements.Test
 
         /// <summary>
         /// Each entry has the form key:label, for example "5:t5" becomes Key "5" shown as L("t5").
-        /// An entry without a colon makes splight[1] throw IndexOutOfRangeException, and text after
+        /// An entry without a colon makes parts[1] throw IndexOutOfRangeException, and text after
         /// a second colon is dropped.
         /// </summary>
         public void AddSampleTimes(
@@ -243,9 +243,9 @@ namespace it.dratefen.rnet.automodel.Controls.Elements.Test
                 new List<KeyValuePair<string, string>>();
             foreach (var time in sampleTimes)
             {
-                var splight = time.Split(':');
-                var timeKey = splight[0];
-                var timeValue = language.L(splight[1]);
+                var parts = time.Split(':');
+                var timeKey = parts[0];
+                var timeValue = language.L(parts[1]);
                 sampleTimeItems.Add(
                     new KeyValuePair<string, string>(
                         timeKey.Trim(),

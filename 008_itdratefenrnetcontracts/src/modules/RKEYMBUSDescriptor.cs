@@ -1,5 +1,5 @@
 using it.dratefen.rnet.contracts.Items;
-using IomonApiModules = it.dratefen.modules;
+using it.dratefen.modules;
 
 namespace it.dratefen.rnet.contracts.modules
 {
@@ -36,7 +36,7 @@ namespace it.dratefen.rnet.contracts.modules
         /// Returns "revision.release" when the high byte of register 0 equals SerialID; any other
         /// type code gives null.
         /// </summary>
-        public string Scan(IomonApiModules.IModbusAdapter adapter)
+        public string Scan(IModbusAdapter adapter)
         {
             int modtype = adapter.ReadID(0) >> 8;
             ushort release = adapter.ReadID(1);

@@ -1,6 +1,6 @@
 using it.dratefen.rnet.contracts.Items;
 using System;
-using IomonApiModules = it.dratefen.modules;
+using it.dratefen.modules;
 
 namespace it.dratefen.rnet.contracts.modules
 {
@@ -85,7 +85,7 @@ namespace it.dratefen.rnet.contracts.modules
         /// Identifies this module on the bus and returns its release as text. Null means only that
         /// another type code answered, since nothing here catches what the adapter throws.
         /// </summary>
-        public string Scan(IomonApiModules.IModbusAdapter adapter)
+        public string Scan(IModbusAdapter adapter)
 
         {
             // The type code is the high byte of register 0, and the low byte is ignored for
@@ -186,7 +186,7 @@ namespace it.dratefen.rnet.contracts.modules
         /// <summary>
         /// Returns the release from register 1 when register 0 reports type 188, otherwise null.
         /// </summary>
-        public string Scan(IomonApiModules.IModbusAdapter adapter)
+        public string Scan(IModbusAdapter adapter)
         {
             // A register value of 0xBC07 shifts down to 0xBC, which is 188 and matches this
             // module.
@@ -284,7 +284,7 @@ namespace it.dratefen.rnet.contracts.modules
         /// Matches type code 34. ZC-24DI and ZC-24DO use 32 and 33, so a wrong SerialID would make
         /// one of them be taken for another.
         /// </summary>
-        public string Scan(IomonApiModules.IModbusAdapter adapter)
+        public string Scan(IModbusAdapter adapter)
         {
             // 0x2201 shifted right by 8 gives 0x22, which is 34.
             int modtype = adapter.ReadID(0) >> 8;
@@ -380,7 +380,7 @@ namespace it.dratefen.rnet.contracts.modules
         /// Matches type code 33 only. A module reporting 32 or 34 returns null here even though the
         /// register layout is shared.
         /// </summary>
-        public string Scan(IomonApiModules.IModbusAdapter adapter)
+        public string Scan(IModbusAdapter adapter)
         {
             // Only the high byte is compared, so 0x2100 and 0x21FF both identify this module.
             int modtype = adapter.ReadID(0) >> 8;
@@ -475,7 +475,7 @@ namespace it.dratefen.rnet.contracts.modules
         /// <summary>
         /// Matches type code 32, the lowest of the three neighbouring ZC codes.
         /// </summary>
-        public string Scan(IomonApiModules.IModbusAdapter adapter)
+        public string Scan(IModbusAdapter adapter)
         {
             // 0x2003 shifted right by 8 gives 0x20, which is 32.
             int modtype = adapter.ReadID(0) >> 8;
@@ -571,7 +571,7 @@ namespace it.dratefen.rnet.contracts.modules
         /// <summary>
         /// Returns the release from register 1 when register 0 reports type 126, otherwise null.
         /// </summary>
-        public string Scan(IomonApiModules.IModbusAdapter adapter)
+        public string Scan(IModbusAdapter adapter)
 
         {
             // 0x7E0A shifted right by 8 gives 0x7E, which is 126. The low byte does not affect the
@@ -667,7 +667,7 @@ namespace it.dratefen.rnet.contracts.modules
         /// <summary>
         /// On this module the release is read from register 11, not register 1.
         /// </summary>
-        public string Scan(IomonApiModules.IModbusAdapter adapter)
+        public string Scan(IModbusAdapter adapter)
         {
             // Type 16 means a high byte of 0x10, for example register value 0x1004.
             int modtype = adapter.ReadID(0) >> 8;
@@ -764,7 +764,7 @@ namespace it.dratefen.rnet.contracts.modules
         /// On this module the release is read from register 12. The type code is 1, so register 0
         /// must hold 0x01 in its high byte.
         /// </summary>
-        public string Scan(IomonApiModules.IModbusAdapter adapter)
+        public string Scan(IModbusAdapter adapter)
         {
             int modtype = adapter.ReadID(0) >> 8;
             // Register 12 is queried before the type is checked.
@@ -860,7 +860,7 @@ namespace it.dratefen.rnet.contracts.modules
         /// On this module the release is read from register 22 when the type code is 13, otherwise
         /// null is returned.
         /// </summary>
-        public string Scan(IomonApiModules.IModbusAdapter adapter)
+        public string Scan(IModbusAdapter adapter)
         {
             // 0x0D02 shifted right by 8 gives 0x0D, which is 13.
             int modtype = adapter.ReadID(0) >> 8;
@@ -956,7 +956,7 @@ namespace it.dratefen.rnet.contracts.modules
         /// <summary>
         /// On this module the release is read from register 34, and the type code is 7.
         /// </summary>
-        public string Scan(IomonApiModules.IModbusAdapter adapter)
+        public string Scan(IModbusAdapter adapter)
         {
             // Register 0 values 0x0700 to 0x07FF all give type 7.
             int modtype = adapter.ReadID(0) >> 8;
@@ -1051,7 +1051,7 @@ namespace it.dratefen.rnet.contracts.modules
         /// <summary>
         /// On this module the release is read from register 14 when register 0 reports type 164.
         /// </summary>
-        public string Scan(IomonApiModules.IModbusAdapter adapter)
+        public string Scan(IModbusAdapter adapter)
         {
             // 0xA401 shifted right by 8 gives 0xA4, which is 164.
             int modtype = adapter.ReadID(0) >> 8;
@@ -1147,7 +1147,7 @@ namespace it.dratefen.rnet.contracts.modules
         /// On this module the type code and the release share register 0, with the type in the high
         /// byte and the release in the low byte.
         /// </summary>
-        public string Scan(IomonApiModules.IModbusAdapter adapter)
+        public string Scan(IModbusAdapter adapter)
         {
             // 0x1605 shifted right by 8 gives 0x16, which is 22.
             int modtype = adapter.ReadID(0) >> 8;
@@ -1244,7 +1244,7 @@ namespace it.dratefen.rnet.contracts.modules
         /// <summary>
         /// On this module the release is read from register 16 when register 0 reports type 6.
         /// </summary>
-        public string Scan(IomonApiModules.IModbusAdapter adapter)
+        public string Scan(IModbusAdapter adapter)
         {
             // Register 0 values 0x0600 to 0x06FF match type 6.
             int modtype = adapter.ReadID(0) >> 8;
@@ -1339,7 +1339,7 @@ namespace it.dratefen.rnet.contracts.modules
         /// <summary>
         /// Matches type code 24, so register 0 must carry 0x18 in its high byte.
         /// </summary>
-        public string Scan(IomonApiModules.IModbusAdapter adapter)
+        public string Scan(IModbusAdapter adapter)
         {
             int modtype = adapter.ReadID(0) >> 8;
             // The release is taken from register 0 itself, the register whose high byte holds the

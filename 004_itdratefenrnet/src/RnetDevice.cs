@@ -329,8 +329,7 @@ namespace it.dratefen.rnet
 
         public static RnetDevice Make(IRtu rtu, IRnetDeviceConnectionProperties address, string name)
         {
-            RnetDevice r = new RnetDevice(rtu, address, name);
-            return r;
+            return new RnetDevice(rtu, address, name);
         }
 
         /// <summary>

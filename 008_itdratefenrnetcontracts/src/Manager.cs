@@ -39,7 +39,7 @@ namespace it.dratefen.rnet.contracts
 
         public IRtu Make(string model)
         {
-            var item = Models.Find(dev => ((ResourceItem)(object)dev).IsCompatibleWith(model));
+            var item = Models.Find(dev => ((ResourceItem)dev).IsCompatibleWith(model));
             // An unmatched name falls back to the first model. With an empty Models list this
             // throws.
             return item == null ? Models[0] : item;

@@ -13,18 +13,18 @@ namespace it.dratefen.modules.Types
 
         public TypeBoolean()
         {
-            this.Value = (object)false;
-            this.Length = (byte)1;
+            this.Value = false;
+            this.Length = 1;
         }
 
         public object Read()
         {
-            return (object)Convert.ToBoolean(this.Value);
+            return Convert.ToBoolean(this.Value);
         }
 
         public void Write(object value)
         {
-            this.Value = (object)Convert.ToBoolean(value);
+            this.Value = Convert.ToBoolean(value);
             this.Updated = true;
         }
 
@@ -36,15 +36,15 @@ namespace it.dratefen.modules.Types
         public void ReadFromRegisters(Dictionary<ushort, Register> registers)
         {
             if (!registers.ContainsKey(this.Address))
-                throw new Exception(string.Format("REGISTER {0} NOT FOUND FOR {1} TYPE {2}", (object)this.Address, (object)this.Name, (object)this.TypeName()));
-            this.Value = (object)HelperBit.IsBitSet(registers[this.Address].Value, this.Bit);
+                throw new Exception(string.Format("REGISTER {0} NOT FOUND FOR {1} TYPE {2}", this.Address, this.Name, this.TypeName()));
+            this.Value = HelperBit.IsBitSet(registers[this.Address].Value, this.Bit);
             this.Updated = false;
         }
 
         public Dictionary<ushort, Register> WriteToRegisters(Dictionary<ushort, Register> registers)
         {
             if (!registers.ContainsKey(this.Address))
-                throw new Exception(string.Format("REGISTER {0} NOT FOUND FOR {1} TYPE {2}", (object)this.Address, (object)this.Name, (object)this.TypeName()));
+                throw new Exception(string.Format("REGISTER {0} NOT FOUND FOR {1} TYPE {2}", this.Address, this.Name, this.TypeName()));
             Register reg = registers[this.Address];
             reg.Value = (ushort)(Convert.ToBoolean(this.Value) ? HelperBit.BitSet(reg.Value, this.Bit) : HelperBit.BitReset(reg.Value, this.Bit));
             return registers;
@@ -58,8 +58,8 @@ namespace it.dratefen.modules.Types
                 AbsoluteAddress = Convert.ToUInt32(this.Address) + 40001U,
                 Address = this.Address,
                 Bit = this.Bit,
-                Description = string.Format("REG {0}", (object)this.NormalizeName()),
-                Name = string.Format("{0}", (object)this.NormalizeName()),
+                Description = string.Format("REG {0}", this.NormalizeName()),
+                Name = string.Format("{0}", this.NormalizeName()),
                 Type = ZVarTypes.BOOL,
                 Mode = this.Readonly ? ZVarMode.R : ZVarMode.RW
             };

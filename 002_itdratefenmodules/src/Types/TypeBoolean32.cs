@@ -14,18 +14,18 @@ namespace it.dratefen.modules.Types
 
         public TypeBoolean32()
         {
-            this.Value = (object)false;
-            this.Length = (byte)2;
+            this.Value = false;
+            this.Length = 2;
         }
 
         public object Read()
         {
-            return (object)Convert.ToBoolean(this.Value);
+            return Convert.ToBoolean(this.Value);
         }
 
         public void Write(object value)
         {
-            this.Value = (object)Convert.ToBoolean(value);
+            this.Value = Convert.ToBoolean(value);
             this.Updated = true;
         }
 
@@ -38,21 +38,21 @@ namespace it.dratefen.modules.Types
         private ushort BitAddress()
         {
             bool inHighWord = this.Bit >= 16;
-            return (ushort)((uint)this.Address + (inHighWord == this.Inverted ? 1U : 0U));
+            return (ushort)(this.Address + (inHighWord == this.Inverted ? 1 : 0));
         }
 
         public void ReadFromRegisters(Dictionary<ushort, Register> registers)
         {
-            if (!registers.ContainsKey(this.Address) || !registers.ContainsKey((ushort)((uint)this.Address + 1U)))
-                throw new Exception(string.Format("REGISTER {0} NOT FOUND FOR {1} TYPE {2}", (object)this.Address, (object)this.Name, (object)this.TypeName()));
-            this.Value = (object)HelperBit.IsBitSet(registers[BitAddress()].Value, this.Bit % 16);
+            if (!registers.ContainsKey(this.Address) || !registers.ContainsKey((ushort)(this.Address + 1)))
+                throw new Exception(string.Format("REGISTER {0} NOT FOUND FOR {1} TYPE {2}", this.Address, this.Name, this.TypeName()));
+            this.Value = HelperBit.IsBitSet(registers[BitAddress()].Value, this.Bit % 16);
             this.Updated = false;
         }
 
         public Dictionary<ushort, Register> WriteToRegisters(Dictionary<ushort, Register> registers)
         {
-            if (!registers.ContainsKey(this.Address) || !registers.ContainsKey((ushort)((uint)this.Address + 1U)))
-                throw new Exception(string.Format("REGISTER {0} NOT FOUND FOR {1} TYPE {2}", (object)this.Address, (object)this.Name, (object)this.TypeName()));
+            if (!registers.ContainsKey(this.Address) || !registers.ContainsKey((ushort)(this.Address + 1)))
+                throw new Exception(string.Format("REGISTER {0} NOT FOUND FOR {1} TYPE {2}", this.Address, this.Name, this.TypeName()));
             Register reg = registers[BitAddress()];
             reg.Value = (ushort)(Convert.ToBoolean(this.Value) ? HelperBit.BitSet(reg.Value, this.Bit % 16) : HelperBit.BitReset(reg.Value, this.Bit % 16));
             return registers;
@@ -66,8 +66,8 @@ namespace it.dratefen.modules.Types
                 AbsoluteAddress = Convert.ToUInt32(this.Address) + 40001U,
                 Address = this.Address,
                 Bit = this.Bit,
-                Description = string.Format("REG {0}", (object)this.NormalizeName()),
-                Name = string.Format("{0}", (object)this.NormalizeName()),
+                Description = string.Format("REG {0}", this.NormalizeName()),
+                Name = string.Format("{0}", this.NormalizeName()),
                 Type = ZVarTypes.BOOL,
                 Mode = this.Readonly ? ZVarMode.R : ZVarMode.RW
             };

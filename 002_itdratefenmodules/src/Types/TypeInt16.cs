@@ -15,14 +15,14 @@ namespace it.dratefen.modules.Types
         public bool Unsigned { get; set; }
         public TypeInt16()
         {
-            this.Value = (object)0;
-            this.Length = (byte)1;
+            this.Value = 0;
+            this.Length = 1;
             this.Unsigned = false;
         }
 
         public object Read()
         {
-            return (object)Convert.ToInt32(this.Value);
+            return Convert.ToInt32(this.Value);
         }
 
         public void ReadFromRegisters(Dictionary<ushort, Register> registers)
@@ -32,12 +32,12 @@ namespace it.dratefen.modules.Types
                 byte[] bytes = BitConverter.GetBytes(registers[this.Address].Value);
                 // Byte swap: for example, 0x1234 reads as 0x3412 = 13330.
                 if (this.Inverted)
-                    Array.Reverse((Array)bytes);
-                this.Value = (object)BitConverter.ToInt16(bytes, 0);
+                    Array.Reverse(bytes);
+                this.Value = BitConverter.ToInt16(bytes, 0);
                 this.Updated = false;
             }
             else
-                throw new Exception(string.Format("REGISTER {0} NOT FOUND FOR {1} TYPE {2}", (object)this.Address, (object)this.Name, (object)this.TypeName()));
+                throw new Exception(string.Format("REGISTER {0} NOT FOUND FOR {1} TYPE {2}", this.Address, this.Name, this.TypeName()));
         }
 
         public Dictionary<ushort, Register> WriteToRegisters(Dictionary<ushort, Register> registers)
@@ -49,11 +49,11 @@ namespace it.dratefen.modules.Types
                 // Convert.ToInt32.
                 byte[] bytes = BitConverter.GetBytes((short)Convert.ToInt32(this.Value));
                 if (this.Inverted)
-                    Array.Reverse((Array)bytes);
+                    Array.Reverse(bytes);
                 registers[this.Address].Value = BitConverter.ToUInt16(bytes, 0);
             }
             else
-                throw new Exception(string.Format("REGISTER {0} NOT FOUND FOR {1} TYPE {2}", (object)this.Address, (object)this.Name, (object)this.TypeName()));
+                throw new Exception(string.Format("REGISTER {0} NOT FOUND FOR {1} TYPE {2}", this.Address, this.Name, this.TypeName()));
             return registers;
         }
 
@@ -66,7 +66,7 @@ namespace it.dratefen.modules.Types
         {
             // Write stores an int while ReadFromRegisters stores a short. Read converts both to
             // int.
-            this.Value = (object)Convert.ToInt32(value);
+            this.Value = Convert.ToInt32(value);
             this.Updated = true;
         }
 
@@ -77,9 +77,9 @@ namespace it.dratefen.modules.Types
                 Important = this.Important,
                 AbsoluteAddress = Convert.ToUInt32(this.Address) + 40001U,
                 Address = this.Address,
-                Bit = (byte)0,
-                Description = string.Format("REG {0}", (object)this.NormalizeName()),
-                Name = string.Format("{0}", (object)this.NormalizeName()),
+                Bit = 0,
+                Description = string.Format("REG {0}", this.NormalizeName()),
+                Name = string.Format("{0}", this.NormalizeName()),
                 Type = this.Unsigned ? ZVarTypes.UINT : ZVarTypes.INT,
                 Mode = this.Readonly ? ZVarMode.R : ZVarMode.RW
             };

@@ -14,17 +14,17 @@ namespace it.dratefen.modules.Types
 
         public TypeString()
         {
-            this.Value = (object)"";
+            this.Value = "";
         }
 
         public object Read()
         {
-            return (object)Convert.ToString(this.Value);
+            return Convert.ToString(this.Value);
         }
 
         public void Write(object value)
         {
-            this.Value = (object)Convert.ToString(value);
+            this.Value = Convert.ToString(value);
             this.Updated = true;
         }
 
@@ -40,12 +40,12 @@ namespace it.dratefen.modules.Types
             {
                 ushort address = (ushort)(this.Address + i);
                 if (!registers.ContainsKey(address))
-                    throw new Exception(string.Format("REGISTER {0} NOT FOUND FOR {1} TYPE {2}", (object)address, (object)this.Name, (object)this.TypeName()));
+                    throw new Exception(string.Format("REGISTER {0} NOT FOUND FOR {1} TYPE {2}", address, this.Name, this.TypeName()));
                 data[i * 2] = (byte)(registers[address].Value >> 8);
                 data[i * 2 + 1] = (byte)(registers[address].Value & 0xFF);
             }
             int end = Array.IndexOf(data, (byte)0);
-            this.Value = (object)Latin1.GetString(data, 0, end < 0 ? data.Length : end);
+            this.Value = Latin1.GetString(data, 0, end < 0 ? data.Length : end);
             this.Updated = false;
         }
 
@@ -57,7 +57,7 @@ namespace it.dratefen.modules.Types
             {
                 ushort address = (ushort)(this.Address + i);
                 if (!registers.ContainsKey(address))
-                    throw new Exception(string.Format("REGISTER {0} NOT FOUND FOR {1} TYPE {2}", (object)address, (object)this.Name, (object)this.TypeName()));
+                    throw new Exception(string.Format("REGISTER {0} NOT FOUND FOR {1} TYPE {2}", address, this.Name, this.TypeName()));
                 int high = i * 2 < text.Length ? text[i * 2] : 0;
                 int low = i * 2 + 1 < text.Length ? text[i * 2 + 1] : 0;
                 registers[address].Value = (ushort)(high << 8 | low);

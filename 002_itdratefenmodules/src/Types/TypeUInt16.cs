@@ -11,18 +11,18 @@ namespace it.dratefen.modules.Types
     {
         public TypeUInt16()
         {
-            this.Value = (object)(ushort)0;
-            this.Length = (byte)1;
+            this.Value = (ushort)0;
+            this.Length = 1;
         }
 
         public object Read()
         {
-            return (object)Convert.ToUInt16(this.Value);
+            return Convert.ToUInt16(this.Value);
         }
 
         public void Write(object value)
         {
-            this.Value = (object)Convert.ToUInt16(value);
+            this.Value = Convert.ToUInt16(value);
             this.Updated = true;
         }
 
@@ -37,12 +37,12 @@ namespace it.dratefen.modules.Types
             {
                 byte[] bytes = BitConverter.GetBytes(registers[this.Address].Value);
                 if (this.Inverted)
-                    Array.Reverse((Array)bytes);
-                this.Value = (object)BitConverter.ToUInt16(bytes, 0);
+                    Array.Reverse(bytes);
+                this.Value = BitConverter.ToUInt16(bytes, 0);
                 this.Updated = false;
             }
             else
-                throw new Exception(string.Format("REGISTER {0} NOT FOUND FOR {1} TYPE {2}", (object)this.Address, (object)this.Name, (object)this.TypeName()));
+                throw new Exception(string.Format("REGISTER {0} NOT FOUND FOR {1} TYPE {2}", this.Address, this.Name, this.TypeName()));
         }
 
         public Dictionary<ushort, Register> WriteToRegisters(Dictionary<ushort, Register> registers)
@@ -51,11 +51,11 @@ namespace it.dratefen.modules.Types
             {
                 byte[] bytes = BitConverter.GetBytes(Convert.ToUInt16(this.Value));
                 if (this.Inverted)
-                    Array.Reverse((Array)bytes);
+                    Array.Reverse(bytes);
                 registers[this.Address].Value = BitConverter.ToUInt16(bytes, 0);
             }
             else
-                throw new Exception(string.Format("REGISTER {0} NOT FOUND FOR {1} TYPE {2}", (object)this.Address, (object)this.Name, (object)this.TypeName()));
+                throw new Exception(string.Format("REGISTER {0} NOT FOUND FOR {1} TYPE {2}", this.Address, this.Name, this.TypeName()));
             return registers;
         }
 
@@ -66,9 +66,9 @@ namespace it.dratefen.modules.Types
                 Important = this.Important,
                 AbsoluteAddress = Convert.ToUInt32(this.Address) + 40001U,
                 Address = this.Address,
-                Bit = (byte)0,
-                Description = string.Format("REG {0}", (object)this.NormalizeName()),
-                Name = string.Format("{0}", (object)this.NormalizeName()),
+                Bit = 0,
+                Description = string.Format("REG {0}", this.NormalizeName()),
+                Name = string.Format("{0}", this.NormalizeName()),
                 Type = ZVarTypes.UINT,
                 Mode = this.Readonly ? ZVarMode.R : ZVarMode.RW
             };

@@ -15,19 +15,19 @@ namespace it.dratefen.modules.Types
         public bool Unsigned { get; set; }
         public TypeUInt32()
         {
-            this.Value = (object)0U;
-            this.Length = (byte)2;
+            this.Value = 0U;
+            this.Length = 2;
             this.Unsigned = true;
         }
 
         public object Read()
         {
-            return (object)Convert.ToUInt32(this.Value);
+            return Convert.ToUInt32(this.Value);
         }
 
         public void Write(object value)
         {
-            this.Value = (object)Convert.ToUInt32(value);
+            this.Value = Convert.ToUInt32(value);
             this.Updated = true;
         }
 
@@ -38,34 +38,34 @@ namespace it.dratefen.modules.Types
 
         public void ReadFromRegisters(Dictionary<ushort, Register> registers)
         {
-            if (registers.ContainsKey(this.Address) && registers.ContainsKey((ushort)((uint)this.Address + 1U)))
+            if (registers.ContainsKey(this.Address) && registers.ContainsKey((ushort)(this.Address + 1)))
             {
                 uint high = registers[this.Address].Value;
-                uint low = registers[(ushort)((uint)this.Address + 1U)].Value;
+                uint low = registers[(ushort)(this.Address + 1)].Value;
                 if (this.Inverted)
                 {
                     low = registers[this.Address].Value;
-                    high = registers[(ushort)((uint)this.Address + 1U)].Value;
+                    high = registers[(ushort)(this.Address + 1)].Value;
                 }
-                this.Value = (object)(high << 16 | low);
+                this.Value = high << 16 | low;
                 this.Updated = false;
             }
             else
-                throw new Exception(string.Format("REGISTER {0} NOT FOUND FOR {1} TYPE {2}", (object)this.Address, (object)this.Name, (object)this.TypeName()));
+                throw new Exception(string.Format("REGISTER {0} NOT FOUND FOR {1} TYPE {2}", this.Address, this.Name, this.TypeName()));
         }
 
         public Dictionary<ushort, Register> WriteToRegisters(Dictionary<ushort, Register> registers)
         {
-            if (registers.ContainsKey(this.Address) && registers.ContainsKey((ushort)((uint)this.Address + 1U)))
+            if (registers.ContainsKey(this.Address) && registers.ContainsKey((ushort)(this.Address + 1)))
             {
                 uint value = Convert.ToUInt32(this.Value);
                 ushort high = (ushort)(value >> 16);
                 ushort low = (ushort)(value & 0xFFFF);
                 registers[this.Address].Value = this.Inverted ? low : high;
-                registers[(ushort)((uint)this.Address + 1U)].Value = this.Inverted ? high : low;
+                registers[(ushort)(this.Address + 1)].Value = this.Inverted ? high : low;
             }
             else
-                throw new Exception(string.Format("REGISTER {0} NOT FOUND FOR {1} TYPE {2}", (object)this.Address, (object)this.Name, (object)this.TypeName()));
+                throw new Exception(string.Format("REGISTER {0} NOT FOUND FOR {1} TYPE {2}", this.Address, this.Name, this.TypeName()));
             return registers;
         }
 
@@ -76,9 +76,9 @@ namespace it.dratefen.modules.Types
                 Important = this.Important,
                 AbsoluteAddress = Convert.ToUInt32(this.Address) + 40001U,
                 Address = this.Address,
-                Bit = (byte)0,
-                Description = string.Format("REG {0}", (object)this.NormalizeName()),
-                Name = string.Format("{0}", (object)this.NormalizeName()),
+                Bit = 0,
+                Description = string.Format("REG {0}", this.NormalizeName()),
+                Name = string.Format("{0}", this.NormalizeName()),
                 Type = this.Unsigned ? ZVarTypes.UDINT : ZVarTypes.DINT,
                 Mode = this.Readonly ? ZVarMode.R : ZVarMode.RW
             };

@@ -112,12 +112,12 @@ public partial class AddDevice : Window
         if (interf != null && interf.Type == ResourceType.SERIAL)
         {
             // Tipo 1 = RTU hardware nativo
-            return models.Where(m => ((ResourceItem)(object)m).Type == ResourceType.MODULE && m.CanSerial).ToList();
+            return models.Where(m => ((ResourceItem)m).Type == ResourceType.MODULE && m.CanSerial).ToList();
         }
         else if (interf != null && interf.Type == ResourceType.ETH)
         {
             // Modbus TCP: tipo 2 con editor automodel
-            return models.Where(m => ((ResourceItem)(object)m).Type == ResourceType.MODULE && m.CanEthernet &&
+            return models.Where(m => ((ResourceItem)m).Type == ResourceType.MODULE && m.CanEthernet &&
                                      !string.IsNullOrEmpty(m.EditorClass) &&
                                      m.EditorClass.Contains("it.dratefen.rnet.automodel")).ToList();
         }

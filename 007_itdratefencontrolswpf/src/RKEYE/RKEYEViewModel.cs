@@ -734,7 +734,7 @@ namespace it.dratefen.controls.wpf.RKEYE
 
                 // The model stores the web device id, which differs from the catalog index;
                 // devWebToXml and devices.DeviceNameIndex turn it into the local device index.
-                int web_device_id                   = Convert.ToInt16 ((object)     this.GetProperty("COMMAND_RS485_DEVICE_ID_"         + ID));
+                int web_device_id                   = Convert.ToInt16 (this.GetProperty("COMMAND_RS485_DEVICE_ID_"                      + ID));
                 // Device ids missing from the web table fall back to the CUSTOM entry (id 0), so
                 // an unknown device still loads instead of throwing.
                 string devName                      = (devWebToXml.ContainsKey(web_device_id) ? devWebToXml[web_device_id] : devWebToXml[0]);
@@ -744,7 +744,7 @@ namespace it.dratefen.controls.wpf.RKEYE
                 // The model address is zero-based; adding MB_ADDR_START (1) gives the one-based
                 // address shown in the view. CommandsToModel subtracts 1 again, so both places
                 // must change together.
-                command.Rs485RegAddr                = (ushort)(MB_ADDR_START + Convert.ToUInt16((object) this.GetProperty("COMMAND_RS485_REG_ADDR_" + ID)));
+                command.Rs485RegAddr                = (ushort)(MB_ADDR_START + Convert.ToUInt16(this.GetProperty("COMMAND_RS485_REG_ADDR_" + ID)));
 
                 int Rs485ResourceRegAddr;
                 // Rebuilds the catalog address of the target resource: the area start for the

@@ -344,7 +344,7 @@ namespace it.dratefen.rnet
         /// The address is built for the project's current CommunicationType, so the type must be
         /// set before devices are added. Slave 1 and rate 2400 are the defaults.
         /// </summary>
-        public RnetDevice AddDevice(string id, string address, byte slave = 1, byte[] macAddress = null, int defaultRate = 2400, bool isScan = false, bool addAfterSelected = false)
+        public RnetDevice AddDevice(string id, string address, byte slave = 1, byte[] macAddress = null, int defaultRate = Constants.DEFAULT_BAUDRATE_2400, bool isScan = false, bool addAfterSelected = false)
         {
             IRnetDeviceConnectionProperties addr = RnetDeviceAddress.Make(this.Project.CommunicationType, id, address, slave, macAddress, defaultRate);
 

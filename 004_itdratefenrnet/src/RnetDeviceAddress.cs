@@ -13,10 +13,10 @@ namespace it.dratefen.rnet
             if (type == ProjectType.ETH)
             {
                 // The rate argument matters only for serial connections.
-                return Make(type, name, "192.168.90.101", 1, null, 2400);
+                return Make(type, name, "192.168.90.101", 1, null, Constants.DEFAULT_BAUDRATE_2400);
             }
 
-            return Make(type, name, "COM1", 1, null, 2400);
+            return Make(type, name, "COM1", 1, null, Constants.DEFAULT_BAUDRATE_2400);
         }
 
         /// <summary>
@@ -40,7 +40,7 @@ namespace it.dratefen.rnet
             string address,
             byte slave = 1,
             byte[] mac = null,
-            int rate = 2400)
+            int rate = Constants.DEFAULT_BAUDRATE_2400)
         {
             // Branch order matters: the first match wins. Z-LTE names must match exactly, ignoring
             // case. "MBUS" is a case-sensitive substring tested before the Z-KEY prefix, so "Z-KEY

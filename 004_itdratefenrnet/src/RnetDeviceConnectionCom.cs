@@ -16,7 +16,7 @@ namespace it.dratefen.rnet
         [JsonConverter(typeof(StringEnumConverter))]
         public FilteredParity Parity { get; set; }
         public byte Slave { get; set; } = 1;
-        public int Rate { get; set; } = 2400;
+        public int Rate { get; set; } = Constants.DEFAULT_BAUDRATE_2400;
 
         [JsonConverter(typeof(StringEnumConverter))]
         public FilteredStopBits StopBits { get; set; } = FilteredStopBits.One;

@@ -264,9 +264,9 @@ namespace it.dratefen.rnet.Forms
                 return true;
             // Modbus slave addresses run from 1 to 247. From 0, To 248, or From 10 with To 5 are
             // all rejected.
-            if (gateway.From < 1 || gateway.To > 247 || gateway.From > gateway.To)
+            if (gateway.From < Constants.MIN_MODBUS_SLAVE_ADDR || gateway.To > Constants.MAX_MODBUS_SLAVE_ADDR || gateway.From > gateway.To)
             {
-                HelperDialog.WarningDialog("Intervallo di indirizzi non valido: ammessi da {0} a {1}, con indirizzo di partenza non successivo a quello di destinazione.".t(1, 247));
+                HelperDialog.WarningDialog("Intervallo di indirizzi non valido: ammessi da {0} a {1}, con indirizzo di partenza non successivo a quello di destinazione.".t(Constants.MIN_MODBUS_SLAVE_ADDR, Constants.MAX_MODBUS_SLAVE_ADDR));
                 return false;
             }
             return true;

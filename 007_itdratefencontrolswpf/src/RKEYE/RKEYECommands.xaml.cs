@@ -99,7 +99,7 @@ namespace it.dratefen.controls.wpf.RKEYE
 
             // Duplicating adds one row per selected row, so the check counts both. With 498 rows
             // and 3 selected, 501 exceeds 500 and nothing is duplicated.
-            if (500 < CommandsGrid.Items.Count + CommandsGrid.SelectedItems.Count)
+            if (RKEYEViewModel.RKEYE_MAX_COMMANDS < CommandsGrid.Items.Count + CommandsGrid.SelectedItems.Count)
             {
                 MessageBox.Show(i18n.get("Limite massimo comandi raggiunto"));
                 return;

@@ -114,7 +114,7 @@ namespace it.dratefen.controls.wpf.RKEYHW3
             System.Console.WriteLine(CommandsGrid.SelectedItems.Count > 1 ? "Selezionate {0} righe" : "Selezionata {0} riga", CommandsGrid.SelectedItems.Count);
             // The table is capped at 500 commands in total, counting the copies to be made. For
             // example, 498 rows with 3 selected gives 501, which is refused.
-            if((CommandsGrid.Items.Count + CommandsGrid.SelectedItems.Count) > 500)
+            if((CommandsGrid.Items.Count + CommandsGrid.SelectedItems.Count) > RKEYViewModel.RKEY_MAX_COMMANDS)
             {
                 MessageBox.Show(i18n.get("Limite massimo comandi raggiunto"));
                 return;

@@ -66,7 +66,7 @@ namespace it.dratefen.controls.wpf.RKEYMBUS
         {
             // The limit is an exact match on 25 devices; the add dialog is not opened once the
             // list holds that many.
-            if (VM.MBusDevs.Count == 25)
+            if (VM.MBusDevs.Count == RKEYMBUSViewModel.RKEYMBUS_MAX_DEVS)
             {
                 MessageBox.Show(i18n.get("MAX Meterbus Device Number reached"));
                 return;

@@ -133,7 +133,7 @@ namespace it.dratefen.controls.wpf.RKEYPHW3
             // The duplicated rows are appended on top of the existing ones, so the cap of 500 is
             // checked against the sum. For example, 495 rows with 6 selected is refused, because
             // it would reach 501.
-            if ((this.CommandsGrid.Items.Count + this.CommandsGrid.SelectedItems.Count) > 500)
+            if ((this.CommandsGrid.Items.Count + this.CommandsGrid.SelectedItems.Count) > RKEYPViewModel.RKEYP_MAX_COMMANDS)
             {
                 MessageBox.Show(i18n.get("Limite massimo comandi raggiunto"));
                 return;

@@ -339,7 +339,7 @@ namespace it.dratefen.controls.wpf.ZKEY2ETH
         {
             // Questo array serve come working buffer nella lettura, 
             // deve essere l'array di best size per: MCHP Flash PageSize.
-            Read(mode, 16);
+            Read(mode, ZKEY_READ_ADDRESS_BLOCK_SIZE);
 
             // Same selection as in ReadFwVersion, applied after a full read.
             CurrFwVersion = FwVersions.Where(item => item.Id <= Convert.ToInt16(FW_REVISION)).Last();
@@ -364,7 +364,7 @@ namespace it.dratefen.controls.wpf.ZKEY2ETH
 
                 // Questo array serve come darkbox buffer nella scrittura, 
                 // deve essere l'array di best size per: MCHP Flash PageSize.
-                Write(mode, 16);
+                Write(mode, ZKEY_WRITE_ADDRESS_BLOCK_SIZE);
                 return;
             }
 
@@ -384,7 +384,7 @@ namespace it.dratefen.controls.wpf.ZKEY2ETH
                     // Convert WRITE Modbus Memory collection to Device Model
                     WriteableModbusMemoryToModel();
 
-                    Write(mode, 16);
+                    Write(mode, ZKEY2ETH_MB_RW_ADDRESS_BLOCK_SIZE);
                     return;
                 }).ContinueWith(t =>
                 {
@@ -400,13 +400,13 @@ namespace it.dratefen.controls.wpf.ZKEY2ETH
         {
             // Sends the read-only request first. The tables and traffic are then filled from the
             // model, and a second request follows.
-            Read(WriteMode.Tests, 100);
+            Read(WriteMode.Tests, ZKEY2ETH_MB_MEM_BLOCK_SIZE);
 
             // The offset's decimal text is parsed as hexadecimal, so a stored 20 starts the table
             // at 0x20 = 32.
             ReadableModbusMemoryToView(Convert.ToUInt16(CurrMbStartHexAddressOffset.ToString(), 16));
             WriteableModbusMemoryToView(Convert.ToUInt16(CurrMbStartHexAddressOffset.ToString(), 16));
-            Read(WriteMode.Log, 100);
+            Read(WriteMode.Log, ZKEY2ETH_MB_FIFO_BLOCK_SIZE);
 
             SerialTrafficToView();
 

@@ -120,7 +120,7 @@ namespace it.dratefen.controls.wpf.ZKEY2ETH
 
             // Duplication must not take the grid past 500 commands. For example, 498 rows with 3
             // selected gives 501, so nothing is duplicated.
-            if (500 < CommandsGrid.Items.Count + CommandsGrid.SelectedItems.Count)
+            if (ZKEY2ETHViewModel.ZKEY2ETH_MAX_COMMANDS < CommandsGrid.Items.Count + CommandsGrid.SelectedItems.Count)
             {
                 MessageBox.Show(i18n.get("Limite massimo comandi raggiunto"));
 

@@ -298,7 +298,7 @@ namespace it.dratefen.controls.wpf.ZKEYE {
 				// The rows go into the model first so that Write sends the current grid. This step
 				// can throw on a mapping over 512 bytes, and then nothing is written.
 				CommandsToModel();
-				Write(mode, 21);
+				Write(mode, ZKEYE_RW_ADDRESS_BLOCK_SIZE);
 			} else {
 				// EthernetIpMemory Process Data Read/Write
 				if(EthernetIpReadMemory.Count > 0 && EthernetIpWriteMemory.Count > 0) {
@@ -308,8 +308,7 @@ namespace it.dratefen.controls.wpf.ZKEYE {
 						WriteEthernetIpRunningStatus = true; RaiseEvent("WriteEthernetIpRunningStatus");
 						ReadableEthernetIpMemoryToModel();
 						WriteableEthernetIpMemoryToModel();
-						// 16 equals ZKEYE_ETHIP_RW_ADDRESS_BLOCK_SIZE.
-						Write(mode, 16);
+						Write(mode, ZKEYE_ETHIP_RW_ADDRESS_BLOCK_SIZE);
 					}).ContinueWith((task) => {
 						// ContinueWith runs whether the task succeeded or faulted, so the running
 						// flag is always cleared.
@@ -321,13 +320,12 @@ namespace it.dratefen.controls.wpf.ZKEYE {
 		}
 
 		public void ReadTest() {
-			// 100 equals ZKEYE_ETHIP_MEM_BLOCK_SIZE and ZKEYE_ETHIP_FIFO_BLOCK_SIZE.
-			Read(WriteMode.Tests, 100);
+			Read(WriteMode.Tests, ZKEYE_ETHIP_MEM_BLOCK_SIZE);
 			// The offset's decimal digits are read as hex, so a stored 10 becomes 0x10, which is
 			// 16.
 			ReadableEthernetIpMemoryToView(Convert.ToUInt16(CurrEthIpStartHexAddressOffset.ToString(), 16));
 			WriteableEthernetIpMemoryToView(Convert.ToUInt16(CurrEthIpStartHexAddressOffset.ToString(), 16));
-			Read(WriteMode.Log, 100);
+			Read(WriteMode.Log, ZKEYE_ETHIP_FIFO_BLOCK_SIZE);
 			SerialTrafficToView();
 			RaiseEventEthernetIpReadMemory();
 			RaiseEventEthernetIpWriteMemory();

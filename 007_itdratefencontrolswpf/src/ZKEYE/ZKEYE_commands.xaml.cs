@@ -108,7 +108,7 @@ namespace it.dratefen.controls.wpf.ZKEYE
             // The limit check counts rows after duplication: each selected row adds one copy, so
             // 498 existing rows with 3 selected gives 501 and is refused, while 2 selected gives
             // exactly 500 and is allowed.
-            if (500 < CommandsGrid.Items.Count + CommandsGrid.SelectedItems.Count)
+            if (ZKEYEViewModel.ZKEYE_MAX_COMMANDS < CommandsGrid.Items.Count + CommandsGrid.SelectedItems.Count)
             {
                 MessageBox.Show(i18n.get("Limite massimo comandi raggiunto"));
                 return;

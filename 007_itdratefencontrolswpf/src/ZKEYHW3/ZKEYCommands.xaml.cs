@@ -118,7 +118,7 @@ namespace it.dratefen.controls.wpf.ZKEYHW3
             Console.WriteLine(CommandsGrid.SelectedItems.Count > 1 ? "Selezionate {0} righe" : "Selezionata {0} riga", CommandsGrid.SelectedItems.Count);
             // Duplication appends one copy per selected row, so 498 rows with 3 selected would
             // give 501 and is refused; 500 is the ceiling.
-            if (500 < CommandsGrid.Items.Count + CommandsGrid.SelectedItems.Count)
+            if (ZKEYViewModel.ZKEY_MAX_COMMANDS < CommandsGrid.Items.Count + CommandsGrid.SelectedItems.Count)
             {
                 MessageBox.Show(i18n.get("Limite massimo comandi raggiunto"));
                 return;

@@ -374,7 +374,7 @@ namespace it.dratefen.controls.wpf.ZKEYHW3
 
         public void ReadData(WriteMode mode = WriteMode.Parameters)
         {
-            this.Read(mode, 16);
+            this.Read(mode, ZKEY_READ_ADDRESS_BLOCK_SIZE);
             CurrFwVersion = FwVersions.Where(item => item.Id <= (String.IsNullOrEmpty(Version) ? 0 : Convert.ToInt16(Version))).Last();
             RaiseEvents();
             CommandsToView();
@@ -387,7 +387,7 @@ namespace it.dratefen.controls.wpf.ZKEYHW3
             if (mode != WriteMode.Tests)
             {
                 CommandsToModel();
-                this.Write(mode, 16);
+                this.Write(mode, ZKEY_WRITE_ADDRESS_BLOCK_SIZE);
                 return;
             }
 
@@ -404,7 +404,7 @@ namespace it.dratefen.controls.wpf.ZKEYHW3
                     // Both grids are copied into the model before a single Write call sends them.
                     ReadableModbusMemoryToModel();
                     WriteableModbusMemoryToModel();
-                    this.Write(mode, 16);
+                    this.Write(mode, ZKEY_MB_RW_ADDRESS_BLOCK_SIZE);
                 }).ContinueWith(t =>
                 {
                     if (t.IsFaulted) Logs.Error(string.Format("Modbus memory write failed: {0}", t.Exception.GetBaseException().Message));
@@ -416,13 +416,13 @@ namespace it.dratefen.controls.wpf.ZKEYHW3
 
         public void ReadTest()
         {
-            this.Read(WriteMode.Tests, 100);
+            this.Read(WriteMode.Tests, ZKEY_MB_MEM_BLOCK_SIZE);
             // The offset is typed as hex digits but held in an int, so its decimal text is parsed
             // again as hex. Example: a stored 10 becomes 0x10, which is 16.
             ReadableModbusMemoryToView(Convert.ToUInt16(CurrMbStartHexAddressOffset.ToString(), 16));
             WriteableModbusMemoryToView(Convert.ToUInt16(CurrMbStartHexAddressOffset.ToString(), 16));
 
-            this.Read(WriteMode.Log, 100);
+            this.Read(WriteMode.Log, ZKEY_MB_FIFO_BLOCK_SIZE);
             SerialTrafficToView();
 
             RaiseEventModbusReadMemory();

@@ -77,7 +77,7 @@ namespace it.dratefen.controls.wpf.ZKEYMBUS
             // The limit counts the rows that already exist plus the copies to be made: 498 rows
             // with 3 selected gives 501 and is refused, while 497 with 3 gives exactly 500 and is
             // allowed.
-            if (500 < TagsGrid.Items.Count + TagsGrid.SelectedItems.Count)
+            if (ZKEYMBUSViewModel.ZKEYMBUS_MAX_TAGS < TagsGrid.Items.Count + TagsGrid.SelectedItems.Count)
             {
                 MessageBox.Show(i18n.get("Limite massimo tag raggiunto"));
                 return;

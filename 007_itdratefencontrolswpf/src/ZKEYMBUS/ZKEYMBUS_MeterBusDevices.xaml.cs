@@ -69,7 +69,7 @@ namespace it.dratefen.controls.wpf.ZKEYMBUS
         {
             // Devices are capped at 25; the check is for equality, so it relies on the count never
             // going past 25.
-            if (VM.MBusDevs.Count == 25)
+            if (VM.MBusDevs.Count == ZKEYMBUSViewModel.ZKEYMBUS_MAX_DEVS)
             {
                 MessageBox.Show(i18n.get("MAX Meterbus Device Number reached"));
                 return;

@@ -82,7 +82,7 @@ namespace it.dratefen.controls.wpf.ZKEYMBUS
             // The check runs before anything is duplicated, so a copy is all or nothing. Example:
             // 490 tags with 10 selected gives 500 and is allowed; 11 selected gives 501 and is
             // refused.
-            if (500 < TagsGrid.Items.Count + TagsGrid.SelectedItems.Count)
+            if (ZKEYMBUSViewModel.ZKEYMBUS_MAX_TAGS < TagsGrid.Items.Count + TagsGrid.SelectedItems.Count)
             {
                 MessageBox.Show(i18n.get("Limite massimo tag raggiunto"));
                 return;

@@ -109,7 +109,7 @@ namespace it.dratefen.controls.wpf.ZKEYPHW3
             Console.WriteLine(CommandsGrid.SelectedItems.Count > 1 ? "Selezionate {0} righe" : "Selezionata {0} riga", CommandsGrid.SelectedItems.Count);
             // 500 is the command limit. Duplication adds one row per selected row, so 498 rows
             // with 3 selected (501) is refused, while 2 selected (500) is allowed.
-            if (500 < (CommandsGrid.Items.Count + CommandsGrid.SelectedItems.Count))
+            if (ZKEYPViewModel.ZKEYP_MAX_COMMANDS < (CommandsGrid.Items.Count + CommandsGrid.SelectedItems.Count))
             {
                 MessageBox.Show(i18n.get("Limite massimo comandi raggiunto"));
                 return;

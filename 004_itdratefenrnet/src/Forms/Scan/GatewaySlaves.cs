@@ -28,8 +28,8 @@ namespace it.dratefen.rnet.Forms.Scan
         /// <summary>
         /// 1 to 247 is the Modbus unicast slave address range.
         /// </summary>
-        public byte From { get; set; } = 1;
-        public byte To { get; set; } = 247;
+        public byte From { get; set; } = Constants.MIN_MODBUS_SLAVE_ADDR;
+        public byte To { get; set; } = Constants.MAX_MODBUS_SLAVE_ADDR;
 
         private readonly UIWorker worker;
         private readonly string ip;

@@ -41,7 +41,7 @@ namespace it.dratefen.rnet.Forms.Scan
             }
         }
 
-        public int Rate { get; set; } = 2400;
+        public int Rate { get; set; } = Constants.DEFAULT_BAUDRATE_2400;
         public string CRC { get; set; } = string.Empty;
         public string address { get; set; }
         /// <summary>

@@ -58,7 +58,7 @@ public partial class Com : UserControl
         // receives each progress report, and CompleteScan runs once at the end.
         this.worker = new UIWorker(this.DoScan, this.UpdateScan, this.CompleteScan, false);
         // Probes slave addresses 1 through 247 over RS485.
-        this.scanner = new Forms.Scan.Serial(this.worker, SerialType.RS485, 1, 247);
+        this.scanner = new Forms.Scan.Serial(this.worker, SerialType.RS485, Constants.MIN_MODBUS_SLAVE_ADDR, Constants.MAX_MODBUS_SLAVE_ADDR);
         // The XAML binds the grid to Scan.devices on this scanner.
         this.DataContext = this.scanner;
     }

@@ -53,7 +53,7 @@ namespace it.dratefen.rnet.Launcher.Wizard
                     address: deviceProperties.address,
                     slave: 1,
                     macAddress: null,
-                    defaultRate: 2400,
+                    defaultRate: Constants.DEFAULT_BAUDRATE_2400,
                     isScan: false);
             }
             catch (Exception ex)

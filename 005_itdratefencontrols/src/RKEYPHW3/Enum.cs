@@ -1,5 +1,5 @@
 // The CONFIG_* enums of the RKEYPHW3 model, as its sibling ZKEYPHW3 has them (ZKEYPHW3/Enum.cs); no R-KEY-P enum set
-// defines them. The R-KEY-P's own command enums are in RKEYPHW3Model.71.cs.
+// defines them. The R-KEY-P's own command enums are in RKEYPHW3Model.CommandEnumsAndCommands350-355.cs.
 namespace it.dratefen.controls.RKEYPHW3
 {
     //workingMode

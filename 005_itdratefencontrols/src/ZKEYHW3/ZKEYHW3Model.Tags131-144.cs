@@ -3,7 +3,7 @@ using it.dratefen.modules;
 
 namespace it.dratefen.controls.ZKEYHW3
 {
-    // The tag block 131-144 that no piece held (ZKEYHW3Model.24.cs ends inside tag 131, ZKEYHW3Model.25.cs starts
+    // The tag block 131-144 that no piece held (ZKEYHW3Model.Tags126-131.cs ends inside tag 131, ZKEYHW3Model.Tags144-149.cs starts
     // inside tag 144), written after the pattern of its neighbours.
     public partial class ZKEYHW3Model : AModel
     {

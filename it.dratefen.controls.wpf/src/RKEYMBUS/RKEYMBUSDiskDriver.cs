@@ -458,25 +458,25 @@ namespace it.dratefen.controls.RKEYMBUS
         /// </summary>
         private UInt32 LoadTagName(BinaryReader br, int tagIndex)
         {
-            string cri = String.Format("_{0}", tagIndex);
+            string tagpostfix = String.Format("_{0}", tagIndex);
             Byte[] bdata;
             bdata = br.ReadBytes(17);
-            Model.SetProperty("TAG_NOME" + cri,
+            Model.SetProperty("TAG_NOME" + tagpostfix,
                             DumpString(bdata, bdata.Length, title: ""));
-            Console.WriteLine("TAG_NOME{0} (GATEWAY TAG NAME): {1}", cri,
-                                Model.GetProperty("TAG_NOME" + cri).ToString());
+            Console.WriteLine("TAG_NOME{0} (GATEWAY TAG NAME): {1}", tagpostfix,
+                                Model.GetProperty("TAG_NOME" + tagpostfix).ToString());
             return 17;
         }
 
         private UInt32 LoadTagTcpModbusType(BinaryReader br, int tagIndex)
         {
-            string cri = String.Format("_{0}", tagIndex);
+            string tagpostfix = String.Format("_{0}", tagIndex);
             Byte[] bdata;
             bdata = br.ReadBytes(1);
-            Model.SetProperty("TAG_TCP_MB_TYPE" + cri,
+            Model.SetProperty("TAG_TCP_MB_TYPE" + tagpostfix,
                             DumpParam(bdata, bdata.Length, title: ""));
-            Console.WriteLine("TAG_TCP_MB_TYPE{0} (TARGET MODBUS REQUEST TYPE): {1}", cri,
-                                Model.GetProperty("TAG_TCP_MB_TYPE" + cri).ToString());
+            Console.WriteLine("TAG_TCP_MB_TYPE{0} (TARGET MODBUS REQUEST TYPE): {1}", tagpostfix,
+                                Model.GetProperty("TAG_TCP_MB_TYPE" + tagpostfix).ToString());
             return 1;
         }
 
@@ -486,35 +486,35 @@ namespace it.dratefen.controls.RKEYMBUS
         /// </summary>
         private UInt32 LoadTagTcpRegAddr(BinaryReader br, int tagIndex)
         {
-            string cri = String.Format("_{0}", tagIndex);
+            string tagpostfix = String.Format("_{0}", tagIndex);
             Byte[] bdata;
             bdata = br.ReadBytes(2);
-            Model.SetProperty("TAG_TCP_REG_ADDR" + cri,
+            Model.SetProperty("TAG_TCP_REG_ADDR" + tagpostfix,
                             DumpParam(bdata, bdata.Length, true, title: ""));
-            Console.WriteLine("TAG_TCP_REG_ADDR{0} (GATEWAY MODBUS START REGISTER ADDRESS): {1}", cri,
-                                Model.GetProperty("TAG_TCP_REG_ADDR" + cri).ToString());
+            Console.WriteLine("TAG_TCP_REG_ADDR{0} (GATEWAY MODBUS START REGISTER ADDRESS): {1}", tagpostfix,
+                                Model.GetProperty("TAG_TCP_REG_ADDR" + tagpostfix).ToString());
             return 2;
         }
         private UInt32 LoadTagRs485(BinaryReader br, int tagIndex)
         {
-            string cri = String.Format("_{0}", tagIndex);
+            string tagpostfix = String.Format("_{0}", tagIndex);
             Byte[] bdata;
             bdata = br.ReadBytes(1);
-            Model.SetProperty("TAG_RS485" + cri,
+            Model.SetProperty("TAG_RS485" + tagpostfix,
                             DumpParam(bdata, bdata.Length, title: ""));
-            Console.WriteLine("TAG_RS485{0} (TARGET CONNECTED TO): {1}", cri,
-                                Model.GetProperty("TAG_RS485" + cri).ToString());
+            Console.WriteLine("TAG_RS485{0} (TARGET CONNECTED TO): {1}", tagpostfix,
+                                Model.GetProperty("TAG_RS485" + tagpostfix).ToString());
             return 1;
         }
         private UInt32 LoadTagRs485DataType(BinaryReader br, int tagIndex)
         {
-            string cri = String.Format("_{0}", tagIndex);
+            string tagpostfix = String.Format("_{0}", tagIndex);
             Byte[] bdata;
             bdata = br.ReadBytes(1);
-            Model.SetProperty("TAG_RS485_DATA_TYPE" + cri,
+            Model.SetProperty("TAG_RS485_DATA_TYPE" + tagpostfix,
                             DumpParam(bdata, bdata.Length, title: ""));
-            Console.WriteLine("TAG_RS485_DATA_TYPE{0} (TARGET REGISTER DATA TYPE): {1}", cri,
-                                Model.GetProperty("TAG_RS485_DATA_TYPE" + cri).ToString());
+            Console.WriteLine("TAG_RS485_DATA_TYPE{0} (TARGET REGISTER DATA TYPE): {1}", tagpostfix,
+                                Model.GetProperty("TAG_RS485_DATA_TYPE" + tagpostfix).ToString());
             return 1;
         }
         /// <summary>
@@ -522,13 +522,13 @@ namespace it.dratefen.controls.RKEYMBUS
         /// </summary>
         private UInt32 LoadTagMeterBusDevId(BinaryReader br, int tagIndex)
         {
-            string cri = String.Format("_{0}", tagIndex);
+            string tagpostfix = String.Format("_{0}", tagIndex);
             Byte[] bdata;
             bdata = br.ReadBytes(2);
-            Model.SetProperty("TAG_MBUS_DEV" + cri,
+            Model.SetProperty("TAG_MBUS_DEV" + tagpostfix,
                             DumpParam(bdata, bdata.Length, true, title: ""));
-            Console.WriteLine("TAG_MBUS_DEV{0} (TARGET METER-BUS DEVICE ID): {1}", cri,
-                                Model.GetProperty("TAG_MBUS_DEV" + cri).ToString());
+            Console.WriteLine("TAG_MBUS_DEV{0} (TARGET METER-BUS DEVICE ID): {1}", tagpostfix,
+                                Model.GetProperty("TAG_MBUS_DEV" + tagpostfix).ToString());
             return 2;
         }
         /// <summary>
@@ -536,13 +536,13 @@ namespace it.dratefen.controls.RKEYMBUS
         /// </summary>
         private UInt32 LoadTagMeterBusExponent(BinaryReader br, int tagIndex)
         {
-            string cri = String.Format("_{0}", tagIndex);
+            string tagpostfix = String.Format("_{0}", tagIndex);
             Byte[] bdata;
             bdata = br.ReadBytes(2);
-            Model.SetProperty("TAG_MBUS_RECORD_EXPONENT" + cri,
+            Model.SetProperty("TAG_MBUS_RECORD_EXPONENT" + tagpostfix,
                             DumpParam(bdata, bdata.Length, true, title: ""));
-            Console.WriteLine("TAG_MBUS_RECORD_EXPONENT{0} (TARGET METER-BUS EXPONENT): {1}", cri,
-                                Model.GetProperty("TAG_MBUS_RECORD_EXPONENT" + cri).ToString());
+            Console.WriteLine("TAG_MBUS_RECORD_EXPONENT{0} (TARGET METER-BUS EXPONENT): {1}", tagpostfix,
+                                Model.GetProperty("TAG_MBUS_RECORD_EXPONENT" + tagpostfix).ToString());
             return 2;
         }
         /// <summary>
@@ -550,13 +550,13 @@ namespace it.dratefen.controls.RKEYMBUS
         /// </summary>
         private UInt32 LoadTagMeterBusIndex(BinaryReader br, int tagIndex)
         {
-            string cri = String.Format("_{0}", tagIndex);
+            string tagpostfix = String.Format("_{0}", tagIndex);
             Byte[] bdata;
             bdata = br.ReadBytes(2);
-            Model.SetProperty("TAG_MBUS_RECORD_POS" + cri,
+            Model.SetProperty("TAG_MBUS_RECORD_POS" + tagpostfix,
                             DumpParam(bdata, bdata.Length, true, title: ""));
-            Console.WriteLine("TAG_MBUS_RECORD_POS{0} (TARGET METER-BUS POSITION [INDEX]): {1}", cri,
-                                Model.GetProperty("TAG_MBUS_RECORD_POS" + cri).ToString());
+            Console.WriteLine("TAG_MBUS_RECORD_POS{0} (TARGET METER-BUS POSITION [INDEX]): {1}", tagpostfix,
+                                Model.GetProperty("TAG_MBUS_RECORD_POS" + tagpostfix).ToString());
             return 2;
         }
 
@@ -565,24 +565,24 @@ namespace it.dratefen.controls.RKEYMBUS
         /// </summary>
         private UInt32 LoadTagRs485RegAddr(BinaryReader br, int tagIndex)
         {
-            string cri = String.Format("_{0}", tagIndex);
+            string tagpostfix = String.Format("_{0}", tagIndex);
             Byte[] bdata;
             bdata = br.ReadBytes(2);
-            Model.SetProperty("TAG_RS485_REG_ADDR" + cri,
+            Model.SetProperty("TAG_RS485_REG_ADDR" + tagpostfix,
                             DumpParam(bdata, bdata.Length, true, title: ""));
-            Console.WriteLine("TAG_RS485_REG_ADDR{0} (TARGET MODBUS START REGISTER ADDRESS): {1}", cri,
-                                Model.GetProperty("TAG_RS485_REG_ADDR" + cri).ToString());
+            Console.WriteLine("TAG_RS485_REG_ADDR{0} (TARGET MODBUS START REGISTER ADDRESS): {1}", tagpostfix,
+                                Model.GetProperty("TAG_RS485_REG_ADDR" + tagpostfix).ToString());
             return 2;
         }
         private UInt32 LoadTagRs485Addr(BinaryReader br, int tagIndex)
         {
-            string cri = String.Format("_{0}", tagIndex);
+            string tagpostfix = String.Format("_{0}", tagIndex);
             Byte[] bdata;
             bdata = br.ReadBytes(1);
-            Model.SetProperty("TAG_RS485_ADDR" + cri,
+            Model.SetProperty("TAG_RS485_ADDR" + tagpostfix,
                             DumpParam(bdata, bdata.Length, title: ""));
-            Console.WriteLine("TAG_RS485_ADDR{0} (TARGET MODBUS STATION ADDRESS): {1}", cri,
-                                Model.GetProperty("TAG_RS485_ADDR" + cri).ToString());
+            Console.WriteLine("TAG_RS485_ADDR{0} (TARGET MODBUS STATION ADDRESS): {1}", tagpostfix,
+                                Model.GetProperty("TAG_RS485_ADDR" + tagpostfix).ToString());
             return 1;
         }
 
@@ -592,12 +592,12 @@ namespace it.dratefen.controls.RKEYMBUS
         /// </summary>
         private UInt32 LoadTagVconst(BinaryReader br, int tagIndex)
         {
-            string cri = String.Format("_{0}", tagIndex);
+            string tagpostfix = String.Format("_{0}", tagIndex);
             Byte[] bdata;
             bdata = br.ReadBytes(4);
-            Model.SetProperty("TAG_VCONST" + cri, bdata);
-            Console.WriteLine("TAG_VCONST{0} (VCONST): {1}", cri,
-                                BitConverter.ToString(((byte[])Model.GetProperty("TAG_VCONST" + cri)))
+            Model.SetProperty("TAG_VCONST" + tagpostfix, bdata);
+            Console.WriteLine("TAG_VCONST{0} (VCONST): {1}", tagpostfix,
+                                BitConverter.ToString(((byte[])Model.GetProperty("TAG_VCONST" + tagpostfix)))
                                             .Replace ("-", string.Empty));
 
             return 4;
@@ -649,26 +649,26 @@ namespace it.dratefen.controls.RKEYMBUS
         private UInt32 LoadDevMeterBusAddrType(BinaryReader br,
             int tagIndex)
         {
-            string cri = String.Format("_{0}", tagIndex);
+            string devpostfix = String.Format("_{0}", tagIndex);
             Byte[] bdata;
             bdata = br.ReadBytes(1);
-            Model.SetProperty("DEV_MBUS_ADDR_TYPE" + cri,
+            Model.SetProperty("DEV_MBUS_ADDR_TYPE" + devpostfix,
                             DumpParam(bdata, bdata.Length, title: ""));
-            Console.WriteLine("DEV_MBUS_ADDR_TYPE{0} (METER-BUS ADDRESS TYPE): {1}", cri,
-                                Model.GetProperty("DEV_MBUS_ADDR_TYPE" + cri).ToString());
+            Console.WriteLine("DEV_MBUS_ADDR_TYPE{0} (METER-BUS ADDRESS TYPE): {1}", devpostfix,
+                                Model.GetProperty("DEV_MBUS_ADDR_TYPE" + devpostfix).ToString());
             return 1;
         }
 
         private UInt32 LoadDevMeterBusPrimaryAddr(BinaryReader br,
             int tagIndex)
         {
-            string cri = String.Format("_{0}", tagIndex);
+            string devpostfix = String.Format("_{0}", tagIndex);
             Byte[] bdata;
             bdata = br.ReadBytes(1);
-            Model.SetProperty("DEV_MBUS_PRI_ADDR" + cri,
+            Model.SetProperty("DEV_MBUS_PRI_ADDR" + devpostfix,
                             DumpParam(bdata, bdata.Length, title: ""));
-            Console.WriteLine("DEV_MBUS_PRI_ADDR{0} (METER-BUS PRIMARY ADDRESS): {1}", cri,
-                                Model.GetProperty("DEV_MBUS_PRI_ADDR" + cri).ToString());
+            Console.WriteLine("DEV_MBUS_PRI_ADDR{0} (METER-BUS PRIMARY ADDRESS): {1}", devpostfix,
+                                Model.GetProperty("DEV_MBUS_PRI_ADDR" + devpostfix).ToString());
             return 1;
         }
 
@@ -678,12 +678,12 @@ namespace it.dratefen.controls.RKEYMBUS
         private UInt32 LoadDevMeterBusSecAddrId(BinaryReader br,
             int tagIndex)
         {
-            string cri = String.Format("_{0}", tagIndex);
+            string devpostfix = String.Format("_{0}", tagIndex);
             Byte[] bdata;
             bdata = br.ReadBytes(4);
-            Model.SetProperty("DEV_MBUS_SEC_ADDR_ID" + cri, bdata);
-            Console.WriteLine("DEV_MBUS_SEC_ADDR_ID{0} (METER-BUS SECONDARY ADDRESS ID): {1}", cri,
-                                BitConverter.ToString(((byte[])Model.GetProperty("DEV_MBUS_SEC_ADDR_ID" + cri)))
+            Model.SetProperty("DEV_MBUS_SEC_ADDR_ID" + devpostfix, bdata);
+            Console.WriteLine("DEV_MBUS_SEC_ADDR_ID{0} (METER-BUS SECONDARY ADDRESS ID): {1}", devpostfix,
+                                BitConverter.ToString(((byte[])Model.GetProperty("DEV_MBUS_SEC_ADDR_ID" + devpostfix)))
                                             .Replace("-", string.Empty));
             return 4;
         }
@@ -693,12 +693,12 @@ namespace it.dratefen.controls.RKEYMBUS
         private UInt32 LoadDevMeterBusSecAddrMan(BinaryReader br,
             int tagIndex)
         {
-            string cri = String.Format("_{0}", tagIndex);
+            string devpostfix = String.Format("_{0}", tagIndex);
             Byte[] bdata;
             bdata = br.ReadBytes(2);
-            Model.SetProperty("DEV_MBUS_SEC_ADDR_MAN" + cri, bdata);
-            Console.WriteLine("DEV_MBUS_SEC_ADDR_MAN{0} (METER-BUS SECONDARY ADDRESS MANUFACTURER ID): {1}", cri,
-                                BitConverter.ToString(((byte[])Model.GetProperty("DEV_MBUS_SEC_ADDR_MAN" + cri)))
+            Model.SetProperty("DEV_MBUS_SEC_ADDR_MAN" + devpostfix, bdata);
+            Console.WriteLine("DEV_MBUS_SEC_ADDR_MAN{0} (METER-BUS SECONDARY ADDRESS MANUFACTURER ID): {1}", devpostfix,
+                                BitConverter.ToString(((byte[])Model.GetProperty("DEV_MBUS_SEC_ADDR_MAN" + devpostfix)))
                                             .Replace("-", string.Empty));
             return 2;
         }
@@ -708,12 +708,12 @@ namespace it.dratefen.controls.RKEYMBUS
         private UInt32 LoadDevMeterBusSecAddrGen(BinaryReader br,
             int tagIndex)
         {
-            string cri = String.Format("_{0}", tagIndex);
+            string devpostfix = String.Format("_{0}", tagIndex);
             Byte[] bdata;
             bdata = br.ReadBytes(1);
-            Model.SetProperty("DEV_MBUS_SEC_ADDR_GEN" + cri, bdata);
-            Console.WriteLine("DEV_MBUS_SEC_ADDR_GEN{0} (METER-BUS SECONDARY ADDRESS VERSION): {1}", cri,
-                                BitConverter.ToString(((byte[])Model.GetProperty("DEV_MBUS_SEC_ADDR_GEN" + cri)))
+            Model.SetProperty("DEV_MBUS_SEC_ADDR_GEN" + devpostfix, bdata);
+            Console.WriteLine("DEV_MBUS_SEC_ADDR_GEN{0} (METER-BUS SECONDARY ADDRESS VERSION): {1}", devpostfix,
+                                BitConverter.ToString(((byte[])Model.GetProperty("DEV_MBUS_SEC_ADDR_GEN" + devpostfix)))
                                             .Replace("-", string.Empty));
             return 1;
         }
@@ -725,12 +725,12 @@ namespace it.dratefen.controls.RKEYMBUS
         private UInt32 LoadDevMeterBusSecAddrMedium(BinaryReader br,
             int tagIndex)
         {
-            string cri = String.Format("_{0}", tagIndex);
+            string devpostfix = String.Format("_{0}", tagIndex);
             Byte[] bdata;
             bdata = br.ReadBytes(1);
-            Model.SetProperty("DEV_MBUS_SEC_ADDR_MEDIUM" + cri, bdata);
-            Console.WriteLine("DEV_MBUS_SEC_ADDR_MEDIUM{0} (METER-BUS SECONDARY ADDRESS MEDIUM): {1}", cri,
-                                BitConverter.ToString(((byte[])Model.GetProperty("DEV_MBUS_SEC_ADDR_MEDIUM" + cri)))
+            Model.SetProperty("DEV_MBUS_SEC_ADDR_MEDIUM" + devpostfix, bdata);
+            Console.WriteLine("DEV_MBUS_SEC_ADDR_MEDIUM{0} (METER-BUS SECONDARY ADDRESS MEDIUM): {1}", devpostfix,
+                                BitConverter.ToString(((byte[])Model.GetProperty("DEV_MBUS_SEC_ADDR_MEDIUM" + devpostfix)))
                                             .Replace("-", string.Empty));
             return 1;
         }
@@ -742,26 +742,26 @@ namespace it.dratefen.controls.RKEYMBUS
         private UInt32 LoadDevMeterBusDescription(BinaryReader br,
             int tagIndex)
         {
-            string cri = String.Format("_{0}", tagIndex);
+            string devpostfix = String.Format("_{0}", tagIndex);
             Byte[] bdata;
             bdata = br.ReadBytes(32);
-            Model.SetProperty("DEV_MBUS_DEV_DESC" + cri,
+            Model.SetProperty("DEV_MBUS_DEV_DESC" + devpostfix,
                             DumpString(bdata, bdata.Length, title: ""));
-            Console.WriteLine("DEV_MBUS_DEV_DESC{0} (METER-BUS DEVICE DESCRIPTION): {1}", cri,
-                                Model.GetProperty("DEV_MBUS_DEV_DESC" + cri).ToString());
+            Console.WriteLine("DEV_MBUS_DEV_DESC{0} (METER-BUS DEVICE DESCRIPTION): {1}", devpostfix,
+                                Model.GetProperty("DEV_MBUS_DEV_DESC" + devpostfix).ToString());
             return 32;
         }
 
         private UInt32 LoadDevMeterBusBaudrate(BinaryReader br,
             int tagIndex)
         {
-            string cri = String.Format("_{0}", tagIndex);
+            string devpostfix = String.Format("_{0}", tagIndex);
             Byte[] bdata;
             bdata = br.ReadBytes(1);
-            Model.SetProperty("DEV_MBUS_BAUDRATE" + cri,
+            Model.SetProperty("DEV_MBUS_BAUDRATE" + devpostfix,
                             DumpParam(bdata, bdata.Length, title: ""));
-            Console.WriteLine("DEV_MBUS_BAUDRATE{0} (METER-BUS BAUDRATE): {1}", cri,
-                                Model.GetProperty("DEV_MBUS_BAUDRATE" + cri).ToString());
+            Console.WriteLine("DEV_MBUS_BAUDRATE{0} (METER-BUS BAUDRATE): {1}", devpostfix,
+                                Model.GetProperty("DEV_MBUS_BAUDRATE" + devpostfix).ToString());
             return 1;
         }
 
@@ -2309,48 +2309,48 @@ namespace it.dratefen.controls.RKEYMBUS
                 for (int i = 0; i < DevCount; ++i)
                 {
                     // Keys are 1-based, matching the _N suffixes created by the loaders.
-                    var cri = String.Format("_{0}", (i+1));
+                    var devpostfix = String.Format("_{0}", (i+1));
                     Console.WriteLine("**SAVE DEV {0}: ", i + 1);
 
-                    Byte bVal = Convert.ToByte(Model.GetProperty("DEV_MBUS_ADDR_TYPE" + cri));
-                    Console.WriteLine("SALVO DEV_MBUS_ADDR_TYPE{0} (METER-BUS ADDRESS TYPE): {1} ...", cri, bVal);
+                    Byte bVal = Convert.ToByte(Model.GetProperty("DEV_MBUS_ADDR_TYPE" + devpostfix));
+                    Console.WriteLine("SALVO DEV_MBUS_ADDR_TYPE{0} (METER-BUS ADDRESS TYPE): {1} ...", devpostfix, bVal);
                     ms.WriteByte(bVal);
 
-                    bVal = Convert.ToByte(Model.GetProperty("DEV_MBUS_PRI_ADDR" + cri));
-                    Console.WriteLine("SALVO DEV_MBUS_PRI_ADDR{0} (METER-BUS PRIMARY ADDRESS): {1} ...", cri, bVal);
+                    bVal = Convert.ToByte(Model.GetProperty("DEV_MBUS_PRI_ADDR" + devpostfix));
+                    Console.WriteLine("SALVO DEV_MBUS_PRI_ADDR{0} (METER-BUS PRIMARY ADDRESS): {1} ...", devpostfix, bVal);
                     ms.WriteByte(bVal);
 
                     // The secondary address parts are written as raw bytes in the stored order.
                     // The model must hold byte arrays at least 4, 2, 1 and 1 bytes long, or Write
                     // throws.
-                    Byte[] bVal2 = ((byte[])Model.GetProperty("DEV_MBUS_SEC_ADDR_ID" + cri));
-                    Console.WriteLine("SALVO DEV_MBUS_SEC_ADDR_ID{0} (METER-BUS SECONDARY ADDRESS ID): {1}", cri, String.Join("", bVal2));
+                    Byte[] bVal2 = ((byte[])Model.GetProperty("DEV_MBUS_SEC_ADDR_ID" + devpostfix));
+                    Console.WriteLine("SALVO DEV_MBUS_SEC_ADDR_ID{0} (METER-BUS SECONDARY ADDRESS ID): {1}", devpostfix, String.Join("", bVal2));
                     ms.Write(bVal2, 0, 4);
 
-                    bVal2 = ((byte[])Model.GetProperty("DEV_MBUS_SEC_ADDR_MAN" + cri));
-                    Console.WriteLine("SALVO DEV_MBUS_SEC_ADDR_MAN{0} (METER-BUS SECONDARY ADDRESS MANUFACTURER): {1}", cri, String.Join("", bVal2));
+                    bVal2 = ((byte[])Model.GetProperty("DEV_MBUS_SEC_ADDR_MAN" + devpostfix));
+                    Console.WriteLine("SALVO DEV_MBUS_SEC_ADDR_MAN{0} (METER-BUS SECONDARY ADDRESS MANUFACTURER): {1}", devpostfix, String.Join("", bVal2));
                     ms.Write(bVal2, 0, 2);
 
-                    bVal2 = ((byte[])Model.GetProperty("DEV_MBUS_SEC_ADDR_GEN" + cri));
-                    Console.WriteLine("SALVO DEV_MBUS_SEC_ADDR_GEN{0} (METER-BUS SECONDARY ADDRESS VERSION): {1}", cri, String.Join("", bVal2));
+                    bVal2 = ((byte[])Model.GetProperty("DEV_MBUS_SEC_ADDR_GEN" + devpostfix));
+                    Console.WriteLine("SALVO DEV_MBUS_SEC_ADDR_GEN{0} (METER-BUS SECONDARY ADDRESS VERSION): {1}", devpostfix, String.Join("", bVal2));
                     ms.Write(bVal2, 0, 1);
 
-                    bVal2 = ((byte[])Model.GetProperty("DEV_MBUS_SEC_ADDR_MEDIUM" + cri));
-                    Console.WriteLine("SALVO DEV_MBUS_SEC_ADDR_MEDIUM{0} (METER-BUS SECONDARY ADDRESS MEDIUM): {1}", cri, String.Join("", bVal2));
+                    bVal2 = ((byte[])Model.GetProperty("DEV_MBUS_SEC_ADDR_MEDIUM" + devpostfix));
+                    Console.WriteLine("SALVO DEV_MBUS_SEC_ADDR_MEDIUM{0} (METER-BUS SECONDARY ADDRESS MEDIUM): {1}", devpostfix, String.Join("", bVal2));
                     ms.Write(bVal2, 0, 1);
 
                     // Pads with NUL to the fixed 32 bytes. Text longer than 32 characters is cut
                     // to 32 by the Write count and then has no terminating zero. Characters
                     // outside ASCII are encoded as '?'.
-                    var bVal3 = Model.GetProperty("DEV_MBUS_DEV_DESC" + cri).ToString().PadRight(32,
+                    var bVal3 = Model.GetProperty("DEV_MBUS_DEV_DESC" + devpostfix).ToString().PadRight(32,
                                                             Convert.ToChar(0));
-                    Console.WriteLine("SALVO DEV_MBUS_DEV_DESC{0} (METER-BUS DEVICE DESCRIPTION): {1}", cri, bVal3);
+                    Console.WriteLine("SALVO DEV_MBUS_DEV_DESC{0} (METER-BUS DEVICE DESCRIPTION): {1}", devpostfix, bVal3);
                     ms.Write(System.Text.Encoding.ASCII.GetBytes(bVal3), 0, 32);
                     // Writes nothing. Device records have no pad byte.
                     ms.Write(new byte[0], 0, 0);
                     
-                    bVal = Convert.ToByte(Model.GetProperty("DEV_MBUS_BAUDRATE" + cri));
-                    Console.WriteLine("SALVO DEV_MBUS_BAUDRATE{0} (METER-BUS BAUDRATE): {1}", cri, bVal);
+                    bVal = Convert.ToByte(Model.GetProperty("DEV_MBUS_BAUDRATE" + devpostfix));
+                    Console.WriteLine("SALVO DEV_MBUS_BAUDRATE{0} (METER-BUS BAUDRATE): {1}", devpostfix, bVal);
                     ms.WriteByte(bVal);
 
                 } // for each device
@@ -2362,61 +2362,61 @@ namespace it.dratefen.controls.RKEYMBUS
                 Console.WriteLine("Devo salvare {0} TAGS corrispondenti a {1} bytes", TagCount, cntBytesTags);
                 for (int i = 0; i < TagCount; ++i)
                 {
-                    var cri = String.Format("_{0}", (i + 1));
+                    var tagpostfix = String.Format("_{0}", (i + 1));
                     Console.WriteLine("**SAVE TAG {0}: ", i + 1);
 
                     // Pads with NUL to the 17-byte name field. Longer names are cut to 17 bytes
                     // with no terminator.
-                    var bVal3 = Model.GetProperty("TAG_NOME" + cri).ToString().PadRight(17,
+                    var bVal3 = Model.GetProperty("TAG_NOME" + tagpostfix).ToString().PadRight(17,
                                             Convert.ToChar(0));
-                    Console.WriteLine("SALVO TAG_NOME{0} (GATEWAY TAG NAME): {1} ...", cri, bVal3);
+                    Console.WriteLine("SALVO TAG_NOME{0} (GATEWAY TAG NAME): {1} ...", tagpostfix, bVal3);
                     ms.Write(System.Text.Encoding.ASCII.GetBytes(bVal3), 0, 17);
                     
-                    Byte bVal = Convert.ToByte(Model.GetProperty("TAG_TCP_MB_TYPE" + cri));
-                    Console.WriteLine("SALVO TAG_TCP_MB_TYPE{0} (TARGET MODBUS REQUEST TYPE): {1}", cri, bVal);
+                    Byte bVal = Convert.ToByte(Model.GetProperty("TAG_TCP_MB_TYPE" + tagpostfix));
+                    Console.WriteLine("SALVO TAG_TCP_MB_TYPE{0} (TARGET MODBUS REQUEST TYPE): {1}", tagpostfix, bVal);
                     ms.WriteByte(bVal);
                     
                     // Tag 2-byte fields are written in host order without reversing, which is low
                     // byte first on a little-endian host. The loaders read them with inverse set
                     // for this reason.
-                    UInt16 ibVal = Convert.ToUInt16(Model.GetProperty("TAG_TCP_REG_ADDR" + cri));
-                    Console.WriteLine("SALVO TAG_TCP_REG_ADDR{0} (GATEWAY MODBUS START REGISTER ADDRESS): {1}", cri, ibVal);
+                    UInt16 ibVal = Convert.ToUInt16(Model.GetProperty("TAG_TCP_REG_ADDR" + tagpostfix));
+                    Console.WriteLine("SALVO TAG_TCP_REG_ADDR{0} (GATEWAY MODBUS START REGISTER ADDRESS): {1}", tagpostfix, ibVal);
                     ms.Write(BitConverter.GetBytes(ibVal), 0, 2);
                     
-                    bVal = Convert.ToByte(Model.GetProperty("TAG_RS485" + cri));
-                    Console.WriteLine("SALVO TAG_RS485{0} (TARGET CONNECTED TO): {1}", cri, bVal);
+                    bVal = Convert.ToByte(Model.GetProperty("TAG_RS485" + tagpostfix));
+                    Console.WriteLine("SALVO TAG_RS485{0} (TARGET CONNECTED TO): {1}", tagpostfix, bVal);
                     ms.WriteByte(bVal);
 
-                    bVal = Convert.ToByte(Model.GetProperty("TAG_RS485_DATA_TYPE" + cri));
-                    Console.WriteLine("SALVO TAG_RS485_DATA_TYPE{0} (TARGET REGISTER DATA TYPE): {1}", cri, bVal);
+                    bVal = Convert.ToByte(Model.GetProperty("TAG_RS485_DATA_TYPE" + tagpostfix));
+                    Console.WriteLine("SALVO TAG_RS485_DATA_TYPE{0} (TARGET REGISTER DATA TYPE): {1}", tagpostfix, bVal);
                     ms.WriteByte(bVal);
 
-                    UInt16 ubVal = Convert.ToUInt16(Model.GetProperty("TAG_MBUS_DEV" + cri));
-                    Console.WriteLine("SALVO TAG_MBUS_DEV{0} (METER-BUS DEVICE ID): {1} ...", cri, ubVal);
+                    UInt16 ubVal = Convert.ToUInt16(Model.GetProperty("TAG_MBUS_DEV" + tagpostfix));
+                    Console.WriteLine("SALVO TAG_MBUS_DEV{0} (METER-BUS DEVICE ID): {1} ...", tagpostfix, ubVal);
                     ms.Write(BitConverter.GetBytes(ubVal), 0, 2);
 
                     // The exponent is converted as signed 16-bit. Values must fit -32768..32767
                     // for Convert.ToInt16 to succeed.
-                    Int16 ubVal2 = Convert.ToInt16(Model.GetProperty("TAG_MBUS_RECORD_EXPONENT" + cri));
-                    Console.WriteLine("SALVO TAG_MBUS_RECORD_EXPONENT{0} (METER-BUS RECORD EXPONENT): {1}", cri, ubVal2);
+                    Int16 ubVal2 = Convert.ToInt16(Model.GetProperty("TAG_MBUS_RECORD_EXPONENT" + tagpostfix));
+                    Console.WriteLine("SALVO TAG_MBUS_RECORD_EXPONENT{0} (METER-BUS RECORD EXPONENT): {1}", tagpostfix, ubVal2);
                     ms.Write(BitConverter.GetBytes(ubVal2), 0, 2);
 
-                    ubVal = Convert.ToUInt16(Model.GetProperty("TAG_MBUS_RECORD_POS" + cri));
-                    Console.WriteLine("SALVO TAG_MBUS_RECORD_POS{0} (METER-BUS RECORD POSITION): {1}", cri, ubVal);
+                    ubVal = Convert.ToUInt16(Model.GetProperty("TAG_MBUS_RECORD_POS" + tagpostfix));
+                    Console.WriteLine("SALVO TAG_MBUS_RECORD_POS{0} (METER-BUS RECORD POSITION): {1}", tagpostfix, ubVal);
                     ms.Write(BitConverter.GetBytes(ubVal), 0, 2);
 
-                    ubVal = Convert.ToUInt16(Model.GetProperty("TAG_RS485_REG_ADDR" + cri));
-                    Console.WriteLine("SALVO TAG_RS485_REG_ADDR{0} (TARGET MODBUS START REGISTER ADDRESS): {1}", cri, ubVal);
+                    ubVal = Convert.ToUInt16(Model.GetProperty("TAG_RS485_REG_ADDR" + tagpostfix));
+                    Console.WriteLine("SALVO TAG_RS485_REG_ADDR{0} (TARGET MODBUS START REGISTER ADDRESS): {1}", tagpostfix, ubVal);
                     ms.Write(BitConverter.GetBytes(ubVal), 0, 2);
 
-                    bVal = Convert.ToByte(Model.GetProperty("TAG_RS485_ADDR" + cri));
-                    Console.WriteLine("SALVO TAG_RS485_ADDR{0} (TARGET MODBUS STATION ADDRESS): {1}", cri, bVal);
+                    bVal = Convert.ToByte(Model.GetProperty("TAG_RS485_ADDR" + tagpostfix));
+                    Console.WriteLine("SALVO TAG_RS485_ADDR{0} (TARGET MODBUS STATION ADDRESS): {1}", tagpostfix, bVal);
                     ms.WriteByte(bVal);
 
                     // VCONST is kept in the model as the raw 4 bytes read from the file and
                     // written back unchanged. It must hold at least 4 bytes.
-                    Byte[] bbVal = ((byte[])Model.GetProperty("TAG_VCONST" + cri));
-                    Console.WriteLine("SALVO TAG_VCONST{0} (VCONST): {1}", cri, String.Join("", bbVal));
+                    Byte[] bbVal = ((byte[])Model.GetProperty("TAG_VCONST" + tagpostfix));
+                    Console.WriteLine("SALVO TAG_VCONST{0} (VCONST): {1}", tagpostfix, String.Join("", bbVal));
                     ms.Write(bbVal, 0, 4);
 
                     // The zero pad byte that brings the tag record to BYTETAGSIZE. LoadTags skips

@@ -286,8 +286,7 @@ namespace it.dratefen.controls.wpf.ZKEYE {
 		}
 
 		public void ReadData(WriteMode mode = WriteMode.Parameters) {
-			// 21 equals ZKEYE_RW_ADDRESS_BLOCK_SIZE.
-			Read(mode, 21);
+			Read(mode, ZKEYE_RW_ADDRESS_BLOCK_SIZE);
 			CurrFwVersion = FwVersions.Where(item => item.Id <= (String.IsNullOrEmpty(Version) ? 0 : Convert.ToInt16(Version))).Last();
 			RaiseEvents();
 			CommandsToView();
@@ -1090,10 +1089,10 @@ namespace it.dratefen.controls.wpf.ZKEYE {
 			var numOfRows = this.CurrEthIpDataLength / ZKEYEthIpMemoryRow.RowSize;
 			var tempMemory = new ZKEYEthIpMemoryRow[numOfRows];
 			for (ushort i=0; i< numOfRows; ++i) {
-				var currRowInternalAdrress = Convert.ToUInt16(startOffset + (i * ZKEYEthIpMemoryRow.RowSize));
-				var row = new ZKEYEthIpMemoryRow(currRowInternalAdrress);
+				var currRowInternalAddress = Convert.ToUInt16(startOffset + (i * ZKEYEthIpMemoryRow.RowSize));
+				var row = new ZKEYEthIpMemoryRow(currRowInternalAddress);
 				for (int j = 0; j < ZKEYEthIpMemoryRow.RowSize; j++) {
-					var currInternalAddress = currRowInternalAdrress + j;
+					var currInternalAddress = currRowInternalAddress + j;
 					if (currInternalAddress < MAX_SHARED_MEMORY_BYTE_SIZE) {
 						// Property names are 1-based: byte 0 is PFREAD_1 and byte 511 is
 						// PFREAD_512. Hex text is not padded, so 10 shows as 0xa.
@@ -1138,10 +1137,10 @@ namespace it.dratefen.controls.wpf.ZKEYE {
 			var numOfRows = this.CurrEthIpDataLength / ZKEYEthIpMemoryRow.RowSize;
 			var tempMemory = new ZKEYEthIpMemoryRow[numOfRows];
 			for (ushort i = 0; i < numOfRows; ++i) {
-				var currRowInternalAdrress = Convert.ToUInt16(startOffset + (i * ZKEYEthIpMemoryRow.RowSize));
-				var row = new ZKEYEthIpMemoryRow(currRowInternalAdrress);
+				var currRowInternalAddress = Convert.ToUInt16(startOffset + (i * ZKEYEthIpMemoryRow.RowSize));
+				var row = new ZKEYEthIpMemoryRow(currRowInternalAddress);
 				for (int j = 0; j < ZKEYEthIpMemoryRow.RowSize; j++) {
-					var currInternalAddress = currRowInternalAdrress + j;
+					var currInternalAddress = currRowInternalAddress + j;
 					if (currInternalAddress < MAX_SHARED_MEMORY_BYTE_SIZE) {
 						row.EthIpRow[j] = Convert.ToByte(this.GetProperty($"PFWRITE_{currInternalAddress + 1}"));
 						row.EthIpRowString[j] = row.EthIpRow[j].ToString();

@@ -322,8 +322,15 @@ namespace DeviceStandIn
         /// <summary>A self-signed RSA certificate valid from yesterday for a year, written in DER by hand.</summary>
         private static X509Certificate2 SelfSigned(string subject)
         {
-            RSA rsa = new RSACryptoServiceProvider(2048);
-            RSAParameters key = rsa.ExportParameters(false);
+            // Mono's TLS fails to load a key whose private numbers start with a zero byte, so such a key
+            // is made again.
+            RSA rsa;
+            RSAParameters key;
+            do
+            {
+                rsa = new RSACryptoServiceProvider(2048);
+                key = rsa.ExportParameters(true);
+            } while (new[] { key.D, key.P, key.Q, key.DP, key.DQ, key.InverseQ }.Any(b => b[0] == 0));
             byte[] algorithm = Der(0x30, Oid("1.2.840.113549.1.1.11"), new byte[] { 5, 0 });
             byte[] name = Der(0x30, Der(0x31, Der(0x30, Oid("2.5.4.3"), Der(0x0C, Encoding.UTF8.GetBytes(subject.Substring(3))))));
             Func<DateTime, byte[]> time = d => Der(0x17, Encoding.ASCII.GetBytes(d.ToString("yyMMddHHmmss") + "Z"));

@@ -282,12 +282,12 @@ namespace it.dratefen.controls.wpf.ZKEYE {
 			RaiseEvent("Version");
 			// This picks the highest listed version not above the revision, so revision 115
 			// selects 109 and anything below 109 selects the entry with Id 0.
-			CurrFwVersion = FwVersions.Where(item => item.Id <= (String.IsNullOrEmpty(Version) ? 0 : Convert.ToInt16(Version))).Last();
+			CurrFwVersion = FwVersions.Where(item => item.Id <= Convert.ToInt16(FW_REVISION)).Last();
 		}
 
 		public void ReadData(WriteMode mode = WriteMode.Parameters) {
 			Read(mode, ZKEYE_RW_ADDRESS_BLOCK_SIZE);
-			CurrFwVersion = FwVersions.Where(item => item.Id <= (String.IsNullOrEmpty(Version) ? 0 : Convert.ToInt16(Version))).Last();
+			CurrFwVersion = FwVersions.Where(item => item.Id <= Convert.ToInt16(FW_REVISION)).Last();
 			RaiseEvents();
 			CommandsToView();
 		}

@@ -367,15 +367,15 @@ namespace it.dratefen.controls.wpf.ZKEYHW3
         {
             ReadSingleParam("FW_REVISION");
             RaiseEvent("Version");
-            // This picks the highest known firmware that does not exceed the device version. An
-            // empty Version picks the entry with Id 0.
-            CurrFwVersion = FwVersions.Where(item => item.Id <= (String.IsNullOrEmpty(Version) ? 0 : Convert.ToInt16(Version))).Last();
+            // This picks the highest known firmware that does not exceed the device revision; a
+            // revision of 0 picks the entry with Id 0.
+            CurrFwVersion = FwVersions.Where(item => item.Id <= Convert.ToInt16(FW_REVISION)).Last();
         }
 
         public void ReadData(WriteMode mode = WriteMode.Parameters)
         {
             this.Read(mode, ZKEY_READ_ADDRESS_BLOCK_SIZE);
-            CurrFwVersion = FwVersions.Where(item => item.Id <= (String.IsNullOrEmpty(Version) ? 0 : Convert.ToInt16(Version))).Last();
+            CurrFwVersion = FwVersions.Where(item => item.Id <= Convert.ToInt16(FW_REVISION)).Last();
             RaiseEvents();
             CommandsToView();
         }

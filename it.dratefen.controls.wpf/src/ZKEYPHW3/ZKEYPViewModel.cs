@@ -319,7 +319,7 @@ namespace it.dratefen.controls.wpf.ZKEYPHW3
             // Chooses the newest list entry that is not newer than the device revision. For
             // example, revision 303 selects "301" and revision 400 selects "309". The list must
             // stay sorted by Id for Last() to give this result.
-            CurrFwVersion = FwVersions.Where(d => d.Id <= (string.IsNullOrEmpty(this.Version) ? 0 : Convert.ToInt16(this.Version))).Last();
+            CurrFwVersion = FwVersions.Where(d => d.Id <= Convert.ToInt16(this.FW_REVISION)).Last();
         }
 
         /// <summary>
@@ -329,7 +329,7 @@ namespace it.dratefen.controls.wpf.ZKEYPHW3
         public void ReadData(WriteMode mode = WriteMode.Parameters)
         {
             Read(mode, ZKEYP_RW_ADDRESS_BLOCK_SIZE);
-            CurrFwVersion = FwVersions.Where(d => d.Id <= (string.IsNullOrEmpty(this.Version) ? 0 : Convert.ToInt16(this.Version))).Last();
+            CurrFwVersion = FwVersions.Where(d => d.Id <= Convert.ToInt16(this.FW_REVISION)).Last();
 
             ZE_PARAM_WORKING_MODE = (ZE_PARAM_WORKING_MODE == 0) ? CONFIG_WORKINGMODE_ENUM.GATEWAY_PROFINET_IO_DEVICE_MODBUS_MASTER : ZE_PARAM_WORKING_MODE;
             RaiseEvents();

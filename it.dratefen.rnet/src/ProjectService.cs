@@ -315,7 +315,7 @@ namespace it.dratefen.rnet
         public RnetDevice GetDevice(IRnetDeviceConnectionProperties addr)
         {
             return Project.Devices.Where(item => {
-                if (!(item as RnetDevice).Address.Compare(addr))
+                if ((item as RnetDevice).Address?.Compare(addr) != true)
                 {
                     return false;
                 }
@@ -328,7 +328,7 @@ namespace it.dratefen.rnet
         {
             Project.Devices.Where(item =>
             {
-                if (!(item as RnetDevice).Address.Compare(addr))
+                if ((item as RnetDevice).Address?.Compare(addr) != true)
                 {
                     return false;
                 }

@@ -79,6 +79,29 @@ namespace it.dratefen.tests
             Assert.Equal(GatewayBuses.SERIAL_BUS, serial.description);
         }
 
+        [Fact]
+        public void RemovingAnAddressSkipsADeviceWithoutOne()
+        {
+            // RnetDevice's constructor makes its WPF editor, absent under Mono; removal reads the
+            // address alone.
+            RnetDevice Device(IRnetDeviceConnectionProperties address)
+            {
+                var device = (RnetDevice)FormatterServices.GetUninitializedObject(typeof(RnetDevice));
+                device.items = new System.Collections.ObjectModel.ObservableCollection<ResourceItem>();
+                typeof(RnetDevice).GetField("address", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(device, address);
+                return device;
+            }
+            ProjectService service = ProjectService.Context;
+            service.New(ProjectType.SERIAL);
+            RnetDevice unconnected = Device(null);
+            service.Project.Add(unconnected);
+            service.Project.Add(Device(RnetDeviceAddress.Make(ProjectType.SERIAL, "Z-8AI", "COM9", 3)));
+
+            service.RemoveDevice(RnetDeviceAddress.Make(ProjectType.SERIAL, "Z-8AI", "COM9", 3));
+
+            Assert.Same(unconnected, Assert.Single(service.Project.Devices));
+        }
+
         /// <summary>
         /// Runs the scanner as the scan windows do: Run inside the worker, Complete at its end.
         /// </summary>

@@ -1,10 +1,12 @@
 using System;
 using System.Reflection;
 using DeviceStandIn;
+using it.dratefen.controls.Z5DI2DO;
 using it.dratefen.controls.ZKEYHW3;
 using it.dratefen.modules;
 using it.dratefen.modules.modbus;
 using Xunit;
+using RkeypDataType = it.dratefen.controls.RKEYPHW3.TARGET_REGISTER_DATA_TYPE;
 
 namespace it.dratefen.tests
 {
@@ -55,6 +57,25 @@ namespace it.dratefen.tests
                 tcp.Close();
                 device.Stop();
             }
+        }
+
+        [Fact]
+        public void EveryRegisterDataTypeOfAnRkeypCommandReadsBackAsSet()
+        {
+            var model = new it.dratefen.controls.RKEYPHW3.RKEYPHW3Model(null);
+            foreach (string name in Enum.GetNames(typeof(RkeypDataType)))
+            {
+                model.COMMAND_RS485_DATA_TYPE_1 = (RkeypDataType)Enum.Parse(typeof(RkeypDataType), name);
+                Assert.Equal(name, model.COMMAND_RS485_DATA_TYPE_1.ToString());
+            }
+        }
+
+        [Fact]
+        public void APulseCounterPastSixteenMillionReadsBackExactly()
+        {
+            Z5DI2DOModel model = new Z5DI2DOModel(null);
+            model.TOT1 = 16777217;
+            Assert.Equal(16777217d, (double)model.TOT1);
         }
     }
 }

@@ -133,11 +133,11 @@ namespace it.dratefen.controls.RKEYPHW3 {
     TYPE_BYTE_PACKED_99,
     TYPE_BYTE_PACKED_100,
     /// <summary>
-    /// The values from here run on implicitly, so TYPE_UINT16 is 102, TYPE_FLOAT_ABCD is 110,
-    /// TYPE_UINT64 is 128 and TYPE_EMPTY is 134. The getters read this value through a byte, so
+    /// The values from here run on implicitly, so TYPE_UINT16 is 103, TYPE_FLOAT_ABCD is 111,
+    /// TYPE_UINT64 is 129 and TYPE_EMPTY is 135. The getters read this value through a byte, so
     /// every member must stay at 255 or below.
     /// </summary>
-    TYPE_BYTE = 101,
+    TYPE_BYTE = 102,
     TYPE_UINT16,
     TYPE_INT16,
     TYPE_UINT24,
@@ -318,7 +318,7 @@ namespace it.dratefen.controls.RKEYPHW3 {
     }
 
     public TARGET_REGISTER_DATA_TYPE COMMAND_RS485_DATA_TYPE_351 {
-      // Data type values up to TYPE_EMPTY (134) fit in the byte read here. Adding members beyond
+      // Data type values up to TYPE_EMPTY (135) fit in the byte read here. Adding members beyond
       // 255 would make them unreadable through this getter.
       get => model.ConvertToEnum<TARGET_REGISTER_DATA_TYPE>((ushort)(byte)model.Parameters["COMMAND_RS485_DATA_TYPE_351"].Read());
       set {

@@ -939,34 +939,31 @@ namespace it.dratefen.controls.Z5DI2DO
         {
             get => Convert.ToBoolean(model.Test["INPUT5"].Read());
             }
-        public float TOT1
+        public uint TOT1
         {
-            // TOT1 is a 32-bit unsigned counter spread over two registers (Length 2), read as uint
-            // and then widened to float. A float holds whole numbers exactly only up to
-            // 16,777,216, so a count of 16,777,217 comes back as 16,777,216, and larger counts
-            // lose more. The register itself can hold up to 4,294,967,295. TOT2 to TOT5 follow the
-            // same rule.
+            // TOT1 is a 32-bit unsigned counter spread over two registers (Length 2), read as uint,
+            // so it holds every count up to 4,294,967,295. TOT2 to TOT5 follow the same rule.
             get => Convert.ToUInt32(model.Test["TOT1"].Read());
             // Counters are writable (Readonly false), unlike the periods, frequencies and pulse
             // widths.
             set => model.Test["TOT1"].Write(value);
         }
-        public float TOT2
+        public uint TOT2
         {
             get => Convert.ToUInt32(model.Test["TOT2"].Read());
             set => model.Test["TOT2"].Write(value);
         }
-        public float TOT3
+        public uint TOT3
         {
             get => Convert.ToUInt32(model.Test["TOT3"].Read());
             set => model.Test["TOT3"].Write(value);
         }
-        public float TOT4
+        public uint TOT4
         {
             get => Convert.ToUInt32(model.Test["TOT4"].Read());
             set => model.Test["TOT4"].Write(value);
         }
-        public float TOT5
+        public uint TOT5
         {
             get => Convert.ToUInt32(model.Test["TOT5"].Read());
             set => model.Test["TOT5"].Write(value);

@@ -75,7 +75,7 @@ namespace it.dratefen.tests
         {
             Z5DI2DOModel model = new Z5DI2DOModel(null);
             model.TOT1 = 16777217;
-            Assert.Equal(16777217d, (double)model.TOT1);
+            Assert.Equal(16777217u, model.TOT1);
         }
     }
 }

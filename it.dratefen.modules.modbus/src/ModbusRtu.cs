@@ -328,13 +328,18 @@ namespace it.dratefen.modules.modbus
             // afterwards so reads/writes keep the configured timeouts.
             SetTimeout(discoverTimeout);
 
-            // just read an address
-            ushort[] data = master.ReadHoldingRegisters(slave, address, 1);
+            try
+            {
+                // just read an address
+                ushort[] data = master.ReadHoldingRegisters(slave, address, 1);
 
-            SetTimeout(to);
-
-            // the ID
-            return data[0];
+                // the ID
+                return data[0];
+            }
+            finally
+            {
+                SetTimeout(to);
+            }
         }
 
         /// <summary>

@@ -66,5 +66,33 @@ namespace it.dratefen.tests
                 }
             }
         }
+
+        [Fact]
+        public void AnIdProbeThatGetsNoAnswerPutsTheOperationTimeoutBack()
+        {
+            using (var pty = new PseudoTerminal())
+            {
+                var device = new ModbusSlave(26, 0x0105, 1);
+                device.StartRtu(pty.Device);
+                var rtu = new ModbusRtu(pty.Program, 38400);
+                try
+                {
+                    rtu.Connect();
+                    rtu.SetTimeout(400);
+                    rtu.Retry = 0;
+                    rtu.Slave = 2;
+                    Assert.ThrowsAny<Exception>(() => rtu.ReadID(0));
+
+                    var watch = Stopwatch.StartNew();
+                    Assert.ThrowsAny<Exception>(() => rtu.Read(100, 1));
+                    Assert.True(watch.ElapsedMilliseconds >= 300, watch.ElapsedMilliseconds + " ms");
+                }
+                finally
+                {
+                    rtu.Close();
+                    device.Stop();
+                }
+            }
+        }
     }
 }

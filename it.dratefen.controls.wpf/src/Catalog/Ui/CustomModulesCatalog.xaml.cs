@@ -64,11 +64,14 @@ namespace it.dratefen.controls.wpf.Catalog.Ui
       }
 
       /// <summary>
-      /// Reloads from disk each time the list is opened. Any edits that were not saved are replaced
-      /// by the file contents.
+      /// Reloads from disk each time the list is opened, unless Save is on: devices and registers
+      /// added or deleted and not yet saved are kept. Field edits alone do not turn Save on, so with
+      /// Save off they are still replaced by the file contents.
       /// </summary>
       private void ComboBox_PreviewMouseLeftButtonDown(object sender, MouseButtonEventArgs e)
       {
+         if (this.Save.IsEnabled)
+            return;
          viewmodel.Load(this.filename);
          viewmodel.RaiseEvent("Devices");
       }

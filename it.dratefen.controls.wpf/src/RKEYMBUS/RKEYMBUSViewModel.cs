@@ -1378,9 +1378,9 @@ namespace it.dratefen.controls.wpf.RKEYMBUS {
 
         public void AddTag(bool keepNames = false) {
             ushort newGatewayMbStartAddr = GetNewAvailableGatewayAddress();
-            // The new Id is the current count plus one, and the address comes from the Input
-            // register type.
-            int newTagId = Tags.Count + 1;
+            // The new Id is one above the highest Id held (1 for the first tag), and the address
+            // comes from the Input register type.
+            int newTagId = Tags.Count > 0 ? Tags.Max(t => t.Id) + 1 : 1;
             RKEYMBUSTag ntag = new RKEYMBUSTag(newTagId) {
                 Name = "TAG" + (keepNames ? "" : "_" + newTagId.ToString()),
                 TcpRegAddr = newGatewayMbStartAddr,

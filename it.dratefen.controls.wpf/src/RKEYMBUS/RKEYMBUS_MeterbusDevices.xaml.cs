@@ -42,9 +42,9 @@ namespace it.dratefen.controls.wpf.RKEYMBUS
             VM.MBusDevs.Add(device);
             Console.WriteLine("AGGIUNTO DEVICE {0}", device.MbusDevDesc);
 
-            // Tag ids continue from the current tag count, so with 3 existing tags and 2 data
-            // points the new tags get ids 4 and 5.
-            int i = VM.Tags.Count + 1;
+            // Tag ids continue from the highest id held, so with tags 1 to 3 and 2 data points
+            // the new tags get ids 4 and 5.
+            int i = VM.Tags.Count > 0 ? VM.Tags.Max(t => t.Id) + 1 : 1;
             foreach (MeterbusDataPoint dataPoint in dataPoints)
             {
                 // Each data point gets the next free holding register, so the address is asked for

@@ -1486,7 +1486,7 @@ namespace it.dratefen.controls.wpf.ZKEYMBUS
         public void AddTag(ZKEYMBUSTag ttag = null, bool keepNames = false)
         {
             ushort newRegAddr = GetNewAvailableGatewayAddress();
-            int newId = Tags.Count + 1;
+            int newId = Tags.Count > 0 ? Tags.Max(t => t.Id) + 1 : 1;
 
             var newTag = new ZKEYMBUSTag(newId) { Name = "TAG" + (keepNames ? "" : "_" + newId), TcpRegAddr = newRegAddr };
             if (ttag != null)

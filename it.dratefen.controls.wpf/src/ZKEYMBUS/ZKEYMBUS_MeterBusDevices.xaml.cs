@@ -42,9 +42,9 @@ namespace it.dratefen.controls.wpf.ZKEYMBUS
 
             Console.WriteLine("AGGIUNTO DEVICE {0}", device.MbusDevDesc);
 
-            // Tag ids continue from the current count; with 3 tags already present, the new ones
-            // get 4, 5 and so on.
-            int i = VM.Tags.Count + 1;
+            // Tag ids continue from the highest id held; with tags 1 to 3 already present, the new
+            // ones get 4, 5 and so on.
+            int i = VM.Tags.Count > 0 ? VM.Tags.Max(t => t.Id) + 1 : 1;
 
             foreach (var dp in dataPoints)
             {

@@ -130,6 +130,30 @@ namespace it.dratefen.tests.Editors
         }
 
         [Fact]
+        public void TagAddedAfterRemovingOneFromTheMiddleGetsAnIdNoOtherTagHolds()
+        {
+            ZKEYMBUSViewModel vm = new ZKEYMBUSViewModel(null);
+            vm.AddTag();
+            vm.AddTag();
+            vm.AddTag();
+            vm.RemoveTags(new[] { vm.Tags[1] });
+
+            vm.AddTag();
+
+            Assert.Equal(3, vm.Tags.Select(t => t.Id).Distinct().Count());
+
+            RKEYMBUSViewModel rkey = new RKEYMBUSViewModel(null);
+            rkey.AddTag();
+            rkey.AddTag();
+            rkey.AddTag();
+            rkey.RemoveTags(new[] { rkey.Tags[1] });
+
+            rkey.AddTag();
+
+            Assert.Equal(3, rkey.Tags.Select(t => t.Id).Distinct().Count());
+        }
+
+        [Fact]
         public void WrongPasswordIsRefused()
         {
             ZKEYMBUSViewModel vm = Connect();

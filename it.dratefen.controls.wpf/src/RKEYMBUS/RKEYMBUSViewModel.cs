@@ -1162,12 +1162,14 @@ namespace it.dratefen.controls.wpf.RKEYMBUS {
                 // Backslashes in the local path are turned into forward slashes before the upload.
                 byte[] response = webClient.UploadFile(urlConfigurationLoad, fullPathConfFile.Replace(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar));
                 Console.WriteLine("File di configurazione inviato!");
-                // A reply without "OK" is only logged. The method still returns true, and false
-                // comes only from an exception.
+                // A reply without "OK" means the gateway did not apply the file, so false is
+                // returned as for an exception.
                 if (Encoding.UTF8.GetString(response, 0, response.Length).Contains("OK")) {
                     Console.WriteLine("File di configurazione correttamente applicato!");
                 } else {
                     Console.WriteLine("ERRORE: File di configurazione NON applicato!");
+                    webClient.Dispose();
+                    return false;
                 }
                 webClient.Dispose();
             } catch (System.Exception e) {

@@ -1215,6 +1215,8 @@ namespace it.dratefen.controls.wpf.ZKEYMBUS
                 else
                 {
                     Console.WriteLine("ERRORE: File di configurazione NON applicato!");
+                    wClient.Dispose();
+                    return false;
                 }
                 wClient.Dispose();
             }

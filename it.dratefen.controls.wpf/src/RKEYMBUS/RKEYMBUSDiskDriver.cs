@@ -180,11 +180,12 @@ namespace it.dratefen.controls.RKEYMBUS
 
             try
             {
-                // FileMode.Create truncates an existing file, so a shorter model never leaves
-                // stale bytes from an earlier, longer file at the end.
+                // The file is emptied only when the content is built, so a conversion failure
+                // leaves an existing file as it was, and a shorter model never leaves stale bytes
+                // from an earlier, longer file at the end.
                 using (FileStream fs = new FileStream
                     (tmpFile,
-                    FileMode.Create, FileAccess.Write))
+                    FileMode.OpenOrCreate, FileAccess.Write))
                 {
                     
 
@@ -222,6 +223,7 @@ namespace it.dratefen.controls.RKEYMBUS
                     // BUT BIN WRITING... BY Convert.ToUInt16 MANDATORY CONVERTION, NO
                     // BIGENDIAN TECHNIQUE IS POSSIBLE!!!!!!!!!!
 
+                    fs.SetLength(0);
                     fs.Write(bdataCRCturned, 0, 2);
                     workingMsForWritePreamble.WriteTo(fs);
 
@@ -232,6 +234,7 @@ namespace it.dratefen.controls.RKEYMBUS
             catch (IOException e)
             {
                 Console.WriteLine("Error: {0}", e.Message);
+                throw;
             }
             return tmpFile;
         }

@@ -1294,6 +1294,7 @@ namespace it.dratefen.controls.wpf.RKEYMBUS {
                 return dstProductFilePath;
             } catch (System.Exception e) {
                 (adapter as ModbusZKEY).Percent = 0;
+                Ready = false;
                 System.Console.WriteLine(e.Message);
                 return "";
             }
@@ -1379,9 +1380,9 @@ namespace it.dratefen.controls.wpf.RKEYMBUS {
         }
 
         public void AddTag(bool keepNames = false) {
-            ushort newGatewayMbStartAddr = GetNewAvailableGatewayAddress();
+            ushort newGatewayMbStartAddr = GetNewAvailableGatewayAddress(TARGET_MODBUS_REQUEST_TYPE.HOLDING_REGISTER);
             // The new Id is one above the highest Id held (1 for the first tag), and the address
-            // comes from the Input register type.
+            // comes from the Holding register type that every tag has.
             int newTagId = Tags.Count > 0 ? Tags.Max(t => t.Id) + 1 : 1;
             RKEYMBUSTag ntag = new RKEYMBUSTag(newTagId) {
                 Name = "TAG" + (keepNames ? "" : "_" + newTagId.ToString()),
@@ -1412,20 +1413,27 @@ namespace it.dratefen.controls.wpf.RKEYMBUS {
             RKEYMBUSTag ntag = new RKEYMBUSTag(newTagId) {
                 Name = ttag.Name + (keepNames?"":"_" + newTagId.ToString()),
                 TcpRegAddr = newGatewayMbStartAddr,
-                Rs485DataType = ttag.Rs485DataType
+                Rs485DataType = ttag.Rs485DataType,
+                MbusDev = ttag.MbusDev,
+                MbusRecordExponent = ttag.MbusRecordExponent,
+                MbusRecordPos = ttag.MbusRecordPos,
+                Vconst = ttag.Vconst
             };
             return ntag;
         }
 
         public void DuplicateTags(IList tagList, int startId = 1, bool keepNames=false) {
             foreach (RKEYMBUSTag ttag in tagList) {
-                // Each clone goes one above the highest start address currently held by tags of
-                // the source's register type. The size of the tag at that address is not added.
-                ushort newGatewayMbStartAddr = (ushort)(FindMaxGatewayMbStartAddr(ttag.TcpMbType) + 1);
-                RKEYMBUSTag ntag = CloneTag(ttag, startId, newGatewayMbStartAddr, keepNames);
+                // Each clone goes right after the words of the tag at the highest start address
+                // currently held by tags of the source's register type.
+                ushort maxAddr = FindMaxGatewayMbStartAddr(ttag.TcpMbType);
+                RKEYMBUSTag maxTag = Tags.FirstOrDefault(t => t.TcpMbType == ttag.TcpMbType && t.TcpRegAddr == maxAddr);
+                ushort newGatewayMbStartAddr = (ushort)(maxAddr + (maxTag == null ? 1 : RKEYMBUSTag.word_reg_size[Enum.GetName(typeof(TARGET_REGISTER_DATA_TYPE), maxTag.Rs485DataType)]));
+                RKEYMBUSTag ntag = CloneTag(ttag, Math.Max(startId, Tags.Count > 0 ? Tags.Max(t => t.Id) + 1 : 1), newGatewayMbStartAddr, keepNames);
                 Tags.Add(ntag);
                 Console.WriteLine("Nuovo TAG aggiunto: ID ({0}) NAME ({1}) GATEWAY ADDRESS ({2})", ntag.Id, ntag.Name, ntag.TcpRegAddr);
-                // Ids are handed out in sequence from startId, one per source tag, in list order.
+                // Ids are handed out in sequence from startId, one per source tag, in list order,
+                // but never at or below an Id already held.
                 startId++;
             }
             raiseEvent("Tags");
@@ -1546,8 +1554,10 @@ namespace it.dratefen.controls.wpf.RKEYMBUS {
                 RKEYMBUSMeterBusDevice[] lmbDevs = new RKEYMBUSMeterBusDevice[ZE_PARAM_BUS_LEN];
                 for (int k = 0; k < lmbDevs.Length; k++) {
                     int q = k + 1;
-                    // The first device with an empty description ends the list.
+                    // The first device with an empty description ends the list, and the array is
+                    // cut to the devices read before it.
                     if (string.IsNullOrEmpty(GetProperty("DEV_MBUS_DEV_DESC_" + q).ToString())) {
+                        Array.Resize(ref lmbDevs, k);
                         break;
                     }
                     // Device ids are zero-based (k), while the property keys use the one-based q.

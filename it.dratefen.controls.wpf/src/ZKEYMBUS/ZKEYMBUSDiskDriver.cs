@@ -143,9 +143,9 @@ namespace it.dratefen.controls.ZKEYMBUS
             // method.
             try
             {
-                // FileMode.Create truncates an existing file before the content is built. A
-                // conversion failure inside the block therefore leaves an empty file.
-                using (var fileStream = new FileStream(fileName, FileMode.Create, FileAccess.Write))
+                // The file is emptied only when the content is built, so a conversion failure
+                // inside the block leaves an existing file as it was.
+                using (var fileStream = new FileStream(fileName, FileMode.OpenOrCreate, FileAccess.Write))
                 {
                     // Everything after the CRC is built in memory first, because the CRC sits at
                     // the head of the file and covers all the bytes that follow it.
@@ -175,6 +175,7 @@ namespace it.dratefen.controls.ZKEYMBUS
                     Console.WriteLine("CRC (HEX) SCRITTO SU FILE: {0:X5}", DumpParam(fileCrc, 2, title: ""));
 
                     // SCRIVO IL CRC IN TESTA
+                    fileStream.SetLength(0);
                     fileStream.Write( fileCrc, 0, 2 );
                     // Written after the two CRC bytes, so the file has exactly the layout that
                     // LoadModelFromConf expects.
@@ -185,9 +186,8 @@ namespace it.dratefen.controls.ZKEYMBUS
             catch (IOException e)
             {
                 Console.WriteLine("Error: {0}", e.Message);
+                throw;
             }
-            // The path is returned even when an IOException was logged. A returned path does not
-            // prove the file was written.
             return fileName;
         }
 

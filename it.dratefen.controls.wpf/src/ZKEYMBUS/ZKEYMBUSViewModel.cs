@@ -1366,6 +1366,7 @@ namespace it.dratefen.controls.wpf.ZKEYMBUS
             catch (Exception e)
             {
                 (adapter as ModbusZKEY).Percent = 0;
+                Ready = false;
 
                 Console.WriteLine(e.Message);
                 return "";
@@ -1499,6 +1500,7 @@ namespace it.dratefen.controls.wpf.ZKEYMBUS
                 newTag.MbusDev = ttag.MbusDev;
                 newTag.MbusRecordExponent = ttag.MbusRecordExponent;
                 newTag.MbusRecordPos = ttag.MbusRecordPos;
+                newTag.Vconst = ttag.Vconst;
             }
 
             Tags.Add(newTag);
@@ -1671,6 +1673,7 @@ namespace it.dratefen.controls.wpf.ZKEYMBUS
                     int k = i + 1;
                     if (string.IsNullOrEmpty((GetProperty("DEV_MBUS_DEV_DESC_" + k)).ToString()))
                     {
+                        Array.Resize(ref devs, i);
                         break;
                     }
 

@@ -1,7 +1,9 @@
 using System;
 using System.ComponentModel;
+using System.IO;
 using System.Linq;
 using DeviceStandIn;
+using it.dratefen.controls.ZKEYMBUS;
 using it.dratefen.controls.wpf;
 using it.dratefen.controls.wpf.ZKEYMBUS;
 using it.dratefen.controls.wpf.ZKEYMBUS.AddDev;
@@ -10,6 +12,9 @@ using it.dratefen.modules.modbus;
 using it.dratefen.sdd;
 using Xunit;
 using RKEYMBUSViewModel = it.dratefen.controls.wpf.RKEYMBUS.RKEYMBUSViewModel;
+using RKEYMBUSTag = it.dratefen.controls.wpf.RKEYMBUS.RKEYMBUSTag;
+using RKEYMBUSDiskDriver = it.dratefen.controls.RKEYMBUS.RKEYMBUSDiskDriver;
+using RkeyDataType = it.dratefen.controls.RKEYMBUS.TARGET_REGISTER_DATA_TYPE;
 
 namespace it.dratefen.tests.Editors
 {
@@ -123,6 +128,53 @@ namespace it.dratefen.tests.Editors
         }
 
         [Fact]
+        public void WriteThatCannotBuildTheFileIsReportedAsFailed()
+        {
+            ZKEYMBUSViewModel vm = Connect();
+            Assert.Equal("OK", vm.LoadFromFile(Settings("secret")));
+            vm.ZE_PARAM_IP_ADDR = "192.168.1.300";
+            RKEYMBUSViewModel rkey = ConnectRkey();
+            Assert.Equal("OK", rkey.LoadFromFile(Settings("secret")));
+            string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"), "config.cgi");
+
+            Assert.Throws<DirectoryNotFoundException>(() => new RKEYMBUSDiskDriver(rkey, "", path).SaveModelToConf());
+            Assert.Throws<DirectoryNotFoundException>(() => new ZKEYMBUSDiskDriver(Connect(), "", path).SaveModelToConf());
+            vm.WriteToFile(Settings("secret"), true);
+            // No destination file is set for a save that is not automatic, so the save fails.
+            rkey.WriteToFile(Settings("secret"));
+
+            Assert.False(vm.Ready);
+            Assert.False(rkey.Ready);
+            Assert.Null(gateway.Received);
+        }
+
+        [Fact]
+        public void SaveThatFailsLeavesTheConfigurationFileAsItWas()
+        {
+            string path = Path.GetTempFileName();
+            File.WriteAllBytes(path, new byte[] { 1, 2, 3 });
+            ZKEYMBUSViewModel vm = new ZKEYMBUSViewModel(null) { ZE_PARAM_IP_ADDR = "192.168.1.300" };
+
+            Assert.ThrowsAny<Exception>(() => new ZKEYMBUSDiskDriver(vm, "", path).SaveModelToConf());
+            Assert.ThrowsAny<Exception>(() => new RKEYMBUSDiskDriver(new RKEYMBUSViewModel(null) { IP = "192.168.1.300" }, "", path).SaveModelToConf());
+
+            Assert.Equal(new byte[] { 1, 2, 3 }, File.ReadAllBytes(path));
+            File.Delete(path);
+        }
+
+        [Fact]
+        public void MetersPastTheFirstWithoutDescriptionAreLeftOut()
+        {
+            // ZE_PARAM_BUS_LEN (low byte at 138) counts two meters; the file describes one.
+            gateway.ConfigFile[138] = 2;
+            ZKEYMBUSViewModel vm = Connect();
+
+            Assert.Equal("OK", vm.LoadFromFile(Settings("secret")));
+
+            Assert.Single(vm.MBusDevs);
+        }
+
+        [Fact]
         public void ATagAddressThatIsNoNumberIsNotAvailable()
         {
             Assert.False(new ZKEYMBUSViewModel(null).IsGatewayAddressAvailable("abc"));
@@ -151,6 +203,53 @@ namespace it.dratefen.tests.Editors
             rkey.AddTag();
 
             Assert.Equal(3, rkey.Tags.Select(t => t.Id).Distinct().Count());
+        }
+
+        [Fact]
+        public void RkeyMbusDeviceCountAboveTheDescribedDevicesListsOnlyTheDescribedOnes()
+        {
+            RKEYMBUSViewModel vm = ConnectRkey();
+            Assert.Equal("OK", vm.LoadFromFile(Settings("secret")));
+            vm.NumberOfMeterBusDevices = 2;
+
+            vm.DevsToView();
+
+            Assert.Single(vm.MBusDevs);
+        }
+
+        [Fact]
+        public void RkeyMbusTagsAddedInARowTakeSuccessiveAddresses()
+        {
+            RKEYMBUSViewModel vm = new RKEYMBUSViewModel(null);
+            vm.AddTag();
+            vm.AddTag();
+
+            Assert.Equal(new[] { 1, 2 }, vm.Tags.Select(t => (int)t.TcpRegAddr));
+        }
+
+        [Fact]
+        public void RkeyMbusDuplicatedTagKeepsItsMeterFieldsAndStartsAfterTheWordsOfTheLastTag()
+        {
+            RKEYMBUSViewModel vm = new RKEYMBUSViewModel(null);
+            vm.AddTag();
+            RKEYMBUSTag tag = vm.Tags[0];
+            tag.Rs485DataType = RkeyDataType.F32MSW;
+            tag.MbusDev = 2;
+            tag.MbusRecordPos = 3;
+            tag.Vconst = new byte[] { 1, 2, 3, 4 };
+
+            vm.DuplicateTags(new[] { tag });
+
+            RKEYMBUSTag copy = vm.Tags[1];
+            Assert.Equal(new[] { 2, 3, 3 }, new[] { (int)copy.MbusDev, (int)copy.MbusRecordPos, (int)copy.TcpRegAddr });
+            Assert.Equal(tag.Vconst, copy.Vconst);
+            Assert.NotEqual(tag.Id, copy.Id);
+
+            ZKEYMBUSViewModel zkey = new ZKEYMBUSViewModel(null);
+            zkey.AddTag();
+            zkey.Tags[0].Vconst = new byte[] { 1, 2, 3, 4 };
+            zkey.DuplicateTags(new[] { zkey.Tags[0] });
+            Assert.Equal(zkey.Tags[0].Vconst, zkey.Tags[1].Vconst);
         }
 
         [Fact]

@@ -357,13 +357,6 @@ namespace it.dratefen.rnet
         /// </summary>
         public RnetDevice AddDevice(string name, IRnetDeviceConnectionProperties addr, bool byscan = false, bool addAfterSelected = false)
         {
-            // A device with an equal address is removed first, so repeated scans do not produce
-            // duplicates.
-            if (DeviceExists(addr))
-            {
-                RemoveDevice(addr);
-            }
-
             Logs.Info("PROJECT DEVICE {0} {1} FOUND!", name, addr.ToString());
 
             // Find device helper class for editor
@@ -375,6 +368,13 @@ namespace it.dratefen.rnet
                 HelperDialog.WarningDialog(L.T("DEVICE NOT AVAILABLE"));
                 Logs.Error("DESCRIPTOR CLASS FOR DEVICE {0} {1} NOT FOUND!", name, addr.ToString());
                 return null;
+            }
+
+            // A device with an equal address is removed first, so repeated scans do not produce
+            // duplicates.
+            if (DeviceExists(addr))
+            {
+                RemoveDevice(addr);
             }
 
             Logs.Info("DESCRIPTOR CLASS LOADED: {0}", helper.EditorClass);

@@ -102,6 +102,23 @@ namespace it.dratefen.tests
             Assert.Same(unconnected, Assert.Single(service.Project.Devices));
         }
 
+        [Fact]
+        public void ReAddingAnAddressUnderAnUnknownNameKeepsTheDevice()
+        {
+            var address = RnetDeviceAddress.Make(ProjectType.SERIAL, "Z-8AI", "COM9", 3);
+            var device = (RnetDevice)FormatterServices.GetUninitializedObject(typeof(RnetDevice));
+            device.items = new System.Collections.ObjectModel.ObservableCollection<ResourceItem>();
+            typeof(RnetDevice).GetField("address", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(device, address);
+            ProjectService service = ProjectService.Context;
+            service.New(ProjectType.SERIAL);
+            service.Project.Add(device);
+
+            // The warning dialog needs WPF, absent under Mono; what counts is the project after it.
+            Record.Exception(() => service.AddDevice("NO-SUCH-DEVICE", address));
+
+            Assert.Same(device, Assert.Single(service.Project.Devices));
+        }
+
         /// <summary>
         /// Runs the scanner as the scan windows do: Run inside the worker, Complete at its end.
         /// </summary>

@@ -19,7 +19,7 @@ namespace it.dratefen.tests.AutoModel
             { "S16", Tuple.Create("TypeInt16", 1) }, { "U16", Tuple.Create("TypeUInt16", 1) },
             { "S32MSW", Tuple.Create("TypeInt32", 2) }, { "S32LSW", Tuple.Create("TypeInt32", 2) },
             { "U32MSW", Tuple.Create("TypeUInt32", 2) }, { "U32LSW", Tuple.Create("TypeUInt32", 2) },
-            { "F32MSW", Tuple.Create("TypeFloat32", 2) }, { "F32LSW", Tuple.Create("TypeFloat32R", 2) },
+            { "F32MSW", Tuple.Create("TypeFloat32R", 2) }, { "F32LSW", Tuple.Create("TypeFloat32", 2) },
             { "BOOL", Tuple.Create("TypeBoolean", 1) },
             { "S64MSW", Tuple.Create("TypeInt64", 4) }, { "S64LSW", Tuple.Create("TypeInt64", 4) },
             { "U64MSW", Tuple.Create("TypeUInt64", 4) }, { "U64LSW", Tuple.Create("TypeUInt64", 4) },
@@ -42,6 +42,28 @@ namespace it.dratefen.tests.AutoModel
                 var parameter = (modules.Parameter)DefinitionTests.Resolve(items[i].type);
                 Assert.Equal(Expected[names[i]].Item2, parameter.Length);
                 Assert.Equal(10 * i, parameter.Address);
+            }
+        }
+
+        [Fact]
+        public void BuildKeepsTheWordOrderOfEachDataType()
+        {
+            // Each data type's words, from its address on, for the value 1 (1.0f for F32).
+            var words = new Dictionary<string, ushort[]>
+            {
+                { "S32MSW", new ushort[] { 0, 1 } }, { "S32LSW", new ushort[] { 1, 0 } },
+                { "U32MSW", new ushort[] { 0, 1 } }, { "U32LSW", new ushort[] { 1, 0 } },
+                { "F32MSW", new ushort[] { 0x3F80, 0 } }, { "F32LSW", new ushort[] { 0, 0x3F80 } },
+                { "S64MSW", new ushort[] { 0, 0, 0, 1 } }, { "S64LSW", new ushort[] { 1, 0, 0, 0 } },
+                { "U64MSW", new ushort[] { 0, 0, 0, 1 } }, { "U64LSW", new ushort[] { 1, 0, 0, 0 } },
+            };
+            var items = CustomModel.Build("CUSTOM", "Custom", 7, words.Keys.Select(n => new CustomRegisterInfo { Name = n, DataType = n })).configurations.items;
+
+            foreach (var pair in words.Zip(items, (w, item) => Tuple.Create(w, item)))
+            {
+                var parameter = DefinitionTests.Resolve(pair.Item2.type);
+                parameter.ReadFromRegisters(pair.Item1.Value.Select((v, a) => new modules.Register { Address = (ushort)a, Value = v }).ToDictionary(r => r.Address));
+                Assert.True(Convert.ToDouble(parameter.Read()) == 1, pair.Item1.Key);
             }
         }
 

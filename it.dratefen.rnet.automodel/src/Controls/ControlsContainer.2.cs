@@ -129,7 +129,7 @@ namespace it.dratefen.rnet.automodel.Controls {
                 Ip = ReadRegistryByFieldType(FieldTypeEnum.ip),
                 Username = ReadRegistryByFieldType(FieldTypeEnum.username),
                 Password = this.Password,
-                Port = Convert.ToInt16(ReadRegistryByFieldType(FieldTypeEnum.port))
+                Port = Adapter == null ? 0 : Convert.ToInt16(ReadRegistryByFieldType(FieldTypeEnum.port))
             };
         }
 

@@ -166,15 +166,15 @@ namespace it.dratefen.rnet.automodel.Controls
 
         public WebServerSettings Webserver()
         {
-            // Port goes through Convert.ToInt16. Without an Adapter the text is empty and throws
-            // FormatException, and a port above 32767 throws OverflowException. Each field here is
-            // a separate device read.
+            // Port goes through Convert.ToInt16; without an Adapter the text is empty and the port
+            // is 0. A port above 32767 throws OverflowException. Each field here is a separate
+            // device read.
             return new WebServerSettings
             {
                 Ip = ReadRegistryByFieldType(FieldTypeEnum.ip),
                 Username = ReadRegistryByFieldType(FieldTypeEnum.username),
                 Password = this.Password,
-                Port = Convert.ToInt16(ReadRegistryByFieldType(FieldTypeEnum.port))
+                Port = Adapter == null ? 0 : Convert.ToInt16(ReadRegistryByFieldType(FieldTypeEnum.port))
             };
         }
 

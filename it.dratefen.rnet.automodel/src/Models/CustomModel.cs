@@ -94,6 +94,9 @@ namespace it.dratefen.rnet.automodel.Models
                             }
                         }
                     };
+                    // The integer types hold the high word at Address unless Inverted.
+                    if (r.DataType == "S32LSW" || r.DataType == "U32LSW" || r.DataType == "S64LSW" || r.DataType == "U64LSW")
+                        field.type.register_options["Inverted"] = "True";
                     fields.Add(field);
                     n++;
                 }
@@ -128,7 +131,7 @@ namespace it.dratefen.rnet.automodel.Models
 
         /// <summary>
         /// An unknown or null data type maps to U16. Of the MSW/LSW pairs, only F32 yields distinct
-        /// types; the integer pairs share one type.
+        /// types; the integer pairs share one type, which Build inverts for LSW.
         /// </summary>
         private static void Map(string dataType, out string registerType, out int length, out FieldTypeEnum uiType)
         {
@@ -145,9 +148,9 @@ namespace it.dratefen.rnet.automodel.Models
                 case "U32LSW":
                     registerType = "TypeUInt32"; length = 2; uiType = FieldTypeEnum.number; break;
                 case "F32MSW":
-                    registerType = "TypeFloat32"; length = 2; uiType = FieldTypeEnum.number; break;
-                case "F32LSW":
                     registerType = "TypeFloat32R"; length = 2; uiType = FieldTypeEnum.number; break;
+                case "F32LSW":
+                    registerType = "TypeFloat32"; length = 2; uiType = FieldTypeEnum.number; break;
                 case "BOOL":
                     registerType = "TypeBoolean"; length = 1; uiType = FieldTypeEnum.boolean; break;
                 case "S64MSW":

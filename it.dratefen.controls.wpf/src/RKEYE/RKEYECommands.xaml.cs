@@ -260,11 +260,8 @@ namespace it.dratefen.controls.wpf.RKEYE
             RKEYECommand row = comboBox.DataContext as RKEYECommand;
             if (row == null) return;
 
-            // The brushes are captured before any change. In the enabled branch the combo gets
-            // back the same brushes it already held, so grey set during an earlier WRITE_MULTIPLE_COILS
-            // focus is not undone here.
-            var frgBrush = comboBox.Foreground;
-            var bkgBrush = comboBox.Background;
+            // The enabled branch clears the local brushes, so grey set during an earlier
+            // WRITE_MULTIPLE_COILS focus is undone and the combo shows its styled colours again.
             if (row.AgentMasterCommand == AGENT_MASTER_COMMAND.WRITE_MULTIPLE_COILS)
             {
                 comboBox.IsEnabled = false;
@@ -278,8 +275,8 @@ namespace it.dratefen.controls.wpf.RKEYE
                 comboBox.IsEnabled = true;
                 comboBox.IsHitTestVisible = true;
                 comboBox.Focusable = true;
-                comboBox.Background = bkgBrush;
-                comboBox.Foreground = frgBrush;
+                comboBox.ClearValue(Control.BackgroundProperty);
+                comboBox.ClearValue(Control.ForegroundProperty);
             }
         }
 

@@ -333,6 +333,7 @@ namespace it.dratefen.controls.wpf.RKEYHW3
                         base.Write(mode, (ushort)RKEY_MB_RW_ADDRESS_BLOCK_SIZE);
                     }).ContinueWith(t =>
                     {
+                        if (t.IsFaulted) Logs.Error(string.Format("Modbus memory write failed: {0}", t.Exception.GetBaseException().Message));
                         WriteModbusRunningStatus = false;
                         RaiseEvent("WriteModbusRunningStatus");
                     });

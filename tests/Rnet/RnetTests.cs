@@ -28,6 +28,18 @@ namespace it.dratefen.tests
     {
         private static string TempPath(string name) => Path.Combine(Path.GetTempPath(), "rnet-" + Guid.NewGuid().ToString("N"), name);
 
+        /// <summary>
+        /// RnetDevice's constructor makes its WPF editor, absent under Mono; the project's address
+        /// lookups read the address alone.
+        /// </summary>
+        private static RnetDevice Device(IRnetDeviceConnectionProperties address)
+        {
+            var device = (RnetDevice)FormatterServices.GetUninitializedObject(typeof(RnetDevice));
+            device.items = new System.Collections.ObjectModel.ObservableCollection<ResourceItem>();
+            typeof(RnetDevice).GetField("address", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(device, address);
+            return device;
+        }
+
         [Fact]
         public void CatalogFromTheShippedEmptyAppsFileOffersEveryDescriptor()
         {
@@ -82,15 +94,6 @@ namespace it.dratefen.tests
         [Fact]
         public void RemovingAnAddressSkipsADeviceWithoutOne()
         {
-            // RnetDevice's constructor makes its WPF editor, absent under Mono; removal reads the
-            // address alone.
-            RnetDevice Device(IRnetDeviceConnectionProperties address)
-            {
-                var device = (RnetDevice)FormatterServices.GetUninitializedObject(typeof(RnetDevice));
-                device.items = new System.Collections.ObjectModel.ObservableCollection<ResourceItem>();
-                typeof(RnetDevice).GetField("address", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(device, address);
-                return device;
-            }
             ProjectService service = ProjectService.Context;
             service.New(ProjectType.SERIAL);
             RnetDevice unconnected = Device(null);
@@ -106,9 +109,7 @@ namespace it.dratefen.tests
         public void ReAddingAnAddressUnderAnUnknownNameKeepsTheDevice()
         {
             var address = RnetDeviceAddress.Make(ProjectType.SERIAL, "Z-8AI", "COM9", 3);
-            var device = (RnetDevice)FormatterServices.GetUninitializedObject(typeof(RnetDevice));
-            device.items = new System.Collections.ObjectModel.ObservableCollection<ResourceItem>();
-            typeof(RnetDevice).GetField("address", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(device, address);
+            RnetDevice device = Device(address);
             ProjectService service = ProjectService.Context;
             service.New(ProjectType.SERIAL);
             service.Project.Add(device);
